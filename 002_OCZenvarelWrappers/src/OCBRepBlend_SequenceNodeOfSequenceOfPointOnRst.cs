@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.InteropServices;
+
+using System.Runtime.InteropServices.ComTypes;
+
+using System.Runtime.CompilerServices;
+
+using OCZenvarelWrappers;
+namespace OCZenvarelWrappers
+{
+public partial class OCBRepBlend_SequenceNodeOfSequenceOfPointOnRst:OCTCollection_SeqNode{
+         //Обертка интеропа для одного нативного указателя.
+        
+        protected OCBRepBlend_SequenceNodeOfSequenceOfPointOnRst(OCDummy dummy) : base((OCDummy)null) {
+        }
+
+
+        /// <summary>
+        /// Frees this sequence node's native object. The base class's cleanup follows from Dispose.
+        /// </summary>
+        private unsafe void finalizeInterop()
+{
+  BRepBlend_SequenceNodeOfSequenceOfPointOnRst_Delete(nativeHandle);
+  Handle_Standard_Transient * h=nativeHandle;
+  void *p;
+  
+  if(h != null)
+      p=Handle_Standard_Transient_DownCast(h,1);
+  else
+  p=null;
+
+}
+		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize
+		///to ensure context-dependent parameters of the destruction
+		protected override void Dispose(  [MarshalAs(UnmanagedType.U1)]bool disposing )
+		{
+
+			//this is the deterministic finalization. We clean up our unmanaged stuff
+			//we may freely reference managed resources- they are still there
+			if( disposing == true )
+			{
+                   	// The finally block makes the base class dispose even if the native delete
+                   	// throws.
+                   	try
+			{
+			    finalizeInterop();
+            }
+            finally
+            {
+            base.Dispose(true);
+            }
+			}
+			//nondeterministic destruction
+			else{
+
+					//there will be an GC exception trying to access the reference here. Leave it be!!!
+                    
+					//need to call explicitely as we are not overridden in our inheritance chain
+                    base.Dispose(false);
+					
+			}
+
+		}};
+}

@@ -1,0 +1,57 @@
+namespace OCZenvarelWrappers
+{
+    /// <summary>
+    /// Iterator over a map from oriented shapes to shape lists. It owns the native iterator.
+    /// </summary>
+    public class OCBRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape : OCTCollection_BasicMapIterator
+    {
+        /// <summary>
+        /// Takes ownership of the pointer, stored as the basic map iterator type.
+        /// </summary>
+        public unsafe OCBRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape(BRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape* nativeHandle) : base(null)
+        {
+            // If storing the handle throws, the base is disposed before the exception escapes.
+            bool success = false;
+            try
+            {
+                this.nativeHandle = (TCollection_BasicMapIterator*)nativeHandle;
+                success = true;
+            }
+            finally
+            {
+                if (!success) base.Dispose(true);
+            }
+        }
+        protected unsafe OCBRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape(OCDummy dummy) : base(null) { }
+        
+        /// <summary>
+        /// aMap.Handle is cast directly, so aMap must wrap this exact map type.
+        /// </summary>
+        public unsafe void Initialize(OCBRepFill_DataMapOfOrientedShapeListOfShape aMap)
+        {
+            ((BRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape*)nativeHandle)->Initialize((BRepFill_DataMapOfOrientedShapeListOfShape*)aMap.Handle);
+        }
+        #region Dispose pattern
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    // Only explicit disposal deletes the native iterator. Finalisation goes
+                    // straight to the base.
+                    nativeHandle->delete();
+                }
+                finally
+                {
+                    base.Dispose(disposing);
+                }
+            }
+            else
+            {
+                base.Dispose(disposing);
+            }
+        }
+        #endregion
+    }
+}

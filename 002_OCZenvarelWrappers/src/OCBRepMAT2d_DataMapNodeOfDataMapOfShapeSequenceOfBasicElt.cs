@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers {
+	public unsafe class OCBRepMAT2d_DataMapNodeOfDataMapOfShapeSequenceOfBasicElt : OCTCollection_MapNode {
+		protected OCBRepMAT2d_DataMapNodeOfDataMapOfShapeSequenceOfBasicElt(OCDummy dummy) : base((OCDummy)null) { }
+
+		private void Dispose0() {
+			// Deletes the native handle object; the trailing 1 is passed through unchanged.
+			ExternOCWrapper.Delete_Handle_BRepMAT2d_DataMapNodeOfDataMapOfShapeSequenceOfBasicElt((Handle_BRepMAT2d_DataMapNodeOfDataMapOfShapeSequenceOfBasicElt*)this.nativeHandle, 1);
+		}
+
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {
+			// Only explicit disposal releases the native handle; the finalizer path runs base
+			// cleanup alone.
+			if (disposing) {
+				try {
+					this.Dispose0();
+				} finally {
+					base.Dispose(true);
+				}
+			} else {
+				base.Dispose(false);
+			}
+		}
+	}
+}

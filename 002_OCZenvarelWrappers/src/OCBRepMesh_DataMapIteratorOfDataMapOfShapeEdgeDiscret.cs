@@ -1,0 +1,61 @@
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers
+{
+  public class OCBRepMesh_DataMapIteratorOfDataMapOfShapeEdgeDiscret : OCTCollection_BasicMapIterator
+  {
+    /// <summary>
+    /// Initialize casts the stored pointer back, so the pointer passed in must be this iterator
+    /// type.
+    /// </summary>
+    public unsafe OCBRepMesh_DataMapIteratorOfDataMapOfShapeEdgeDiscret(BRepMesh_DataMapIteratorOfDataMapOfShapeEdgeDiscret* nativeHandle)
+      : base((OCDummy) null)
+    {
+      bool flag = false;
+      try
+      {
+        this.nativeHandle = (TCollection_BasicMapIterator*) nativeHandle;
+        flag = true;
+      }
+      finally
+      {
+        // Runs only if storing the handle failed.
+        if (!flag)
+          base.Dispose(true);
+      }
+    }
+
+    protected OCBRepMesh_DataMapIteratorOfDataMapOfShapeEdgeDiscret(OCDummy dummy)
+      : base((OCDummy) null)
+    {
+    }
+
+    public unsafe void Initialize(OCBRepMesh_DataMapOfShapeEdgeDiscret aMap)
+    {
+      Module1.alww((BRepMesh_DataMapIteratorOfDataMapOfShapeEdgeDiscret*) this.nativeHandle, (BRepMesh_DataMapOfShapeEdgeDiscret*) aMap.Handle);
+    }
+
+    private unsafe void DeleteNative()
+    {
+      Module1.iym((void*) this.nativeHandle);
+    }
+
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (disposing)
+      {
+        // The native delete comes first, then base disposal in finally, even if the delete throws.
+        try
+        {
+          this.DeleteNative();
+        }
+        finally
+        {
+          base.Dispose(true);
+        }
+      }
+      else
+        base.Dispose(false);
+    }
+  }
+}

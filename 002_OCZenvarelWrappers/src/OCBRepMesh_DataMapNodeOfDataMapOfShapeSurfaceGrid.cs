@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers
+{
+  /// <summary>
+  /// Only disposal is wrapped here; the class exposes no accessors.
+  /// </summary>
+  public class OCBRepMesh_DataMapNodeOfDataMapOfShapeSurfaceGrid : OCTCollection_MapNode
+  {
+    protected OCBRepMesh_DataMapNodeOfDataMapOfShapeSurfaceGrid(OCDummy dummy)
+      : base((OCDummy) null)
+    {
+    }
+
+    private unsafe void ReleaseNative()
+    {
+      Handle_Standard_Transient* handle_Standard_Transient = this.nativeHandle;
+      // A null handle is skipped without a native call.
+      void* pVoid = (IntPtr) handle_Standard_Transient != IntPtr.Zero ? Module1.ivs(handle_Standard_Transient, 1U) : (void*) 0;
+    }
+
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (disposing)
+      {
+        try
+        {
+          this.ReleaseNative();
+        }
+        finally
+        {
+          base.Dispose(true);
+        }
+      }
+      else
+        base.Dispose(false);
+    }
+  }
+}

@@ -1,0 +1,5 @@
+using static std;
+using static OCAux;
+namespace OCZenvarelWrappers
+{
+}

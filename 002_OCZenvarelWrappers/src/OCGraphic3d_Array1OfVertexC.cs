@@ -1,0 +1,95 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers
+{
+    /// <summary>
+    /// Fixed-size native array of colour vertices. Valid indices run from Lower() to Upper().
+    /// </summary>
+    public class OCGraphic3d_Array1OfVertexC :IDisposable
+    {
+        protected unsafe Graphic3d_Array1OfVertexC* nativeHandle;
+
+        public unsafe OCGraphic3d_Array1OfVertexC(Graphic3d_Array1OfVertexC* nativeHandle)
+        {
+            this.nativeHandle = nativeHandle;
+        }
+
+        protected OCGraphic3d_Array1OfVertexC(OCDummy d)
+        {
+        }
+
+        public unsafe Graphic3d_Array1OfVertexC* Handle { get { return nativeHandle; } }
+
+		/// <summary>
+		/// Assigns V to every element. V's handle is cast back to the colour vertex type.
+		/// </summary>
+		public unsafe void Init(OCGraphic3d_VertexC V)
+		{
+			Module1.znx(nativeHandle, (Graphic3d_VertexC *)(V.Handle));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsAllocated()
+		{
+			bool ret_val = OCConverter.StandardBooleanToBoolean(Module1.kpp(nativeHandle));
+			return ret_val;
+		}
+
+		public unsafe int Length()
+		{
+			int ret_val = Module1.kpm(nativeHandle);
+			return ret_val;
+		}
+
+		public unsafe int Lower()
+		{
+			int ret_val = Module1.kpn(nativeHandle);
+			return ret_val;
+		}
+
+		public unsafe int Upper()
+		{
+			int ret_val = Module1.kpo(nativeHandle);
+			return ret_val;
+		}
+
+		/// <summary>
+		/// Index must lie within Lower()..Upper(). Value must still hold a live native vertex.
+		/// </summary>
+		public unsafe void SetValue(int Index, OCGraphic3d_VertexC Value)
+		{
+			Module1.kpr(nativeHandle, Index, (Graphic3d_VertexC *)(Value.Handle));
+		}
+
+        /// <summary>
+        /// Clearing the field after release makes a second Dispose do nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            Graphic3d_Array1OfVertexC* handle = nativeHandle;
+            if (handle != null)
+            {
+                Module1.kpu(handle, 1u);
+                nativeHandle = null;
+            }
+        }
+
+        /// <summary>
+        /// The native array is freed only on an explicit Dispose call.
+        /// </summary>
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (disposing)
+            {
+                ReleaseNative();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+}
+}

@@ -1,0 +1,91 @@
+using System;
+ namespace OCZenvarelWrappers
+{
+  //---------------------------------------------------------------------
+  //  Class IntTools_SequenceNodeOfSequenceOfCurves
+  //---------------------------------------------------------------------
+
+  /// <summary>
+  ///IntTools_SequenceNodeOfSequenceOfCurves 
+  /// </summary>
+  public   class OCIntTools_SequenceNodeOfSequenceOfCurves : OCTCollection_SeqNode
+  {
+    /// <summary>
+    /// constructors
+    /// </summary>
+    protected OCIntTools_SequenceNodeOfSequenceOfCurves(OCDummy ignore) : base((OCDummy)null) {  }
+
+    /// <summary>
+    ///  destructor
+    /// </summary>
+    private void Finalize_OCIntTools_SequenceNodeOfSequenceOfCurves()
+    {
+      InstanceCleanup();
+    }
+
+    /// <summary>
+    ///  deterministic dispose
+    /// </summary>
+    private void DeterministicDispose_OCIntTools_SequenceNodeOfSequenceOfCurves()
+    {
+      InstanceCleanup();
+    }
+
+    /// <summary>
+    /// Deterministically cleanup any managed and unmanaged resources.
+    /// </summary>
+    public unsafe void InstanceCleanup()
+    {
+      Handle_Standard_Transient* raw_handle;
+      void* unallocate_result;
+      int handle_value = (int)nativeHandle;
+      int destructor_flag = System.Threading.Interlocked.Exchange(ref handle_value, 0);
+      // A repeated call skips the release because nativeHandle is null once the first call clears
+      // it below.
+      if (destructor_flag != 0 && nativeHandle != null)
+      {
+          // The sequence node is released through the same Handle_Standard_Transient call as the
+          // map and list nodes.
+          raw_handle = (Handle_Standard_Transient*)nativeHandle;
+          if (raw_handle != null)
+              unallocate_result = Module1.ivs(raw_handle, (uint)1);
+          else
+              unallocate_result = null;
+          nativeHandle = null;
+          //  Stop garbage collector from calling finalizer on this object.
+          GC.SuppressFinalize(this);
+      }
+    }
+
+    /// <summary>
+    /// Overridden dispose method.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+      // Both branches end in InstanceCleanup, so the native node is released whichever flag is
+      // passed. The finally blocks still call base.Dispose with the same flag on failure.
+      if (disposing)
+      {
+        try
+        {
+          Finalize_OCIntTools_SequenceNodeOfSequenceOfCurves();
+        }
+        finally
+        {
+          base.Dispose(true);
+        }
+      }
+      else
+      {
+        try
+        {
+          DeterministicDispose_OCIntTools_SequenceNodeOfSequenceOfCurves();
+        }
+        finally
+        {
+          base.Dispose(false);
+        }
+      }
+    }
+  };
+}

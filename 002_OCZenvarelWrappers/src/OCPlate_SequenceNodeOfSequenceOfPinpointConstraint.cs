@@ -1,0 +1,41 @@
+using System.Runtime.InteropServices;
+
+using OCWrappers;
+using OCWrappers.CascadeNativeHelper;
+
+namespace OCZenvarelWrappers
+{
+	public class OCPlate_SequenceNodeOfSequenceOfPinpointConstraint : OCTCollection_SeqNode
+	{
+		/// <summary>
+		/// The null dummy skips native construction; nativeHandle is inherited and may remain null.
+		/// </summary>
+		protected OCPlate_SequenceNodeOfSequenceOfPinpointConstraint(OCDummy dummy_parameter_to_avoid_default_ctor):base((OCDummy)null)
+		{}
+		
+		// Clean up the allocated class instance
+		unsafe private void __MarshalFrom()
+		{
+			NativeMethods.__check_standard_exception(nativeHandle);
+			Handle_Standard_Transient* _this = nativeHandle;
+			if (nativeHandle != null)
+			{
+				NativeMethods._Handle_Standard_Transient__DEFAULT_DELETING(_this, 0x01);
+			}
+		}
+		
+		// Clean up the allocated class instance
+		
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+		    if (disposing) 
+		    {
+		    	// Even if deleting the native node throws, the finally block still runs
+		    	// base.Dispose.
+		    	try { __MarshalFrom(); }
+				finally { base.Dispose(disposing); }
+		    }
+		    else { base.Dispose(disposing); }
+		}
+	}
+}

@@ -1,0 +1,93 @@
+using System;
+
+namespace OCZenvarelWrappers
+{
+	public class OCStandard_Transient : IDisposable
+	{
+		protected unsafe Handle_Standard_Transient* nativeHandle;
+		
+		/// <summary>
+		/// Leaves nativeHandle null until a derived wrapper sets it.
+		/// </summary>
+		public OCStandard_Transient()
+		{
+		}
+		
+		protected OCStandard_Transient(OCDummy dummy)
+		{
+		}
+		
+		public unsafe Handle_Standard_Transient* Handle
+		{
+			get
+			{
+				return nativeHandle;
+			}
+		}
+		
+		public unsafe bool IsSameTransient(OCStandard_Transient other)
+		{
+			// Compares the native objects behind both handles, not the wrappers; a null other
+			// throws before any native call.
+			bool returnValue = NativeMethods.Handle_Standard_Transient_IsSameTransient(nativeHandle, other.nativeHandle) != 0;
+			return returnValue;
+		}
+		
+		public unsafe bool IsInstance(string TheTypeName)
+		{
+			// The handle is unwrapped to its object, and the name is converted to a C string on
+			// every call.
+			bool returnValue = OCConverter.StandardBooleanToBoolean(NativeMethods.Standard_Transient_IsInstance(NativeMethods.Handle_Standard_Transient_Delegate(nativeHandle), OCConverter.StringToStandardCString(TheTypeName)));
+			return returnValue;
+		}
+		
+		public unsafe bool IsInstance(OCStandard_Type TheType)
+		{
+			bool returnValue = OCConverter.StandardBooleanToBoolean(NativeMethods.Standard_Transient_IsInstance(NativeMethods.Handle_Standard_Transient_Delegate(nativeHandle), (Handle_Standard_Type*)TheType.Handle));
+			return returnValue;
+		}
+		
+		public unsafe bool IsKind(string TheTypeName)
+		{
+			bool returnValue = OCConverter.StandardBooleanToBoolean(NativeMethods.Standard_Transient_IsKind(NativeMethods.Handle_Standard_Transient_Delegate(nativeHandle), OCConverter.StringToStandardCString(TheTypeName)));
+			return returnValue;
+		}
+		
+		public unsafe bool IsKind(OCStandard_Type TheType)
+		{
+			bool returnValue = OCConverter.StandardBooleanToBoolean(NativeMethods.Standard_Transient_IsKind(NativeMethods.Handle_Standard_Transient_Delegate(nativeHandle), (Handle_Standard_Type*)TheType.Handle));
+			return returnValue;
+		}
+		
+		/// <summary>
+		/// The count covers every native handle to the object, not just this wrapper.
+		/// </summary>
+		public unsafe int GetRefCount()
+		{
+			int returnValue = NativeMethods.Standard_Transient_GetRefCount(NativeMethods.Handle_Standard_Transient_Delegate(nativeHandle));
+			return returnValue;
+		}
+
+		unsafe void DisposeInstance()
+		{
+			// The increment offsets the decrement made by the handle destructor, so disposal frees
+			// the handle without dropping the object's count.
+			NativeMethods.Handle_Standard_Transient_IncrementRefCounter(nativeHandle);
+			var local_CS_this = nativeHandle;
+			if ((local_CS_this != null))
+				NativeMethods.Handle_Standard_Transient_Destructor(local_CS_this);
+		}
+		
+		protected virtual void Dispose(bool isDisposing)
+		{
+			if (isDisposing)
+				DisposeInstance();
+		}
+		
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

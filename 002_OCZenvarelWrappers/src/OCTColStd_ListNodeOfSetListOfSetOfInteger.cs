@@ -1,0 +1,54 @@
+namespace OCZenvarelWrappers
+{
+	using System;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Node of a native set list of integers. Only the protected constructor exists, so instances
+	/// come from derived classes.
+	/// </summary>
+	public class OCTColStd_ListNodeOfSetListOfSetOfInteger : OCZenvarelWrappers.OCTCollection_MapNode
+	{
+		protected OCTColStd_ListNodeOfSetListOfSetOfInteger(OCZenvarelWrappers.OCDummy dummy)
+		: base((OCZenvarelWrappers.OCDummy)null)
+		{
+		}
+
+		public unsafe System.Int32 Value()
+		{
+			// The integer is copied out of native memory at call time.
+			int __ret = *Module1.men(Module1.mej((global::Handle_TColStd_ListNodeOfSetListOfSetOfInteger*) nativeHandle));
+			return __ret;
+		}
+
+		/// <summary>
+		/// calls the direct native functions "isa" and "ivs" (without marshalling)
+		/// </summary>
+		private unsafe void DestroyNativeHandle()
+		{
+			Module1.isa(nativeHandle);
+			global::Handle_Standard_Transient* temp0 = nativeHandle;
+			if(temp0 != null)
+				Module1.ivs(temp0, 1);
+		}
+
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					DestroyNativeHandle();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				base.Dispose(false);
+			}
+		}
+	}
+}

@@ -1,0 +1,131 @@
+namespace OCZenvarelWrappers
+{
+	using System;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Wraps a native list of reals and owns the pointer it is given, which Dispose destroys.
+	/// </summary>
+	public class OCTColStd_ListOfReal : System.IDisposable
+	{
+		protected unsafe global::TColStd_ListOfReal* nativeHandle;
+
+		public unsafe OCTColStd_ListOfReal(TColStd_ListOfReal* nativeHandle)
+		{
+			this.nativeHandle = nativeHandle;
+		}
+
+		protected OCTColStd_ListOfReal(OCZenvarelWrappers.OCDummy dummy)
+		{
+		}
+
+		public unsafe global::TColStd_ListOfReal* Handle
+		{
+			get
+			{
+				global::TColStd_ListOfReal* __ret = nativeHandle;
+				return __ret;
+			}
+		}
+
+		public unsafe void Assign(OCTColStd_ListOfReal Other)
+		{
+			Module1.ablj((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle);
+		}
+
+		public unsafe System.Int32 Extent()
+		{
+			int __ret = Module1.ablk((global::TColStd_ListOfReal*) nativeHandle);
+			return __ret;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe System.Boolean IsEmpty()
+		{
+			bool __ret = OCConverter.StandardBooleanToBoolean(Module1.meq(nativeHandle));
+			return __ret;
+		}
+
+		/// <summary>
+		/// In the kernel's list types, Prepend and Append of another list move its items here and
+		/// leave Other empty.
+		/// </summary>
+		public unsafe void Prepend(OCTColStd_ListOfReal Other)
+		{
+			Module1.abll((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle);
+		}
+
+		public unsafe void Append(OCTColStd_ListOfReal Other)
+		{
+			Module1.ablm((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle);
+		}
+
+		/// <summary>
+		/// The list must not be empty. First and Last copy the value out of native memory.
+		/// </summary>
+		public unsafe System.Double First()
+		{
+			double __ret = *Module1.abln((global::TColStd_ListOfReal*) nativeHandle);
+			return __ret;
+		}
+
+		public unsafe System.Double Last()
+		{
+			double __ret = *Module1.ablo((global::TColStd_ListOfReal*) nativeHandle);
+			return __ret;
+		}
+
+		public unsafe void RemoveFirst()
+		{
+			Module1.ablp((global::TColStd_ListOfReal*) nativeHandle);
+		}
+
+		/// <summary>
+		/// It must be positioned on an item of this list, and afterwards it points at the following
+		/// item.
+		/// </summary>
+		public unsafe void Remove(OCTColStd_ListIteratorOfListOfReal It)
+		{
+			Module1.ablq((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListIteratorOfListOfReal*) It.Handle);
+		}
+
+		public unsafe void InsertBefore(OCTColStd_ListOfReal Other, OCTColStd_ListIteratorOfListOfReal It)
+		{
+			Module1.ablr((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle, (global::TColStd_ListIteratorOfListOfReal*) It.Handle);
+		}
+
+		public unsafe void InsertAfter(OCTColStd_ListOfReal Other, OCTColStd_ListIteratorOfListOfReal It)
+		{
+			Module1.abls((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle, (global::TColStd_ListIteratorOfListOfReal*) It.Handle);
+		}
+
+		/// <summary>
+		/// calls the direct native function "mdk" (without marshalling)
+		/// </summary>
+		private unsafe void DestroyNativeHandle()
+		{
+			// A wrapper made with the protected constructor has a null pointer, so disposing it
+			// calls no native code.
+			global::TColStd_ListOfReal* temp0 = nativeHandle;
+			if(temp0 != null)
+				Module1.mdk(temp0, 1);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				DestroyNativeHandle();
+			}
+		}
+
+		/// <summary>
+		/// Dispose calls the protected virtual (C#-)Dispose method and stops the Finalizer from calling.
+		/// </summary>
+		public void Dispose()
+		{
+			Dispose(true);
+			System.GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,64 @@
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers {
+/// <summary>
+/// The native iterator is stored as its base type and cast back to the surface-map iterator for
+/// each call.
+/// </summary>
+public unsafe class OCTopOpeBRepDS_DataMapIteratorOfMapOfSurface : OCTCollection_BasicMapIterator
+{
+
+    protected OCTopOpeBRepDS_DataMapIteratorOfMapOfSurface(OCDummy dummy) : base(null) { }
+
+    public OCTopOpeBRepDS_DataMapIteratorOfMapOfSurface(TopOpeBRepDS_DataMapIteratorOfMapOfSurface* nativeHandle) : base(null)
+    {
+        try
+        {
+            this.nativeHandle = (TCollection_BasicMapIterator*) nativeHandle;
+        }
+        catch
+        { 
+            Dispose(true);
+            throw;
+        }
+    }
+
+    /// <summary>
+    /// aMap must not be null, because its Handle is read directly.
+    /// </summary>
+    public void  Initialize(OCTopOpeBRepDS_MapOfSurface aMap)
+    {
+        TopOpeBRepDS_DataMapIteratorOfMapOfSurfaceWrapper.Initialize((TopOpeBRepDS_DataMapIteratorOfMapOfSurface*) nativeHandle,(TopOpeBRepDS_MapOfSurface*) aMap.Handle);
+    }
+
+    public int Key()
+    {
+        int __StackReturnValue = *TopOpeBRepDS_DataMapIteratorOfMapOfSurfaceWrapper.Key((TopOpeBRepDS_DataMapIteratorOfMapOfSurface*) nativeHandle);
+        return __StackReturnValue;
+    }
+
+    private void __Dispose()
+    {
+        Natives.TCollection_BasicMapIterator_Delete((void*) nativeHandle);
+    }
+
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        // The native iterator is deleted only on explicit disposal; base.Dispose runs either way,
+        // even if the delete throws.
+        if ( disposing )
+        {
+        try
+        {
+            __Dispose();
+        }
+        finally
+        {
+            base.Dispose(disposing);
+        }
+    }
+    else
+    {
+        base.Dispose(disposing);
+    }
+}}}

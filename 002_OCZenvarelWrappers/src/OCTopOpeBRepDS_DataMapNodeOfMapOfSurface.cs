@@ -1,0 +1,62 @@
+using System.Runtime.InteropServices;
+using OCZenvarelWrappers;
+namespace OCZenvarelWrappers
+{
+/// <summary>
+/// Provides a managed interface to TopOpeBRepDS_DataMapNodeOfMapOfSurface
+/// </summary>
+public class OCTopOpeBRepDS_DataMapNodeOfMapOfSurface : OCTCollection_MapNode
+{    
+    /// <summary>
+    /// This is used by derived classes to prevent allocations of base objects in cases where a derived class would
+    /// have to be discarded anyway.     
+    /// </summary>
+  
+    protected OCTopOpeBRepDS_DataMapNodeOfMapOfSurface(OCDummy dummy) :
+          base((OCDummy)null)
+    {
+        // Nothing        
+    }
+  
+    public unsafe int Key()
+    {
+        // The handle is downcast to the node's handle type. The returned int pointer is
+        // dereferenced at once, so the caller gets a copy of the key as it was when Key was
+        // called.
+        int result = *NativeMethods.TopOpeBRepDS_DataMapNodeOfMapOfSurface_Key(NativeMethods.Handle_TopOpeBRepDS_DataMapNodeOfMapOfSurface_DownCast((Handle_TopOpeBRepDS_DataMapNodeOfMapOfSurface*)nativeHandle));
+        return result;
+    }
+    
+    /// <summary>
+    /// Releases unmanaged and - optionally - managed resources
+    /// </summary>
+  
+    private unsafe void _Dispose()
+    {
+        NativeMethods.Handle_Standard_Transient_DownCast((Handle_Standard_Transient*)nativeHandle);
+        // The node is freed as a Standard_Transient handle; a null handle skips the delete.
+        if (((Handle_Standard_Transient*) nativeHandle) != null) NativeMethods.Handle_Standard_Transient_Delete(nativeHandle, 1);
+    }
+
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
+    {
+        if (b)
+        {            
+            try
+            {                
+                // Node cleanup runs before base.Dispose, which still runs from finally if this
+                // throws.
+                _Dispose();
+            }
+            finally
+            {
+                base.Dispose(true);
+            }
+        }        
+        else
+        {
+            base.Dispose(false);
+        }
+    }
+}
+}

@@ -1,0 +1,59 @@
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers
+{
+    /// <summary>
+    /// Adopts the native map pointer it is given and releases it on Dispose. The same pointer must
+    /// not be wrapped twice or freed elsewhere.
+    /// </summary>
+    public class OCTopOpeBRepDS_MapOfSurface : OCTCollection_BasicMap
+    {
+        public unsafe OCTopOpeBRepDS_MapOfSurface(TopOpeBRepDS_MapOfSurface* nativeHandle) : base((OCDummy)null)
+        {
+            // If storing the pointer throws, the flag disposes the base so no half-built wrapper
+            // remains.
+            bool dispose = true;
+            try
+            {
+                this.nativeHandle = (TCollection_BasicMap*)nativeHandle;
+                dispose = false;
+            }
+            finally
+            {
+                if (dispose)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+        protected OCTopOpeBRepDS_MapOfSurface(OCDummy a) : base((OCDummy)null) { }
+        public unsafe void ReSize(int NbBuckets)
+        {
+            Module1.aggu((TopOpeBRepDS_MapOfSurface*)nativeHandle, NbBuckets);
+            return;
+        }
+        private unsafe void ReleaseNative()
+        {
+            Module1.ixi(nativeHandle);
+        }
+        /// <summary>
+        /// Native release happens only on an explicit Dispose, never on the finalizer path.
+        /// </summary>
+        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    ReleaseNative();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+                return;
+            }
+            base.Dispose(false);
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Runtime.InteropServices;
+using OCZenvarelWrappers;
+namespace OCZenvarelWrappers
+{
+/// <summary>
+/// Provides a managed interface to TopOpeBRepDS_SurfaceExplorer
+/// </summary>
+public class OCTopOpeBRepDS_SurfaceExplorer : IDisposable
+{
+    /// <summary>
+    /// The actual native handle
+    /// </summary>
+    protected unsafe TopOpeBRepDS_SurfaceExplorer* nativeHandle;
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="OCTopOpeBRepDS_SurfaceExplorer"/> class.
+    /// </summary>
+    /// <param name="nativeHandle">The native handle.</param>
+    public unsafe OCTopOpeBRepDS_SurfaceExplorer(TopOpeBRepDS_SurfaceExplorer* nativeHandle)
+    {        
+        // The wrapper takes the native explorer as its own; disposing it deletes the explorer.
+        this.nativeHandle = nativeHandle;
+    }
+  
+  
+    /// <summary>
+    /// This is used by derived classes to prevent allocations of base objects in cases where a derived class would
+    /// have to be discarded anyway.        
+    /// </summary>
+  
+    protected OCTopOpeBRepDS_SurfaceExplorer(OCDummy dummy)
+{
+        // Nothing        
+    }
+  
+    /// <summary>
+    /// Gets the handle.
+    /// </summary>
+    /// <value>The handle.</value>
+    public unsafe TopOpeBRepDS_SurfaceExplorer* Handle
+    {
+        get
+        {
+            return nativeHandle;
+        }
+    }
+
+    public unsafe void Init(OCTopOpeBRepDS_DataStructure DS, [MarshalAs (UnmanagedType.U1)] bool FindOnlyKeep)
+    {
+        // The managed flag is converted to Standard_Boolean, and DS is passed by its native
+        // handle.
+        NativeMethods.TopOpeBRepDS_SurfaceExplorer_Init(nativeHandle, DS.Handle, OCConverter.BooleanToStandardBoolean(FindOnlyKeep));
+    }
+    
+    /// <summary>
+    /// The result is marshalled as a single byte to match the native one-byte boolean.
+    /// </summary>
+    [return: MarshalAs (UnmanagedType.U1)]
+    public unsafe bool More()
+    {
+        // The usual walk is Init, then loop while More is true, reading Index and calling Next.
+        bool result = OCConverter.StandardBooleanToBoolean(NativeMethods.TopOpeBRepDS_SurfaceExplorer_More(nativeHandle));
+        return result;
+    }
+    
+    public unsafe void Next()
+    {
+        // Next has an effect only after Init has bound the explorer to a data structure.
+        NativeMethods.TopOpeBRepDS_SurfaceExplorer_Next(nativeHandle);
+    }
+    
+    [return: MarshalAs (UnmanagedType.U1)]
+    public unsafe bool IsSurface(int I)
+    {
+        bool result = OCConverter.StandardBooleanToBoolean(NativeMethods.TopOpeBRepDS_SurfaceExplorer_IsSurface(nativeHandle, I));
+        return result;
+    }
+    
+    [return: MarshalAs (UnmanagedType.U1)]
+    public unsafe bool IsSurfaceKeep(int I)
+    {
+        bool result = OCConverter.StandardBooleanToBoolean(NativeMethods.TopOpeBRepDS_SurfaceExplorer_IsSurfaceKeep(nativeHandle, I));
+        return result;
+    }
+    
+    public unsafe int NbSurface()
+    {
+        // The count is read from the native side on each call, not cached.
+        int result = NativeMethods.TopOpeBRepDS_SurfaceExplorer_NbSurface(nativeHandle);
+        return result;
+    }
+    
+    public unsafe int Index()
+    {
+        int result = NativeMethods.TopOpeBRepDS_SurfaceExplorer_Index(nativeHandle);
+        return result;
+    }
+    
+    /// <summary>
+    /// Releases unmanaged and - optionally - managed resources
+    /// </summary>
+  
+    private unsafe void _Dispose()
+    {
+        // When no handle is held, the null check skips the native delete.
+        if ((TopOpeBRepDS_SurfaceExplorer*) nativeHandle != null) NativeMethods.TopOpeBRepDS_SurfaceExplorer_Delete(nativeHandle, 1);
+    }
+
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
+    {
+        // With false nothing is released.
+        if (b)
+        {
+            _Dispose();
+        }
+    }
+    #region IDisposable Members
+    /// <summary>
+    /// Releases unmanaged and - optionally - managed resources
+    /// </summary>
+    public void Dispose()
+    {
+        Dispose(true);
+        // The native explorer is freed, so finalization is suppressed.
+        GC.SuppressFinalize(this);
+    }
+    #endregion
+}
+}
