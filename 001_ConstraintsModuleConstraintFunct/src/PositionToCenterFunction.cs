@@ -1,7 +1,4 @@
-using ZenvarelSketchAdapter.Common;
-using ZenvarelImporters.Common.Geometry2D;
 using ZenvarelKernel.Common.Constraint2D;
-using ZenvarelImporters.Common.Geometry;
 
 namespace ConstraintsModule.ConstraintFunctions
 {
