@@ -1,5 +1,7 @@
 using System.Runtime.CompilerServices;
 
+namespace OCZenvarelWrappers;
+
 #pragma warning disable 626
 
 internal partial class Module1

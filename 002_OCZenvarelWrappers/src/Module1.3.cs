@@ -1,6 +1,8 @@
 using Microsoft.VisualC;
 using System;
 
+namespace OCZenvarelWrappers;
+
 partial class Module1
 {
     internal static unsafe TColStd_SetOfInteger* nyy(TColStd_SetOfInteger* a, TColStd_SetOfInteger* b)

@@ -1,3 +1,5 @@
+namespace OCZenvarelWrappers;
+
 internal partial class Module1
 {
     internal static unsafe Handle_TopOpeBRep_Hctxee2d* AssignHctxee2dHandle(Handle_TopOpeBRep_Hctxee2d* a,Handle_TopOpeBRep_Hctxee2d* aHandle)
@@ -633,17 +635,7 @@ internal partial class Module1
       return a;
     }
 
-    internal static unsafe void* Allocate10(uint size)
-    {
-      void* a = wtx(size);
-      return a;
-    }
 
-    internal static unsafe void* Allocate11(uint size)
-    {
-      void* a = wtx(size);
-      return a;
-    }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TopOpeBRepBuild_ListNodeOfListOfListOfLoop* AssignListOfListOfLoopNodeHandle(Handle_TopOpeBRepBuild_ListNodeOfListOfListOfLoop* a,Handle_TopOpeBRepBuild_ListNodeOfListOfListOfLoop* aHandle)
@@ -671,11 +663,6 @@ internal partial class Module1
       return a;
     }
 
-    internal static unsafe void* Allocate12(uint size)
-    {
-      void* a = wtx(size);
-      return a;
-    }
 
     internal static unsafe void* DeleteListOfListOfLoop(TopOpeBRepBuild_ListOfListOfLoop* a,uint b)
     {
@@ -743,29 +730,9 @@ internal partial class Module1
       return c;
     }
 
-    internal static unsafe void* Allocate13(uint size)
-    {
-      void* a = wtx(size);
-      return a;
-    }
 
-    internal static unsafe void* Allocate14(uint size)
-    {
-      void* a = wtx(size);
-      return a;
-    }
 
-    internal static unsafe void* Allocate15(uint size)
-    {
-      void* a = wtx(size);
-      return a;
-    }
 
-    internal static unsafe void* Allocate16(uint size)
-    {
-      void* a = wtx(size);
-      return a;
-    }
 
     internal static unsafe void* Allocate17(uint size)
     {

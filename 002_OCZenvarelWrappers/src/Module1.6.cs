@@ -1,5 +1,7 @@
 using System.Runtime.CompilerServices;
 
+namespace OCZenvarelWrappers;
+
 internal partial class Module1
 {
 	internal static unsafe void* NewDraft(uint size)

@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 
+namespace OCZenvarelWrappers;
+
 unsafe partial class Module1
 {
     // start Handle<BRepCheck_DataMapNodeOfDataMapOfShapeListOfStatus>

@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 
+namespace OCZenvarelWrappers;
+
 internal partial class Module1
 {
 	internal unsafe static int* nev(TopTools_DataMapNodeOfDataMapOfShapeInteger* a)

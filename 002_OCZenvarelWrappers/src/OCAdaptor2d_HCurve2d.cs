@@ -7,7 +7,7 @@ namespace OCZenvarelWrappers
     using global::OCZenvarelWrappers.Internal;
 
     using __CLR4__ = global::System;
-    using __CLRN__ = global::OCZenvarelWrappers.Internal;
+    using __CLRN__ = global::OCZenvarelWrappers;
 
     /// <summary>
     /// Wraps a handle to a native Adaptor2d_HCurve2d. Each query casts nativeHandle, passes it
@@ -49,7 +49,7 @@ namespace OCZenvarelWrappers
         public int NbIntervals(OCGeomAbs_Shape S)
         {
             // S is the continuity level used to split the parameter range into intervals.
-            int __ret = __CLRN__.Module1.ocq(__CLRN__.Module1.ocm((Handle_Adaptor2d_HCurve2d*)this.nativeHandle), (global::GeomAbs_Shape)S);
+            int __ret = __CLRN__.Module1.ocq(__CLRN__.Module1.ocm((Handle_Adaptor2d_HCurve2d*)this.nativeHandle), (GeomAbs_Shape)S);
             return __ret;
         }
 
@@ -58,7 +58,7 @@ namespace OCZenvarelWrappers
         {
             // T must already be allocated with room for NbIntervals(S) + 1 values. For example,
             // with 3 intervals T receives 4 bounding parameters, first through last.
-            __CLRN__.Module1.ocr(__CLRN__.Module1.ocm((Handle_Adaptor2d_HCurve2d*)this.nativeHandle), T.Handle, (global::GeomAbs_Shape)S);
+            __CLRN__.Module1.ocr(__CLRN__.Module1.ocm((Handle_Adaptor2d_HCurve2d*)this.nativeHandle), T.Handle, (GeomAbs_Shape)S);
         }
 
         // System.Boolean Adaptor2d_HCurve2d::IsClosed() const

@@ -7,7 +7,7 @@ namespace OCZenvarelWrappers
     using global::OCZenvarelWrappers.Internal;
 
     using __CLR4__ = global::System;
-    using __CLRN__ = global::OCZenvarelWrappers.Internal;
+    using __CLRN__ = global::OCZenvarelWrappers;
 
     /// <summary>
     /// Handle-based wrapper over a native Adaptor2d_HLine2d. Unlike OCAdaptor2d_Line2d, it releases
@@ -26,7 +26,7 @@ namespace OCZenvarelWrappers
         {
             // C is passed by its raw Adaptor2d_Line2d pointer, not by a handle. A null C throws
             // before the native call.
-            __CLRN__.Module1.adux(__CLRN__.Module1.odp((Handle_Adaptor2d_HLine2d*)this.nativeHandle), (global::Adaptor2d_Line2d*)C.Handle);
+            __CLRN__.Module1.adux(__CLRN__.Module1.odp((Handle_Adaptor2d_HLine2d*)this.nativeHandle), (Adaptor2d_Line2d*)C.Handle);
         }
 
 

@@ -7,7 +7,7 @@ namespace OCZenvarelWrappers
     using global::OCZenvarelWrappers.Internal;
 
     using __CLR4__ = global::System;
-    using __CLRN__ = global::OCZenvarelWrappers.Internal;
+    using __CLRN__ = global::OCZenvarelWrappers;
 
     public unsafe partial class OCAdaptor2d_Line2d : OCAdaptor2d_Curve2d
     {
@@ -21,7 +21,7 @@ namespace OCZenvarelWrappers
             bool __disposing = false;
             try
             {
-                this.nativeHandle = (global::Adaptor2d_Curve2d*)nativeHandle;
+                this.nativeHandle = (Adaptor2d_Curve2d*)nativeHandle;
                 __disposing = true;
             }
             finally

@@ -7,7 +7,7 @@ namespace OCZenvarelWrappers
     using global::OCZenvarelWrappers.Internal;
 
     using __CLR4__ = global::System;
-    using __CLRN__ = global::OCZenvarelWrappers.Internal;
+    using __CLRN__ = global::OCZenvarelWrappers;
 
     public unsafe partial class OCAdaptor3d_CurveOnSurface : OCAdaptor3d_Curve
     {
@@ -20,7 +20,7 @@ namespace OCZenvarelWrappers
             bool __disposing = false;
             try
             {
-                this.nativeHandle = (global::Adaptor3d_Curve*)nativeHandle;
+                this.nativeHandle = (Adaptor3d_Curve*)nativeHandle;
                 __disposing = true;
             }
             finally

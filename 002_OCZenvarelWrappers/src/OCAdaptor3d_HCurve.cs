@@ -7,7 +7,7 @@ namespace OCZenvarelWrappers
     using global::OCZenvarelWrappers.Internal;
 
     using __CLR4__ = global::System;
-    using __CLRN__ = global::OCZenvarelWrappers.Internal;
+    using __CLRN__ = global::OCZenvarelWrappers;
 
     /// <summary>
     /// Wraps a handle to a native Adaptor3d_HCurve. Each query casts nativeHandle, passes it
@@ -48,7 +48,7 @@ namespace OCZenvarelWrappers
         public int NbIntervals(OCGeomAbs_Shape S)
         {
             // S is the continuity level used to split the parameter range into intervals.
-            int __ret = __CLRN__.Module1.oei(__CLRN__.Module1.oee((Handle_Adaptor3d_HCurve*)this.nativeHandle), (global::GeomAbs_Shape)S);
+            int __ret = __CLRN__.Module1.oei(__CLRN__.Module1.oee((Handle_Adaptor3d_HCurve*)this.nativeHandle), (GeomAbs_Shape)S);
             return __ret;
         }
 
@@ -57,7 +57,7 @@ namespace OCZenvarelWrappers
         {
             // T must already hold NbIntervals(S) + 1 slots. For example, 2 intervals give 3
             // bounding parameters.
-            __CLRN__.Module1.oej(__CLRN__.Module1.oee((Handle_Adaptor3d_HCurve*)this.nativeHandle), T.Handle, (global::GeomAbs_Shape)S);
+            __CLRN__.Module1.oej(__CLRN__.Module1.oee((Handle_Adaptor3d_HCurve*)this.nativeHandle), T.Handle, (GeomAbs_Shape)S);
         }
 
         // System.Boolean Adaptor3d_HCurve::IsClosed() const

@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
-using std;
+using static std;
 
 namespace OCZenvarelWrappers
 {

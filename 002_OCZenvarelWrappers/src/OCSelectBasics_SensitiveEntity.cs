@@ -29,7 +29,7 @@ public unsafe  void Set (OCSelectBasics_EntityOwner TheOwnerId)
 {
 // TheOwnerId.Handle is read before the native call, so a null owner throws here and the entity's
 // owner stays unchanged.
-OCZenvarelWrappers.Raw.Module1.jsi((SelectBasics_SensitiveEntity*) nativeHandle, (SelectBasics_EntityOwner*) TheOwnerId.Handle);
+OCZenvarelWrappers.Module1.jsi((SelectBasics_SensitiveEntity*) nativeHandle, (SelectBasics_EntityOwner*) TheOwnerId.Handle);
 }
 		
 
@@ -40,7 +40,7 @@ public unsafe  void SetSensitivityFactor (float aFactor)
 {
 // The factor is written through the same lef conversion of the raw pointer that SensitivityFactor
 // reads through, so a value set here is the one read back.
-OCZenvarelWrappers.Raw.Module1.leg(OCZenvarelWrappers.Raw.Module1.lef((Handle_SelectBasics_SensitiveEntity*) nativeHandle), aFactor);
+OCZenvarelWrappers.Module1.leg(OCZenvarelWrappers.Module1.lef((Handle_SelectBasics_SensitiveEntity*) nativeHandle), aFactor);
 }
 		
 
@@ -49,7 +49,7 @@ OCZenvarelWrappers.Raw.Module1.leg(OCZenvarelWrappers.Raw.Module1.lef((Handle_Se
 /// </summary>
 public unsafe  float SensitivityFactor ()
 {
-return OCZenvarelWrappers.Raw.Module1.leh(OCZenvarelWrappers.Raw.Module1.lef((Handle_SelectBasics_SensitiveEntity*) nativeHandle));
+return OCZenvarelWrappers.Module1.leh(OCZenvarelWrappers.Module1.lef((Handle_SelectBasics_SensitiveEntity*) nativeHandle));
 }
 		
 

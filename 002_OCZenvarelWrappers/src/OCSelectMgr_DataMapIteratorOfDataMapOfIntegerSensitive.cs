@@ -41,7 +41,7 @@ public unsafe  void Initialize (OCSelectMgr_DataMapOfIntegerSensitive aMap)
 {
 // aMap.Handle is read before the native call, so a null map throws here and the iterator is left
 // as it was.
-OCZenvarelWrappers.Raw.Module1.jxj((SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive*) nativeHandle, (SelectMgr_DataMapOfIntegerSensitive*) aMap.Handle);
+OCZenvarelWrappers.Module1.jxj((SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive*) nativeHandle, (SelectMgr_DataMapOfIntegerSensitive*) aMap.Handle);
 }
 		
 
@@ -52,7 +52,7 @@ public unsafe  int Key ()
 {
 // The native call yields a pointer to the key; dereferencing copies the int out, so the returned
 // value does not change when the iterator moves.
-return *OCZenvarelWrappers.Raw.Module1.aaow((SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive*) nativeHandle);
+return *OCZenvarelWrappers.Module1.aaow((SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive*) nativeHandle);
 }
 		
 
@@ -84,7 +84,7 @@ base.Dispose(false);
 /// </summary>
 private unsafe void Destructor ()
 {
-OCZenvarelWrappers.Raw.Module1.iym((void*) nativeHandle);
+OCZenvarelWrappers.Module1.iym((void*) nativeHandle);
 }
 	}
 }

@@ -22,7 +22,7 @@ public unsafe  int Key ()
 {
 // lex converts the raw pointer to a handle and lfb returns a pointer to the key; dereferencing
 // copies the int, so the result outlives the node.
-return *OCZenvarelWrappers.Raw.Module1.lfb(OCZenvarelWrappers.Raw.Module1.lex((Handle_SelectMgr_DataMapNodeOfDataMapOfIntegerSensitive*) nativeHandle));
+return *OCZenvarelWrappers.Module1.lfb(OCZenvarelWrappers.Module1.lex((Handle_SelectMgr_DataMapNodeOfDataMapOfIntegerSensitive*) nativeHandle));
 }
 		
 

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
-using std;
+using static std;
 
 namespace OCZenvarelWrappers
 {

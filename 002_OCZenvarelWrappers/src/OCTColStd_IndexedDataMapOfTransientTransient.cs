@@ -37,35 +37,35 @@ namespace OCZenvarelWrappers
 
 		public unsafe void ReSize(System.Int32 NbBuckets)
 		{
-			Module1.abix((global::TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (int) NbBuckets);
+			Module1.abix((TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (int) NbBuckets);
 		}
 
 		public unsafe System.Int32 Add(OCZenvarelWrappers.OCStandard_Transient K, OCZenvarelWrappers.OCStandard_Transient I)
 		{
-			int __ret = Module1.abiy((global::TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (global::Handle_Standard_Transient*) K.Handle, (global::Handle_Standard_Transient*) I.Handle);
+			int __ret = Module1.abiy((TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (Handle_Standard_Transient*) K.Handle, (Handle_Standard_Transient*) I.Handle);
 			return __ret;
 		}
 
 		public unsafe void Substitute(System.Int32 I, OCZenvarelWrappers.OCStandard_Transient K, OCZenvarelWrappers.OCStandard_Transient T)
 		{
-			Module1.abiz((global::TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (int) I, (global::Handle_Standard_Transient*) K.Handle, (global::Handle_Standard_Transient*) T.Handle);
+			Module1.abiz((TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (int) I, (Handle_Standard_Transient*) K.Handle, (Handle_Standard_Transient*) T.Handle);
 		}
 
 		public unsafe void RemoveLast()
 		{
-			Module1.abja((global::TColStd_IndexedDataMapOfTransientTransient*) nativeHandle);
+			Module1.abja((TColStd_IndexedDataMapOfTransientTransient*) nativeHandle);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe System.Boolean Contains(OCZenvarelWrappers.OCStandard_Transient K)
 		{
-			bool __ret = OCConverter.StandardBooleanToBoolean(Module1.abjb((global::TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (global::Handle_Standard_Transient*) K.Handle));
+			bool __ret = OCConverter.StandardBooleanToBoolean(Module1.abjb((TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (Handle_Standard_Transient*) K.Handle));
 			return __ret;
 		}
 
 		public unsafe System.Int32 FindIndex(OCZenvarelWrappers.OCStandard_Transient K)
 		{
-			int __ret = Module1.abjf((global::TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (global::Handle_Standard_Transient*) K.Handle);
+			int __ret = Module1.abjf((TColStd_IndexedDataMapOfTransientTransient*) nativeHandle, (Handle_Standard_Transient*) K.Handle);
 			return __ret;
 		}
 

@@ -18,19 +18,19 @@ namespace OCZenvarelWrappers
 		{
 			// The native result is dereferenced here, so the caller gets a copy, not a live
 			// reference into the node.
-			int __ret = *Module1.mbx(Module1.mbt((global::Handle_TColStd_IndexedMapNodeOfIndexedMapOfInteger*) nativeHandle));
+			int __ret = *Module1.mbx(Module1.mbt((Handle_TColStd_IndexedMapNodeOfIndexedMapOfInteger*) nativeHandle));
 			return __ret;
 		}
 
 		public unsafe System.Int32 Key2()
 		{
-			int __ret = *Module1.mby(Module1.mbt((global::Handle_TColStd_IndexedMapNodeOfIndexedMapOfInteger*) nativeHandle));
+			int __ret = *Module1.mby(Module1.mbt((Handle_TColStd_IndexedMapNodeOfIndexedMapOfInteger*) nativeHandle));
 			return __ret;
 		}
 
-		public unsafe global::TCollection_MapNode** Next2()
+		public unsafe TCollection_MapNode** Next2()
 		{
-			global::TCollection_MapNode** __ret = Module1.mbz(Module1.mbt((global::Handle_TColStd_IndexedMapNodeOfIndexedMapOfInteger*) nativeHandle));
+			TCollection_MapNode** __ret = Module1.mbz(Module1.mbt((Handle_TColStd_IndexedMapNodeOfIndexedMapOfInteger*) nativeHandle));
 			return __ret;
 		}
 
@@ -40,7 +40,7 @@ namespace OCZenvarelWrappers
 		private unsafe void DestroyNativeHandle()
 		{
 			Module1.isa(nativeHandle);
-			global::Handle_Standard_Transient* temp0 = nativeHandle;
+			Handle_Standard_Transient* temp0 = nativeHandle;
 			if(temp0 != null)
 				Module1.ivs(temp0, 1);
 		}

@@ -18,19 +18,19 @@ namespace OCZenvarelWrappers
 		{
 			// Key1 is a real and Key2 an integer. Both are copied out of native memory at call
 			// time.
-			double __ret = *Module1.mcg(Module1.mcc((global::Handle_TColStd_IndexedMapNodeOfIndexedMapOfReal*) nativeHandle));
+			double __ret = *Module1.mcg(Module1.mcc((Handle_TColStd_IndexedMapNodeOfIndexedMapOfReal*) nativeHandle));
 			return __ret;
 		}
 
 		public unsafe System.Int32 Key2()
 		{
-			int __ret = *Module1.mch(Module1.mcc((global::Handle_TColStd_IndexedMapNodeOfIndexedMapOfReal*) nativeHandle));
+			int __ret = *Module1.mch(Module1.mcc((Handle_TColStd_IndexedMapNodeOfIndexedMapOfReal*) nativeHandle));
 			return __ret;
 		}
 
-		public unsafe global::TCollection_MapNode** Next2()
+		public unsafe TCollection_MapNode** Next2()
 		{
-			global::TCollection_MapNode** __ret = Module1.mci(Module1.mcc((global::Handle_TColStd_IndexedMapNodeOfIndexedMapOfReal*) nativeHandle));
+			TCollection_MapNode** __ret = Module1.mci(Module1.mcc((Handle_TColStd_IndexedMapNodeOfIndexedMapOfReal*) nativeHandle));
 			return __ret;
 		}
 
@@ -40,7 +40,7 @@ namespace OCZenvarelWrappers
 		private unsafe void DestroyNativeHandle()
 		{
 			Module1.isa(nativeHandle);
-			global::Handle_Standard_Transient* temp0 = nativeHandle;
+			Handle_Standard_Transient* temp0 = nativeHandle;
 			if(temp0 != null)
 				Module1.ivs(temp0, 1);
 		}

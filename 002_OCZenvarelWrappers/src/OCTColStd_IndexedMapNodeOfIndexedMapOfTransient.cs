@@ -16,7 +16,7 @@ namespace OCZenvarelWrappers
 
 		public unsafe System.Int32 Key2()
 		{
-			int __ret = *Module1.mcq(Module1.mcl((global::Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient*) nativeHandle));
+			int __ret = *Module1.mcq(Module1.mcl((Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient*) nativeHandle));
 			return __ret;
 		}
 
@@ -24,9 +24,9 @@ namespace OCZenvarelWrappers
 		/// Returns a raw pointer-to-pointer with no managed wrapper, so the caller must not use it
 		/// after the node is destroyed.
 		/// </summary>
-		public unsafe global::TCollection_MapNode** Next2()
+		public unsafe TCollection_MapNode** Next2()
 		{
-			global::TCollection_MapNode** __ret = Module1.mcr(Module1.mcl((global::Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient*) nativeHandle));
+			TCollection_MapNode** __ret = Module1.mcr(Module1.mcl((Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient*) nativeHandle));
 			return __ret;
 		}
 
@@ -36,7 +36,7 @@ namespace OCZenvarelWrappers
 		private unsafe void DestroyNativeHandle()
 		{
 			Module1.isa(nativeHandle);
-			global::Handle_Standard_Transient* temp0 = nativeHandle;
+			Handle_Standard_Transient* temp0 = nativeHandle;
 			if(temp0 != null)
 				Module1.ivs(temp0, 1);
 		}

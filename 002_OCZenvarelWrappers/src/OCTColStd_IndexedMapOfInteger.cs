@@ -33,19 +33,19 @@ namespace OCZenvarelWrappers
 
 		public unsafe void ReSize(System.Int32 NbBuckets)
 		{
-			Module1.abjl((global::TColStd_IndexedMapOfInteger*) nativeHandle, (int) NbBuckets);
+			Module1.abjl((TColStd_IndexedMapOfInteger*) nativeHandle, (int) NbBuckets);
 		}
 
 		public unsafe void RemoveLast()
 		{
-			Module1.abjo((global::TColStd_IndexedMapOfInteger*) nativeHandle);
+			Module1.abjo((TColStd_IndexedMapOfInteger*) nativeHandle);
 		}
 
 		public unsafe System.Int32 FindKey(System.Int32 I)
 		{
 			// The key is copied out of native memory, so the returned value outlives later changes
 			// to the map.
-			int __ret = *Module1.abjq((global::TColStd_IndexedMapOfInteger*) nativeHandle, (int) I);
+			int __ret = *Module1.abjq((TColStd_IndexedMapOfInteger*) nativeHandle, (int) I);
 			return __ret;
 		}
 

@@ -34,18 +34,18 @@ namespace OCZenvarelWrappers
 
 		public unsafe void ReSize(System.Int32 NbBuckets)
 		{
-			Module1.abjt((global::TColStd_IndexedMapOfReal*) nativeHandle, (int) NbBuckets);
+			Module1.abjt((TColStd_IndexedMapOfReal*) nativeHandle, (int) NbBuckets);
 		}
 
 		public unsafe void RemoveLast()
 		{
-			Module1.abjw((global::TColStd_IndexedMapOfReal*) nativeHandle);
+			Module1.abjw((TColStd_IndexedMapOfReal*) nativeHandle);
 		}
 
 		public unsafe System.Double FindKey(System.Int32 I)
 		{
 			// The real is copied out of native memory before returning.
-			double __ret = *Module1.abjy((global::TColStd_IndexedMapOfReal*) nativeHandle, (int) I);
+			double __ret = *Module1.abjy((TColStd_IndexedMapOfReal*) nativeHandle, (int) I);
 			return __ret;
 		}
 

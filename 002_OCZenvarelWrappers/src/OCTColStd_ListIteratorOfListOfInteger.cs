@@ -9,7 +9,7 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public class OCTColStd_ListIteratorOfListOfInteger : System.IDisposable
 	{
-		protected unsafe global::TColStd_ListIteratorOfListOfInteger* nativeHandle;
+		protected unsafe TColStd_ListIteratorOfListOfInteger* nativeHandle;
 
 		/// <summary>
 		/// The wrapper owns the pointer, and Dispose destroys the native iterator.
@@ -23,18 +23,18 @@ namespace OCZenvarelWrappers
 		{
 		}
 
-		public unsafe global::TColStd_ListIteratorOfListOfInteger* Handle
+		public unsafe TColStd_ListIteratorOfListOfInteger* Handle
 		{
 			get
 			{
-				global::TColStd_ListIteratorOfListOfInteger* __ret = nativeHandle;
+				TColStd_ListIteratorOfListOfInteger* __ret = nativeHandle;
 				return __ret;
 			}
 		}
 
 		public unsafe void Initialize(OCTColStd_ListOfInteger L)
 		{
-			Module1.abkj((global::TColStd_ListIteratorOfListOfInteger*) nativeHandle, (global::TColStd_ListOfInteger*) L.Handle);
+			Module1.abkj((TColStd_ListIteratorOfListOfInteger*) nativeHandle, (TColStd_ListOfInteger*) L.Handle);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -46,7 +46,7 @@ namespace OCZenvarelWrappers
 
 		public unsafe void Next()
 		{
-			Module1.abkk((global::TColStd_ListIteratorOfListOfInteger*) nativeHandle);
+			Module1.abkk((TColStd_ListIteratorOfListOfInteger*) nativeHandle);
 		}
 
 		/// <summary>

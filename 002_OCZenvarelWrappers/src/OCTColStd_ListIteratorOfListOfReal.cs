@@ -9,7 +9,7 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public class OCTColStd_ListIteratorOfListOfReal : System.IDisposable
 	{
-		protected unsafe global::TColStd_ListIteratorOfListOfReal* nativeHandle;
+		protected unsafe TColStd_ListIteratorOfListOfReal* nativeHandle;
 
 		/// <summary>
 		/// The wrapper owns the pointer, and Dispose destroys the native iterator.
@@ -23,18 +23,18 @@ namespace OCZenvarelWrappers
 		{
 		}
 
-		public unsafe global::TColStd_ListIteratorOfListOfReal* Handle
+		public unsafe TColStd_ListIteratorOfListOfReal* Handle
 		{
 			get
 			{
-				global::TColStd_ListIteratorOfListOfReal* __ret = nativeHandle;
+				TColStd_ListIteratorOfListOfReal* __ret = nativeHandle;
 				return __ret;
 			}
 		}
 
 		public unsafe void Initialize(OCTColStd_ListOfReal L)
 		{
-			Module1.abkn((global::TColStd_ListIteratorOfListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) L.Handle);
+			Module1.abkn((TColStd_ListIteratorOfListOfReal*) nativeHandle, (TColStd_ListOfReal*) L.Handle);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -46,7 +46,7 @@ namespace OCZenvarelWrappers
 
 		public unsafe void Next()
 		{
-			Module1.abko((global::TColStd_ListIteratorOfListOfReal*) nativeHandle);
+			Module1.abko((TColStd_ListIteratorOfListOfReal*) nativeHandle);
 		}
 
 		/// <summary>

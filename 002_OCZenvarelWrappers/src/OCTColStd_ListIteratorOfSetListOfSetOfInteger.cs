@@ -9,7 +9,7 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public class OCTColStd_ListIteratorOfSetListOfSetOfInteger : System.IDisposable
 	{
-		protected unsafe global::TColStd_ListIteratorOfSetListOfSetOfInteger* nativeHandle;
+		protected unsafe TColStd_ListIteratorOfSetListOfSetOfInteger* nativeHandle;
 
 		/// <summary>
 		/// The wrapper owns the pointer and Dispose destroys the native iterator, so the pointer
@@ -24,18 +24,18 @@ namespace OCZenvarelWrappers
 		{
 		}
 
-		public unsafe global::TColStd_ListIteratorOfSetListOfSetOfInteger* Handle
+		public unsafe TColStd_ListIteratorOfSetListOfSetOfInteger* Handle
 		{
 			get
 			{
-				global::TColStd_ListIteratorOfSetListOfSetOfInteger* __ret = nativeHandle;
+				TColStd_ListIteratorOfSetListOfSetOfInteger* __ret = nativeHandle;
 				return __ret;
 			}
 		}
 
 		public unsafe void Initialize(OCTColStd_SetListOfSetOfInteger L)
 		{
-			Module1.abkw((global::TColStd_ListIteratorOfSetListOfSetOfInteger*) nativeHandle, (global::TColStd_SetListOfSetOfInteger*) L.Handle);
+			Module1.abkw((TColStd_ListIteratorOfSetListOfSetOfInteger*) nativeHandle, (TColStd_SetListOfSetOfInteger*) L.Handle);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -47,7 +47,7 @@ namespace OCZenvarelWrappers
 
 		public unsafe void Next()
 		{
-			Module1.abkx((global::TColStd_ListIteratorOfSetListOfSetOfInteger*) nativeHandle);
+			Module1.abkx((TColStd_ListIteratorOfSetListOfSetOfInteger*) nativeHandle);
 		}
 
 		/// <summary>

@@ -17,7 +17,7 @@ namespace OCZenvarelWrappers
 		public unsafe System.Double Value()
 		{
 			// The real is copied out of native memory at call time.
-			double __ret = *Module1.med(Module1.mdz((global::Handle_TColStd_ListNodeOfListOfReal*) nativeHandle));
+			double __ret = *Module1.med(Module1.mdz((Handle_TColStd_ListNodeOfListOfReal*) nativeHandle));
 			return __ret;
 		}
 
@@ -27,7 +27,7 @@ namespace OCZenvarelWrappers
 		private unsafe void DestroyNativeHandle()
 		{
 			Module1.isa(nativeHandle);
-			global::Handle_Standard_Transient* temp0 = nativeHandle;
+			Handle_Standard_Transient* temp0 = nativeHandle;
 			if(temp0 != null)
 				Module1.ivs(temp0, 1);
 		}

@@ -17,7 +17,7 @@ namespace OCZenvarelWrappers
 		private unsafe void DestroyNativeHandle()
 		{
 			Module1.isa(nativeHandle);
-			global::Handle_Standard_Transient* temp0 = nativeHandle;
+			Handle_Standard_Transient* temp0 = nativeHandle;
 			if(temp0 != null)
 				Module1.ivs(temp0, 1);
 		}

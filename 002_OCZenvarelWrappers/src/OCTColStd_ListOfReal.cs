@@ -8,7 +8,7 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public class OCTColStd_ListOfReal : System.IDisposable
 	{
-		protected unsafe global::TColStd_ListOfReal* nativeHandle;
+		protected unsafe TColStd_ListOfReal* nativeHandle;
 
 		public unsafe OCTColStd_ListOfReal(TColStd_ListOfReal* nativeHandle)
 		{
@@ -19,23 +19,23 @@ namespace OCZenvarelWrappers
 		{
 		}
 
-		public unsafe global::TColStd_ListOfReal* Handle
+		public unsafe TColStd_ListOfReal* Handle
 		{
 			get
 			{
-				global::TColStd_ListOfReal* __ret = nativeHandle;
+				TColStd_ListOfReal* __ret = nativeHandle;
 				return __ret;
 			}
 		}
 
 		public unsafe void Assign(OCTColStd_ListOfReal Other)
 		{
-			Module1.ablj((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle);
+			Module1.ablj((TColStd_ListOfReal*) nativeHandle, (TColStd_ListOfReal*) Other.Handle);
 		}
 
 		public unsafe System.Int32 Extent()
 		{
-			int __ret = Module1.ablk((global::TColStd_ListOfReal*) nativeHandle);
+			int __ret = Module1.ablk((TColStd_ListOfReal*) nativeHandle);
 			return __ret;
 		}
 
@@ -52,12 +52,12 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		public unsafe void Prepend(OCTColStd_ListOfReal Other)
 		{
-			Module1.abll((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle);
+			Module1.abll((TColStd_ListOfReal*) nativeHandle, (TColStd_ListOfReal*) Other.Handle);
 		}
 
 		public unsafe void Append(OCTColStd_ListOfReal Other)
 		{
-			Module1.ablm((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle);
+			Module1.ablm((TColStd_ListOfReal*) nativeHandle, (TColStd_ListOfReal*) Other.Handle);
 		}
 
 		/// <summary>
@@ -65,19 +65,19 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		public unsafe System.Double First()
 		{
-			double __ret = *Module1.abln((global::TColStd_ListOfReal*) nativeHandle);
+			double __ret = *Module1.abln((TColStd_ListOfReal*) nativeHandle);
 			return __ret;
 		}
 
 		public unsafe System.Double Last()
 		{
-			double __ret = *Module1.ablo((global::TColStd_ListOfReal*) nativeHandle);
+			double __ret = *Module1.ablo((TColStd_ListOfReal*) nativeHandle);
 			return __ret;
 		}
 
 		public unsafe void RemoveFirst()
 		{
-			Module1.ablp((global::TColStd_ListOfReal*) nativeHandle);
+			Module1.ablp((TColStd_ListOfReal*) nativeHandle);
 		}
 
 		/// <summary>
@@ -86,17 +86,17 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		public unsafe void Remove(OCTColStd_ListIteratorOfListOfReal It)
 		{
-			Module1.ablq((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListIteratorOfListOfReal*) It.Handle);
+			Module1.ablq((TColStd_ListOfReal*) nativeHandle, (TColStd_ListIteratorOfListOfReal*) It.Handle);
 		}
 
 		public unsafe void InsertBefore(OCTColStd_ListOfReal Other, OCTColStd_ListIteratorOfListOfReal It)
 		{
-			Module1.ablr((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle, (global::TColStd_ListIteratorOfListOfReal*) It.Handle);
+			Module1.ablr((TColStd_ListOfReal*) nativeHandle, (TColStd_ListOfReal*) Other.Handle, (TColStd_ListIteratorOfListOfReal*) It.Handle);
 		}
 
 		public unsafe void InsertAfter(OCTColStd_ListOfReal Other, OCTColStd_ListIteratorOfListOfReal It)
 		{
-			Module1.abls((global::TColStd_ListOfReal*) nativeHandle, (global::TColStd_ListOfReal*) Other.Handle, (global::TColStd_ListIteratorOfListOfReal*) It.Handle);
+			Module1.abls((TColStd_ListOfReal*) nativeHandle, (TColStd_ListOfReal*) Other.Handle, (TColStd_ListIteratorOfListOfReal*) It.Handle);
 		}
 
 		/// <summary>
@@ -106,7 +106,7 @@ namespace OCZenvarelWrappers
 		{
 			// A wrapper made with the protected constructor has a null pointer, so disposing it
 			// calls no native code.
-			global::TColStd_ListOfReal* temp0 = nativeHandle;
+			TColStd_ListOfReal* temp0 = nativeHandle;
 			if(temp0 != null)
 				Module1.mdk(temp0, 1);
 		}

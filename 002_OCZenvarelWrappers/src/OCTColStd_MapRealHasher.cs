@@ -9,7 +9,7 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public class OCTColStd_MapRealHasher : System.IDisposable
 	{
-		protected unsafe global::TColStd_MapRealHasher* nativeHandle;
+		protected unsafe TColStd_MapRealHasher* nativeHandle;
 
 		public unsafe OCTColStd_MapRealHasher(TColStd_MapRealHasher* nativeHandle)
 		{
@@ -20,11 +20,11 @@ namespace OCZenvarelWrappers
 		{
 		}
 
-		public unsafe global::TColStd_MapRealHasher* Handle
+		public unsafe TColStd_MapRealHasher* Handle
 		{
 			get
 			{
-				global::TColStd_MapRealHasher* __ret = nativeHandle;
+				TColStd_MapRealHasher* __ret = nativeHandle;
 				return __ret;
 			}
 		}

@@ -9,7 +9,7 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public class OCTColStd_SetListOfSetOfInteger : System.IDisposable
 	{
-		protected unsafe global::TColStd_SetListOfSetOfInteger* nativeHandle;
+		protected unsafe TColStd_SetListOfSetOfInteger* nativeHandle;
 
 		public unsafe OCTColStd_SetListOfSetOfInteger(TColStd_SetListOfSetOfInteger* nativeHandle)
 		{
@@ -20,11 +20,11 @@ namespace OCZenvarelWrappers
 		{
 		}
 
-		public unsafe global::TColStd_SetListOfSetOfInteger* Handle
+		public unsafe TColStd_SetListOfSetOfInteger* Handle
 		{
 			get
 			{
-				global::TColStd_SetListOfSetOfInteger* __ret = nativeHandle;
+				TColStd_SetListOfSetOfInteger* __ret = nativeHandle;
 				return __ret;
 			}
 		}
@@ -34,12 +34,12 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		public unsafe void Assign(OCTColStd_SetListOfSetOfInteger Other)
 		{
-			Module1.aboo((global::TColStd_SetListOfSetOfInteger*) nativeHandle, (global::TColStd_SetListOfSetOfInteger*) Other.Handle);
+			Module1.aboo((TColStd_SetListOfSetOfInteger*) nativeHandle, (TColStd_SetListOfSetOfInteger*) Other.Handle);
 		}
 
 		public unsafe System.Int32 Extent()
 		{
-			int __ret = Module1.abop((global::TColStd_SetListOfSetOfInteger*) nativeHandle);
+			int __ret = Module1.abop((TColStd_SetListOfSetOfInteger*) nativeHandle);
 			return __ret;
 		}
 
@@ -56,12 +56,12 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		public unsafe void Prepend(OCTColStd_SetListOfSetOfInteger Other)
 		{
-			Module1.aboq((global::TColStd_SetListOfSetOfInteger*) nativeHandle, (global::TColStd_SetListOfSetOfInteger*) Other.Handle);
+			Module1.aboq((TColStd_SetListOfSetOfInteger*) nativeHandle, (TColStd_SetListOfSetOfInteger*) Other.Handle);
 		}
 
 		public unsafe void Append(OCTColStd_SetListOfSetOfInteger Other)
 		{
-			Module1.abor((global::TColStd_SetListOfSetOfInteger*) nativeHandle, (global::TColStd_SetListOfSetOfInteger*) Other.Handle);
+			Module1.abor((TColStd_SetListOfSetOfInteger*) nativeHandle, (TColStd_SetListOfSetOfInteger*) Other.Handle);
 		}
 
 		/// <summary>
@@ -69,19 +69,19 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		public unsafe System.Int32 First()
 		{
-			int __ret = *Module1.abos((global::TColStd_SetListOfSetOfInteger*) nativeHandle);
+			int __ret = *Module1.abos((TColStd_SetListOfSetOfInteger*) nativeHandle);
 			return __ret;
 		}
 
 		public unsafe System.Int32 Last()
 		{
-			int __ret = *Module1.abot((global::TColStd_SetListOfSetOfInteger*) nativeHandle);
+			int __ret = *Module1.abot((TColStd_SetListOfSetOfInteger*) nativeHandle);
 			return __ret;
 		}
 
 		public unsafe void RemoveFirst()
 		{
-			Module1.abou((global::TColStd_SetListOfSetOfInteger*) nativeHandle);
+			Module1.abou((TColStd_SetListOfSetOfInteger*) nativeHandle);
 		}
 
 		/// <summary>
@@ -90,7 +90,7 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		public unsafe void Remove(OCTColStd_ListIteratorOfSetListOfSetOfInteger It)
 		{
-			Module1.abov((global::TColStd_SetListOfSetOfInteger*) nativeHandle, (global::TColStd_ListIteratorOfSetListOfSetOfInteger*) It.Handle);
+			Module1.abov((TColStd_SetListOfSetOfInteger*) nativeHandle, (TColStd_ListIteratorOfSetListOfSetOfInteger*) It.Handle);
 		}
 
 		/// <summary>
@@ -99,12 +99,12 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		public unsafe void InsertBefore(OCTColStd_SetListOfSetOfInteger Other, OCTColStd_ListIteratorOfSetListOfSetOfInteger It)
 		{
-			Module1.abow((global::TColStd_SetListOfSetOfInteger*) nativeHandle, (global::TColStd_SetListOfSetOfInteger*) Other.Handle, (global::TColStd_ListIteratorOfSetListOfSetOfInteger*) It.Handle);
+			Module1.abow((TColStd_SetListOfSetOfInteger*) nativeHandle, (TColStd_SetListOfSetOfInteger*) Other.Handle, (TColStd_ListIteratorOfSetListOfSetOfInteger*) It.Handle);
 		}
 
 		public unsafe void InsertAfter(OCTColStd_SetListOfSetOfInteger Other, OCTColStd_ListIteratorOfSetListOfSetOfInteger It)
 		{
-			Module1.abox((global::TColStd_SetListOfSetOfInteger*) nativeHandle, (global::TColStd_SetListOfSetOfInteger*) Other.Handle, (global::TColStd_ListIteratorOfSetListOfSetOfInteger*) It.Handle);
+			Module1.abox((TColStd_SetListOfSetOfInteger*) nativeHandle, (TColStd_SetListOfSetOfInteger*) Other.Handle, (TColStd_ListIteratorOfSetListOfSetOfInteger*) It.Handle);
 		}
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace OCZenvarelWrappers
 		{
 			// A wrapper made with the protected constructor has a null pointer, so disposing it
 			// calls no native code.
-			global::TColStd_SetListOfSetOfInteger* temp0 = nativeHandle;
+			TColStd_SetListOfSetOfInteger* temp0 = nativeHandle;
 			if(temp0 != null)
 				Module1.mdt(temp0, 1);
 		}

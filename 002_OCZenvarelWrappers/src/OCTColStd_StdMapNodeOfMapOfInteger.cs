@@ -17,7 +17,7 @@ namespace OCZenvarelWrappers
 		public unsafe System.Int32 Key()
 		{
 			// The key is copied out of native memory at call time.
-			int __ret = *Module1.mij(Module1.mif((global::Handle_TColStd_StdMapNodeOfMapOfInteger*) nativeHandle));
+			int __ret = *Module1.mij(Module1.mif((Handle_TColStd_StdMapNodeOfMapOfInteger*) nativeHandle));
 			return __ret;
 		}
 
@@ -27,7 +27,7 @@ namespace OCZenvarelWrappers
 		private unsafe void DestroyNativeHandle()
 		{
 			Module1.isa(nativeHandle);
-			global::Handle_Standard_Transient* temp0 = nativeHandle;
+			Handle_Standard_Transient* temp0 = nativeHandle;
 			if(temp0 != null)
 				Module1.ivs(temp0, 1);
 		}

@@ -1,5 +1,5 @@
 using System;
-using std;
+using static std;
 using System.Runtime.CompilerServices;
 
 namespace OCZenvarelWrappers

@@ -1,4 +1,4 @@
-using std;
+using static std;
 using System.Runtime.CompilerServices;
 
 namespace OCZenvarelWrappers

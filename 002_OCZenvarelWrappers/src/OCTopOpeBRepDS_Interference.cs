@@ -7,7 +7,7 @@ namespace OCZenvarelWrappers
     using global::OCZenvarelWrappers.Internal;
 
     using __CLR4__ = global::System;
-    using __CLRN__ = global::OCZenvarelWrappers.Internal;
+    using __CLRN__ = global::OCZenvarelWrappers;
 
     /// <summary>
     /// Wraps a handle to a native TopOpeBRepDS_Interference. Every member casts nativeHandle to the
@@ -36,13 +36,13 @@ namespace OCZenvarelWrappers
             // The managed enum pointers are reinterpreted as native enum pointers, so
             // OCTopOpeBRepDS_Kind must keep the size and values of TopOpeBRepDS_Kind. All four
             // pointers must be writable: the call stores a kind and an index through each pair.
-            __CLRN__.Module1.agej(__CLRN__.Module1.qnl((Handle_TopOpeBRepDS_Interference*)this.nativeHandle), (global::TopOpeBRepDS_Kind*)GK, G, (global::TopOpeBRepDS_Kind*)SK, S);
+            __CLRN__.Module1.agej(__CLRN__.Module1.qnl((Handle_TopOpeBRepDS_Interference*)this.nativeHandle), (TopOpeBRepDS_Kind*)GK, G, (TopOpeBRepDS_Kind*)SK, S);
         }
 
         // System.Void TopOpeBRepDS_Interference::SupportType(const TopOpeBRepDS_Kind ST)
         public void SupportType(OCTopOpeBRepDS_Kind ST)
         {
-            __CLRN__.Module1.agek(__CLRN__.Module1.qnl((Handle_TopOpeBRepDS_Interference*)this.nativeHandle), (global::TopOpeBRepDS_Kind)ST);
+            __CLRN__.Module1.agek(__CLRN__.Module1.qnl((Handle_TopOpeBRepDS_Interference*)this.nativeHandle), (TopOpeBRepDS_Kind)ST);
         }
 
         // TopOpeBRepDS_Kind TopOpeBRepDS_Interference::SupportType() const
@@ -70,7 +70,7 @@ namespace OCZenvarelWrappers
         // System.Void TopOpeBRepDS_Interference::GeometryType(const TopOpeBRepDS_Kind GT)
         public void GeometryType(OCTopOpeBRepDS_Kind GT)
         {
-            __CLRN__.Module1.agem(__CLRN__.Module1.qnl((Handle_TopOpeBRepDS_Interference*)this.nativeHandle), (global::TopOpeBRepDS_Kind)GT);
+            __CLRN__.Module1.agem(__CLRN__.Module1.qnl((Handle_TopOpeBRepDS_Interference*)this.nativeHandle), (TopOpeBRepDS_Kind)GT);
         }
 
         // TopOpeBRepDS_Kind TopOpeBRepDS_Interference::GeometryType() const

@@ -111,9 +111,9 @@ namespace OCZenvarelWrappers {
 		}
 		
 		/// <summary>
-		/// Overrides the base HashCode(int), not object.GetHashCode.
+		/// The image manager's own HashCode(int), not object.GetHashCode.
 		/// </summary>
-		public override unsafe int HashCode(int anIndex) {
+		public unsafe int HashCode(int anIndex) {
 			int ReturnValue;
 			
 			ReturnValue = Module1.acsw(Module1.mwr(((Handle_WNT_ImageManager*) (this.nativeHandle))), anIndex);

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using OCZenvarelWrappers;
-using std;
+using static std;
 
 namespace OCZenvarelWrappers
 {

@@ -1,6 +1,6 @@
 using System;
 
-namespace OCC  {
+namespace OCZenvarelWrappers  {
 partial class Module1 {
 /// <summary>
 /// Binds the handle to the raw node through the generic sequence-node assignment and returns the

@@ -1,0 +1,12 @@
+// OpenCascade stand-in: the kernel's entry points that the wrappers call, in their plain form:
+// an entry keeps what it is given on its object and answers from what was kept (see Plain).
+namespace OCZenvarelWrappers
+{
+    internal static unsafe partial class Handle_Standard_TransientBinder
+    {
+        internal static void* @DownCast(Handle_Standard_Transient* a0, uint a1)
+        {
+            return (void*)Plain.Answer(a0, "Finalize", null, 0, a1);
+        }
+    }
+}

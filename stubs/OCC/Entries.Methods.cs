@@ -1,0 +1,377 @@
+// OpenCascade stand-in: the kernel's entry points that the wrappers call, in their plain form:
+// an entry keeps what it is given on its object and answers from what was kept (see Plain).
+namespace OCZenvarelWrappers
+{
+    internal static unsafe partial class Methods
+    {
+        internal static void Aspect_WNT_GraphicDevice_DisplaySize(Handle_Standard_Transient* a0, double* a1, double* a2)
+        {
+            Plain.Keep(a0, "DisplaySize", (nint)a1, (nint)a2);
+        }
+
+        internal static void Aspect_WNT_GraphicDevice_DisplaySize(Handle_Standard_Transient* a0, int* a1, int* a2)
+        {
+            Plain.Keep(a0, "DisplaySize", (nint)a1, (nint)a2);
+        }
+
+        internal static uint Aspect_WNT_GraphicDevice_HighlightColor(Handle_Standard_Transient* a0)
+        {
+            return Plain.Value<uint>(a0, "HighlightColor");
+        }
+
+        internal static void* Aspect_WNT_GraphicDevice_HPalette(Handle_Standard_Transient* a0)
+        {
+            return (void*)Plain.Answer(a0, "HPalette", null, 0);
+        }
+
+        internal static int Aspect_WNT_GraphicDevice_IsPaletteDevice(Handle_Standard_Transient* a0)
+        {
+            return Plain.Value<int>(a0, "IsPaletteDevice");
+        }
+
+        internal static void Aspect_WNT_GraphicDevice_MapColors(Handle_Standard_Transient* a0, void* a1, Handle_Standard_Transient* a2)
+        {
+            Plain.Keep(a0, "MapColors", (nint)a1, (nint)a2);
+        }
+
+        internal static int Aspect_WNT_GraphicDevice_NumColors(Handle_Standard_Transient* a0)
+        {
+            return Plain.Value<int>(a0, "NumColors");
+        }
+
+        internal static uint Aspect_WNT_GraphicDevice_SetColor(Handle_Standard_Transient* a0, void* a1, int a2)
+        {
+            return Plain.Value<uint>(a0, "SetColor", (nint)a1, a2);
+        }
+
+        internal static void Handle_Standard_Transient_Destroy(Handle_Standard_Transient* a0)
+        {
+            Plain.Keep(a0, "EnsureDisposeCleanup");
+        }
+
+        internal static void Handle_Standard_Transient_Destroy(void* a0)
+        {
+            Plain.Keep(a0, "EnsureDisposeCleanup");
+        }
+
+        internal static void Prs3d_Root_delete(Prs3d_Root* a0)
+        {
+            Plain.Keep(a0, "InstanceCleanup");
+        }
+
+        internal static void PrsMgr_ModedPresentation_delete(PrsMgr_ModedPresentation* a0, int a1)
+        {
+            Plain.Keep(a0, "EnsureDisposeCleanup", a1);
+        }
+
+        internal static int PrsMgr_ModedPresentation_Mode(PrsMgr_ModedPresentation* a0)
+        {
+            return Plain.Value<int>(a0, "Mode");
+        }
+
+        internal static int PrsMgr_Presentation2d_Offset(Handle_Standard_Transient* a0)
+        {
+            return Plain.Value<int>(a0, "Offset");
+        }
+
+        internal static void PrsMgr_Presentation2d_SetOffset(Handle_Standard_Transient* a0, int a1)
+        {
+            Plain.Keep(a0, "SetOffset", a1);
+        }
+
+        internal static void Quantity_Array1OfColor_delete(Quantity_Array1OfColor* a0, int a1)
+        {
+            Plain.Keep(a0, "InstanceCleanup", a1);
+        }
+
+        internal static void Quantity_Array1OfColor_Init(Quantity_Array1OfColor* a0, void* a1)
+        {
+            Plain.Keep(a0, "Init", (nint)a1);
+        }
+
+        internal static int Quantity_Array1OfColor_IsAllocated(Quantity_Array1OfColor* a0)
+        {
+            return Plain.Value<int>(a0, "IsAllocated");
+        }
+
+        internal static int Quantity_Array1OfColor_Length(Quantity_Array1OfColor* a0)
+        {
+            return Plain.Value<int>(a0, "Length");
+        }
+
+        internal static int Quantity_Array1OfColor_Lower(Quantity_Array1OfColor* a0)
+        {
+            return Plain.Value<int>(a0, "Lower");
+        }
+
+        internal static void Quantity_Array1OfColor_SetValue(Quantity_Array1OfColor* a0, int a1, void* a2)
+        {
+            Plain.Keep(a0, "SetValue", a1, (nint)a2);
+        }
+
+        internal static int Quantity_Array1OfColor_Upper(Quantity_Array1OfColor* a0)
+        {
+            return Plain.Value<int>(a0, "Upper");
+        }
+
+        internal static int Quantity_Date_Day(Quantity_Date* a0)
+        {
+            return Plain.Value<int>(a0, "Day");
+        }
+
+        internal static void Quantity_Date_delete(Quantity_Date* a0)
+        {
+            Plain.Keep(a0, "InstanceCleanup");
+        }
+
+        internal static int Quantity_Date_Hour(Quantity_Date* a0)
+        {
+            return Plain.Value<int>(a0, "Hour");
+        }
+
+        internal static int Quantity_Date_IsEarlier(Quantity_Date* a0, Quantity_Date* a1)
+        {
+            return Plain.Value<int>(a0, "IsEarlier", (nint)a1);
+        }
+
+        internal static int Quantity_Date_IsEqual(Quantity_Date* a0, Quantity_Date* a1)
+        {
+            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
+        }
+
+        internal static int Quantity_Date_IsLater(Quantity_Date* a0, Quantity_Date* a1)
+        {
+            return Plain.Value<int>(a0, "IsLater", (nint)a1);
+        }
+
+        internal static int Quantity_Date_IsLeap(int a0)
+        {
+            return Plain.Value<int>(null, "IsLeap", a0);
+        }
+
+        internal static int Quantity_Date_IsValid(int a0, int a1, int a2, int a3, int a4, int a5, int a6, int a7)
+        {
+            return Plain.Value<int>(null, "IsValid", a0, a1, a2, a3, a4, a5, a6, a7);
+        }
+
+        internal static int Quantity_Date_MicroSecond(Quantity_Date* a0)
+        {
+            return Plain.Value<int>(a0, "MicroSecond");
+        }
+
+        internal static int Quantity_Date_MilliSecond(Quantity_Date* a0)
+        {
+            return Plain.Value<int>(a0, "MilliSecond");
+        }
+
+        internal static int Quantity_Date_Minute(Quantity_Date* a0)
+        {
+            return Plain.Value<int>(a0, "Minute");
+        }
+
+        internal static int Quantity_Date_Month(Quantity_Date* a0)
+        {
+            return Plain.Value<int>(a0, "Month");
+        }
+
+        internal static int Quantity_Date_Second(Quantity_Date* a0)
+        {
+            return Plain.Value<int>(a0, "Second");
+        }
+
+        internal static void Quantity_Date_SetValues(Quantity_Date* a0, int a1, int a2, int a3, int a4, int a5, int a6, int a7, int a8)
+        {
+            Plain.Keep(a0, "SetValues", a1, a2, a3, a4, a5, a6, a7, a8);
+        }
+
+        internal static void Quantity_Date_Values(Quantity_Date* a0, int* a1, int* a2, int* a3, int* a4, int* a5, int* a6, int* a7, int* a8)
+        {
+            Plain.Keep(a0, "Values", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
+        }
+
+        internal static int Quantity_Date_Year(Quantity_Date* a0)
+        {
+            return Plain.Value<int>(a0, "Year");
+        }
+
+        internal static void Quantity_HArray1OfColor_Init(Handle_Standard_Transient* a0, void* a1)
+        {
+            Plain.Keep(a0, "Init", (nint)a1);
+        }
+
+        internal static int Quantity_HArray1OfColor_Length(Handle_Standard_Transient* a0)
+        {
+            return Plain.Value<int>(a0, "Length");
+        }
+
+        internal static int Quantity_HArray1OfColor_Lower(Handle_Standard_Transient* a0)
+        {
+            return Plain.Value<int>(a0, "Lower");
+        }
+
+        internal static void Quantity_HArray1OfColor_SetValue(Handle_Standard_Transient* a0, int a1, void* a2)
+        {
+            Plain.Keep(a0, "SetValue", a1, (nint)a2);
+        }
+
+        internal static int Quantity_HArray1OfColor_Upper(Handle_Standard_Transient* a0)
+        {
+            return Plain.Value<int>(a0, "Upper");
+        }
+
+        internal static void Quantity_Period_delete(Quantity_Period* a0)
+        {
+            Plain.Keep(a0, "InstanceCleanup");
+        }
+
+        internal static int Quantity_Period_IsEqual(Quantity_Period* a0, Quantity_Period* a1)
+        {
+            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
+        }
+
+        internal static int Quantity_Period_IsLonger(Quantity_Period* a0, Quantity_Period* a1)
+        {
+            return Plain.Value<int>(a0, "IsLonger", (nint)a1);
+        }
+
+        internal static int Quantity_Period_IsShorter(Quantity_Period* a0, Quantity_Period* a1)
+        {
+            return Plain.Value<int>(a0, "IsShorter", (nint)a1);
+        }
+
+        internal static int Quantity_Period_IsValid(int a0, int a1)
+        {
+            return Plain.Value<int>(null, "IsValid", a0, a1);
+        }
+
+        internal static int Quantity_Period_IsValid(int a0, int a1, int a2, int a3, int a4, int a5)
+        {
+            return Plain.Value<int>(null, "IsValid", a0, a1, a2, a3, a4, a5);
+        }
+
+        internal static void Quantity_Period_SetValues(Quantity_Period* a0, int a1, int a2)
+        {
+            Plain.Keep(a0, "SetValues", a1, a2);
+        }
+
+        internal static void Quantity_Period_SetValues(Quantity_Period* a0, int a1, int a2, int a3, int a4, int a5, int a6)
+        {
+            Plain.Keep(a0, "SetValues", a1, a2, a3, a4, a5, a6);
+        }
+
+        internal static void Quantity_Period_Values(Quantity_Period* a0, int* a1, int* a2)
+        {
+            Plain.Keep(a0, "Values", (nint)a1, (nint)a2);
+        }
+
+        internal static void Quantity_Period_Values(Quantity_Period* a0, int* a1, int* a2, int* a3, int* a4, int* a5, int* a6)
+        {
+            Plain.Keep(a0, "Values", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
+        }
+
+        internal static void Selectmgr_ListIteratorOfListOfBox2d_delete(SelectBasics_ListIteratorOfListOfBox2d* a0)
+        {
+            Plain.Keep(a0, "EnsureDisposeCleanup");
+        }
+
+        internal static void Selectmgr_ListIteratorOfListOfBox2d_Initialize(SelectBasics_ListIteratorOfListOfBox2d* a0, SelectBasics_ListOfBox2d* a1)
+        {
+            Plain.Keep(a0, "Initialize", (nint)a1);
+        }
+
+        internal static int Selectmgr_ListIteratorOfListOfBox2d_More(SelectBasics_ListIteratorOfListOfBox2d* a0)
+        {
+            return Plain.Value<int>(a0, "More");
+        }
+
+        internal static void Selectmgr_ListIteratorOfListOfBox2d_Next(SelectBasics_ListIteratorOfListOfBox2d* a0)
+        {
+            Plain.Keep(a0, "Next");
+        }
+
+        internal static void Selectmgr_ListOfBox2d_Append(SelectBasics_ListOfBox2d* a0, SelectBasics_ListOfBox2d* a1)
+        {
+            Plain.Keep(a0, "Append", (nint)a1);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_Append(SelectBasics_ListOfBox2d* a0, void* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        {
+            Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_Append(SelectBasics_ListOfBox2d* a0, void* a1)
+        {
+            Plain.Keep(a0, "Append", (nint)a1);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_Assign(SelectBasics_ListOfBox2d* a0, SelectBasics_ListOfBox2d* a1)
+        {
+            Plain.Keep(a0, "Assign", (nint)a1);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_delete(SelectBasics_ListOfBox2d* a0, int a1)
+        {
+            Plain.Keep(a0, "EnsureDisposeCleanup", a1);
+        }
+
+        internal static int Selectmgr_ListOfBox2d_Extent(SelectBasics_ListOfBox2d* a0)
+        {
+            return Plain.Value<int>(a0, "Extent");
+        }
+
+        internal static void Selectmgr_ListOfBox2d_InsertAfter(SelectBasics_ListOfBox2d* a0, SelectBasics_ListOfBox2d* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        {
+            Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_InsertAfter(SelectBasics_ListOfBox2d* a0, void* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        {
+            Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_InsertBefore(SelectBasics_ListOfBox2d* a0, SelectBasics_ListOfBox2d* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        {
+            Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_InsertBefore(SelectBasics_ListOfBox2d* a0, void* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        {
+            Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
+        }
+
+        internal static int Selectmgr_ListOfBox2d_IsEmpty(SelectBasics_ListOfBox2d* a0)
+        {
+            return Plain.Value<int>(a0, "IsEmpty");
+        }
+
+        internal static void Selectmgr_ListOfBox2d_Prepend(SelectBasics_ListOfBox2d* a0, SelectBasics_ListOfBox2d* a1)
+        {
+            Plain.Keep(a0, "Prepend", (nint)a1);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_Prepend(SelectBasics_ListOfBox2d* a0, void* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        {
+            Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_Prepend(SelectBasics_ListOfBox2d* a0, void* a1)
+        {
+            Plain.Keep(a0, "Prepend", (nint)a1);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_Remove(SelectBasics_ListOfBox2d* a0, SelectBasics_ListIteratorOfListOfBox2d* a1)
+        {
+            Plain.Keep(a0, "Remove", (nint)a1);
+        }
+
+        internal static void Selectmgr_ListOfBox2d_RemoveFirst(SelectBasics_ListOfBox2d* a0)
+        {
+            Plain.Keep(a0, "RemoveFirst");
+        }
+
+        internal static void Standard_Transient_DecrementRefCounter(Handle_Standard_Transient* a0, int a1)
+        {
+            Plain.Keep(a0, "EnsureDisposeCleanup", a1);
+        }
+    }
+}

@@ -1,0 +1,162 @@
+// OpenCascade stand-in: the kernel's entry points that the wrappers call, in their plain form:
+// an entry keeps what it is given on its object and answers from what was kept (see Plain).
+namespace OCZenvarelWrappers
+{
+    internal static unsafe partial class OCVectorOStringWrapper
+    {
+        internal static void BRepAlgo_FaceRestrictor_Add(BRepAlgo_FaceRestrictor* a0, TopoDS_Wire* a1)
+        {
+            Plain.Keep(a0, "Add", (nint)a1);
+        }
+
+        internal static void BRepAlgo_FaceRestrictor_Clear(BRepAlgo_FaceRestrictor* a0)
+        {
+            Plain.Keep(a0, "Clear");
+        }
+
+        internal static void BRepAlgo_FaceRestrictor_DeleteForeignHandle(BRepAlgo_FaceRestrictor* a0, uint a1)
+        {
+            Plain.Keep(a0, "InstanceCleanup", a1);
+        }
+
+        internal static void BRepAlgo_FaceRestrictor_Init(BRepAlgo_FaceRestrictor* a0, TopoDS_Face* a1, int a2, int a3)
+        {
+            Plain.Keep(a0, "Init", (nint)a1, a2, a3);
+        }
+
+        internal static int BRepAlgo_FaceRestrictor_IsDone(BRepAlgo_FaceRestrictor* a0)
+        {
+            return Plain.Value<int>(a0, "IsDone");
+        }
+
+        internal static int BRepAlgo_FaceRestrictor_More(BRepAlgo_FaceRestrictor* a0)
+        {
+            return Plain.Value<int>(a0, "More");
+        }
+
+        internal static void BRepAlgo_FaceRestrictor_Next(BRepAlgo_FaceRestrictor* a0)
+        {
+            Plain.Keep(a0, "Next");
+        }
+
+        internal static void BRepAlgo_FaceRestrictor_Perform(BRepAlgo_FaceRestrictor* a0)
+        {
+            Plain.Keep(a0, "Perform");
+        }
+
+        internal static void BRepAlgo_Image_Add(BRepAlgo_Image* a0, void* a1, void* a2)
+        {
+            Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
+        }
+
+        internal static void BRepAlgo_Image_Bind(BRepAlgo_Image* a0, void* a1, void* a2)
+        {
+            Plain.Keep(a0, "Bind", (nint)a1, (nint)a2);
+        }
+
+        internal static void BRepAlgo_Image_Clear(BRepAlgo_Image* a0)
+        {
+            Plain.Keep(a0, "Clear");
+        }
+
+        internal static void BRepAlgo_Image_Compact(BRepAlgo_Image* a0)
+        {
+            Plain.Keep(a0, "Compact");
+        }
+
+        internal static void BRepAlgo_Image_DeleteForeignHandle(BRepAlgo_Image* a0, uint a1)
+        {
+            Plain.Keep(a0, "InstanceCleanup", a1);
+        }
+
+        internal static void BRepAlgo_Image_Filter(BRepAlgo_Image* a0, void* a1, TopAbs_ShapeEnum a2)
+        {
+            Plain.Keep(a0, "Filter", (nint)a1, a2);
+        }
+
+        internal static int BRepAlgo_Image_HasImage(BRepAlgo_Image* a0, void* a1)
+        {
+            return Plain.Value<int>(a0, "HasImage", (nint)a1);
+        }
+
+        internal static int BRepAlgo_Image_IsImage(BRepAlgo_Image* a0, void* a1)
+        {
+            return Plain.Value<int>(a0, "IsImage", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Image_LastImage(BRepAlgo_Image* a0, void* a1, void* a2)
+        {
+            Plain.Keep(a0, "LastImage", (nint)a1, (nint)a2);
+        }
+
+        internal static void BRepAlgo_Image_Remove(BRepAlgo_Image* a0, void* a1)
+        {
+            Plain.Keep(a0, "Remove", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Image_SetRoot(BRepAlgo_Image* a0, void* a1)
+        {
+            Plain.Keep(a0, "SetRoot", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Loop_AddConstEdge(BRepAlgo_Loop* a0, TopoDS_Edge* a1)
+        {
+            Plain.Keep(a0, "AddConstEdge", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Loop_AddConstEdges(BRepAlgo_Loop* a0, void* a1)
+        {
+            Plain.Keep(a0, "AddConstEdges", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Loop_AddEdge(BRepAlgo_Loop* a0, TopoDS_Edge* a1, void* a2)
+        {
+            Plain.Keep(a0, "AddEdge", (nint)a1, (nint)a2);
+        }
+
+        internal static void BRepAlgo_Loop_CutEdge(BRepAlgo_Loop* a0, TopoDS_Edge* a1, void* a2, void* a3)
+        {
+            Plain.Keep(a0, "CutEdge", (nint)a1, (nint)a2, (nint)a3);
+        }
+
+        internal static void BRepAlgo_Loop_DeleteForeignHandle(BRepAlgo_Loop* a0, uint a1)
+        {
+            Plain.Keep(a0, "InstanceCleanup", a1);
+        }
+
+        internal static void BRepAlgo_Loop_GetVerticesForSubstitute(BRepAlgo_Loop* a0, TopTools_DataMapOfShapeShape* a1)
+        {
+            Plain.Keep(a0, "GetVerticesForSubstitute", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Loop_Init(BRepAlgo_Loop* a0, TopoDS_Face* a1)
+        {
+            Plain.Keep(a0, "Init", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Loop_Perform(BRepAlgo_Loop* a0)
+        {
+            Plain.Keep(a0, "Perform");
+        }
+
+        internal static void BRepAlgo_Loop_VerticesForSubstitute(BRepAlgo_Loop* a0, TopTools_DataMapOfShapeShape* a1)
+        {
+            Plain.Keep(a0, "VerticesForSubstitute", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Loop_WiresToFaces(BRepAlgo_Loop* a0)
+        {
+            Plain.Keep(a0, "WiresToFaces");
+        }
+
+        internal static void BRepAlgo_Tool_DeleteForeignHandle(void* a0)
+        {
+            Plain.Keep(a0, "InstanceCleanup");
+        }
+
+        internal static void BRepBuilderAPI_Command_Check(BRepBuilderAPI_Command* a0)
+        {
+            Plain.Keep(a0, "Check");
+        }
+    }
+}
