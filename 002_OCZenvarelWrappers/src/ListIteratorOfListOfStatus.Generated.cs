@@ -38,7 +38,7 @@ namespace OCZenvarelWrappers
         {
             // Reads the current element as an int and casts it, so OCBRepCheck_Status values must
             // match the native ones. Call this only while More() is true.
-            OCBRepCheck_Status returnValue = (OCBRepCheck_Status)*(int*)Module1.amkn(nativeHandle);
+            OCBRepCheck_Status returnValue = (OCBRepCheck_Status)(*(int*)Module1.amkn(nativeHandle));
             return returnValue;
         }
         // Destructor

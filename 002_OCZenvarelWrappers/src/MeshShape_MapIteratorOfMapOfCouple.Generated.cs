@@ -8,7 +8,7 @@ namespace OCZenvarelWrappers
         /// half-built.
         /// </summary>
         public OCMeshShape_MapIteratorOfMapOfCouple(MeshShape_MapIteratorOfMapOfCouple* nativeHandle)
-            : base(null)
+            : base((OCDummy)null)
         {
             bool callBaseClassDispose = false;
             try
@@ -23,7 +23,7 @@ namespace OCZenvarelWrappers
             }
         }
         protected OCMeshShape_MapIteratorOfMapOfCouple(OCDummy dummy)
-            : base(null)
+            : base((OCDummy)null)
         {
         }
         public void Initialize(OCMeshShape_MapOfCouple aMap)

@@ -15,7 +15,7 @@ namespace OCZenvarelWrappers
   {
 
     public OCAIS_DataMapIteratorOfDataMapOfIOStatus(AIS_DataMapIteratorOfDataMapOfIOStatus* nativeHandle)
-      : base(null)
+      : base((OCDummy)null)
     {
       // If the assignment throws, the finally block disposes the base, so a half-built wrapper
       // keeps no native state.
@@ -38,7 +38,7 @@ namespace OCZenvarelWrappers
     /// Leaves nativeHandle unset, so a derived class must assign it before Initialize is called.
     /// </summary>
     protected OCAIS_DataMapIteratorOfDataMapOfIOStatus(OCDummy thisIsJustADummyClassAllInputsChanged)
-      : base(null)
+      : base((OCDummy)null)
     {
     }
 

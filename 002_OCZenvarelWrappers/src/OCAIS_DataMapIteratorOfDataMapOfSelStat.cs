@@ -15,7 +15,7 @@ namespace OCZenvarelWrappers
   {
 
     public OCAIS_DataMapIteratorOfDataMapOfSelStat(AIS_DataMapIteratorOfDataMapOfSelStat* nativeHandle)
-      : base(null)
+      : base((OCDummy)null)
     {
       // If the assignment throws, the finally block disposes the base, so no half-built wrapper is
       // left behind.
@@ -38,7 +38,7 @@ namespace OCZenvarelWrappers
     /// Leaves nativeHandle unset, so a derived class must assign it before Initialize is called.
     /// </summary>
     protected OCAIS_DataMapIteratorOfDataMapOfSelStat(OCDummy thisIsJustADummyClassAllInputsChanged)
-      : base(null)
+      : base((OCDummy)null)
     {
     }
 

@@ -9,6 +9,14 @@ namespace OCZenvarelWrappers
   [OC(CppFullPath = @"AIS_GlobalStatus", CppHeaderName = "AIS_GlobalStatus.hxx")]
   public unsafe partial class OCAIS_GlobalStatus : OCMMgt_TShared
   {
+    /// <summary>
+    /// The native status behind the handle, by reference, so that calls change it in place.
+    /// </summary>
+    private ref AIS_GlobalStatus GetObject()
+    {
+      return ref *(AIS_GlobalStatus*)Module1.isc(nativeHandle);
+    }
+
 
     /// <summary>
     /// Leaves nativeHandle unset, so a derived class must assign it before any forwarding call is

@@ -51,7 +51,7 @@ namespace OCZenvarelWrappers {
 			var handleCopy = nativeHandle;
 			// The exchange acts on a local copy, so it does not guard the field against two
 			// threads cleaning up at once.
-			previous = System.Threading.Interlocked.Exchange(ref handleCopy, 0);
+			previous = System.Threading.Interlocked.Exchange(ref *(nint*) &handleCopy, 0) != 0 ? 1 : 0;
 			if (previous != 0 && nativeHandle != null) {
 				transient = (Handle_Standard_Transient*) nativeHandle;
 				if (transient != null) {
@@ -61,7 +61,7 @@ namespace OCZenvarelWrappers {
 				}
 				// Clearing the field makes a second call skip the release, so Dispose followed by
 				// finalization frees the handle only once.
-				nativeHandle = 0;
+				nativeHandle = null;
 
 				GC.SuppressFinalize(this);
 			}

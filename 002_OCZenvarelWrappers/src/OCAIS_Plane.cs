@@ -105,7 +105,7 @@ namespace OCZenvarelWrappers {
 			void* released;
 			int previous;
 			var handleCopy = nativeHandle;
-			previous = System.Threading.Interlocked.Exchange(ref handleCopy, 0);
+			previous = System.Threading.Interlocked.Exchange(ref *(nint*) &handleCopy, 0) != 0 ? 1 : 0;
 			if (previous != 0 && nativeHandle != null) {
 				transient = (Handle_Standard_Transient*) nativeHandle;
 				if (transient != null) {
@@ -113,7 +113,7 @@ namespace OCZenvarelWrappers {
 				} else {
 					released = null;
 				}
-				nativeHandle = 0;
+				nativeHandle = null;
 
 				GC.SuppressFinalize(this);
 			}

@@ -8,7 +8,7 @@ namespace OCZenvarelWrappers
         /// <summary>
         /// Takes ownership of the pointer, stored as the basic map iterator type.
         /// </summary>
-        public unsafe OCBRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape(BRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape* nativeHandle) : base(null)
+        public unsafe OCBRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape(BRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape* nativeHandle) : base((OCDummy)null)
         {
             // If storing the handle throws, the base is disposed before the exception escapes.
             bool success = false;
@@ -22,7 +22,7 @@ namespace OCZenvarelWrappers
                 if (!success) base.Dispose(true);
             }
         }
-        protected unsafe OCBRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape(OCDummy dummy) : base(null) { }
+        protected unsafe OCBRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape(OCDummy dummy) : base((OCDummy)null) { }
         
         /// <summary>
         /// aMap.Handle is cast directly, so aMap must wrap this exact map type.
@@ -32,7 +32,7 @@ namespace OCZenvarelWrappers
             ((BRepFill_DataMapIteratorOfDataMapOfOrientedShapeListOfShape*)nativeHandle)->Initialize((BRepFill_DataMapOfOrientedShapeListOfShape*)aMap.Handle);
         }
         #region Dispose pattern
-        protected override void Dispose(bool disposing)
+        protected override unsafe void Dispose(bool disposing)
         {
             if (disposing)
             {

@@ -9,7 +9,7 @@ namespace OCZenvarelWrappers
         /// <summary>
         /// Takes ownership of the pointer, stored as the basic map iterator type.
         /// </summary>
-        public unsafe OCBRepFill_DataMapIteratorOfDataMapOfShapeDataMapOfShapeListOfShape(BRepFill_DataMapIteratorOfDataMapOfShapeDataMapOfShapeListOfShape* nativeHandle) : base(null)
+        public unsafe OCBRepFill_DataMapIteratorOfDataMapOfShapeDataMapOfShapeListOfShape(BRepFill_DataMapIteratorOfDataMapOfShapeDataMapOfShapeListOfShape* nativeHandle) : base((OCDummy)null)
         {
             // If storing the handle throws, the base is disposed before the exception escapes.
             bool success = false;
@@ -23,7 +23,7 @@ namespace OCZenvarelWrappers
                 if (!success) base.Dispose(true);
             }
         }
-        protected unsafe OCBRepFill_DataMapIteratorOfDataMapOfShapeDataMapOfShapeListOfShape(OCDummy dummy) : base(null) { }
+        protected unsafe OCBRepFill_DataMapIteratorOfDataMapOfShapeDataMapOfShapeListOfShape(OCDummy dummy) : base((OCDummy)null) { }
         
         /// <summary>
         /// aMap.Handle is cast directly, so aMap must wrap the nested map type.
@@ -33,7 +33,7 @@ namespace OCZenvarelWrappers
             ((BRepFill_DataMapIteratorOfDataMapOfShapeDataMapOfShapeListOfShape*)nativeHandle)->Initialize((BRepFill_DataMapOfShapeDataMapOfShapeListOfShape*)aMap.Handle);
         }
         #region Dispose pattern
-        protected override void Dispose(bool disposing)
+        protected override unsafe void Dispose(bool disposing)
         {
             if (disposing)
             {

@@ -10,7 +10,7 @@ namespace OCZenvarelWrappers
         /// Takes ownership of the pointer, stored as the basic map type. If that throws, the
         /// finally disposes the base.
         /// </summary>
-        public unsafe OCBRepFill_DataMapOfOrientedShapeListOfShape(BRepFill_DataMapOfOrientedShapeListOfShape* nativeHandle) : base(null)
+        public unsafe OCBRepFill_DataMapOfOrientedShapeListOfShape(BRepFill_DataMapOfOrientedShapeListOfShape* nativeHandle) : base((OCDummy)null)
         {
             bool success = false;
             try
@@ -23,7 +23,7 @@ namespace OCZenvarelWrappers
                 if (!success) base.Dispose(true);
             }
         }
-        protected unsafe OCBRepFill_DataMapOfOrientedShapeListOfShape(OCDummy dummy) : base(null) { }
+        protected unsafe OCBRepFill_DataMapOfOrientedShapeListOfShape(OCDummy dummy) : base((OCDummy)null) { }
         
         /// <summary>
         /// NbBuckets is handed to the native map without any check here.
@@ -58,7 +58,7 @@ namespace OCZenvarelWrappers
             return returnValue;
         }
         #region Dispose pattern
-        protected override void Dispose(bool disposing)
+        protected override unsafe void Dispose(bool disposing)
         {
             if (disposing)
             {

@@ -81,7 +81,7 @@ namespace OCZenvarelWrappers
             return returnValue;
         }
         #region Dispose pattern
-        protected override void Dispose(bool disposing)
+        protected override unsafe void Dispose(bool disposing)
         {
             if (disposing)
             {

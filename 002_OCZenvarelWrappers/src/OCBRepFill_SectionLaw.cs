@@ -34,7 +34,7 @@ namespace OCZenvarelWrappers
             Handle_BRepFill_SectionLaw.Get(this)->Init((TopoDS_Wire*)W.Handle);
         }
         #region Dispose pattern
-        protected override void Dispose(bool disposing)
+        protected override unsafe void Dispose(bool disposing)
         {
             if (disposing)
             {

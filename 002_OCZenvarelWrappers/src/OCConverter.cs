@@ -14,6 +14,14 @@ namespace OCZenvarelWrappers
 			return value != 0;
 		}
 
+		/// <summary>
+		/// Some native helpers give the Boolean as an unsigned int.
+		/// </summary>
+		public static bool StandardBooleanToBoolean(uint value)
+		{
+			return value != 0;
+		}
+
 		public static int BooleanToStandardBoolean(bool value)
 		{
 			return value ? 1 : 0;

@@ -32,7 +32,7 @@ namespace OCZenvarelWrappers {
                 }
                 // The field is cleared whatever the native call returns, so later calls find no
                 // pointer and do nothing.
-                this.nativeHandle = (global::OCZenvarelWrappers.TCollection_SeqNode*)0;
+                this.nativeHandle = (global::OCZenvarelWrappers.Handle_Standard_Transient*)0;
                 global::System.GC.SuppressFinalize(this);
             }
         }

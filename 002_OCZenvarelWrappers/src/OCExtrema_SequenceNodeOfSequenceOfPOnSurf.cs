@@ -31,7 +31,7 @@ namespace OCZenvarelWrappers
             if (Interlocked.Exchange(ref handleCopy, IntPtr.Zero) != IntPtr.Zero)
             {
                 if (nativeHandle != null) OCHandle.DecreaseRef(ref nativeHandle);
-                nativeHandle = C.NULL;
+                nativeHandle = null;
                 GC.SuppressFinalize (this);
             }
         }

@@ -132,8 +132,8 @@ namespace OCZenvarelWrappers
         {
             Handle_Standard_Transient* h;
             void* hh;
-            int handleCopy = nativeHandle;
-            int wasDeleted = Interlocked.Exchange(ref handleCopy, 0);
+            nint handleCopy = (nint)nativeHandle;
+            nint wasDeleted = Interlocked.Exchange(ref handleCopy, 0);
             if (wasDeleted != 0 && nativeHandle != null)
             {
                 h = ((Handle_Standard_Transient*)nativeHandle);
@@ -150,7 +150,7 @@ namespace OCZenvarelWrappers
                 // Zeroing the field makes a repeated Dispose or a later finalizer call skip the
                 // release. SuppressFinalize keeps the finalizer from running after an explicit
                 // dispose.
-                nativeHandle = 0;
+                nativeHandle = null;
                 GC.SuppressFinalize(this);
             }
         }

@@ -8,6 +8,14 @@ namespace OCZenvarelWrappers
     //! graphic primitives to an Aspect_Window.
     public unsafe partial class OCGraphic2d_Drawer : OCStandard_Transient
     {
+        /// <summary>
+        /// The native drawer behind the handle.
+        /// </summary>
+        private Graphic2d_Drawer* pkDrawer()
+        {
+            return (Graphic2d_Drawer*)Module1.isc(nativeHandle);
+        }
+
 
         /// <summary>
         /// This constructor takes no native object: it passes null to the base, so the wrapper has

@@ -110,8 +110,8 @@ namespace OCZenvarelWrappers
         {
             Handle_Standard_Transient* h;
             void* hh;
-            int handleCopy = nativeHandle;
-            int wasDeleted = Interlocked.Exchange(ref handleCopy, 0);
+            nint handleCopy = (nint)nativeHandle;
+            nint wasDeleted = Interlocked.Exchange(ref handleCopy, 0);
             if (wasDeleted != 0 && nativeHandle != null)
             {
                 h = ((Handle_Standard_Transient*)nativeHandle);
@@ -128,7 +128,7 @@ namespace OCZenvarelWrappers
                 // Once the field is 0, a second call from Dispose or the finalizer releases
                 // nothing. SuppressFinalize stops the finalizer from running after an explicit
                 // release.
-                nativeHandle = 0;
+                nativeHandle = null;
                 GC.SuppressFinalize(this);
             }
         }

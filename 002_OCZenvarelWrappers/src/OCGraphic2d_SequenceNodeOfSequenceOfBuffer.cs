@@ -28,7 +28,7 @@ namespace OCZenvarelWrappers
         {
             Handle_Standard_Transient* h;
             void* hh;
-            int handleCopy = nativeHandle;
+            int handleCopy = (int)nativeHandle;
             // wasDeleted holds the handle value from before the exchange. After the first cleanup
             // sets nativeHandle to 0, later calls see 0 and do nothing.
             int wasDeleted = Interlocked.Exchange(ref handleCopy, 0);
@@ -47,7 +47,7 @@ namespace OCZenvarelWrappers
                 
                 // Clearing the field and suppressing finalization keep the finalizer from
                 // releasing the same handle again.
-                nativeHandle = 0;
+                nativeHandle = null;
                 GC.SuppressFinalize(this);
             }
         }

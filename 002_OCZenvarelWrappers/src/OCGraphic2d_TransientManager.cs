@@ -25,6 +25,14 @@ namespace OCZenvarelWrappers
     //! - clipping methods in 3D space.
     public unsafe partial class OCGraphic2d_TransientManager : OCGraphic2d_Drawer
     {
+        /// <summary>
+        /// The native transient manager behind the handle.
+        /// </summary>
+        private Graphic2d_TransientManager* pkGraphicTransientManager()
+        {
+            return (Graphic2d_TransientManager*)Module1.isc(nativeHandle);
+        }
+
 
         /// <summary>
         /// This mirrors the base class constructor: no native object is attached at construction.

@@ -12,7 +12,7 @@ namespace OCZenvarelWrappers
         /// Takes ownership of the given pointer. It is stored as the base-sequence type and cast
         /// back to the curve sequence in every call.
         /// </summary>
-        public unsafe OCIntTools_SequenceOfCurves(IntTools_SequenceOfCurves* nativeHandle) : base(null)
+        public unsafe OCIntTools_SequenceOfCurves(IntTools_SequenceOfCurves* nativeHandle) : base((OCDummy)null)
         {
             // If storing the handle throws, the base is disposed before the exception leaves the
             // constructor.
@@ -27,7 +27,7 @@ namespace OCZenvarelWrappers
                 if (!success) base.Dispose(true);
             }
         }
-        protected unsafe OCIntTools_SequenceOfCurves(OCDummy dummy) : base(null) { }
+        protected unsafe OCIntTools_SequenceOfCurves(OCDummy dummy) : base((OCDummy)null) { }
         
         /// <summary>
         /// S.Handle is cast straight to a curve sequence, so S must wrap one. The same holds for

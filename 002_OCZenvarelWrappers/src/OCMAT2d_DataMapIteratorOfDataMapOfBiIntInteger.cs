@@ -16,7 +16,7 @@ namespace OCZenvarelWrappers {
                 thisIsComplete = true;
             } finally { if (!thisIsComplete) base.Dispose(true); }
         }
-        protected OCMAT2d_DataMapIteratorOfDataMapOfBiIntInteger(OCDummy a) : base(null) { }
+        protected OCMAT2d_DataMapIteratorOfDataMapOfBiIntInteger(OCDummy a) : base((OCDummy)null) { }
         public void Initialize(OCMAT2d_DataMapOfBiIntInteger aMap) { unsafe { ExternMethods.MAT2d_DataMapIteratorOfDataMapOfBiIntInteger_Initialize((MAT2d_DataMapIteratorOfDataMapOfBiIntInteger*)Handle, (MAT2d_DataMapOfBiIntInteger*)aMap.Handle); } }
         /// <summary>
         /// The native call returns a pointer, and dereferencing it copies the int out.

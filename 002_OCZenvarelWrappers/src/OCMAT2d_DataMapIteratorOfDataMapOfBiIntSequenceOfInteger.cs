@@ -16,7 +16,7 @@ namespace OCZenvarelWrappers {
                 thisIsComplete = true;
             } finally { if (!thisIsComplete) base.Dispose(true); }
         }
-        protected OCMAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger(OCDummy a) : base(null) { }
+        protected OCMAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger(OCDummy a) : base((OCDummy)null) { }
         /// <summary>
         /// Binds the native iterator to the native map behind aMap.
         /// </summary>

@@ -75,17 +75,17 @@ namespace OCZenvarelWrappers
     public unsafe void InstanceCleanup()
     {
       Handle_Standard_Transient* handle;
-      int previousHandle;
+      nint previousHandle;
 
       // Of all callers, only the one that swaps out a nonzero value releases the handle. Repeat
       // calls do nothing.
-      previousHandle = System.Threading.Interlocked.Exchange(ref nativeHandle, 0);
+      previousHandle = ExchangeNativeHandle();
       if (previousHandle != 0)
       {
         handle = (Handle_Standard_Transient*)previousHandle;
         if (handle != null)
           OCZenvarelWrappers.Module1.ivs(handle, 1u);
-        nativeHandle = 0;
+        nativeHandle = null;
         System.GC.SuppressFinalize(this);
       }
     }

@@ -31,17 +31,17 @@ namespace OCZenvarelWrappers
     public unsafe void InstanceCleanup()
     {
       Handle_Standard_Transient* handle;
-      int previousHandle;
+      nint previousHandle;
 
       // The atomic exchange leaves only one caller with a nonzero handle. Every later call sees
       // zero and skips the release.
-      previousHandle = System.Threading.Interlocked.Exchange(ref nativeHandle, 0);
+      previousHandle = ExchangeNativeHandle();
       if (previousHandle != 0)
       {
         handle = (Handle_Standard_Transient*)previousHandle;
         if (handle != null)
           OCZenvarelWrappers.Module1.ivs(handle, 1u);
-        nativeHandle = 0;
+        nativeHandle = null;
         System.GC.SuppressFinalize(this);
       }
     }

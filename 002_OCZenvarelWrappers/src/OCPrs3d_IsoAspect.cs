@@ -45,18 +45,18 @@ namespace OCZenvarelWrappers
     public unsafe void InstanceCleanup()
     {
       Handle_Standard_Transient* handle;
-      int previousHandle;
+      nint previousHandle;
 
       // Exchange writes zero and returns the old value in one atomic step. Only one caller gets
       // the handle, whether it is Dispose, the finalizer or a direct call. The others see zero and
       // do nothing.
-      previousHandle = System.Threading.Interlocked.Exchange(ref nativeHandle, 0);
+      previousHandle = ExchangeNativeHandle();
       if (previousHandle != 0)
       {
         handle = (Handle_Standard_Transient*)previousHandle;
         if (handle != null)
           OCZenvarelWrappers.Module1.ivs(handle, 1u);
-        nativeHandle = 0;
+        nativeHandle = null;
         // With the handle released the finalizer has no work left, so this object leaves the
         // finalization queue.
         System.GC.SuppressFinalize(this);

@@ -177,17 +177,17 @@ namespace OCZenvarelWrappers
     public unsafe void InstanceCleanup()
     {
       Handle_Standard_Transient* handle;
-      int previousHandle;
+      nint previousHandle;
 
       // The atomic exchange returns the old handle to exactly one caller. The others get zero and
       // skip the release.
-      previousHandle = System.Threading.Interlocked.Exchange(ref nativeHandle, 0);
+      previousHandle = ExchangeNativeHandle();
       if (previousHandle != 0)
       {
         handle = (Handle_Standard_Transient*)previousHandle;
         if (handle != null)
           OCZenvarelWrappers.Module1.ivs(handle, 1u);
-        nativeHandle = 0;
+        nativeHandle = null;
         // After the release the finalizer is redundant, so it is suppressed.
         System.GC.SuppressFinalize(this);
       }

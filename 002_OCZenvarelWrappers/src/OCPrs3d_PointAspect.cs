@@ -73,16 +73,16 @@ namespace OCZenvarelWrappers
     public unsafe void InstanceCleanup()
     {
       Handle_Standard_Transient* handle;
-      int previousHandle;
+      nint previousHandle;
 
       // The atomic exchange guarantees a single release even when Dispose and the finalizer race.
-      previousHandle = System.Threading.Interlocked.Exchange(ref nativeHandle, 0);
+      previousHandle = ExchangeNativeHandle();
       if (previousHandle != 0)
       {
         handle = (Handle_Standard_Transient*)previousHandle;
         if (handle != null)
           OCZenvarelWrappers.Module1.ivs(handle, 1u);
-        nativeHandle = 0;
+        nativeHandle = null;
         System.GC.SuppressFinalize(this);
       }
     }

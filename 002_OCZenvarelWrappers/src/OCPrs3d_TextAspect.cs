@@ -142,17 +142,17 @@ namespace OCZenvarelWrappers
     public unsafe void InstanceCleanup()
     {
       Handle_Standard_Transient* handle;
-      int previousHandle;
+      nint previousHandle;
 
       // Swapping in zero atomically means only one caller ever releases the handle. Repeat calls
       // and racing calls return without touching native code.
-      previousHandle = System.Threading.Interlocked.Exchange(ref nativeHandle, 0);
+      previousHandle = ExchangeNativeHandle();
       if (previousHandle != 0)
       {
         handle = (Handle_Standard_Transient*)previousHandle;
         if (handle != null)
           OCZenvarelWrappers.Module1.ivs(handle, 1u);
-        nativeHandle = 0;
+        nativeHandle = null;
         // Once released, the object needs no finalizer run, so it is taken off the finalization
         // queue.
         System.GC.SuppressFinalize(this);

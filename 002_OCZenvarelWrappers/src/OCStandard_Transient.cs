@@ -25,6 +25,18 @@ namespace OCZenvarelWrappers
 			}
 		}
 		
+		/// <summary>
+		/// Swaps a null handle into nativeHandle in one atomic step and returns the old one, so
+		/// that only one of racing cleanups gets a nonzero handle to release.
+		/// </summary>
+		protected unsafe nint ExchangeNativeHandle()
+		{
+			fixed (Handle_Standard_Transient** field = &nativeHandle)
+			{
+				return System.Threading.Interlocked.Exchange(ref *(nint*) field, 0);
+			}
+		}
+		
 		public unsafe bool IsSameTransient(OCStandard_Transient other)
 		{
 			// Compares the native objects behind both handles, not the wrappers; a null other

@@ -107,7 +107,7 @@ namespace OCZenvarelWrappers
                 // The atomic swap to zero means a second cleanup, from another thread or from the
                 // other dispose path, reads zero and does not release the same native handle
                 // twice.
-                Handle_Standard_Transient* oldNativeHandle_ = (Handle_Standard_Transient *)System.Threading.Interlocked.Exchange(ref this.nativeHandle, IntPtr.Zero);
+                Handle_Standard_Transient* oldNativeHandle_ = (Handle_Standard_Transient *)ExchangeNativeHandle();
                 if (oldNativeHandle_ != null && nativeHandle != null)
                 {
                     if (oldNativeHandle_ != null) {
@@ -115,7 +115,7 @@ namespace OCZenvarelWrappers
                         // wrappers.
                         Module1.ivs(oldNativeHandle_, 1);
                     }
-                    nativeHandle = IntPtr.Zero;
+                    nativeHandle = null;
                     GC.SuppressFinalize(this);
                 }
             }

@@ -13,7 +13,7 @@ namespace OCZenvarelWrappers
     public class OCTCollection_BasicMap : IDisposable
     {
         
-        unsafe protected TCollection_BasicMap* nativeHandle;
+        unsafe protected internal TCollection_BasicMap* nativeHandle;
         
         public OCTCollection_BasicMap (Int32 NbBuckets, [MarshalAs(UnmanagedType.U1)] Boolean single)
         {

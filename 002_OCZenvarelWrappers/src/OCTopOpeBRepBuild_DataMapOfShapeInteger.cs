@@ -12,7 +12,7 @@ namespace OCZenvarelWrappers
     /// </summary>
     /// <param name="nativeHandle">native handle to wrap</param>
     public unsafe OCTopOpeBRepBuild_DataMapOfShapeInteger(TopOpeBRepBuild_DataMapOfShapeInteger* nativeHandle)
-      : base(null)
+      : base((OCDummy)null)
     {
       // This is the same guard as in the builder wrapper: base.Dispose(true) runs only if storing
       // the handle throws.
@@ -33,7 +33,7 @@ namespace OCZenvarelWrappers
     }
 
     protected OCTopOpeBRepBuild_DataMapOfShapeInteger(OCDummy wrapperDummy)
-      : base(null)
+      : base((OCDummy)null)
     {
     }
 

@@ -8,9 +8,9 @@ namespace OCZenvarelWrappers {
 public unsafe class OCTopOpeBRepDS_DataMapIteratorOfMapOfCurve : OCTCollection_BasicMapIterator
 {
 
-    protected OCTopOpeBRepDS_DataMapIteratorOfMapOfCurve(OCDummy dummy) : base(null) { }
+    protected OCTopOpeBRepDS_DataMapIteratorOfMapOfCurve(OCDummy dummy) : base((OCDummy)null) { }
 
-    public OCTopOpeBRepDS_DataMapIteratorOfMapOfCurve(TopOpeBRepDS_DataMapIteratorOfMapOfCurve* nativeHandle) : base(null)
+    public OCTopOpeBRepDS_DataMapIteratorOfMapOfCurve(TopOpeBRepDS_DataMapIteratorOfMapOfCurve* nativeHandle) : base((OCDummy)null)
     {
         try
         {

@@ -8,9 +8,9 @@ namespace OCZenvarelWrappers {
 public unsafe class OCTopOpeBRepDS_DataMapIteratorOfMapOfPoint : OCTCollection_BasicMapIterator
 {
 
-    protected OCTopOpeBRepDS_DataMapIteratorOfMapOfPoint(OCDummy dummy) : base(null) { }
+    protected OCTopOpeBRepDS_DataMapIteratorOfMapOfPoint(OCDummy dummy) : base((OCDummy)null) { }
 
-    public OCTopOpeBRepDS_DataMapIteratorOfMapOfPoint(TopOpeBRepDS_DataMapIteratorOfMapOfPoint* nativeHandle) : base(null)
+    public OCTopOpeBRepDS_DataMapIteratorOfMapOfPoint(TopOpeBRepDS_DataMapIteratorOfMapOfPoint* nativeHandle) : base((OCDummy)null)
     {
         try
         {

@@ -8,9 +8,9 @@ namespace OCZenvarelWrappers {
 public unsafe class OCTopOpeBRepDS_DataMapIteratorOfMapOfSurface : OCTCollection_BasicMapIterator
 {
 
-    protected OCTopOpeBRepDS_DataMapIteratorOfMapOfSurface(OCDummy dummy) : base(null) { }
+    protected OCTopOpeBRepDS_DataMapIteratorOfMapOfSurface(OCDummy dummy) : base((OCDummy)null) { }
 
-    public OCTopOpeBRepDS_DataMapIteratorOfMapOfSurface(TopOpeBRepDS_DataMapIteratorOfMapOfSurface* nativeHandle) : base(null)
+    public OCTopOpeBRepDS_DataMapIteratorOfMapOfSurface(TopOpeBRepDS_DataMapIteratorOfMapOfSurface* nativeHandle) : base((OCDummy)null)
     {
         try
         {

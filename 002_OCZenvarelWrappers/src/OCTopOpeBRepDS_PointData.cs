@@ -6,13 +6,13 @@ namespace OCZenvarelWrappers {
 public unsafe class OCTopOpeBRepDS_PointData : OCTopOpeBRepDS_GeometryData
 {
 
-    protected OCTopOpeBRepDS_PointData(OCDummy dummy) : base(null) { }
+    protected OCTopOpeBRepDS_PointData(OCDummy dummy) : base((OCDummy)null) { }
 
     /// <summary>
     /// The pointer is kept as the base geometry-data type and cast back to point data for each
     /// call.
     /// </summary>
-    public OCTopOpeBRepDS_PointData(TopOpeBRepDS_PointData* nativeHandle) : base(null)
+    public OCTopOpeBRepDS_PointData(TopOpeBRepDS_PointData* nativeHandle) : base((OCDummy)null)
     {
         try
         {

@@ -6,7 +6,7 @@ namespace OCZenvarelWrappers
         OCTCollection_BasicMapIterator
     {
         public unsafe OCTopOpeBRep_DataMapIteratorOfDataMapOfTopolTool(TopOpeBRep_DataMapIteratorOfDataMapOfTopolTool* nativeHandle)
-            : base(null)
+            : base((OCDummy)null)
         {
             // Set only after the handle is stored. If storing throws, the finally disposes the
             // partly built wrapper through the base.
@@ -29,7 +29,7 @@ namespace OCZenvarelWrappers
             }
         }
         protected OCTopOpeBRep_DataMapIteratorOfDataMapOfTopolTool(OCDummy dummy)
-            : base(null)
+            : base((OCDummy)null)
         {
         }
         public new void Initialize(OCTopOpeBRep_DataMapOfTopolTool aMap)

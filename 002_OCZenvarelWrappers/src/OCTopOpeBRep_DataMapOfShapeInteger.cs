@@ -5,7 +5,7 @@ namespace OCZenvarelWrappers
 {
 	public unsafe class OCTopOpeBRep_DataMapOfShapeInteger : OCTCollection_BasicMap
 	{
-		public OCTopOpeBRep_DataMapOfShapeInteger(TopOpeBRep_DataMapOfShapeInteger* nativeHandle) : base(null)
+		public OCTopOpeBRep_DataMapOfShapeInteger(TopOpeBRep_DataMapOfShapeInteger* nativeHandle) : base((OCDummy)null)
 		{
 			bool handleAcquired = false;
 			try
@@ -24,7 +24,7 @@ namespace OCZenvarelWrappers
 			}
 		}
 
-		protected OCTopOpeBRep_DataMapOfShapeInteger(OCDummy dummy) : base(null) { }
+		protected OCTopOpeBRep_DataMapOfShapeInteger(OCDummy dummy) : base((OCDummy)null) { }
 
 		public void ReSize(Int32 NbBuckets)
 		{

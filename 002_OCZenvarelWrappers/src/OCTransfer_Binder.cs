@@ -4,7 +4,7 @@ public class OCTransfer_Binder : OCMMgt_TShared {
 	/// <summary>
 	/// The new wrapper owns a freshly created native binder and releases it on Dispose.
 	/// </summary>
-	public OCTransfer_Binder() : base ((OCDummy)null)
+	public unsafe OCTransfer_Binder() : base ((OCDummy)null)
 	{
 		this.nativeHandle = Module1. algq();
 	}

@@ -110,10 +110,10 @@ namespace OCZenvarelWrappers
         {
             Handle_Standard_Transient* _pinst;
             void* _delVar;
-            int _handle = nativeHandle;
+            int _handle = (int) nativeHandle;
             int _func = System.Threading.Interlocked.Exchange(ref _handle,(System.Int32) 0);
             // A zero handle means there is nothing to release, so the finalizer is left untouched.
-            if (_func !=  (System.Int32) 0 && nativeHandle !=  (System.Int32) 0)
+            if (_func !=  (System.Int32) 0 && nativeHandle != null)
             {
                 _pinst = ((Handle_Standard_Transient*) nativeHandle);
                 if (_pinst !=  null)
@@ -127,7 +127,7 @@ namespace OCZenvarelWrappers
                     _delVar = (void*) 0;
                 }
                 // Zeroing the handle first makes the finalizer path a no-op if it still runs.
-                nativeHandle = 0;
+                nativeHandle = null;
                 // The native object is already gone, so finalization would only repeat the work.
                 System.GC.SuppressFinalize(this);
             }

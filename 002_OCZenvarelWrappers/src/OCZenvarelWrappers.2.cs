@@ -48,6 +48,18 @@ namespace OCZenvarelWrappers
 
 	public partial class OCmath_FunctionSetWithDerivatives : OCmath_FunctionSet
 	{
+		/// <summary>
+		/// Frees the native function set once; the cleared field makes a second call do nothing.
+		/// </summary>
+		protected unsafe void InstanceCleanup()
+		{
+			if (nativeHandle != null)
+			{
+				nativeHandle->Delete();
+				nativeHandle = null;
+			}
+		}
+
 		public unsafe OCmath_FunctionSetWithDerivatives(math_FunctionSetWithDerivatives* nativeHandle)
 			: base((OCDummy)null)
 		{

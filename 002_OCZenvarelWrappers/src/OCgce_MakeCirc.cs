@@ -50,7 +50,7 @@ namespace OCZenvarelWrappers
                 // Deletes the object outright, unlike the handle-based node wrappers, which only
                 // drop a reference.
                 NativeMethods.Delete((void*)nativeHandle);
-                nativeHandle = C.NULL;
+                nativeHandle = null;
                 GC.SuppressFinalize (this);
             }
         }

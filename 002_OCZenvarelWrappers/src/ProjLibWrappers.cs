@@ -871,7 +871,7 @@ namespace OCZenvarelWrappers
 
     public class OCBRepOffset_DataMapIteratorOfDataMapOfShapeListOfInterval : OCTCollection_BasicMapIterator
     {
-        public unsafe OCBRepOffset_DataMapIteratorOfDataMapOfShapeListOfInterval(BRepOffset_DataMapIteratorOfDataMapOfShapeListOfInterval* nativeHandle) : base(null)
+        public unsafe OCBRepOffset_DataMapIteratorOfDataMapOfShapeListOfInterval(BRepOffset_DataMapIteratorOfDataMapOfShapeListOfInterval* nativeHandle) : base((OCDummy)null)
         {
                 // If storing the pointer throws, the finally block disposes the base so a
                 // half-built wrapper keeps nothing. On success the flag skips that cleanup and the
@@ -894,7 +894,7 @@ namespace OCZenvarelWrappers
                 }
         }
 
-        protected OCBRepOffset_DataMapIteratorOfDataMapOfShapeListOfInterval(OCDummy a) : base(null)
+        protected OCBRepOffset_DataMapIteratorOfDataMapOfShapeListOfInterval(OCDummy a) : base((OCDummy)null)
         {
         }
 

@@ -6,30 +6,20 @@ namespace OCZenvarelWrappers
     {
         internal static void* Handle_MAT2d_Circuit_Get(Handle_MAT2d_Circuit* a0)
         {
-            return (void*)Plain.Answer(a0, "Perform", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* Handle_MAT2d_DataMapNodeOfDataMapOfBiIntInteger_Get(Handle_MAT2d_DataMapNodeOfDataMapOfBiIntInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void Handle_Standard_Transient_Delete(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "dispose");
-        }
-
-        internal static void Handle_Standard_Transient_Delete(void* a0)
-        {
-            Plain.Keep(a0, "dispose");
+            Plain.Delete(a0);
         }
 
         internal static void Handle_Standard_Transient_Nullify(Handle_Standard_Transient* a0)
-        {
-            Plain.Keep(a0, "dispose");
-        }
-
-        internal static void Handle_Standard_Transient_Nullify(void* a0)
         {
             Plain.Keep(a0, "dispose");
         }
@@ -56,7 +46,7 @@ namespace OCZenvarelWrappers
 
         internal static void MAT2d_DataMapIteratorOfDataMapOfBiIntInteger_Delete(MAT2d_DataMapIteratorOfDataMapOfBiIntInteger* a0)
         {
-            Plain.Keep(a0, "dispose");
+            Plain.Delete(a0);
         }
 
         internal static void MAT2d_DataMapIteratorOfDataMapOfBiIntInteger_Initialize(MAT2d_DataMapIteratorOfDataMapOfBiIntInteger* a0, MAT2d_DataMapOfBiIntInteger* a1)
@@ -71,7 +61,7 @@ namespace OCZenvarelWrappers
 
         internal static void MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger_Delete(MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger* a0)
         {
-            Plain.Keep(a0, "dispose");
+            Plain.Delete(a0);
         }
 
         internal static void MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger_Initialize(MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger* a0, MAT2d_DataMapOfBiIntSequenceOfInteger* a1)
@@ -86,7 +76,7 @@ namespace OCZenvarelWrappers
 
         internal static void MAT2d_MapBiIntHasher_Delete(MAT2d_MapBiIntHasher* a0)
         {
-            Plain.Keep(a0, "dispose");
+            Plain.Delete(a0);
         }
 
         internal static int MAT2d_MapBiIntHasher_HashCode(MAT2d_BiInt* a0, int a1)
@@ -101,7 +91,7 @@ namespace OCZenvarelWrappers
 
         internal static void MAT2d_MiniPath_Delete(MAT2d_MiniPath* a0)
         {
-            Plain.Keep(a0, "dispose");
+            Plain.Delete(a0);
         }
 
         internal static int MAT2d_MiniPath_IsConnexionsFrom(MAT2d_MiniPath* a0, int a1)

@@ -6,12 +6,12 @@ namespace OCZenvarelWrappers
     {
         internal static void Delete_Handle_BRepMAT2d_DataMapNodeOfDataMapOfShapeSequenceOfBasicElt(Handle_BRepMAT2d_DataMapNodeOfDataMapOfShapeSequenceOfBasicElt* a0, int a1)
         {
-            Plain.Keep(a0, "Dispose0", a1);
+            Plain.Delete(a0);
         }
 
         internal static void Delete_Handle_BRepMAT2d_SequenceNodeOfSequenceOfBasicElt(Handle_BRepMAT2d_SequenceNodeOfSequenceOfBasicElt* a0, int a1)
         {
-            Plain.Keep(a0, "Dispose0", a1);
+            Plain.Delete(a0);
         }
 
         internal static void OCBRepMAT2d_SequenceOfBasicElt_Append(BRepMAT2d_SequenceOfBasicElt* a0, BRepMAT2d_SequenceOfBasicElt* a1)
@@ -26,7 +26,7 @@ namespace OCZenvarelWrappers
 
         internal static void OCBRepMAT2d_SequenceOfBasicElt_Delete(void* a0)
         {
-            Plain.Keep(a0, "Dispose0");
+            Plain.Delete(a0);
         }
 
         internal static void OCBRepMAT2d_SequenceOfBasicElt_InsertAfter(BRepMAT2d_SequenceOfBasicElt* a0, int a1, BRepMAT2d_SequenceOfBasicElt* a2)

@@ -6,7 +6,8 @@ namespace OCZenvarelWrappers
     {
         internal static void* @DownCast(Handle_Standard_Transient* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "Finalize", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
     }
 }

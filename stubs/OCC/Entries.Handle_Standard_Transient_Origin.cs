@@ -6,12 +6,12 @@ namespace OCZenvarelWrappers
     {
         internal static void Destructor(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "ReleaseNativeHandle");
+            Plain.Delete(a0);
         }
 
         internal static void DestructorIndirect(Handle_Standard_Transient* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseNativeHandle", a1);
+            Plain.Delete(a0);
         }
     }
 }

@@ -19,9 +19,9 @@ namespace OCZenvarelWrappers
             return Plain.Value<uint>(a0, "HighlightColor");
         }
 
-        internal static void* Aspect_WNT_GraphicDevice_HPalette(Handle_Standard_Transient* a0)
+        internal static Standard_Transient* Aspect_WNT_GraphicDevice_HPalette(Handle_Standard_Transient* a0)
         {
-            return (void*)Plain.Answer(a0, "HPalette", null, 0);
+            return (Standard_Transient*)Native.Target(a0);
         }
 
         internal static int Aspect_WNT_GraphicDevice_IsPaletteDevice(Handle_Standard_Transient* a0)
@@ -29,7 +29,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsPaletteDevice");
         }
 
-        internal static void Aspect_WNT_GraphicDevice_MapColors(Handle_Standard_Transient* a0, void* a1, Handle_Standard_Transient* a2)
+        internal static void Aspect_WNT_GraphicDevice_MapColors(Handle_Standard_Transient* a0, Handle_Standard_Transient* a1, Handle_Standard_Transient* a2)
         {
             Plain.Keep(a0, "MapColors", (nint)a1, (nint)a2);
         }
@@ -39,29 +39,24 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NumColors");
         }
 
-        internal static uint Aspect_WNT_GraphicDevice_SetColor(Handle_Standard_Transient* a0, void* a1, int a2)
+        internal static uint Aspect_WNT_GraphicDevice_SetColor(Handle_Standard_Transient* a0, Quantity_Color* a1, int a2)
         {
             return Plain.Value<uint>(a0, "SetColor", (nint)a1, a2);
         }
 
         internal static void Handle_Standard_Transient_Destroy(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "EnsureDisposeCleanup");
-        }
-
-        internal static void Handle_Standard_Transient_Destroy(void* a0)
-        {
-            Plain.Keep(a0, "EnsureDisposeCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void Prs3d_Root_delete(Prs3d_Root* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void PrsMgr_ModedPresentation_delete(PrsMgr_ModedPresentation* a0, int a1)
         {
-            Plain.Keep(a0, "EnsureDisposeCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static int PrsMgr_ModedPresentation_Mode(PrsMgr_ModedPresentation* a0)
@@ -81,10 +76,10 @@ namespace OCZenvarelWrappers
 
         internal static void Quantity_Array1OfColor_delete(Quantity_Array1OfColor* a0, int a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
-        internal static void Quantity_Array1OfColor_Init(Quantity_Array1OfColor* a0, void* a1)
+        internal static void Quantity_Array1OfColor_Init(Quantity_Array1OfColor* a0, Quantity_Color* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
@@ -104,7 +99,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Lower");
         }
 
-        internal static void Quantity_Array1OfColor_SetValue(Quantity_Array1OfColor* a0, int a1, void* a2)
+        internal static void Quantity_Array1OfColor_SetValue(Quantity_Array1OfColor* a0, int a1, Quantity_Color* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -121,7 +116,7 @@ namespace OCZenvarelWrappers
 
         internal static void Quantity_Date_delete(Quantity_Date* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static int Quantity_Date_Hour(Quantity_Date* a0)
@@ -194,7 +189,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Year");
         }
 
-        internal static void Quantity_HArray1OfColor_Init(Handle_Standard_Transient* a0, void* a1)
+        internal static void Quantity_HArray1OfColor_Init(Handle_Standard_Transient* a0, Quantity_Color* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
@@ -209,7 +204,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Lower");
         }
 
-        internal static void Quantity_HArray1OfColor_SetValue(Handle_Standard_Transient* a0, int a1, void* a2)
+        internal static void Quantity_HArray1OfColor_SetValue(Handle_Standard_Transient* a0, int a1, Quantity_Color* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -221,7 +216,7 @@ namespace OCZenvarelWrappers
 
         internal static void Quantity_Period_delete(Quantity_Period* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static int Quantity_Period_IsEqual(Quantity_Period* a0, Quantity_Period* a1)
@@ -271,7 +266,7 @@ namespace OCZenvarelWrappers
 
         internal static void Selectmgr_ListIteratorOfListOfBox2d_delete(SelectBasics_ListIteratorOfListOfBox2d* a0)
         {
-            Plain.Keep(a0, "EnsureDisposeCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void Selectmgr_ListIteratorOfListOfBox2d_Initialize(SelectBasics_ListIteratorOfListOfBox2d* a0, SelectBasics_ListOfBox2d* a1)
@@ -294,12 +289,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void Selectmgr_ListOfBox2d_Append(SelectBasics_ListOfBox2d* a0, void* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        internal static void Selectmgr_ListOfBox2d_Append(SelectBasics_ListOfBox2d* a0, Bnd_Box2d* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
 
-        internal static void Selectmgr_ListOfBox2d_Append(SelectBasics_ListOfBox2d* a0, void* a1)
+        internal static void Selectmgr_ListOfBox2d_Append(SelectBasics_ListOfBox2d* a0, Bnd_Box2d* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -311,7 +306,7 @@ namespace OCZenvarelWrappers
 
         internal static void Selectmgr_ListOfBox2d_delete(SelectBasics_ListOfBox2d* a0, int a1)
         {
-            Plain.Keep(a0, "EnsureDisposeCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static int Selectmgr_ListOfBox2d_Extent(SelectBasics_ListOfBox2d* a0)
@@ -324,7 +319,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void Selectmgr_ListOfBox2d_InsertAfter(SelectBasics_ListOfBox2d* a0, void* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        internal static void Selectmgr_ListOfBox2d_InsertAfter(SelectBasics_ListOfBox2d* a0, Bnd_Box2d* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
@@ -334,7 +329,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void Selectmgr_ListOfBox2d_InsertBefore(SelectBasics_ListOfBox2d* a0, void* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        internal static void Selectmgr_ListOfBox2d_InsertBefore(SelectBasics_ListOfBox2d* a0, Bnd_Box2d* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
@@ -349,12 +344,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void Selectmgr_ListOfBox2d_Prepend(SelectBasics_ListOfBox2d* a0, void* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
+        internal static void Selectmgr_ListOfBox2d_Prepend(SelectBasics_ListOfBox2d* a0, Bnd_Box2d* a1, SelectBasics_ListIteratorOfListOfBox2d* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
 
-        internal static void Selectmgr_ListOfBox2d_Prepend(SelectBasics_ListOfBox2d* a0, void* a1)
+        internal static void Selectmgr_ListOfBox2d_Prepend(SelectBasics_ListOfBox2d* a0, Bnd_Box2d* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -371,7 +366,7 @@ namespace OCZenvarelWrappers
 
         internal static void Standard_Transient_DecrementRefCounter(Handle_Standard_Transient* a0, int a1)
         {
-            Plain.Keep(a0, "EnsureDisposeCleanup", a1);
+            Plain.Delete(a0);
         }
     }
 }

@@ -4,7 +4,7 @@ namespace OCZenvarelWrappers
 {
     internal unsafe partial class Module1
     {
-        internal static void aacw(Graphic3d_VertexC* a0, void* a1)
+        internal static void aacw(Graphic3d_VertexC* a0, Quantity_Color* a1)
         {
             Plain.Keep(a0, "SetColor", (nint)a1);
         }
@@ -19,7 +19,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Normal", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void aadh(HLRAlgo_Projector* a0, void* a1, int a2, double a3)
+        internal static void aadh(HLRAlgo_Projector* a0, gp_Trsf* a1, int a2, double a3)
         {
             Plain.Keep(a0, "Set", (nint)a1, a2, a3);
         }
@@ -29,17 +29,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Scaled", a1);
         }
 
-        internal static void aadk(HLRAlgo_Projector* a0, void* a1, void* a2, void* a3, void* a4)
+        internal static void aadk(HLRAlgo_Projector* a0, gp_Pnt* a1, gp_Vec* a2, gp_Pnt2d* a3, gp_Vec2d* a4)
         {
             Plain.Keep(a0, "Project", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void aadk(HLRAlgo_Projector* a0, void* a1, double* a2, double* a3, double* a4)
+        internal static void aadk(HLRAlgo_Projector* a0, gp_Pnt* a1, double* a2, double* a3, double* a4)
         {
             Plain.Keep(a0, "Project", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void aadk(HLRAlgo_Projector* a0, void* a1, void* a2)
+        internal static void aadk(HLRAlgo_Projector* a0, gp_Pnt* a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "Project", (nint)a1, (nint)a2);
         }
@@ -89,7 +89,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetColor", a1);
         }
 
-        internal static void aadz(void* a0, void* a1)
+        internal static void aadz(void* a0, Quantity_Color* a1)
         {
             Plain.Keep(a0, "SetColor", (nint)a1);
         }
@@ -294,7 +294,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetColor", a1);
         }
 
-        internal static void aagj(void* a0, void* a1)
+        internal static void aagj(void* a0, Quantity_Color* a1)
         {
             Plain.Keep(a0, "SetColor", (nint)a1);
         }
@@ -324,7 +324,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetColor", a1, a2);
         }
 
-        internal static void aahm(void* a0, void* a1, Aspect_TypeOfFacingModel a2)
+        internal static void aahm(void* a0, Quantity_Color* a1, Aspect_TypeOfFacingModel a2)
         {
             Plain.Keep(a0, "SetColor", (nint)a1, a2);
         }
@@ -334,7 +334,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetMaterial", a1, a2);
         }
 
-        internal static void aahn(void* a0, void* a1, Aspect_TypeOfFacingModel a2)
+        internal static void aahn(void* a0, Graphic3d_MaterialAspect* a1, Aspect_TypeOfFacingModel a2)
         {
             Plain.Keep(a0, "SetMaterial", (nint)a1, a2);
         }
@@ -359,7 +359,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetColor", a1);
         }
 
-        internal static void aahv(void* a0, void* a1)
+        internal static void aahv(void* a0, Quantity_Color* a1)
         {
             Plain.Keep(a0, "SetColor", (nint)a1);
         }
@@ -454,7 +454,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetToUpdate", a1);
         }
 
-        internal static void aait(void* a0, void* a1)
+        internal static void aait(void* a0, TColStd_ListOfInteger* a1)
         {
             Plain.Keep(a0, "ToBeUpdated", (nint)a1);
         }
@@ -929,7 +929,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetSensitivity", a1);
         }
 
-        internal static void aatp(void* a0, void* a1)
+        internal static void aatp(void* a0, Bnd_Box2d* a1)
         {
             Plain.Keep(a0, "SetClipping", (nint)a1);
         }
@@ -939,7 +939,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetClipping", a1, a2, a3, a4);
         }
 
-        internal static void aatq(void* a0, void* a1)
+        internal static void aatq(void* a0, TColgp_Array1OfPnt2d* a1)
         {
             Plain.Keep(a0, "InitSelect", (nint)a1);
         }
@@ -947,6 +947,11 @@ namespace OCZenvarelWrappers
         internal static void aatq(void* a0, double a1, double a2, double a3, double a4)
         {
             Plain.Keep(a0, "InitSelect", a1, a2, a3, a4);
+        }
+
+        internal static void aatq(void* a0, Bnd_Box2d* a1)
+        {
+            Plain.Keep(a0, "InitSelect", (nint)a1);
         }
 
         internal static void aatq(void* a0, double a1, double a2)
@@ -979,7 +984,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
-        internal static int aaty(void* a0, Handle_SelectMgr_SelectableObject* a1, void* a2, SelectMgr_StateOfSelection a3)
+        internal static int aaty(void* a0, Handle_SelectMgr_SelectableObject* a1, TColStd_ListOfInteger* a2, SelectMgr_StateOfSelection a3)
         {
             return Plain.Value<int>(a0, "Modes", (nint)a1, (nint)a2, a3);
         }
@@ -1019,12 +1024,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsUpdateSortPossible");
         }
 
-        internal static void aawo(void* a0, void* a1)
+        internal static void aawo(void* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
 
-        internal static void aayk(TColgp_SequenceOfPnt2d* a0, int a1, void* a2)
+        internal static void aayk(TColgp_SequenceOfPnt2d* a0, int a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -1039,7 +1044,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void aayy(TColgp_SequenceOfXYZ* a0, int a1, void* a2)
+        internal static void aayy(TColgp_SequenceOfXYZ* a0, int a1, gp_XYZ* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -2404,17 +2409,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void acdp(OSD_File* a0, OSD_OpenMode a1, void* a2)
+        internal static void acdp(OSD_File* a0, OSD_OpenMode a1, OSD_Protection* a2)
         {
             Plain.Keep(a0, "Build", a1, (nint)a2);
         }
 
-        internal static void acdq(OSD_File* a0, OSD_OpenMode a1, void* a2)
+        internal static void acdq(OSD_File* a0, OSD_OpenMode a1, OSD_Protection* a2)
         {
             Plain.Keep(a0, "Open", a1, (nint)a2);
         }
 
-        internal static void acdr(OSD_File* a0, OSD_OpenMode a1, void* a2)
+        internal static void acdr(OSD_File* a0, OSD_OpenMode a1, OSD_Protection* a2)
         {
             Plain.Keep(a0, "Append", a1, (nint)a2);
         }
@@ -3399,7 +3404,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetMValue", (nint)a1);
         }
 
-        internal static void acqd(void* a0, void* a1)
+        internal static void acqd(void* a0, Aspect_FontStyle* a1)
         {
             Plain.Keep(a0, "SetFont", (nint)a1);
         }
@@ -3691,7 +3696,7 @@ namespace OCZenvarelWrappers
 
         internal static void acsq(void* a0, int a1)
         {
-            Plain.Keep(a0, "Delete", a1);
+            Plain.Delete(a0);
         }
 
         internal static void acsr(void* a0, int a1)
@@ -3839,12 +3844,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Increase", a1);
         }
 
-        internal static void acvy(void* a0, int a1, void* a2, double a3)
+        internal static void acvy(void* a0, int a1, gp_Pnt2d* a2, double a3)
         {
             Plain.Keep(a0, "InsertPoleAfter", a1, (nint)a2, a3);
         }
 
-        internal static void acvz(void* a0, int a1, void* a2, double a3)
+        internal static void acvz(void* a0, int a1, gp_Pnt2d* a2, double a3)
         {
             Plain.Keep(a0, "InsertPoleBefore", a1, (nint)a2, a3);
         }
@@ -3859,12 +3864,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Segment", a1, a2);
         }
 
-        internal static void acwc(void* a0, int a1, void* a2, double a3)
+        internal static void acwc(void* a0, int a1, gp_Pnt2d* a2, double a3)
         {
             Plain.Keep(a0, "SetPole", a1, (nint)a2, a3);
         }
 
-        internal static void acwc(void* a0, int a1, void* a2)
+        internal static void acwc(void* a0, int a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "SetPole", a1, (nint)a2);
         }
@@ -3889,7 +3894,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbPoles");
         }
 
-        internal static void acwi(void* a0, void* a1)
+        internal static void acwi(void* a0, TColgp_Array1OfPnt2d* a1)
         {
             Plain.Keep(a0, "Poles", (nint)a1);
         }
@@ -3914,32 +3919,37 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Resolution", a1, (nint)a2);
         }
 
-        internal static void acyj(void* a0, void* a1)
+        internal static void acyj(void* a0, gp_Ax2d* a1)
         {
             Plain.Keep(a0, "Mirror", (nint)a1);
         }
 
-        internal static void acyk(void* a0, void* a1, double a2)
+        internal static void acyj(void* a0, gp_Pnt2d* a1)
+        {
+            Plain.Keep(a0, "Mirror", (nint)a1);
+        }
+
+        internal static void acyk(void* a0, gp_Pnt2d* a1, double a2)
         {
             Plain.Keep(a0, "Rotate", (nint)a1, a2);
         }
 
-        internal static void acyl(void* a0, void* a1, double a2)
+        internal static void acyl(void* a0, gp_Pnt2d* a1, double a2)
         {
             Plain.Keep(a0, "Scale", (nint)a1, a2);
         }
 
-        internal static void acym(void* a0, void* a1, void* a2)
+        internal static void acym(void* a0, gp_Pnt2d* a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "Translate", (nint)a1, (nint)a2);
         }
 
-        internal static void acym(void* a0, void* a1)
+        internal static void acym(void* a0, gp_Vec2d* a1)
         {
             Plain.Keep(a0, "Translate", (nint)a1);
         }
 
-        internal static void acyy(Poly_Array1OfTriangle* a0, void* a1)
+        internal static void acyy(Poly_Array1OfTriangle* a0, Poly_Triangle* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
@@ -3999,32 +4009,32 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int addt(TopTools_DataMapOfShapeShape* a0, void* a1, void* a2)
+        internal static int addt(TopTools_DataMapOfShapeShape* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             return Plain.Value<int>(a0, "Bind", (nint)a1, (nint)a2);
         }
 
-        internal static int addu(TopTools_DataMapOfShapeShape* a0, void* a1)
+        internal static int addu(TopTools_DataMapOfShapeShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
 
-        internal static int addv(TopTools_DataMapOfShapeShape* a0, void* a1)
+        internal static int addv(TopTools_DataMapOfShapeShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
-        internal static void addz(TopTools_HArray1OfListOfShape* a0, void* a1)
+        internal static void addz(TopTools_HArray1OfListOfShape* a0, TopTools_ListOfShape* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
 
-        internal static void adeb(TopTools_HArray1OfShape* a0, void* a1)
+        internal static void adeb(TopTools_HArray1OfShape* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
 
-        internal static void aded(TopTools_HArray2OfShape* a0, void* a1)
+        internal static void aded(TopTools_HArray2OfShape* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
@@ -4059,12 +4069,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int adez(TopTools_IndexedDataMapOfShapeListOfShape* a0, void* a1, void* a2)
+        internal static int adez(TopTools_IndexedDataMapOfShapeListOfShape* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1, (nint)a2);
         }
 
-        internal static void adfa(TopTools_IndexedDataMapOfShapeListOfShape* a0, int a1, void* a2, void* a3)
+        internal static void adfa(TopTools_IndexedDataMapOfShapeListOfShape* a0, int a1, TopoDS_Shape* a2, TopTools_ListOfShape* a3)
         {
             Plain.Keep(a0, "Substitute", a1, (nint)a2, (nint)a3);
         }
@@ -4074,12 +4084,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveLast");
         }
 
-        internal static int adfc(TopTools_IndexedDataMapOfShapeListOfShape* a0, void* a1)
+        internal static int adfc(TopTools_IndexedDataMapOfShapeListOfShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
-        internal static int adfg(TopTools_IndexedDataMapOfShapeListOfShape* a0, void* a1)
+        internal static int adfg(TopTools_IndexedDataMapOfShapeListOfShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
@@ -4094,12 +4104,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int adfl(TopTools_IndexedDataMapOfShapeShape* a0, void* a1, void* a2)
+        internal static int adfl(TopTools_IndexedDataMapOfShapeShape* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1, (nint)a2);
         }
 
-        internal static void adfm(TopTools_IndexedDataMapOfShapeShape* a0, int a1, void* a2, void* a3)
+        internal static void adfm(TopTools_IndexedDataMapOfShapeShape* a0, int a1, TopoDS_Shape* a2, TopoDS_Shape* a3)
         {
             Plain.Keep(a0, "Substitute", a1, (nint)a2, (nint)a3);
         }
@@ -4109,12 +4119,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveLast");
         }
 
-        internal static int adfo(TopTools_IndexedDataMapOfShapeShape* a0, void* a1)
+        internal static int adfo(TopTools_IndexedDataMapOfShapeShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
-        internal static int adfs(TopTools_IndexedDataMapOfShapeShape* a0, void* a1)
+        internal static int adfs(TopTools_IndexedDataMapOfShapeShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
@@ -4139,12 +4149,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int adfz(TopTools_IndexedMapOfOrientedShape* a0, void* a1)
+        internal static int adfz(TopTools_IndexedMapOfOrientedShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1);
         }
 
-        internal static void adga(TopTools_IndexedMapOfOrientedShape* a0, int a1, void* a2)
+        internal static void adga(TopTools_IndexedMapOfOrientedShape* a0, int a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "Substitute", a1, (nint)a2);
         }
@@ -4154,12 +4164,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveLast");
         }
 
-        internal static int adgc(TopTools_IndexedMapOfOrientedShape* a0, void* a1)
+        internal static int adgc(TopTools_IndexedMapOfOrientedShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
-        internal static int adge(TopTools_IndexedMapOfOrientedShape* a0, void* a1)
+        internal static int adge(TopTools_IndexedMapOfOrientedShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
@@ -4174,12 +4184,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int adgh(TopTools_IndexedMapOfShape* a0, void* a1)
+        internal static int adgh(TopTools_IndexedMapOfShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1);
         }
 
-        internal static void adgi(TopTools_IndexedMapOfShape* a0, int a1, void* a2)
+        internal static void adgi(TopTools_IndexedMapOfShape* a0, int a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "Substitute", a1, (nint)a2);
         }
@@ -4189,12 +4199,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveLast");
         }
 
-        internal static int adgk(TopTools_IndexedMapOfShape* a0, void* a1)
+        internal static int adgk(TopTools_IndexedMapOfShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
-        internal static int adgm(TopTools_IndexedMapOfShape* a0, void* a1)
+        internal static int adgm(TopTools_IndexedMapOfShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
@@ -4219,22 +4229,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int adhs(TopTools_MapOfShape* a0, void* a1)
+        internal static int adhs(TopTools_MapOfShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1);
         }
 
-        internal static int adht(TopTools_MapOfShape* a0, void* a1)
+        internal static int adht(TopTools_MapOfShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
-        internal static int adhu(TopTools_MapOfShape* a0, void* a1)
+        internal static int adhu(TopTools_MapOfShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Remove", (nint)a1);
         }
 
-        internal static void adhy(TopTools_SequenceOfShape* a0, int a1, void* a2)
+        internal static void adhy(TopTools_SequenceOfShape* a0, int a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -4269,17 +4279,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "nvb");
         }
 
-        internal static int admm(void* a0, void* a1, int a2, int a3)
+        internal static int admm(TopTools_ListOfShape* a0, TopoDS_Shape* a1, int a2, int a3)
         {
             return Plain.Value<int>(a0, "IsValid", (nint)a1, a2, a3);
         }
 
-        internal static int admm(void* a0)
+        internal static int admm(TopoDS_Shape* a0)
         {
             return Plain.Value<int>(a0, "IsValid");
         }
 
-        internal static int admn(void* a0)
+        internal static int admn(TopoDS_Shape* a0)
         {
             return Plain.Value<int>(a0, "IsTopologicallyValid");
         }
@@ -4329,9 +4339,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "nvu");
         }
 
-        internal static void adnu(TopOpeBRepTool_GeomTool* a0, void* a1, uint a2, uint a3, uint a4)
+        internal static void adnu(TopOpeBRepTool_GeomTool* a0, TopOpeBRepTool_OutCurveType a1, uint a2, uint a3, uint a4)
         {
-            Plain.Keep(a0, "nvr", (nint)a1, a2, a3, a4);
+            Plain.Keep(a0, "nvr", a1, a2, a3, a4);
         }
 
         internal static void adnv(TopOpeBRepDS_MapOfSurface* a0, int a1)
@@ -4454,22 +4464,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int adpx(BRepAlgo_DataMapOfShapeBoolean* a0, void* a1)
+        internal static int adpx(BRepAlgo_DataMapOfShapeBoolean* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
 
-        internal static int adpy(BRepAlgo_DataMapOfShapeBoolean* a0, void* a1)
+        internal static int adpy(BRepAlgo_DataMapOfShapeBoolean* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
-        internal static void* adpz(BRepAlgo_DataMapOfShapeBoolean* a0, void* a1)
+        internal static void* adpz(BRepAlgo_DataMapOfShapeBoolean* a0, TopoDS_Shape* a1)
         {
             return (void*)Plain.Answer(a0, "Find", null, 0, (nint)a1);
         }
 
-        internal static void* adqa(BRepAlgo_DataMapOfShapeBoolean* a0, void* a1)
+        internal static void* adqa(BRepAlgo_DataMapOfShapeBoolean* a0, TopoDS_Shape* a1)
         {
             return (void*)Plain.Answer(a0, "ChangeFind", null, 0, (nint)a1);
         }
@@ -4484,17 +4494,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int adqd(BRepAlgo_DataMapOfShapeInterference* a0, void* a1, Handle_TopOpeBRepDS_Interference* a2)
+        internal static int adqd(BRepAlgo_DataMapOfShapeInterference* a0, TopoDS_Shape* a1, Handle_TopOpeBRepDS_Interference* a2)
         {
             return Plain.Value<int>(a0, "Bind", (nint)a1, (nint)a2);
         }
 
-        internal static int adqe(BRepAlgo_DataMapOfShapeInterference* a0, void* a1)
+        internal static int adqe(BRepAlgo_DataMapOfShapeInterference* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
 
-        internal static int adqf(BRepAlgo_DataMapOfShapeInterference* a0, void* a1)
+        internal static int adqf(BRepAlgo_DataMapOfShapeInterference* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
@@ -4534,12 +4544,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Set", (nint)a1);
         }
 
-        internal static void aduz(Adaptor2d_Line2d* a0, void* a1, double a2, double a3)
+        internal static void aduz(Adaptor2d_Line2d* a0, gp_Lin2d* a1, double a2, double a3)
         {
             Plain.Keep(a0, "Load", (nint)a1, a2, a3);
         }
 
-        internal static void aduz(Adaptor2d_Line2d* a0, void* a1)
+        internal static void aduz(Adaptor2d_Line2d* a0, gp_Lin2d* a1)
         {
             Plain.Keep(a0, "Load", (nint)a1);
         }
@@ -4554,7 +4564,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Load", (nint)a1);
         }
 
-        internal static void adwe(BRepBuilderAPI_MakeWire* a0, void* a1)
+        internal static void adwe(BRepBuilderAPI_MakeWire* a0, TopTools_ListOfShape* a1)
         {
             Plain.Keep(a0, "Add", (nint)a1);
         }
@@ -4579,12 +4589,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Init", a1, a2, a3, a4, a5);
         }
 
-        internal static void adwl(void* a0, void* a1)
+        internal static void adwl(void* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Load", (nint)a1);
         }
 
-        internal static void adwm(void* a0, void* a1)
+        internal static void adwm(void* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Add", (nint)a1);
         }
@@ -4619,17 +4629,17 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbDegeneratedShapes");
         }
 
-        internal static int adxa(void* a0, void* a1)
+        internal static int adxa(void* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsDegenerated", (nint)a1);
         }
 
-        internal static int adxb(void* a0, void* a1)
+        internal static int adxb(void* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsModified", (nint)a1);
         }
 
-        internal static int adxd(void* a0, void* a1)
+        internal static int adxd(void* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsModifiedSubShape", (nint)a1);
         }
@@ -4644,7 +4654,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbDeletedFaces");
         }
 
-        internal static void adxk(BRepBuilderAPI_Transform* a0, void* a1, int a2)
+        internal static void adxk(BRepBuilderAPI_Transform* a0, TopoDS_Shape* a1, int a2)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2);
         }
@@ -4664,7 +4674,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", a1, a2, a3, a4, a5, a6);
         }
 
-        internal static void adxs(Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter* a0, void* a1, void* a2, int* a3, int* a4, double* a5, double* a6)
+        internal static void adxs(Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter* a0, Geom2dInt_ThePolygon2dOfTheIntPCurvePCurveOfGInter* a1, Geom2dInt_ThePolygon2dOfTheIntPCurvePCurveOfGInter* a2, int* a3, int* a4, double* a5, double* a6)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
         }
@@ -4694,7 +4704,27 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbSamples");
         }
 
-        internal static void adyf(Geom2dInt_IntConicCurveOfGInter* a0, void* a1, IntRes2d_Domain* a2, Adaptor2d_Curve2d* a3, IntRes2d_Domain* a4, double a5, double a6)
+        internal static void adyf(Geom2dInt_IntConicCurveOfGInter* a0, gp_Hypr2d* a1, IntRes2d_Domain* a2, Adaptor2d_Curve2d* a3, IntRes2d_Domain* a4, double a5, double a6)
+        {
+            Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5, a6);
+        }
+
+        internal static void adyf(Geom2dInt_IntConicCurveOfGInter* a0, gp_Parab2d* a1, IntRes2d_Domain* a2, Adaptor2d_Curve2d* a3, IntRes2d_Domain* a4, double a5, double a6)
+        {
+            Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5, a6);
+        }
+
+        internal static void adyf(Geom2dInt_IntConicCurveOfGInter* a0, gp_Elips2d* a1, IntRes2d_Domain* a2, Adaptor2d_Curve2d* a3, IntRes2d_Domain* a4, double a5, double a6)
+        {
+            Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5, a6);
+        }
+
+        internal static void adyf(Geom2dInt_IntConicCurveOfGInter* a0, gp_Circ2d* a1, IntRes2d_Domain* a2, Adaptor2d_Curve2d* a3, IntRes2d_Domain* a4, double a5, double a6)
+        {
+            Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5, a6);
+        }
+
+        internal static void adyf(Geom2dInt_IntConicCurveOfGInter* a0, gp_Lin2d* a1, IntRes2d_Domain* a2, Adaptor2d_Curve2d* a3, IntRes2d_Domain* a4, double a5, double a6)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5, a6);
         }
@@ -4704,7 +4734,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
 
-        internal static void adyn(Geom2dInt_PCLocFOfTheLocateExtPCOfTheProjPCurOfGInter* a0, void* a1)
+        internal static void adyn(Geom2dInt_PCLocFOfTheLocateExtPCOfTheProjPCurOfGInter* a0, gp_Pnt2d* a1)
         {
             Plain.Keep(a0, "SetPoint", (nint)a1);
         }
@@ -4729,12 +4759,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5, a6);
         }
 
-        internal static double adzg(Geom2dInt_TheIntersectorOfTheIntConicCurveOfGInter* a0, double a1, void* a2, Adaptor2d_Curve2d* a3, IntCurve_IConicTool* a4)
+        internal static double adzg(Geom2dInt_TheIntersectorOfTheIntConicCurveOfGInter* a0, double a1, gp_Pnt2d* a2, Adaptor2d_Curve2d* a3, IntCurve_IConicTool* a4)
         {
             return Plain.Value<double>(a0, "FindU", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static double adzh(Geom2dInt_TheIntersectorOfTheIntConicCurveOfGInter* a0, double a1, void* a2, IntCurve_IConicTool* a3, Adaptor2d_Curve2d* a4, IntRes2d_Domain* a5, double a6, double a7, double a8)
+        internal static double adzh(Geom2dInt_TheIntersectorOfTheIntConicCurveOfGInter* a0, double a1, gp_Pnt2d* a2, IntCurve_IConicTool* a3, Adaptor2d_Curve2d* a4, IntRes2d_Domain* a5, double a6, double a7, double a8)
         {
             return Plain.Value<double>(a0, "FindV", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, a6, a7, a8);
         }
@@ -4749,7 +4779,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Initialize", (nint)a1, a2, a3, a4);
         }
 
-        internal static void adzm(Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter* a0, void* a1, double a2)
+        internal static void adzm(Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter* a0, gp_Pnt2d* a1, double a2)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2);
         }
@@ -4784,22 +4814,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Load", (nint)a1);
         }
 
-        internal static void aebp(IntCurve_IConicTool* a0, double a1, void* a2, void* a3)
+        internal static void aebp(IntCurve_IConicTool* a0, double a1, gp_Pnt2d* a2, gp_Vec2d* a3)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3);
         }
 
-        internal static void aebq(IntCurve_IConicTool* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void aebq(IntCurve_IConicTool* a0, double a1, gp_Pnt2d* a2, gp_Vec2d* a3, gp_Vec2d* a4)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static double aebr(IntCurve_IConicTool* a0, void* a1)
+        internal static double aebr(IntCurve_IConicTool* a0, gp_Pnt2d* a1)
         {
             return Plain.Value<double>(a0, "Distance", (nint)a1);
         }
 
-        internal static double aebt(IntCurve_IConicTool* a0, void* a1)
+        internal static double aebt(IntCurve_IConicTool* a0, gp_Pnt2d* a1)
         {
             return Plain.Value<double>(a0, "FindParameter", (nint)a1);
         }
@@ -4809,12 +4839,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5, a6);
         }
 
-        internal static double aebw(IntCurve_IntImpConicParConic* a0, double a1, void* a2, IntCurve_PConic* a3, IntCurve_IConicTool* a4)
+        internal static double aebw(IntCurve_IntImpConicParConic* a0, double a1, gp_Pnt2d* a2, IntCurve_PConic* a3, IntCurve_IConicTool* a4)
         {
             return Plain.Value<double>(a0, "FindU", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static double aebx(IntCurve_IntImpConicParConic* a0, double a1, void* a2, IntCurve_IConicTool* a3, IntCurve_PConic* a4, IntRes2d_Domain* a5, double a6, double a7, double a8)
+        internal static double aebx(IntCurve_IntImpConicParConic* a0, double a1, gp_Pnt2d* a2, IntCurve_IConicTool* a3, IntCurve_PConic* a4, IntRes2d_Domain* a5, double a6, double a7, double a8)
         {
             return Plain.Value<double>(a0, "FindV", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, a6, a7, a8);
         }
@@ -4849,22 +4879,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbSamples");
         }
 
-        internal static void aecg(IntCurve_PConic* a0, double a1, void* a2, void* a3)
+        internal static void aecg(IntCurve_PConic* a0, double a1, gp_Pnt2d* a2, gp_Vec2d* a3)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3);
         }
 
-        internal static void aech(IntCurve_PConic* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void aech(IntCurve_PConic* a0, double a1, gp_Pnt2d* a2, gp_Vec2d* a3, gp_Vec2d* a4)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static double aeci(IntCurve_PConic* a0, void* a1, double a2, double a3, double a4)
+        internal static double aeci(IntCurve_PConic* a0, gp_Pnt2d* a1, double a2, double a3, double a4)
         {
             return Plain.Value<double>(a0, "FindParameter", (nint)a1, a2, a3, a4);
         }
 
-        internal static double aeci(IntCurve_PConic* a0, void* a1, double a2)
+        internal static double aeci(IntCurve_PConic* a0, gp_Pnt2d* a1, double a2)
         {
             return Plain.Value<double>(a0, "FindParameter", (nint)a1, a2);
         }
@@ -4874,7 +4904,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void aecm(IntCurveSurface_HInter* a0, Handle_Adaptor3d_HCurve* a1, IntCurveSurface_ThePolygonOfHInter* a2, Handle_Adaptor3d_HSurface* a3, IntCurveSurface_ThePolyhedronOfHInter* a4, void* a5)
+        internal static void aecm(IntCurveSurface_HInter* a0, Handle_Adaptor3d_HCurve* a1, IntCurveSurface_ThePolygonOfHInter* a2, Handle_Adaptor3d_HSurface* a3, IntCurveSurface_ThePolyhedronOfHInter* a4, Bnd_BoundSortBox* a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
         }
@@ -4914,7 +4944,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Dump");
         }
 
-        internal static void aedn(IntCurveSurface_SequenceOfSeg* a0, int a1, void* a2)
+        internal static void aedn(IntCurveSurface_SequenceOfSeg* a0, int a1, IntCurveSurface_IntersectionSegment* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -5014,12 +5044,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbPoints");
         }
 
-        internal static void aeey(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, void* a2)
+        internal static void aeey(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "Point", a1, (nint)a2);
         }
 
-        internal static void aeey(IntCurveSurface_ThePolyhedronOfHInter* a0, void* a1, int a2, int a3, double a4, double a5)
+        internal static void aeey(IntCurveSurface_ThePolyhedronOfHInter* a0, gp_Pnt* a1, int a2, int a3, double a4, double a5)
         {
             Plain.Keep(a0, "Point", (nint)a1, a2, a3, a4, a5);
         }
@@ -5029,12 +5059,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "FillBounding");
         }
 
-        internal static void aefc(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, void* a2, double* a3)
+        internal static void aefc(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, gp_XYZ* a2, double* a3)
         {
             Plain.Keep(a0, "PlaneEquation", a1, (nint)a2, (nint)a3);
         }
 
-        internal static int aefd(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, void* a2)
+        internal static int aefd(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, gp_Pnt* a2)
         {
             return Plain.Value<int>(a0, "Contain", a1, (nint)a2);
         }
@@ -5134,7 +5164,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void aejj(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, int a1, void* a2)
+        internal static void aejj(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, int a1, IntPatch_TheSegmentOfTheSOnBoundsOfIntersection* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -5174,12 +5204,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsLastOpen");
         }
 
-        internal static int aejv(IntAna_Curve* a0, double a1, void* a2, void* a3)
+        internal static int aejv(IntAna_Curve* a0, double a1, gp_Pnt* a2, gp_Vec* a3)
         {
             return Plain.Value<int>(a0, "D1u", a1, (nint)a2, (nint)a3);
         }
 
-        internal static int aejw(IntAna_Curve* a0, void* a1, double* a2)
+        internal static int aejw(IntAna_Curve* a0, gp_Pnt* a1, double* a2)
         {
             return Plain.Value<int>(a0, "FindParameter", (nint)a1, (nint)a2);
         }
@@ -5269,12 +5299,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ComputeVertexParameters", a1);
         }
 
-        internal static int aekz(IntPatch_TheInt2SOfThePWalkingInterOfThePPIntOfIntersection* a0, TColStd_Array1OfReal* a1, void* a2, IntImp_ConstIsoparametric a3)
+        internal static int aekz(IntPatch_TheInt2SOfThePWalkingInterOfThePPIntOfIntersection* a0, TColStd_Array1OfReal* a1, math_FunctionSetRoot* a2, IntImp_ConstIsoparametric a3)
         {
             return Plain.Value<int>(a0, "Perform", (nint)a1, (nint)a2, a3);
         }
 
-        internal static int aekz(IntPatch_TheInt2SOfThePWalkingInterOfThePPIntOfIntersection* a0, TColStd_Array1OfReal* a1, void* a2)
+        internal static int aekz(IntPatch_TheInt2SOfThePWalkingInterOfThePPIntOfIntersection* a0, TColStd_Array1OfReal* a1, math_FunctionSetRoot* a2)
         {
             return Plain.Value<int>(a0, "Perform", (nint)a1, (nint)a2);
         }
@@ -5299,12 +5329,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5);
         }
 
-        internal static void aelt(IntPatch_ThePointOfIntersection* a0, void* a1)
+        internal static void aelt(IntPatch_ThePointOfIntersection* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetValue", (nint)a1);
         }
 
-        internal static void aelt(IntPatch_ThePointOfIntersection* a0, void* a1, double a2, int a3)
+        internal static void aelt(IntPatch_ThePointOfIntersection* a0, gp_Pnt* a1, double a2, int a3)
         {
             Plain.Keep(a0, "SetValue", (nint)a1, a2, a3);
         }
@@ -5389,12 +5419,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbPoints");
         }
 
-        internal static void aemk(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, void* a2)
+        internal static void aemk(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "Point", a1, (nint)a2);
         }
 
-        internal static void aemk(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, void* a1, int a2, int a3, double a4, double a5)
+        internal static void aemk(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, gp_Pnt* a1, int a2, int a3, double a4, double a5)
         {
             Plain.Keep(a0, "Point", (nint)a1, a2, a3, a4, a5);
         }
@@ -5404,12 +5434,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "FillBounding");
         }
 
-        internal static void aemo(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, void* a2, double* a3)
+        internal static void aemo(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, gp_XYZ* a2, double* a3)
         {
             Plain.Keep(a0, "PlaneEquation", a1, (nint)a2, (nint)a3);
         }
 
-        internal static int aemp(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, void* a2)
+        internal static int aemp(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, gp_Pnt* a2)
         {
             return Plain.Value<int>(a0, "Contain", a1, (nint)a2);
         }
@@ -5444,7 +5474,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5, a6, a7, a8, a9, a10, a11, a12);
         }
 
-        internal static void aemt(IntPatch_ThePPIntOfIntersection* a0, Handle_Adaptor3d_HSurface* a1, Handle_Adaptor3d_TopolTool* a2, Handle_Adaptor3d_HSurface* a3, Handle_Adaptor3d_TopolTool* a4, double a5, double a6, double a7, double a8, void* a9, int a10)
+        internal static void aemt(IntPatch_ThePPIntOfIntersection* a0, Handle_Adaptor3d_HSurface* a1, Handle_Adaptor3d_TopolTool* a2, Handle_Adaptor3d_HSurface* a3, Handle_Adaptor3d_TopolTool* a4, double a5, double a6, double a7, double a8, IntSurf_ListOfPntOn2S* a9, int a10)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5, a6, a7, a8, (nint)a9, a10);
         }
@@ -5464,17 +5494,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, a7, a8, a9, a10);
         }
 
-        internal static void aemv(IntPatch_ThePPIntOfIntersection* a0, int a1, int a2, int a3, int a4, int a5, int a6, void* a7)
+        internal static void aemv(IntPatch_ThePPIntOfIntersection* a0, int a1, int a2, int a3, int a4, int a5, int a6, IntPatch_PrmPrmIntersection_T3BitsOfThePPIntOfIntersection* a7)
         {
             Plain.Keep(a0, "RemplitLin", a1, a2, a3, a4, a5, a6, (nint)a7);
         }
 
-        internal static void aemw(IntPatch_ThePPIntOfIntersection* a0, int a1, int a2, int a3, int a4, int a5, int a6, int a7, int a8, int a9, void* a10)
+        internal static void aemw(IntPatch_ThePPIntOfIntersection* a0, int a1, int a2, int a3, int a4, int a5, int a6, int a7, int a8, int a9, IntPatch_PrmPrmIntersection_T3BitsOfThePPIntOfIntersection* a10)
         {
             Plain.Keep(a0, "RemplitTri", a1, a2, a3, a4, a5, a6, a7, a8, a9, (nint)a10);
         }
 
-        internal static void aemx(IntPatch_ThePPIntOfIntersection* a0, int a1, int a2, int a3, void* a4)
+        internal static void aemx(IntPatch_ThePPIntOfIntersection* a0, int a1, int a2, int a3, IntPatch_PrmPrmIntersection_T3BitsOfThePPIntOfIntersection* a4)
         {
             Plain.Keep(a0, "Remplit", a1, a2, a3, (nint)a4);
         }
@@ -5559,17 +5589,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ComputeVertexParameters", a1);
         }
 
-        internal static int aeoa(void* a0, void* a1)
+        internal static int aeoa(void* a0, gp_Pnt2d* a1)
         {
             return Plain.Value<int>(a0, "IsOutSurf1Box", (nint)a1);
         }
 
-        internal static int aeob(void* a0, void* a1)
+        internal static int aeob(void* a0, gp_Pnt2d* a1)
         {
             return Plain.Value<int>(a0, "IsOutSurf2Box", (nint)a1);
         }
 
-        internal static int aeoc(void* a0, void* a1)
+        internal static int aeoc(void* a0, gp_Pnt* a1)
         {
             return Plain.Value<int>(a0, "IsOutBox", (nint)a1);
         }
@@ -5624,7 +5654,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Dump");
         }
 
-        internal static void aeop(IntRes2d_Domain* a0, void* a1, double a2, double a3, int a4)
+        internal static void aeop(IntRes2d_Domain* a0, gp_Pnt2d* a1, double a2, double a3, int a4)
         {
             Plain.Keep(a0, "SetValues", (nint)a1, a2, a3, a4);
         }
@@ -5634,12 +5664,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetValues");
         }
 
-        internal static void aeop(IntRes2d_Domain* a0, void* a1, double a2, double a3, void* a4, double a5, double a6)
+        internal static void aeop(IntRes2d_Domain* a0, gp_Pnt2d* a1, double a2, double a3, gp_Pnt2d* a4, double a5, double a6)
         {
             Plain.Keep(a0, "SetValues", (nint)a1, a2, a3, (nint)a4, a5, a6);
         }
 
-        internal static void aeou(IntRes2d_SequenceOfIntersectionPoint* a0, int a1, void* a2)
+        internal static void aeou(IntRes2d_SequenceOfIntersectionPoint* a0, int a1, IntRes2d_IntersectionPoint* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -5654,7 +5684,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void aeoz(IntRes2d_SequenceOfIntersectionSegment* a0, int a1, void* a2)
+        internal static void aeoz(IntRes2d_SequenceOfIntersectionSegment* a0, int a1, IntRes2d_IntersectionSegment* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -5709,22 +5739,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Set", (nint)a1);
         }
 
-        internal static void aepn(void* a0, double* a1, double* a2, double* a3, uint* a4)
+        internal static void aepn(Message_ProgressIndicator* a0, double* a1, double* a2, double* a3, uint* a4)
         {
             Plain.Keep(a0, "GetScale", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void aepo(void* a0, double a1)
+        internal static void aepo(Message_ProgressIndicator* a0, double a1)
         {
             Plain.Keep(a0, "SetValue", a1);
         }
 
-        internal static double aepp(void* a0)
+        internal static double aepp(Message_ProgressIndicator* a0)
         {
             return Plain.Value<double>(a0, "GetValue");
         }
 
-        internal static int aepq(void* a0)
+        internal static int aepq(Message_ProgressIndicator* a0)
         {
             return Plain.Value<int>(a0, "EndScope");
         }
@@ -5859,22 +5889,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int aesb(TopOpeBRep_DataMapOfShapeInteger* a0, void* a1)
+        internal static int aesb(TopOpeBRep_DataMapOfShapeInteger* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
 
-        internal static int aesc(TopOpeBRep_DataMapOfShapeInteger* a0, void* a1)
+        internal static int aesc(TopOpeBRep_DataMapOfShapeInteger* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
-        internal static int* aesd(TopOpeBRep_DataMapOfShapeInteger* a0, void* a1)
+        internal static int* aesd(TopOpeBRep_DataMapOfShapeInteger* a0, TopoDS_Shape* a1)
         {
             return (int*)Plain.Answer(a0, "Find", "int", sizeof(int), (nint)a1);
         }
 
-        internal static int* aese(TopOpeBRep_DataMapOfShapeInteger* a0, void* a1)
+        internal static int* aese(TopOpeBRep_DataMapOfShapeInteger* a0, TopoDS_Shape* a1)
         {
             return (int*)Plain.Answer(a0, "ChangeFind", "int", sizeof(int), (nint)a1);
         }
@@ -5914,12 +5944,12 @@ namespace OCZenvarelWrappers
             return (TopOpeBRepDS_MapOfPoint*)Plain.Answer(a0, "AssignMapOfPoint", "TopOpeBRepDS_MapOfPoint", sizeof(TopOpeBRepDS_MapOfPoint), (nint)a1);
         }
 
-        internal static void aexk(TopOpeBRep_FacesIntersector* a0, void* a1, void* a2, Bnd_Box* a3, Bnd_Box* a4)
+        internal static void aexk(TopOpeBRep_FacesIntersector* a0, TopoDS_Shape* a1, TopoDS_Shape* a2, Bnd_Box* a3, Bnd_Box* a4)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void aexk(TopOpeBRep_FacesIntersector* a0, void* a1, void* a2)
+        internal static void aexk(TopOpeBRep_FacesIntersector* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2);
         }
@@ -5944,7 +5974,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "SurfacesSameOriented");
         }
 
-        internal static int aexq(TopOpeBRep_FacesIntersector* a0, void* a1)
+        internal static int aexq(TopOpeBRep_FacesIntersector* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsRestriction", (nint)a1);
         }
@@ -5989,92 +6019,92 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "GetTolerances", (nint)a1, (nint)a2);
         }
 
-        internal static void aeyf(void* a0, TopOpeBRep_LineInter* a1)
+        internal static void aeyf(TopOpeBRep_FFDumper* a0, TopOpeBRep_LineInter* a1)
         {
             Plain.Keep(a0, "DumpLine", (nint)a1);
         }
 
-        internal static void aeyf(void* a0, int a1)
+        internal static void aeyf(TopOpeBRep_FFDumper* a0, int a1)
         {
             Plain.Keep(a0, "DumpLine", a1);
         }
 
-        internal static void aeyg(void* a0, TopOpeBRep_VPointInter* a1, int a2)
+        internal static void aeyg(TopOpeBRep_FFDumper* a0, TopOpeBRep_VPointInter* a1, int a2)
         {
             Plain.Keep(a0, "DumpVP", (nint)a1, a2);
         }
 
-        internal static void aeyg(void* a0, TopOpeBRep_VPointInter* a1)
+        internal static void aeyg(TopOpeBRep_FFDumper* a0, TopOpeBRep_VPointInter* a1)
         {
             Plain.Keep(a0, "DumpVP", (nint)a1);
         }
 
-        internal static int aeyh(void* a0, void* a1, int a2)
+        internal static int aeyh(TopOpeBRep_FFDumper* a0, TopoDS_Shape* a1, int a2)
         {
             return Plain.Value<int>(a0, "ExploreIndex", (nint)a1, a2);
         }
 
-        internal static void aeyi(void* a0, TopOpeBRep_VPointInter* a1, TopOpeBRepDS_Kind a2, int a3, int a4)
+        internal static void aeyi(TopOpeBRep_FFDumper* a0, TopOpeBRep_VPointInter* a1, TopOpeBRepDS_Kind a2, int a3, int a4)
         {
             Plain.Keep(a0, "DumpDSP", (nint)a1, a2, a3, a4);
         }
 
-        internal static TopOpeBRep_FacesFiller* aeyj(void* a0)
+        internal static TopOpeBRep_FacesFiller* aeyj(TopOpeBRep_FFDumper* a0)
         {
             return (TopOpeBRep_FacesFiller*)Plain.Answer(a0, "PFacesFillerDummy", "TopOpeBRep_FacesFiller", sizeof(TopOpeBRep_FacesFiller));
         }
 
-        internal static void aeyl(void* a0, TopOpeBRep_LineInter* a1)
+        internal static void aeyl(TopOpeBRep_HArray1OfLineInter* a0, TopOpeBRep_LineInter* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
 
-        internal static void aeyn(void* a0, TopOpeBRep_VPointInter* a1)
+        internal static void aeyn(TopOpeBRep_HArray1OfVPointInter* a0, TopOpeBRep_VPointInter* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
 
-        internal static void aeyp(void* a0, TopoDS_Edge* a1, TopoDS_Edge* a2, BRepAdaptor_Surface* a3, BRepAdaptor_Surface* a4)
+        internal static void aeyp(TopOpeBRep_Hctxee2d* a0, TopoDS_Edge* a1, TopoDS_Edge* a2, BRepAdaptor_Surface* a3, BRepAdaptor_Surface* a4)
         {
             Plain.Keep(a0, "SetEdges", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void aeyu(void* a0, TopoDS_Face* a1, TopoDS_Face* a2)
+        internal static void aeyu(TopOpeBRep_Hctxff2d* a0, TopoDS_Face* a1, TopoDS_Face* a2)
         {
             Plain.Keep(a0, "SetFaces", (nint)a1, (nint)a2);
         }
 
-        internal static void aeyv(void* a0, Handle_BRepAdaptor_HSurface* a1, Handle_BRepAdaptor_HSurface* a2)
+        internal static void aeyv(TopOpeBRep_Hctxff2d* a0, Handle_BRepAdaptor_HSurface* a1, Handle_BRepAdaptor_HSurface* a2)
         {
             Plain.Keep(a0, "SetHSurfaces", (nint)a1, (nint)a2);
         }
 
-        internal static void aeyw(void* a0, double a1, double a2)
+        internal static void aeyw(TopOpeBRep_Hctxff2d* a0, double a1, double a2)
         {
             Plain.Keep(a0, "SetTolerances", a1, a2);
         }
 
-        internal static void aeyx(void* a0, double* a1, double* a2)
+        internal static void aeyx(TopOpeBRep_Hctxff2d* a0, double* a1, double* a2)
         {
             Plain.Keep(a0, "GetTolerances", (nint)a1, (nint)a2);
         }
 
-        internal static double aeyy(void* a0)
+        internal static double aeyy(TopOpeBRep_Hctxff2d* a0)
         {
             return Plain.Value<double>(a0, "GetMaxTolerance");
         }
 
-        internal static int aezb(void* a0)
+        internal static int aezb(TopOpeBRep_Hctxff2d* a0)
         {
             return Plain.Value<int>(a0, "SurfacesSameOriented");
         }
 
-        internal static int aezc(void* a0)
+        internal static int aezc(TopOpeBRep_Hctxff2d* a0)
         {
             return Plain.Value<int>(a0, "FacesSameOriented");
         }
 
-        internal static int aezd(void* a0, int a1)
+        internal static int aezd(TopOpeBRep_Hctxff2d* a0, int a1)
         {
             return Plain.Value<int>(a0, "FaceSameOrientedWithRef", a1);
         }
@@ -6276,7 +6306,7 @@ namespace OCZenvarelWrappers
 
         internal static void afbx(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, int a1)
         {
-            Plain.Keep(a0, "DestroyIndexedDataMapOfShapeBox", a1);
+            Plain.Delete(a0);
         }
 
         internal static void afcs(TopOpeBRep_VPointInter* a0, IntPatch_ThePointOfIntersection* a1)
@@ -6444,7 +6474,7 @@ namespace OCZenvarelWrappers
             return (IntPatch_ThePointOfIntersection*)Plain.Answer(a0, "PThePointOfIntersectionDummy", "IntPatch_ThePointOfIntersection", sizeof(IntPatch_ThePointOfIntersection));
         }
 
-        internal static int afei(TopOpeBRep_VPointInterClassifier* a0, void* a1, TopOpeBRep_VPointInter* a2, int a3, void* a4, int a5, double a6)
+        internal static int afei(TopOpeBRep_VPointInterClassifier* a0, TopoDS_Shape* a1, TopOpeBRep_VPointInter* a2, int a3, TopOpeBRep_PointClassifier* a4, int a5, double a6)
         {
             return Plain.Value<int>(a0, "VPointPosition", (nint)a1, (nint)a2, a3, (nint)a4, a5, a6);
         }
@@ -6486,17 +6516,17 @@ namespace OCZenvarelWrappers
 
         internal static void affb(TopOpeBRepBuild_ListOfPave* a0)
         {
-            Plain.Keep(a0, "DestroyListOfPave");
+            Plain.Delete(a0);
         }
 
         internal static void affd(TopOpeBRepBuild_ListOfLoop* a0)
         {
-            Plain.Keep(a0, "DestroyListOfLoop");
+            Plain.Delete(a0);
         }
 
         internal static void affe(TopOpeBRepBuild_ListOfListOfLoop* a0)
         {
-            Plain.Keep(a0, "DestroyListOfListOfLoop");
+            Plain.Delete(a0);
         }
 
         internal static void affg(TopOpeBRepBuild_ListOfLoop* a0)
@@ -6541,12 +6571,12 @@ namespace OCZenvarelWrappers
 
         internal static void afmm(TopTools_DataMapOfShapeInteger* a0)
         {
-            Plain.Keep(a0, "DestroyDataMapOfShapeInteger");
+            Plain.Delete(a0);
         }
 
         internal static void afmn(TopOpeBRepDS_DataMapOfShapeState* a0, int a1)
         {
-            Plain.Keep(a0, "DestroyDataMapOfShapeState", a1);
+            Plain.Delete(a0);
         }
 
         internal static void afnd(TopOpeBRepBuild_DataMapIteratorOfDataMapOfShapeInteger* a0, TopOpeBRepBuild_DataMapOfShapeInteger* a1)
@@ -6564,7 +6594,7 @@ namespace OCZenvarelWrappers
             return (TopOpeBRepBuild_DataMapOfShapeInteger*)Plain.Answer(a0, "AssignBuildDataMapOfShapeInteger", "TopOpeBRepBuild_DataMapOfShapeInteger", sizeof(TopOpeBRepBuild_DataMapOfShapeInteger), (nint)a1);
         }
 
-        internal static void afps(void* a0, Handle_TopOpeBRepDS_HDataStructure* a1, void* a2, void* a3)
+        internal static void afps(void* a0, Handle_TopOpeBRepDS_HDataStructure* a1, TopoDS_Shape* a2, TopoDS_Shape* a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3);
         }
@@ -6579,27 +6609,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Clear");
         }
 
-        internal static void afpw(void* a0, void* a1, TopAbs_State a2, void* a3, TopAbs_State a4)
+        internal static void afpw(void* a0, TopoDS_Shape* a1, TopAbs_State a2, TopoDS_Shape* a3, TopAbs_State a4)
         {
             Plain.Keep(a0, "MergeShapes", (nint)a1, a2, (nint)a3, a4);
         }
 
-        internal static void afpx(void* a0, void* a1, TopAbs_State a2, void* a3, TopAbs_State a4)
+        internal static void afpx(void* a0, TopoDS_Shape* a1, TopAbs_State a2, TopoDS_Shape* a3, TopAbs_State a4)
         {
             Plain.Keep(a0, "MergeSolids", (nint)a1, a2, (nint)a3, a4);
         }
 
-        internal static void afpy(void* a0, void* a1, TopAbs_State a2)
+        internal static void afpy(void* a0, TopoDS_Shape* a1, TopAbs_State a2)
         {
             Plain.Keep(a0, "MergeSolid", (nint)a1, a2);
         }
 
-        internal static int afpz(void* a0, void* a1, TopAbs_State a2)
+        internal static int afpz(void* a0, TopoDS_Shape* a1, TopAbs_State a2)
         {
             return Plain.Value<int>(a0, "IsSplit", (nint)a1, a2);
         }
 
-        internal static int afqb(void* a0, void* a1, TopAbs_State a2)
+        internal static int afqb(void* a0, TopoDS_Shape* a1, TopAbs_State a2)
         {
             return Plain.Value<int>(a0, "IsMerged", (nint)a1, a2);
         }
@@ -6624,12 +6654,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "NextSection");
         }
 
-        internal static int afqn(void* a0, void* a1, int a2)
+        internal static int afqn(void* a0, TopoDS_Shape* a1, int a2)
         {
             return Plain.Value<int>(a0, "GetDSEdgeFromSectEdge", (nint)a1, a2);
         }
 
-        internal static int afqp(void* a0, void* a1)
+        internal static int afqp(void* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "GetDSCurveFromSectEdge", (nint)a1);
         }
@@ -6639,17 +6669,17 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "GetDSFaceFromDSCurve", a1, a2);
         }
 
-        internal static int afqr(void* a0, void* a1)
+        internal static int afqr(void* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "GetDSPointFromNewVertex", (nint)a1);
         }
 
-        internal static int afqs(void* a0, void* a1, void* a2, void* a3, int* a4)
+        internal static int afqs(void* a0, TopoDS_Shape* a1, TopoDS_Shape* a2, TopoDS_Shape* a3, int* a4)
         {
             return Plain.Value<int>(a0, "EdgeCurveAncestors", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static int afqt(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5)
+        internal static int afqt(void* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopTools_ListOfShape* a3, TopTools_ListOfShape* a4, TopTools_ListOfShape* a5)
         {
             return Plain.Value<int>(a0, "EdgeSectionAncestors", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
         }
@@ -6829,27 +6859,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int afzn(TopOpeBRepDS_DataMapOfShapeState* a0, void* a1)
+        internal static int afzn(TopOpeBRepDS_DataMapOfShapeState* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
 
-        internal static int afzo(TopOpeBRepDS_DataMapOfShapeState* a0, void* a1)
+        internal static int afzo(TopOpeBRepDS_DataMapOfShapeState* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
-        internal static void* afzp(TopOpeBRepDS_DataMapOfShapeState* a0, void* a1)
+        internal static void* afzp(TopOpeBRepDS_DataMapOfShapeState* a0, TopoDS_Shape* a1)
         {
             return (void*)Plain.Answer(a0, "Find", null, 0, (nint)a1);
         }
 
-        internal static void* afzq(TopOpeBRepDS_DataMapOfShapeState* a0, void* a1)
+        internal static void* afzq(TopOpeBRepDS_DataMapOfShapeState* a0, TopoDS_Shape* a1)
         {
             return (void*)Plain.Answer(a0, "ChangeFind", null, 0, (nint)a1);
         }
 
-        internal static void ageh(void* a0, void* a1)
+        internal static void ageh(void* a0, TopOpeBRepDS_Transition* a1)
         {
             Plain.Keep(a0, "Transition", (nint)a1);
         }
@@ -6929,7 +6959,7 @@ namespace OCZenvarelWrappers
             return (std.ay*)Plain.Answer(a0, "Dump", "std.ay", sizeof(std.ay), (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void agfg(TopOpeBRepDS_ListIteratorOfListOfInterference* a0, void* a1)
+        internal static void agfg(TopOpeBRepDS_ListIteratorOfListOfInterference* a0, TopOpeBRepDS_ListOfInterference* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
@@ -6954,12 +6984,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int aggk(TopOpeBRepDS_MapOfShapeData* a0, void* a1, void* a2)
+        internal static int aggk(TopOpeBRepDS_MapOfShapeData* a0, TopoDS_Shape* a1, TopOpeBRepDS_ShapeData* a2)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1, (nint)a2);
         }
 
-        internal static void aggl(TopOpeBRepDS_MapOfShapeData* a0, int a1, void* a2, void* a3)
+        internal static void aggl(TopOpeBRepDS_MapOfShapeData* a0, int a1, TopoDS_Shape* a2, TopOpeBRepDS_ShapeData* a3)
         {
             Plain.Keep(a0, "Substitute", a1, (nint)a2, (nint)a3);
         }
@@ -6969,12 +6999,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveLast");
         }
 
-        internal static int aggn(TopOpeBRepDS_MapOfShapeData* a0, void* a1)
+        internal static int aggn(TopOpeBRepDS_MapOfShapeData* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
-        internal static int aggr(TopOpeBRepDS_MapOfShapeData* a0, void* a1)
+        internal static int aggr(TopOpeBRepDS_MapOfShapeData* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
@@ -6989,22 +7019,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Clear");
         }
 
-        internal static void aglh(void* a0, void* a1, TopAbs_ShapeEnum a2, TopAbs_ShapeEnum a3)
+        internal static void aglh(void* a0, TopoDS_Shape* a1, TopAbs_ShapeEnum a2, TopAbs_ShapeEnum a3)
         {
             Plain.Keep(a0, "AddBoxes", (nint)a1, a2, a3);
         }
 
-        internal static void agli(void* a0, void* a1)
+        internal static void agli(void* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "AddBox", (nint)a1);
         }
 
-        internal static void aglj(void* a0, Bnd_Box* a1)
+        internal static void aglj(TopoDS_Shape* a0, Bnd_Box* a1)
         {
             Plain.Keep(a0, "ComputeBox", (nint)a1);
         }
 
-        internal static void aglk(void* a0, Bnd_Box* a1)
+        internal static void aglk(TopoDS_Shape* a0, Bnd_Box* a1)
         {
             Plain.Keep(a0, "ComputeBoxOnVertices", (nint)a1);
         }
@@ -7014,12 +7044,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "DumpB");
         }
 
-        internal static int agln(void* a0, void* a1)
+        internal static int agln(void* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "HasBox", (nint)a1);
         }
 
-        internal static int aglp(void* a0, void* a1)
+        internal static int aglp(void* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Index", (nint)a1);
         }
@@ -7034,12 +7064,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int agmh(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, void* a1, Bnd_Box* a2)
+        internal static int agmh(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, TopoDS_Shape* a1, Bnd_Box* a2)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1, (nint)a2);
         }
 
-        internal static void agmi(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, int a1, void* a2, Bnd_Box* a3)
+        internal static void agmi(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, int a1, TopoDS_Shape* a2, Bnd_Box* a3)
         {
             Plain.Keep(a0, "Substitute", a1, (nint)a2, (nint)a3);
         }
@@ -7049,12 +7079,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveLast");
         }
 
-        internal static int agmk(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, void* a1)
+        internal static int agmk(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
-        internal static int agmo(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, void* a1)
+        internal static int agmo(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
@@ -7074,12 +7104,17 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Tolerance");
         }
 
-        internal static void agot(BRepClass_FaceClassifier* a0, TopoDS_Face* a1, void* a2, double a3)
+        internal static void agot(BRepClass_FaceClassifier* a0, TopoDS_Face* a1, gp_Pnt* a2, double a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void agpe(BRepClass_FClass2dOfFClassifier* a0, void* a1, double a2, double a3)
+        internal static void agot(BRepClass_FaceClassifier* a0, TopoDS_Face* a1, gp_Pnt2d* a2, double a3)
+        {
+            Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, a3);
+        }
+
+        internal static void agpe(BRepClass_FClass2dOfFClassifier* a0, gp_Lin2d* a1, double a2, double a3)
         {
             Plain.Keep(a0, "Reset", (nint)a1, a2, a3);
         }
@@ -7089,7 +7124,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Compare", (nint)a1, a2);
         }
 
-        internal static void agpi(BRepClass_FClassifier* a0, void* a1, void* a2, double a3)
+        internal static void agpi(BRepClass_FClassifier* a0, BRepClass_FaceExplorer* a1, gp_Pnt2d* a2, double a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, a3);
         }
@@ -7104,22 +7139,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "EdgeParameter");
         }
 
-        internal static void agpm(BRepClass_Intersector* a0, void* a1, double a2, double a3, BRepClass_Edge* a4)
+        internal static void agpm(BRepClass_Intersector* a0, gp_Lin2d* a1, double a2, double a3, BRepClass_Edge* a4)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, (nint)a4);
         }
 
-        internal static void agpn(BRepClass_Intersector* a0, BRepClass_Edge* a1, double a2, void* a3, void* a4, double* a5)
+        internal static void agpn(BRepClass_Intersector* a0, BRepClass_Edge* a1, double a2, gp_Dir2d* a3, gp_Dir2d* a4, double* a5)
         {
             Plain.Keep(a0, "LocalGeometry", (nint)a1, a2, (nint)a3, (nint)a4, (nint)a5);
         }
 
-        internal static void agpx(IntAna_Curve* a0, void* a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, double a12, double a13, double a14, int a15, int a16)
+        internal static void agpx(IntAna_Curve* a0, gp_Cylinder* a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, double a12, double a13, double a14, int a15, int a16)
         {
             Plain.Keep(a0, "SetCylinderQuadValues", (nint)a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12, a13, a14, a15, a16);
         }
 
-        internal static void agpy(IntAna_Curve* a0, void* a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, double a12, double a13, double a14, int a15, int a16)
+        internal static void agpy(IntAna_Curve* a0, gp_Cone* a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, double a12, double a13, double a14, int a15, int a16)
         {
             Plain.Keep(a0, "SetConeQuadValues", (nint)a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12, a13, a14, a15, a16);
         }
@@ -7379,17 +7414,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Dump", (nint)a1);
         }
 
-        internal static void agyq(TopTrans_CurveTransition* a0, void* a1)
+        internal static void agyq(TopTrans_CurveTransition* a0, gp_Dir* a1)
         {
             Plain.Keep(a0, "Reset", (nint)a1);
         }
 
-        internal static void agyq(TopTrans_CurveTransition* a0, void* a1, void* a2, double a3)
+        internal static void agyq(TopTrans_CurveTransition* a0, gp_Dir* a1, gp_Dir* a2, double a3)
         {
             Plain.Keep(a0, "Reset", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void agyr(TopTrans_CurveTransition* a0, double a1, void* a2, void* a3, double a4, TopAbs_Orientation a5, TopAbs_Orientation a6)
+        internal static void agyr(TopTrans_CurveTransition* a0, double a1, gp_Dir* a2, gp_Dir* a3, double a4, TopAbs_Orientation a5, TopAbs_Orientation a6)
         {
             Plain.Keep(a0, "Compare", a1, (nint)a2, (nint)a3, a4, a5, a6);
         }
@@ -7444,7 +7479,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsMin", a1);
         }
 
-        internal static void ahdz(Extrema_POnCurv2d* a0, double a1, void* a2)
+        internal static void ahdz(Extrema_POnCurv2d* a0, double a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "SetValues", a1, (nint)a2);
         }
@@ -7509,122 +7544,122 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void ahlv(double a0, double a1, void* a2, void* a3)
+        internal static void ahlv(double a0, double a1, gp_Ax3* a2, gp_Pnt* a3)
         {
             Plain.Keep(a2, "PlaneD0", a0, a1, (nint)a3);
         }
 
-        internal static void ahlw(double a0, double a1, void* a2, double a3, double a4, void* a5)
+        internal static void ahlw(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5)
         {
             Plain.Keep(a2, "ConeD0", a0, a1, a3, a4, (nint)a5);
         }
 
-        internal static void ahlx(double a0, double a1, void* a2, double a3, void* a4)
+        internal static void ahlx(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4)
         {
             Plain.Keep(a2, "CylinderD0", a0, a1, a3, (nint)a4);
         }
 
-        internal static void ahly(double a0, double a1, void* a2, double a3, void* a4)
+        internal static void ahly(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4)
         {
             Plain.Keep(a2, "SphereD0", a0, a1, a3, (nint)a4);
         }
 
-        internal static void ahlz(double a0, double a1, void* a2, double a3, double a4, void* a5)
+        internal static void ahlz(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5)
         {
             Plain.Keep(a2, "TorusD0", a0, a1, a3, a4, (nint)a5);
         }
 
-        internal static void ahma(double a0, double a1, void* a2, void* a3, void* a4, void* a5)
+        internal static void ahma(double a0, double a1, gp_Ax3* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
         {
             Plain.Keep(a2, "PlaneD1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
         }
 
-        internal static void ahmb(double a0, double a1, void* a2, double a3, double a4, void* a5, void* a6, void* a7)
+        internal static void ahmb(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7)
         {
             Plain.Keep(a2, "ConeD1", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7);
         }
 
-        internal static void ahmc(double a0, double a1, void* a2, double a3, void* a4, void* a5, void* a6)
+        internal static void ahmc(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6)
         {
             Plain.Keep(a2, "CylinderD1", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6);
         }
 
-        internal static void ahmd(double a0, double a1, void* a2, double a3, void* a4, void* a5, void* a6)
+        internal static void ahmd(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6)
         {
             Plain.Keep(a2, "SphereD1", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6);
         }
 
-        internal static void ahme(double a0, double a1, void* a2, double a3, double a4, void* a5, void* a6, void* a7)
+        internal static void ahme(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7)
         {
             Plain.Keep(a2, "TorusD1", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7);
         }
 
-        internal static void ahmf(double a0, double a1, void* a2, double a3, double a4, void* a5, void* a6, void* a7, void* a8, void* a9, void* a10)
+        internal static void ahmf(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10)
         {
             Plain.Keep(a2, "ConeD2", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10);
         }
 
-        internal static void ahmg(double a0, double a1, void* a2, double a3, void* a4, void* a5, void* a6, void* a7, void* a8, void* a9)
+        internal static void ahmg(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9)
         {
             Plain.Keep(a2, "CylinderD2", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9);
         }
 
-        internal static void ahmh(double a0, double a1, void* a2, double a3, void* a4, void* a5, void* a6, void* a7, void* a8, void* a9)
+        internal static void ahmh(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9)
         {
             Plain.Keep(a2, "SphereD2", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9);
         }
 
-        internal static void ahmi(double a0, double a1, void* a2, double a3, double a4, void* a5, void* a6, void* a7, void* a8, void* a9, void* a10)
+        internal static void ahmi(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10)
         {
             Plain.Keep(a2, "TorusD2", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10);
         }
 
-        internal static void ahmj(double a0, double a1, void* a2, double a3, double a4, void* a5, void* a6, void* a7, void* a8, void* a9, void* a10, void* a11, void* a12, void* a13, void* a14)
+        internal static void ahmj(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13, gp_Vec* a14)
         {
             Plain.Keep(a2, "ConeD3", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13, (nint)a14);
         }
 
-        internal static void ahmk(double a0, double a1, void* a2, double a3, void* a4, void* a5, void* a6, void* a7, void* a8, void* a9, void* a10, void* a11, void* a12, void* a13)
+        internal static void ahmk(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13)
         {
             Plain.Keep(a2, "CylinderD3", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13);
         }
 
-        internal static void ahml(double a0, double a1, void* a2, double a3, void* a4, void* a5, void* a6, void* a7, void* a8, void* a9, void* a10, void* a11, void* a12, void* a13)
+        internal static void ahml(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13)
         {
             Plain.Keep(a2, "SphereD3", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13);
         }
 
-        internal static void ahmm(double a0, double a1, void* a2, double a3, double a4, void* a5, void* a6, void* a7, void* a8, void* a9, void* a10, void* a11, void* a12, void* a13, void* a14)
+        internal static void ahmm(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13, gp_Vec* a14)
         {
             Plain.Keep(a2, "TorusD3", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13, (nint)a14);
         }
 
-        internal static void ahmn(void* a0, void* a1, double* a2, double* a3)
+        internal static void ahmn(gp_Ax3* a0, gp_Pnt* a1, double* a2, double* a3)
         {
             Plain.Keep(a0, "PlaneParameters", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void ahmo(void* a0, double a1, void* a2, double* a3, double* a4)
+        internal static void ahmo(gp_Ax3* a0, double a1, gp_Pnt* a2, double* a3, double* a4)
         {
             Plain.Keep(a0, "CylinderParameters", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void ahmp(void* a0, double a1, double a2, void* a3, double* a4, double* a5)
+        internal static void ahmp(gp_Ax3* a0, double a1, double a2, gp_Pnt* a3, double* a4, double* a5)
         {
             Plain.Keep(a0, "ConeParameters", a1, a2, (nint)a3, (nint)a4, (nint)a5);
         }
 
-        internal static void ahmq(void* a0, double a1, void* a2, double* a3, double* a4)
+        internal static void ahmq(gp_Ax3* a0, double a1, gp_Pnt* a2, double* a3, double* a4)
         {
             Plain.Keep(a0, "SphereParameters", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void ahmr(void* a0, double a1, double a2, void* a3, double* a4, double* a5)
+        internal static void ahmr(gp_Ax3* a0, double a1, double a2, gp_Pnt* a3, double* a4, double* a5)
         {
             Plain.Keep(a0, "TorusParameters", a1, a2, (nint)a3, (nint)a4, (nint)a5);
         }
 
-        internal static void ahpf(BRepLib_MakeWire* a0, void* a1)
+        internal static void ahpf(BRepLib_MakeWire* a0, TopTools_ListOfShape* a1)
         {
             Plain.Keep(a0, "Add", (nint)a1);
         }
@@ -8169,7 +8204,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Add", a1, a2, (nint)a3, a4);
         }
 
-        internal static int ahzv(BRepOffsetAPI_MakeFilling* a0, void* a1)
+        internal static int ahzv(BRepOffsetAPI_MakeFilling* a0, gp_Pnt* a1)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1);
         }
@@ -8249,9 +8284,19 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetMode", (nint)a1, a2, a3);
         }
 
-        internal static int aibc(BRepOffsetAPI_MakePipeShell* a0, void* a1)
+        internal static int aibc(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "SetMode", (nint)a1);
+        }
+
+        internal static void aibc(BRepOffsetAPI_MakePipeShell* a0, gp_Dir* a1)
+        {
+            Plain.Keep(a0, "SetMode", (nint)a1);
+        }
+
+        internal static void aibc(BRepOffsetAPI_MakePipeShell* a0, gp_Ax2* a1)
+        {
+            Plain.Keep(a0, "SetMode", (nint)a1);
         }
 
         internal static void aibc(BRepOffsetAPI_MakePipeShell* a0, int a1)
@@ -8259,27 +8304,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetMode", a1);
         }
 
-        internal static void aibd(BRepOffsetAPI_MakePipeShell* a0, void* a1, TopoDS_Vertex* a2, int a3, int a4)
+        internal static void aibd(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1, TopoDS_Vertex* a2, int a3, int a4)
         {
             Plain.Keep(a0, "Add", (nint)a1, (nint)a2, a3, a4);
         }
 
-        internal static void aibd(BRepOffsetAPI_MakePipeShell* a0, void* a1, int a2, int a3)
+        internal static void aibd(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1, int a2, int a3)
         {
             Plain.Keep(a0, "Add", (nint)a1, a2, a3);
         }
 
-        internal static void aibe(BRepOffsetAPI_MakePipeShell* a0, void* a1, Handle_Law_Function* a2, TopoDS_Vertex* a3, int a4, int a5)
+        internal static void aibe(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1, Handle_Law_Function* a2, TopoDS_Vertex* a3, int a4, int a5)
         {
             Plain.Keep(a0, "SetLaw", (nint)a1, (nint)a2, (nint)a3, a4, a5);
         }
 
-        internal static void aibe(BRepOffsetAPI_MakePipeShell* a0, void* a1, Handle_Law_Function* a2, int a3, int a4)
+        internal static void aibe(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1, Handle_Law_Function* a2, int a3, int a4)
         {
             Plain.Keep(a0, "SetLaw", (nint)a1, (nint)a2, a3, a4);
         }
 
-        internal static void aibf(BRepOffsetAPI_MakePipeShell* a0, void* a1)
+        internal static void aibf(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Delete", (nint)a1);
         }
@@ -8304,7 +8349,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetTransitionMode", a1);
         }
 
-        internal static void aibk(BRepOffsetAPI_MakePipeShell* a0, int a1, void* a2)
+        internal static void aibk(BRepOffsetAPI_MakePipeShell* a0, int a1, TopTools_ListOfShape* a2)
         {
             Plain.Keep(a0, "Simulate", a1, (nint)a2);
         }
@@ -8574,12 +8619,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "BlockLength");
         }
 
-        internal static void aihq(BOPTools_DSFiller* a0, void* a1, void* a2)
+        internal static void aihq(BOPTools_DSFiller* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "SetShapes", (nint)a1, (nint)a2);
         }
 
-        internal static void aiht(BOPTools_DSFiller* a0, void* a1)
+        internal static void aiht(BOPTools_DSFiller* a0, BOPTools_SSIntersectionAttribute* a1)
         {
             Plain.Keep(a0, "Perform", (nint)a1);
         }
@@ -8594,7 +8639,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InitFillersAndPools");
         }
 
-        internal static void aihv(BOPTools_DSFiller* a0, void* a1, void* a2)
+        internal static void aihv(BOPTools_DSFiller* a0, TColStd_SetOfInteger* a1, TColStd_SetOfInteger* a2)
         {
             Plain.Keep(a0, "PartialPerform", (nint)a1, (nint)a2);
         }
@@ -8619,7 +8664,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsDone");
         }
 
-        internal static int aiia(void* a0, void* a1)
+        internal static int aiia(TopoDS_Shape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "TreatCompound", (nint)a1);
         }
@@ -8679,7 +8724,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void ailt(BOPTools_ListOfInterference* a0, BOPTools_Interference* a1, void* a2)
+        internal static void ailt(BOPTools_ListOfInterference* a0, BOPTools_Interference* a1, BOPTools_ListIteratorOfListOfInterference* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
@@ -8694,7 +8739,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void ailu(BOPTools_ListOfInterference* a0, BOPTools_Interference* a1, void* a2)
+        internal static void ailu(BOPTools_ListOfInterference* a0, BOPTools_Interference* a1, BOPTools_ListIteratorOfListOfInterference* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
@@ -8709,27 +8754,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveFirst");
         }
 
-        internal static void aily(BOPTools_ListOfInterference* a0, void* a1)
+        internal static void aily(BOPTools_ListOfInterference* a0, BOPTools_ListIteratorOfListOfInterference* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
 
-        internal static void ailz(BOPTools_ListOfInterference* a0, BOPTools_ListOfInterference* a1, void* a2)
+        internal static void ailz(BOPTools_ListOfInterference* a0, BOPTools_ListOfInterference* a1, BOPTools_ListIteratorOfListOfInterference* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void ailz(BOPTools_ListOfInterference* a0, BOPTools_Interference* a1, void* a2)
+        internal static void ailz(BOPTools_ListOfInterference* a0, BOPTools_Interference* a1, BOPTools_ListIteratorOfListOfInterference* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void aima(BOPTools_ListOfInterference* a0, BOPTools_ListOfInterference* a1, void* a2)
+        internal static void aima(BOPTools_ListOfInterference* a0, BOPTools_ListOfInterference* a1, BOPTools_ListIteratorOfListOfInterference* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void aima(BOPTools_ListOfInterference* a0, BOPTools_Interference* a1, void* a2)
+        internal static void aima(BOPTools_ListOfInterference* a0, BOPTools_Interference* a1, BOPTools_ListIteratorOfListOfInterference* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
@@ -8744,7 +8789,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void aimd(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, void* a2)
+        internal static void aimd(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
@@ -8759,7 +8804,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void aime(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, void* a2)
+        internal static void aime(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
@@ -8774,27 +8819,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveFirst");
         }
 
-        internal static void aimi(BOPTools_ListOfPave* a0, void* a1)
+        internal static void aimi(BOPTools_ListOfPave* a0, BOPTools_ListIteratorOfListOfPave* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
 
-        internal static void aimj(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1, void* a2)
+        internal static void aimj(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1, BOPTools_ListIteratorOfListOfPave* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void aimj(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, void* a2)
+        internal static void aimj(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void aimk(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1, void* a2)
+        internal static void aimk(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1, BOPTools_ListIteratorOfListOfPave* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void aimk(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, void* a2)
+        internal static void aimk(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
@@ -8809,7 +8854,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void aimm(BOPTools_ListOfPaveBlock* a0, BOPTools_PaveBlock* a1, void* a2)
+        internal static void aimm(BOPTools_ListOfPaveBlock* a0, BOPTools_PaveBlock* a1, BOPTools_ListIteratorOfListOfPaveBlock* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
@@ -8824,7 +8869,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void aimn(BOPTools_ListOfPaveBlock* a0, BOPTools_PaveBlock* a1, void* a2)
+        internal static void aimn(BOPTools_ListOfPaveBlock* a0, BOPTools_PaveBlock* a1, BOPTools_ListIteratorOfListOfPaveBlock* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
@@ -8839,27 +8884,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveFirst");
         }
 
-        internal static void aimr(BOPTools_ListOfPaveBlock* a0, void* a1)
+        internal static void aimr(BOPTools_ListOfPaveBlock* a0, BOPTools_ListIteratorOfListOfPaveBlock* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
 
-        internal static void aims(BOPTools_ListOfPaveBlock* a0, BOPTools_ListOfPaveBlock* a1, void* a2)
+        internal static void aims(BOPTools_ListOfPaveBlock* a0, BOPTools_ListOfPaveBlock* a1, BOPTools_ListIteratorOfListOfPaveBlock* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void aims(BOPTools_ListOfPaveBlock* a0, BOPTools_PaveBlock* a1, void* a2)
+        internal static void aims(BOPTools_ListOfPaveBlock* a0, BOPTools_PaveBlock* a1, BOPTools_ListIteratorOfListOfPaveBlock* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void aimt(BOPTools_ListOfPaveBlock* a0, BOPTools_ListOfPaveBlock* a1, void* a2)
+        internal static void aimt(BOPTools_ListOfPaveBlock* a0, BOPTools_ListOfPaveBlock* a1, BOPTools_ListIteratorOfListOfPaveBlock* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void aimt(BOPTools_ListOfPaveBlock* a0, BOPTools_PaveBlock* a1, void* a2)
+        internal static void aimt(BOPTools_ListOfPaveBlock* a0, BOPTools_PaveBlock* a1, BOPTools_ListIteratorOfListOfPaveBlock* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
@@ -9014,7 +9059,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetUV", a1, a2);
         }
 
-        internal static void aipl(BOPTools_PointBetween* a0, void* a1)
+        internal static void aipl(BOPTools_PointBetween* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetPnt", (nint)a1);
         }
@@ -9094,7 +9139,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetAlonePnts", (nint)a1);
         }
 
-        internal static void aire(BOPTools_SSInterference* a0, void* a1)
+        internal static void aire(BOPTools_SSInterference* a0, TColStd_ListOfInteger* a1)
         {
             Plain.Keep(a0, "SetSharedEdges", (nint)a1);
         }
@@ -9121,7 +9166,7 @@ namespace OCZenvarelWrappers
 
         internal static void airo(BRepFill_DataMapOfOrientedShapeListOfShape* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseOrientedShapeListMap", a1);
+            Plain.Delete(a0);
         }
 
         internal static BRepFill_DataMapOfOrientedShapeListOfShape* airt(BRepFill_DataMapOfOrientedShapeListOfShape* a0, BRepFill_DataMapOfOrientedShapeListOfShape* a1)
@@ -9131,7 +9176,7 @@ namespace OCZenvarelWrappers
 
         internal static void aiss(MAT2d_DataMapOfBiIntInteger* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseBiIntIntegerMap", a1);
+            Plain.Delete(a0);
         }
 
         internal static void aist(MAT2d_DataMapOfBiIntInteger* a0)
@@ -9141,7 +9186,7 @@ namespace OCZenvarelWrappers
 
         internal static void aisu(MAT2d_DataMapOfIntegerBisec* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseIntegerBisecMap", a1);
+            Plain.Delete(a0);
         }
 
         internal static void aisv(MAT2d_DataMapOfIntegerBisec* a0)
@@ -9151,7 +9196,7 @@ namespace OCZenvarelWrappers
 
         internal static void aisw(BRepMAT2d_DataMapOfBasicEltShape* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseBasicEltShapeMap", a1);
+            Plain.Delete(a0);
         }
 
         internal static void aisx(BRepMAT2d_DataMapOfBasicEltShape* a0)
@@ -9161,7 +9206,7 @@ namespace OCZenvarelWrappers
 
         internal static void aisy(BRepMAT2d_DataMapOfShapeSequenceOfBasicElt* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseShapeBasicEltsMap", a1);
+            Plain.Delete(a0);
         }
 
         internal static void aisz(BRepMAT2d_DataMapOfShapeSequenceOfBasicElt* a0)
@@ -9171,7 +9216,7 @@ namespace OCZenvarelWrappers
 
         internal static void aita(MAT2d_DataMapOfIntegerVec2d* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseIntegerVec2dMap", a1);
+            Plain.Delete(a0);
         }
 
         internal static void aitb(MAT2d_DataMapOfIntegerVec2d* a0)
@@ -9181,7 +9226,7 @@ namespace OCZenvarelWrappers
 
         internal static void aitj(MAT2d_DataMapOfIntegerPnt2d* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseIntegerPnt2dMap", a1);
+            Plain.Delete(a0);
         }
 
         internal static void aitk(MAT2d_DataMapOfIntegerPnt2d* a0)
@@ -9214,7 +9259,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Add", a1, a2, (nint)a3, a4);
         }
 
-        internal static int aitq(BRepFill_Filling* a0, void* a1)
+        internal static int aitq(BRepFill_Filling* a0, gp_Pnt* a1)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1);
         }
@@ -9324,12 +9369,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void aium(BRepFill_ListOfOffsetWire* a0, void* a1, void* a2)
+        internal static void aium(BRepFill_ListOfOffsetWire* a0, BRepFill_OffsetWire* a1, BRepFill_ListIteratorOfListOfOffsetWire* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
 
-        internal static void aium(BRepFill_ListOfOffsetWire* a0, void* a1)
+        internal static void aium(BRepFill_ListOfOffsetWire* a0, BRepFill_OffsetWire* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -9339,12 +9384,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void aiun(BRepFill_ListOfOffsetWire* a0, void* a1, void* a2)
+        internal static void aiun(BRepFill_ListOfOffsetWire* a0, BRepFill_OffsetWire* a1, BRepFill_ListIteratorOfListOfOffsetWire* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
 
-        internal static void aiun(BRepFill_ListOfOffsetWire* a0, void* a1)
+        internal static void aiun(BRepFill_ListOfOffsetWire* a0, BRepFill_OffsetWire* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -9354,27 +9399,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveFirst");
         }
 
-        internal static void aiur(BRepFill_ListOfOffsetWire* a0, void* a1)
+        internal static void aiur(BRepFill_ListOfOffsetWire* a0, BRepFill_ListIteratorOfListOfOffsetWire* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
 
-        internal static void aius(BRepFill_ListOfOffsetWire* a0, BRepFill_ListOfOffsetWire* a1, void* a2)
+        internal static void aius(BRepFill_ListOfOffsetWire* a0, BRepFill_ListOfOffsetWire* a1, BRepFill_ListIteratorOfListOfOffsetWire* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void aius(BRepFill_ListOfOffsetWire* a0, void* a1, void* a2)
+        internal static void aius(BRepFill_ListOfOffsetWire* a0, BRepFill_OffsetWire* a1, BRepFill_ListIteratorOfListOfOffsetWire* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void aiut(BRepFill_ListOfOffsetWire* a0, BRepFill_ListOfOffsetWire* a1, void* a2)
+        internal static void aiut(BRepFill_ListOfOffsetWire* a0, BRepFill_ListOfOffsetWire* a1, BRepFill_ListIteratorOfListOfOffsetWire* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void aiut(BRepFill_ListOfOffsetWire* a0, void* a1, void* a2)
+        internal static void aiut(BRepFill_ListOfOffsetWire* a0, BRepFill_OffsetWire* a1, BRepFill_ListIteratorOfListOfOffsetWire* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
@@ -9384,92 +9429,102 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "DestructLocationLawArray");
         }
 
-        internal static void aivt(BRepFill_Pipe* a0, TopoDS_Wire* a1, void* a2, int a3)
+        internal static void aivt(BRepFill_Pipe* a0, TopoDS_Wire* a1, TopoDS_Shape* a2, int a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void aiwe(void* a0, TopoDS_Wire* a1, int a2, int a3)
+        internal static void aiwe(BRepFill_PipeShell* a0, TopoDS_Wire* a1, int a2, int a3)
         {
             Plain.Keep(a0, "Set", (nint)a1, a2, a3);
         }
 
-        internal static int aiwe(void* a0, void* a1)
+        internal static int aiwe(BRepFill_PipeShell* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Set", (nint)a1);
         }
 
-        internal static void aiwe(void* a0, int a1)
+        internal static void aiwe(BRepFill_PipeShell* a0, gp_Dir* a1)
+        {
+            Plain.Keep(a0, "Set", (nint)a1);
+        }
+
+        internal static void aiwe(BRepFill_PipeShell* a0, gp_Ax2* a1)
+        {
+            Plain.Keep(a0, "Set", (nint)a1);
+        }
+
+        internal static void aiwe(BRepFill_PipeShell* a0, int a1)
         {
             Plain.Keep(a0, "Set", a1);
         }
 
-        internal static void aiwf(void* a0, void* a1, TopoDS_Vertex* a2, int a3, int a4)
+        internal static void aiwf(BRepFill_PipeShell* a0, TopoDS_Shape* a1, TopoDS_Vertex* a2, int a3, int a4)
         {
             Plain.Keep(a0, "Add", (nint)a1, (nint)a2, a3, a4);
         }
 
-        internal static void aiwf(void* a0, void* a1, int a2, int a3)
+        internal static void aiwf(BRepFill_PipeShell* a0, TopoDS_Shape* a1, int a2, int a3)
         {
             Plain.Keep(a0, "Add", (nint)a1, a2, a3);
         }
 
-        internal static void aiwg(void* a0, void* a1, Handle_Law_Function* a2, TopoDS_Vertex* a3, int a4, int a5)
+        internal static void aiwg(BRepFill_PipeShell* a0, TopoDS_Shape* a1, Handle_Law_Function* a2, TopoDS_Vertex* a3, int a4, int a5)
         {
             Plain.Keep(a0, "SetLaw", (nint)a1, (nint)a2, (nint)a3, a4, a5);
         }
 
-        internal static void aiwg(void* a0, void* a1, Handle_Law_Function* a2, int a3, int a4)
+        internal static void aiwg(BRepFill_PipeShell* a0, TopoDS_Shape* a1, Handle_Law_Function* a2, int a3, int a4)
         {
             Plain.Keep(a0, "SetLaw", (nint)a1, (nint)a2, a3, a4);
         }
 
-        internal static void aiwh(void* a0, void* a1)
+        internal static void aiwh(BRepFill_PipeShell* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Delete", (nint)a1);
         }
 
-        internal static int aiwi(void* a0)
+        internal static int aiwi(BRepFill_PipeShell* a0)
         {
             return Plain.Value<int>(a0, "IsReady");
         }
 
-        internal static int aiwj(void* a0)
+        internal static int aiwj(BRepFill_PipeShell* a0)
         {
             return Plain.Value<int>(a0, "GetStatus");
         }
 
-        internal static void aiwk(void* a0, double a1, double a2, double a3)
+        internal static void aiwk(BRepFill_PipeShell* a0, double a1, double a2, double a3)
         {
             Plain.Keep(a0, "SetTolerance", a1, a2, a3);
         }
 
-        internal static void aiwl(void* a0, BRepFill_TransitionStyle a1, double a2, double a3)
+        internal static void aiwl(BRepFill_PipeShell* a0, BRepFill_TransitionStyle a1, double a2, double a3)
         {
             Plain.Keep(a0, "SetTransition", a1, a2, a3);
         }
 
-        internal static void aiwm(void* a0, int a1, void* a2)
+        internal static void aiwm(BRepFill_PipeShell* a0, int a1, TopTools_ListOfShape* a2)
         {
             Plain.Keep(a0, "Simulate", a1, (nint)a2);
         }
 
-        internal static int aiwn(void* a0)
+        internal static int aiwn(BRepFill_PipeShell* a0)
         {
             return Plain.Value<int>(a0, "Build");
         }
 
-        internal static int aiwo(void* a0)
+        internal static int aiwo(BRepFill_PipeShell* a0)
         {
             return Plain.Value<int>(a0, "MakeSolid");
         }
 
-        internal static void aiws(void* a0, void* a1, void* a2)
+        internal static void aiws(BRepFill_PipeShell* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2)
         {
             Plain.Keep(a0, "Generated", (nint)a1, (nint)a2);
         }
 
-        internal static void aixv(BRepFill_SequenceOfSection* a0, int a1, void* a2)
+        internal static void aixv(BRepFill_SequenceOfSection* a0, int a1, BRepFill_Section* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -9534,22 +9589,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetOrigin", a1);
         }
 
-        internal static void ajax(ChFiDS_ElSpine* a0, void* a1, void* a2)
+        internal static void ajax(ChFiDS_ElSpine* a0, gp_Pnt* a1, gp_Vec* a2)
         {
             Plain.Keep(a0, "FirstPointAndTgt", (nint)a1, (nint)a2);
         }
 
-        internal static void ajay(ChFiDS_ElSpine* a0, void* a1, void* a2)
+        internal static void ajay(ChFiDS_ElSpine* a0, gp_Pnt* a1, gp_Vec* a2)
         {
             Plain.Keep(a0, "LastPointAndTgt", (nint)a1, (nint)a2);
         }
 
-        internal static void ajaz(ChFiDS_ElSpine* a0, void* a1, void* a2)
+        internal static void ajaz(ChFiDS_ElSpine* a0, gp_Pnt* a1, gp_Vec* a2)
         {
             Plain.Keep(a0, "SetFirstPointAndTgt", (nint)a1, (nint)a2);
         }
 
-        internal static void ajba(ChFiDS_ElSpine* a0, void* a1, void* a2)
+        internal static void ajba(ChFiDS_ElSpine* a0, gp_Pnt* a1, gp_Vec* a2)
         {
             Plain.Keep(a0, "SetLastPointAndTgt", (nint)a1, (nint)a2);
         }
@@ -9629,7 +9684,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void ajdf(ChFiDS_ListOfHElSpine* a0, Handle_ChFiDS_HElSpine* a1, void* a2)
+        internal static void ajdf(ChFiDS_ListOfHElSpine* a0, Handle_ChFiDS_HElSpine* a1, ChFiDS_ListIteratorOfListOfHElSpine* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
@@ -9644,7 +9699,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void ajdg(ChFiDS_ListOfHElSpine* a0, Handle_ChFiDS_HElSpine* a1, void* a2)
+        internal static void ajdg(ChFiDS_ListOfHElSpine* a0, Handle_ChFiDS_HElSpine* a1, ChFiDS_ListIteratorOfListOfHElSpine* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
@@ -9659,27 +9714,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveFirst");
         }
 
-        internal static void ajdk(ChFiDS_ListOfHElSpine* a0, void* a1)
+        internal static void ajdk(ChFiDS_ListOfHElSpine* a0, ChFiDS_ListIteratorOfListOfHElSpine* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
 
-        internal static void ajdl(ChFiDS_ListOfHElSpine* a0, ChFiDS_ListOfHElSpine* a1, void* a2)
+        internal static void ajdl(ChFiDS_ListOfHElSpine* a0, ChFiDS_ListOfHElSpine* a1, ChFiDS_ListIteratorOfListOfHElSpine* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void ajdl(ChFiDS_ListOfHElSpine* a0, Handle_ChFiDS_HElSpine* a1, void* a2)
+        internal static void ajdl(ChFiDS_ListOfHElSpine* a0, Handle_ChFiDS_HElSpine* a1, ChFiDS_ListIteratorOfListOfHElSpine* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void ajdm(ChFiDS_ListOfHElSpine* a0, ChFiDS_ListOfHElSpine* a1, void* a2)
+        internal static void ajdm(ChFiDS_ListOfHElSpine* a0, ChFiDS_ListOfHElSpine* a1, ChFiDS_ListIteratorOfListOfHElSpine* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void ajdm(ChFiDS_ListOfHElSpine* a0, Handle_ChFiDS_HElSpine* a1, void* a2)
+        internal static void ajdm(ChFiDS_ListOfHElSpine* a0, Handle_ChFiDS_HElSpine* a1, ChFiDS_ListIteratorOfListOfHElSpine* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
@@ -9694,7 +9749,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void ajdo(ChFiDS_ListOfStripe* a0, Handle_ChFiDS_Stripe* a1, void* a2)
+        internal static void ajdo(ChFiDS_ListOfStripe* a0, Handle_ChFiDS_Stripe* a1, ChFiDS_ListIteratorOfListOfStripe* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
@@ -9709,7 +9764,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void ajdp(ChFiDS_ListOfStripe* a0, Handle_ChFiDS_Stripe* a1, void* a2)
+        internal static void ajdp(ChFiDS_ListOfStripe* a0, Handle_ChFiDS_Stripe* a1, ChFiDS_ListIteratorOfListOfStripe* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
@@ -9724,37 +9779,37 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveFirst");
         }
 
-        internal static void ajdt(ChFiDS_ListOfStripe* a0, void* a1)
+        internal static void ajdt(ChFiDS_ListOfStripe* a0, ChFiDS_ListIteratorOfListOfStripe* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
 
-        internal static void ajdu(ChFiDS_ListOfStripe* a0, ChFiDS_ListOfStripe* a1, void* a2)
+        internal static void ajdu(ChFiDS_ListOfStripe* a0, ChFiDS_ListOfStripe* a1, ChFiDS_ListIteratorOfListOfStripe* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void ajdu(ChFiDS_ListOfStripe* a0, Handle_ChFiDS_Stripe* a1, void* a2)
+        internal static void ajdu(ChFiDS_ListOfStripe* a0, Handle_ChFiDS_Stripe* a1, ChFiDS_ListIteratorOfListOfStripe* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void ajdv(ChFiDS_ListOfStripe* a0, ChFiDS_ListOfStripe* a1, void* a2)
+        internal static void ajdv(ChFiDS_ListOfStripe* a0, ChFiDS_ListOfStripe* a1, ChFiDS_ListIteratorOfListOfStripe* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void ajdv(ChFiDS_ListOfStripe* a0, Handle_ChFiDS_Stripe* a1, void* a2)
+        internal static void ajdv(ChFiDS_ListOfStripe* a0, Handle_ChFiDS_Stripe* a1, ChFiDS_ListIteratorOfListOfStripe* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void ajdx(ChFiDS_Map* a0, void* a1, TopAbs_ShapeEnum a2, TopAbs_ShapeEnum a3)
+        internal static void ajdx(ChFiDS_Map* a0, TopoDS_Shape* a1, TopAbs_ShapeEnum a2, TopAbs_ShapeEnum a3)
         {
             Plain.Keep(a0, "Fill", (nint)a1, a2, a3);
         }
 
-        internal static int ajdy(ChFiDS_Map* a0, void* a1)
+        internal static int ajdy(ChFiDS_Map* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
@@ -9774,7 +9829,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void ajem(ChFiDS_Regularities* a0, ChFiDS_Regul* a1, void* a2)
+        internal static void ajem(ChFiDS_Regularities* a0, ChFiDS_Regul* a1, ChFiDS_ListIteratorOfRegularities* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
@@ -9789,7 +9844,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void ajen(ChFiDS_Regularities* a0, ChFiDS_Regul* a1, void* a2)
+        internal static void ajen(ChFiDS_Regularities* a0, ChFiDS_Regul* a1, ChFiDS_ListIteratorOfRegularities* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
@@ -9804,37 +9859,37 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveFirst");
         }
 
-        internal static void ajer(ChFiDS_Regularities* a0, void* a1)
+        internal static void ajer(ChFiDS_Regularities* a0, ChFiDS_ListIteratorOfRegularities* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
 
-        internal static void ajes(ChFiDS_Regularities* a0, ChFiDS_Regularities* a1, void* a2)
+        internal static void ajes(ChFiDS_Regularities* a0, ChFiDS_Regularities* a1, ChFiDS_ListIteratorOfRegularities* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void ajes(ChFiDS_Regularities* a0, ChFiDS_Regul* a1, void* a2)
+        internal static void ajes(ChFiDS_Regularities* a0, ChFiDS_Regul* a1, ChFiDS_ListIteratorOfRegularities* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void ajet(ChFiDS_Regularities* a0, ChFiDS_Regularities* a1, void* a2)
+        internal static void ajet(ChFiDS_Regularities* a0, ChFiDS_Regularities* a1, ChFiDS_ListIteratorOfRegularities* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void ajet(ChFiDS_Regularities* a0, ChFiDS_Regul* a1, void* a2)
+        internal static void ajet(ChFiDS_Regularities* a0, ChFiDS_Regul* a1, ChFiDS_ListIteratorOfRegularities* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void ajev(ChFiDS_SecArray1* a0, void* a1)
+        internal static void ajev(ChFiDS_SecArray1* a0, ChFiDS_CircSection* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
 
-        internal static void ajey(void* a0, void* a1)
+        internal static void ajey(void* a0, ChFiDS_CircSection* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
@@ -9934,17 +9989,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Parameter", a1, (nint)a2, a3);
         }
 
-        internal static void ajfw(void* a0, double a1, void* a2)
+        internal static void ajfw(void* a0, double a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "D0", a1, (nint)a2);
         }
 
-        internal static void ajfx(void* a0, double a1, void* a2, void* a3)
+        internal static void ajfx(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3);
         }
 
-        internal static void ajfy(void* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void ajfy(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3, gp_Vec* a4)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4);
         }
@@ -10044,12 +10099,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int ajjm(BooleanOperations_IndexedDataMapOfShapeAncestorsSuccessors* a0, void* a1, BooleanOperations_AncestorsSeqAndSuccessorsSeq* a2)
+        internal static int ajjm(BooleanOperations_IndexedDataMapOfShapeAncestorsSuccessors* a0, TopoDS_Shape* a1, BooleanOperations_AncestorsSeqAndSuccessorsSeq* a2)
         {
             return Plain.Value<int>(a0, "Add", (nint)a1, (nint)a2);
         }
 
-        internal static void ajjn(BooleanOperations_IndexedDataMapOfShapeAncestorsSuccessors* a0, int a1, void* a2, BooleanOperations_AncestorsSeqAndSuccessorsSeq* a3)
+        internal static void ajjn(BooleanOperations_IndexedDataMapOfShapeAncestorsSuccessors* a0, int a1, TopoDS_Shape* a2, BooleanOperations_AncestorsSeqAndSuccessorsSeq* a3)
         {
             Plain.Keep(a0, "Substitute", a1, (nint)a2, (nint)a3);
         }
@@ -10059,12 +10114,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveLast");
         }
 
-        internal static int ajjp(BooleanOperations_IndexedDataMapOfShapeAncestorsSuccessors* a0, void* a1)
+        internal static int ajjp(BooleanOperations_IndexedDataMapOfShapeAncestorsSuccessors* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
-        internal static int ajjt(BooleanOperations_IndexedDataMapOfShapeAncestorsSuccessors* a0, void* a1)
+        internal static int ajjt(BooleanOperations_IndexedDataMapOfShapeAncestorsSuccessors* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
@@ -10176,7 +10231,7 @@ namespace OCZenvarelWrappers
 
         internal static void ajon(BRepClass3d_SolidExplorer* a0)
         {
-            Plain.Keep(a0, "Destroy");
+            Plain.Delete(a0);
         }
 
         internal static void ajot(IntTools_Curve* a0, Handle_Geom_Curve* a1, Handle_Geom2d_Curve* a2, Handle_Geom2d_Curve* a3)
@@ -10189,12 +10244,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "HasBounds");
         }
 
-        internal static void ajov(IntTools_Curve* a0, double* a1, double* a2, void* a3, void* a4)
+        internal static void ajov(IntTools_Curve* a0, double* a1, double* a2, gp_Pnt* a3, gp_Pnt* a4)
         {
             Plain.Keep(a0, "Bounds", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static int ajow(IntTools_Curve* a0, double* a1, void* a2)
+        internal static int ajow(IntTools_Curve* a0, double* a1, gp_Pnt* a2)
         {
             return Plain.Value<int>(a0, "D0", (nint)a1, (nint)a2);
         }
@@ -10239,12 +10294,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "PerformInfinitePoint");
         }
 
-        internal static int ajpp(IntTools_FClass2d* a0, void* a1, int a2)
+        internal static int ajpp(IntTools_FClass2d* a0, gp_Pnt2d* a1, int a2)
         {
             return Plain.Value<int>(a0, "Perform", (nint)a1, a2);
         }
 
-        internal static int ajpq(IntTools_FClass2d* a0, void* a1, double a2, int a3)
+        internal static int ajpq(IntTools_FClass2d* a0, gp_Pnt2d* a1, double a2, int a3)
         {
             return Plain.Value<int>(a0, "TestOnRestriction", (nint)a1, a2, a3);
         }
@@ -10379,7 +10434,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsValid");
         }
 
-        internal static void ajru(IntTools_PntOnFace* a0, TopoDS_Face* a1, void* a2, double a3, double a4)
+        internal static void ajru(IntTools_PntOnFace* a0, TopoDS_Face* a1, gp_Pnt* a2, double a3, double a4)
         {
             Plain.Keep(a0, "Init", (nint)a1, (nint)a2, a3, a4);
         }
@@ -10389,7 +10444,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetFace", (nint)a1);
         }
 
-        internal static void ajrw(IntTools_PntOnFace* a0, void* a1)
+        internal static void ajrw(IntTools_PntOnFace* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetPnt", (nint)a1);
         }
@@ -10429,7 +10484,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void ajtd(IntTools_ShrunkRange* a0, void* a1)
+        internal static void ajtd(IntTools_ShrunkRange* a0, IntTools_Range* a1)
         {
             Plain.Keep(a0, "SetShrunkRange", (nint)a1);
         }
@@ -10524,27 +10579,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int ajuf(BRepClass3d_MapOfInter* a0, void* a1)
+        internal static int ajuf(BRepClass3d_MapOfInter* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
 
-        internal static int ajug(BRepClass3d_MapOfInter* a0, void* a1)
+        internal static int ajug(BRepClass3d_MapOfInter* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
-        internal static void* ajuh(BRepClass3d_MapOfInter* a0, void* a1)
+        internal static void* ajuh(BRepClass3d_MapOfInter* a0, TopoDS_Shape* a1)
         {
             return (void*)Plain.Answer(a0, "Find", null, 0, (nint)a1);
         }
 
-        internal static void* ajui(BRepClass3d_MapOfInter* a0, void* a1)
+        internal static void* ajui(BRepClass3d_MapOfInter* a0, TopoDS_Shape* a1)
         {
             return (void*)Plain.Answer(a0, "ChangeFind", null, 0, (nint)a1);
         }
 
-        internal static void ajuk(BRepClass3d_SClassifier* a0, BRepClass3d_SolidExplorer* a1, void* a2, double a3)
+        internal static void ajuk(BRepClass3d_SClassifier* a0, BRepClass3d_SolidExplorer* a1, gp_Pnt* a2, double a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, a3);
         }
@@ -10569,12 +10624,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsOnAFace");
         }
 
-        internal static void ajuq(BRepClass3d_SolidClassifier* a0, void* a1)
+        internal static void ajuq(BRepClass3d_SolidClassifier* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Load", (nint)a1);
         }
 
-        internal static void ajur(BRepClass3d_SolidClassifier* a0, void* a1, double a2)
+        internal static void ajur(BRepClass3d_SolidClassifier* a0, gp_Pnt* a1, double a2)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2);
         }
@@ -10584,7 +10639,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "PerformInfinitePoint", a1);
         }
 
-        internal static void ajuu(BRepClass3d_SolidExplorer* a0, void* a1)
+        internal static void ajuu(BRepClass3d_SolidExplorer* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "InitShape", (nint)a1);
         }
@@ -10594,32 +10649,32 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, (nint)a2);
         }
 
-        internal static int ajuv(TopoDS_Face* a0, void* a1)
+        internal static int ajuv(TopoDS_Face* a0, gp_Pnt* a1)
         {
             return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1);
         }
 
-        internal static int ajuv(TopoDS_Face* a0, void* a1, double* a2, double* a3)
+        internal static int ajuv(TopoDS_Face* a0, gp_Pnt* a1, double* a2, double* a3)
         {
             return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static int ajuv(TopoDS_Face* a0, void* a1, double* a2, double* a3, double* a4)
+        internal static int ajuv(TopoDS_Face* a0, gp_Pnt* a1, double* a2, double* a3, double* a4)
         {
             return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static int ajuv(TopoDS_Face* a0, void* a1, double* a2)
+        internal static int ajuv(TopoDS_Face* a0, gp_Pnt* a1, double* a2)
         {
             return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, (nint)a2);
         }
 
-        internal static int ajuw(BRepClass3d_SolidExplorer* a0, TopoDS_Face* a1, void* a2, double* a3, double* a4, double* a5, int* a6, Handle_BRepAdaptor_HSurface* a7, double a8, double a9, double a10, double a11)
+        internal static int ajuw(BRepClass3d_SolidExplorer* a0, TopoDS_Face* a1, gp_Pnt* a2, double* a3, double* a4, double* a5, int* a6, Handle_BRepAdaptor_HSurface* a7, double a8, double a9, double a10, double a11)
         {
             return Plain.Value<int>(a0, "PointInTheFace", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, a8, a9, a10, a11);
         }
 
-        internal static int ajuw(BRepClass3d_SolidExplorer* a0, TopoDS_Face* a1, void* a2, double* a3, double* a4, double* a5, int* a6)
+        internal static int ajuw(BRepClass3d_SolidExplorer* a0, TopoDS_Face* a1, gp_Pnt* a2, double* a3, double* a4, double* a5, int* a6)
         {
             return Plain.Value<int>(a0, "PointInTheFace", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
         }
@@ -10654,12 +10709,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "NextFace");
         }
 
-        internal static int ajvf(BRepClass3d_SolidExplorer* a0, void* a1, void* a2, double* a3)
+        internal static int ajvf(BRepClass3d_SolidExplorer* a0, gp_Pnt* a1, gp_Lin* a2, double* a3)
         {
             return Plain.Value<int>(a0, "Segment", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static int ajvg(BRepClass3d_SolidExplorer* a0, void* a1, void* a2, double* a3)
+        internal static int ajvg(BRepClass3d_SolidExplorer* a0, gp_Pnt* a1, gp_Lin* a2, double* a3)
         {
             return Plain.Value<int>(a0, "OtherSegment", (nint)a1, (nint)a2, (nint)a3);
         }
@@ -10684,7 +10739,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3);
         }
 
-        internal static void ajwe(IntCurvesFace_Intersector* a0, void* a1, double a2, double a3)
+        internal static void ajwe(IntCurvesFace_Intersector* a0, gp_Lin* a1, double a2, double a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3);
         }
@@ -10694,7 +10749,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "SurfaceType");
         }
 
-        internal static int ajwg(IntCurvesFace_Intersector* a0, void* a1)
+        internal static int ajwg(IntCurvesFace_Intersector* a0, gp_Pnt2d* a1)
         {
             return Plain.Value<int>(a0, "ClassifyUVPoint", (nint)a1);
         }
@@ -12194,7 +12249,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "ModeWriteShape");
         }
 
-        internal static int alfc(XSControl_WorkSession* a0, void* a1, int a2)
+        internal static int alfc(XSControl_WorkSession* a0, TopoDS_Shape* a1, int a2)
         {
             return Plain.Value<int>(a0, "TransferWriteShape", (nint)a1, a2);
         }
@@ -13064,7 +13119,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsSingle");
         }
 
-        internal static void alug(void* a0, double a1)
+        internal static void alug(TopoDS_Shape* a0, double a1)
         {
             Plain.Keep(a0, "Mesh", a1);
         }
@@ -13139,7 +13194,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Add", (nint)a1);
         }
 
-        internal static void amcc(void* a0, void* a1)
+        internal static void amcc(void* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Add", (nint)a1);
         }
@@ -13154,7 +13209,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Update", (nint)a1, (nint)a2, (nint)a3, a4, a5, a6);
         }
 
-        internal static double amcf(void* a0, Handle_BRepAdaptor_HSurface* a1, double a2, void* a3, void* a4, void* a5, void* a6, int a7)
+        internal static double amcf(void* a0, Handle_BRepAdaptor_HSurface* a1, double a2, BRepMesh_ListOfVertex* a3, TColStd_ListOfInteger* a4, TColStd_ListOfInteger* a5, BRepMesh_Delaun* a6, int a7)
         {
             return Plain.Value<double>(a0, "Control", (nint)a1, a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, a7);
         }
@@ -13169,7 +13224,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Vindex", (nint)a1);
         }
 
-        internal static void amci(void* a0, void* a1, MeshShape_SurfacePoint* a2)
+        internal static void amci(void* a0, MeshShape_ListOfSurfacePoint* a1, MeshShape_SurfacePoint* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
@@ -13214,7 +13269,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbPoint3d");
         }
 
-        internal static void amcx(void* a0, int a1, void* a2, void* a3)
+        internal static void amcx(void* a0, int a1, gp_Pnt* a2, gp_Dir* a3)
         {
             Plain.Keep(a0, "Normal", a1, (nint)a2, (nint)a3);
         }
@@ -13239,7 +13294,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveLast");
         }
 
-        internal static int amdq(BRepMesh_IDMapOfLinkOfDataStructureOfDelaun* a0, void* a1)
+        internal static int amdq(BRepMesh_IDMapOfLinkOfDataStructureOfDelaun* a0, BRepMesh_Edge* a1)
         {
             return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
@@ -13249,12 +13304,12 @@ namespace OCZenvarelWrappers
             return (ht*)Plain.Answer(a0, "ChangeFromIndex", "ht", sizeof(ht), a1);
         }
 
-        internal static int amds(BRepMesh_IDMapOfLinkOfDataStructureOfDelaun* a0, void* a1)
+        internal static int amds(BRepMesh_IDMapOfLinkOfDataStructureOfDelaun* a0, BRepMesh_Edge* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
 
-        internal static ht* amdt(BRepMesh_IDMapOfLinkOfDataStructureOfDelaun* a0, void* a1)
+        internal static ht* amdt(BRepMesh_IDMapOfLinkOfDataStructureOfDelaun* a0, BRepMesh_Edge* a1)
         {
             return (ht*)Plain.Answer(a0, "ChangeFromKey", "ht", sizeof(ht), (nint)a1);
         }
@@ -13289,7 +13344,7 @@ namespace OCZenvarelWrappers
             return (ht*)Plain.Answer(a0, "ChangeFromKey", "ht", sizeof(ht), (nint)a1);
         }
 
-        internal static void amff(BRepMesh_ListIteratorOfListOfSurfaceGrid* a0, void* a1)
+        internal static void amff(BRepMesh_ListIteratorOfListOfSurfaceGrid* a0, BRepMesh_ListOfSurfaceGrid* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
@@ -13299,7 +13354,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Next");
         }
 
-        internal static void amfj(BRepMesh_ListIteratorOfListOfVertex* a0, void* a1)
+        internal static void amfj(BRepMesh_ListIteratorOfListOfVertex* a0, BRepMesh_ListOfVertex* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
@@ -13309,7 +13364,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Next");
         }
 
-        internal static void amfn(BRepMesh_ListIteratorOfListOfXY* a0, void* a1)
+        internal static void amfn(BRepMesh_ListIteratorOfListOfXY* a0, BRepMesh_ListOfXY* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
@@ -13339,7 +13394,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Remove", (nint)a1);
         }
 
-        internal static void amio(BRepMesh_Vertex* a0, void* a1, int a2, int a3, MeshDS_DegreeOfFreedom a4)
+        internal static void amio(BRepMesh_Vertex* a0, gp_XY* a1, int a2, int a3, MeshDS_DegreeOfFreedom a4)
         {
             Plain.Keep(a0, "Initialize", (nint)a1, a2, a3, a4);
         }
@@ -13389,17 +13444,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int amjw(BRepCheck_DataMapOfShapeResult* a0, void* a1, Handle_BRepCheck_Result* a2)
+        internal static int amjw(BRepCheck_DataMapOfShapeResult* a0, TopoDS_Shape* a1, Handle_BRepCheck_Result* a2)
         {
             return Plain.Value<int>(a0, "Bind", (nint)a1, (nint)a2);
         }
 
-        internal static int amjx(BRepCheck_DataMapOfShapeResult* a0, void* a1)
+        internal static int amjx(BRepCheck_DataMapOfShapeResult* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
 
-        internal static int amjy(BRepCheck_DataMapOfShapeResult* a0, void* a1)
+        internal static int amjy(BRepCheck_DataMapOfShapeResult* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
@@ -13454,7 +13509,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "GeometricControls");
         }
 
-        internal static void amkl(BRepCheck_ListIteratorOfListOfStatus* a0, void* a1)
+        internal static void amkl(BRepCheck_ListIteratorOfListOfStatus* a0, BRepCheck_ListOfStatus* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
@@ -13469,12 +13524,12 @@ namespace OCZenvarelWrappers
             return (void*)Plain.Answer(a0, "Value", null, 0);
         }
 
-        internal static void amkx(BRepCheck_Result* a0, void* a1)
+        internal static void amkx(BRepCheck_Result* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
 
-        internal static void amky(BRepCheck_Result* a0, void* a1)
+        internal static void amky(BRepCheck_Result* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "SetFailStatus", (nint)a1);
         }
@@ -13509,7 +13564,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsUnorientable");
         }
 
-        internal static int amlg(BRepCheck_Shell* a0, void* a1)
+        internal static int amlg(BRepCheck_Shell* a0, TopTools_ListOfShape* a1)
         {
             return Plain.Value<int>(a0, "NbConnectedSet", (nint)a1);
         }
@@ -13574,7 +13629,7 @@ namespace OCZenvarelWrappers
             return (MeshShape_DataMapOfShapeListOfTransient*)Plain.Answer(a0, "vjm", "MeshShape_DataMapOfShapeListOfTransient", sizeof(MeshShape_DataMapOfShapeListOfTransient), (nint)a1);
         }
 
-        internal static void amnl(MeshShape_ListIteratorOfListOfSurfacePoint* a0, void* a1)
+        internal static void amnl(MeshShape_ListIteratorOfListOfSurfacePoint* a0, MeshShape_ListOfSurfacePoint* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
@@ -13619,7 +13674,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetPPC", a1, (nint)a2);
         }
 
-        internal static void amox(Plate_LinearScalarConstraint* a0, int a1, int a2, void* a3)
+        internal static void amox(Plate_LinearScalarConstraint* a0, int a1, int a2, gp_XYZ* a3)
         {
             Plain.Keep(a0, "SetCoeff", a1, a2, (nint)a3);
         }
@@ -13699,17 +13754,17 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Length");
         }
 
-        internal static void amsa(void* a0, double a1, void* a2)
+        internal static void amsa(void* a0, double a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "D0", a1, (nint)a2);
         }
 
-        internal static void amsb(void* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void amsb(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3, gp_Vec* a4)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void amsc(void* a0, double a1, void* a2, void* a3, void* a4, void* a5, void* a6, void* a7)
+        internal static void amsc(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7);
         }
@@ -13914,17 +13969,17 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "G2Criterion");
         }
 
-        internal static void amtz(void* a0, void* a1)
+        internal static void amtz(void* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "D0", (nint)a1);
         }
 
-        internal static void amua(void* a0, void* a1, void* a2, void* a3)
+        internal static void amua(void* a0, gp_Pnt* a1, gp_Vec* a2, gp_Vec* a3)
         {
             Plain.Keep(a0, "D1", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void amub(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6)
+        internal static void amub(void* a0, gp_Pnt* a1, gp_Vec* a2, gp_Vec* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6)
         {
             Plain.Keep(a0, "D2", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
         }
@@ -13934,7 +13989,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "HasPnt2dOnSurf");
         }
 
-        internal static void amud(void* a0, void* a1)
+        internal static void amud(void* a0, gp_Pnt2d* a1)
         {
             Plain.Keep(a0, "SetPnt2dOnSurf", (nint)a1);
         }
@@ -13969,7 +14024,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Assign", (nint)a1);
         }
 
-        internal static void amvv(BRepOffset_Analyse* a0, void* a1, double a2)
+        internal static void amvv(BRepOffset_Analyse* a0, TopoDS_Shape* a1, double a2)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2);
         }
@@ -13984,32 +14039,32 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Clear");
         }
 
-        internal static void amvz(BRepOffset_Analyse* a0, TopoDS_Face* a1, BRepOffset_Type a2, void* a3)
+        internal static void amvz(BRepOffset_Analyse* a0, TopoDS_Face* a1, BRepOffset_Type a2, TopTools_ListOfShape* a3)
         {
             Plain.Keep(a0, "Edges", (nint)a1, a2, (nint)a3);
         }
 
-        internal static void amvz(BRepOffset_Analyse* a0, TopoDS_Vertex* a1, BRepOffset_Type a2, void* a3)
+        internal static void amvz(BRepOffset_Analyse* a0, TopoDS_Vertex* a1, BRepOffset_Type a2, TopTools_ListOfShape* a3)
         {
             Plain.Keep(a0, "Edges", (nint)a1, a2, (nint)a3);
         }
 
-        internal static void amwa(BRepOffset_Analyse* a0, TopoDS_Edge* a1, TopoDS_Vertex* a2, void* a3)
+        internal static void amwa(BRepOffset_Analyse* a0, TopoDS_Edge* a1, TopoDS_Vertex* a2, TopTools_ListOfShape* a3)
         {
             Plain.Keep(a0, "TangentEdges", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static int amwb(BRepOffset_Analyse* a0, void* a1)
+        internal static int amwb(BRepOffset_Analyse* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "HasAncestor", (nint)a1);
         }
 
-        internal static void amwd(BRepOffset_Analyse* a0, void* a1, BRepOffset_Type a2, BRepOffset_Type a3)
+        internal static void amwd(BRepOffset_Analyse* a0, TopTools_ListOfShape* a1, BRepOffset_Type a2, BRepOffset_Type a3)
         {
             Plain.Keep(a0, "Explode", (nint)a1, a2, a3);
         }
 
-        internal static void amwd(BRepOffset_Analyse* a0, void* a1, BRepOffset_Type a2)
+        internal static void amwd(BRepOffset_Analyse* a0, TopTools_ListOfShape* a1, BRepOffset_Type a2)
         {
             Plain.Keep(a0, "Explode", (nint)a1, a2);
         }
@@ -14049,17 +14104,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int amwu(BRepOffset_DataMapOfShapeListOfInterval* a0, void* a1, BRepOffset_ListOfInterval* a2)
+        internal static int amwu(BRepOffset_DataMapOfShapeListOfInterval* a0, TopoDS_Shape* a1, BRepOffset_ListOfInterval* a2)
         {
             return Plain.Value<int>(a0, "Bind", (nint)a1, (nint)a2);
         }
 
-        internal static int amwv(BRepOffset_DataMapOfShapeListOfInterval* a0, void* a1)
+        internal static int amwv(BRepOffset_DataMapOfShapeListOfInterval* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
 
-        internal static int amww(BRepOffset_DataMapOfShapeListOfInterval* a0, void* a1)
+        internal static int amww(BRepOffset_DataMapOfShapeListOfInterval* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
@@ -14089,22 +14144,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int amxi(BRepOffset_DataMapOfShapeReal* a0, void* a1)
+        internal static int amxi(BRepOffset_DataMapOfShapeReal* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
 
-        internal static int amxj(BRepOffset_DataMapOfShapeReal* a0, void* a1)
+        internal static int amxj(BRepOffset_DataMapOfShapeReal* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
-        internal static double* amxk(BRepOffset_DataMapOfShapeReal* a0, void* a1)
+        internal static double* amxk(BRepOffset_DataMapOfShapeReal* a0, TopoDS_Shape* a1)
         {
             return (double*)Plain.Answer(a0, "Find", "double", sizeof(double), (nint)a1);
         }
 
-        internal static double* amxl(BRepOffset_DataMapOfShapeReal* a0, void* a1)
+        internal static double* amxl(BRepOffset_DataMapOfShapeReal* a0, TopoDS_Shape* a1)
         {
             return (double*)Plain.Answer(a0, "ChangeFind", "double", sizeof(double), (nint)a1);
         }
@@ -14229,22 +14284,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void amyo(BRepOffset_MakeLoops* a0, void* a1, Handle_BRepAlgo_AsDes* a2, BRepAlgo_Image* a3)
+        internal static void amyo(BRepOffset_MakeLoops* a0, TopTools_ListOfShape* a1, Handle_BRepAlgo_AsDes* a2, BRepAlgo_Image* a3)
         {
             Plain.Keep(a0, "Build", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void amyp(BRepOffset_MakeLoops* a0, void* a1, BRepOffset_Analyse* a2, Handle_BRepAlgo_AsDes* a3, BRepAlgo_Image* a4, int a5)
+        internal static void amyp(BRepOffset_MakeLoops* a0, TopTools_ListOfShape* a1, BRepOffset_Analyse* a2, Handle_BRepAlgo_AsDes* a3, BRepAlgo_Image* a4, int a5)
         {
             Plain.Keep(a0, "BuildOnContext", (nint)a1, (nint)a2, (nint)a3, (nint)a4, a5);
         }
 
-        internal static void amyq(BRepOffset_MakeLoops* a0, void* a1, Handle_BRepAlgo_AsDes* a2, BRepAlgo_Image* a3)
+        internal static void amyq(BRepOffset_MakeLoops* a0, TopTools_ListOfShape* a1, Handle_BRepAlgo_AsDes* a2, BRepAlgo_Image* a3)
         {
             Plain.Keep(a0, "BuildFaces", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void amyr(BRepOffset_MakeOffset* a0, void* a1, double a2, double a3, BRepOffset_Mode a4, int a5, int a6, GeomAbs_JoinType a7)
+        internal static void amyr(BRepOffset_MakeOffset* a0, TopoDS_Shape* a1, double a2, double a3, BRepOffset_Mode a4, int a5, int a6, GeomAbs_JoinType a7)
         {
             Plain.Keep(a0, "Initialize", (nint)a1, a2, a3, a4, a5, a6, a7);
         }
@@ -14324,22 +14379,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Status");
         }
 
-        internal static void amzj(Bisector_Bisec* a0, Handle_Geom2d_Point* a1, Handle_Geom2d_Point* a2, void* a3, void* a4, void* a5, double a6, double a7, int a8)
+        internal static void amzj(Bisector_Bisec* a0, Handle_Geom2d_Point* a1, Handle_Geom2d_Point* a2, gp_Pnt2d* a3, gp_Vec2d* a4, gp_Vec2d* a5, double a6, double a7, int a8)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, a6, a7, a8);
         }
 
-        internal static void amzj(Bisector_Bisec* a0, Handle_Geom2d_Point* a1, Handle_Geom2d_Curve* a2, void* a3, void* a4, void* a5, double a6, double a7, int a8)
+        internal static void amzj(Bisector_Bisec* a0, Handle_Geom2d_Point* a1, Handle_Geom2d_Curve* a2, gp_Pnt2d* a3, gp_Vec2d* a4, gp_Vec2d* a5, double a6, double a7, int a8)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, a6, a7, a8);
         }
 
-        internal static void amzj(Bisector_Bisec* a0, Handle_Geom2d_Curve* a1, Handle_Geom2d_Point* a2, void* a3, void* a4, void* a5, double a6, double a7, int a8)
+        internal static void amzj(Bisector_Bisec* a0, Handle_Geom2d_Curve* a1, Handle_Geom2d_Point* a2, gp_Pnt2d* a3, gp_Vec2d* a4, gp_Vec2d* a5, double a6, double a7, int a8)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, a6, a7, a8);
         }
 
-        internal static void amzj(Bisector_Bisec* a0, Handle_Geom2d_Curve* a1, Handle_Geom2d_Curve* a2, void* a3, void* a4, void* a5, double a6, double a7, int a8)
+        internal static void amzj(Bisector_Bisec* a0, Handle_Geom2d_Curve* a1, Handle_Geom2d_Curve* a2, gp_Pnt2d* a3, gp_Vec2d* a4, gp_Vec2d* a5, double a6, double a7, int a8)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, a6, a7, a8);
         }
@@ -14434,7 +14489,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Next");
         }
 
-        internal static int annh(BRepMAT2d_Explorer* a0, void* a1)
+        internal static int annh(BRepMAT2d_Explorer* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsModified", (nint)a1);
         }
@@ -14454,7 +14509,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsTangentUDefined");
         }
 
-        internal static void anoh(GeomLProp_SLProps* a0, void* a1)
+        internal static void anoh(GeomLProp_SLProps* a0, gp_Dir* a1)
         {
             Plain.Keep(a0, "TangentU", (nint)a1);
         }
@@ -14464,7 +14519,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsTangentVDefined");
         }
 
-        internal static void anoj(GeomLProp_SLProps* a0, void* a1)
+        internal static void anoj(GeomLProp_SLProps* a0, gp_Dir* a1)
         {
             Plain.Keep(a0, "TangentV", (nint)a1);
         }
@@ -14494,7 +14549,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "MinCurvature");
         }
 
-        internal static void anoq(GeomLProp_SLProps* a0, void* a1, void* a2)
+        internal static void anoq(GeomLProp_SLProps* a0, gp_Dir* a1, gp_Dir* a2)
         {
             Plain.Keep(a0, "CurvatureDirections", (nint)a1, (nint)a2);
         }
@@ -14509,7 +14564,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "GaussianCurvature");
         }
 
-        internal static void anqr(BRepGProp_Cinert* a0, void* a1)
+        internal static void anqr(BRepGProp_Cinert* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetLocation", (nint)a1);
         }
@@ -14519,7 +14574,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1);
         }
 
-        internal static void anrs(BRepGProp_Sinert* a0, void* a1)
+        internal static void anrs(BRepGProp_Sinert* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetLocation", (nint)a1);
         }
@@ -14554,17 +14609,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Init");
         }
 
-        internal static void anrz(BRepGProp_Vinert* a0, void* a1)
+        internal static void anrz(BRepGProp_Vinert* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
-        internal static double ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, void* a3, double a4)
+        internal static double ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, gp_Pln* a3, double a4)
         {
             return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, a4);
         }
 
-        internal static void ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, void* a3)
+        internal static void ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, gp_Pln* a3)
+        {
+            Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3);
+        }
+
+        internal static double ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, gp_Pnt* a3, double a4)
+        {
+            return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, a4);
+        }
+
+        internal static void ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, gp_Pnt* a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3);
         }
@@ -14579,12 +14644,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2);
         }
 
-        internal static double ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, void* a2, double a3)
+        internal static double ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, gp_Pln* a2, double a3)
         {
             return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, void* a2)
+        internal static void ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, gp_Pln* a2)
+        {
+            Plain.Keep(a0, "Perform", (nint)a1, (nint)a2);
+        }
+
+        internal static double ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, gp_Pnt* a2, double a3)
+        {
+            return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, a3);
+        }
+
+        internal static void ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2);
         }
@@ -14604,17 +14679,27 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "GetEpsilon");
         }
 
-        internal static double ansc(BRepGProp_VinertGK* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, void* a3, double a4, int a5, int a6)
+        internal static double ansc(BRepGProp_VinertGK* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, gp_Pln* a3, double a4, int a5, int a6)
         {
             return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, a4, a5, a6);
         }
 
-        internal static double ansc(BRepGProp_VinertGK* a0, BRepGProp_Face* a1, void* a2, double a3, int a4, int a5)
+        internal static double ansc(BRepGProp_VinertGK* a0, BRepGProp_Face* a1, gp_Pln* a2, double a3, int a4, int a5)
         {
             return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, a3, a4, a5);
         }
 
+        internal static double ansc(BRepGProp_VinertGK* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, gp_Pnt* a3, double a4, int a5, int a6)
+        {
+            return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, a4, a5, a6);
+        }
+
         internal static double ansc(BRepGProp_VinertGK* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, double a3, int a4, int a5)
+        {
+            return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, a3, a4, a5);
+        }
+
+        internal static double ansc(BRepGProp_VinertGK* a0, BRepGProp_Face* a1, gp_Pnt* a2, double a3, int a4, int a5)
         {
             return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, a3, a4, a5);
         }
@@ -14624,7 +14709,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Perform", (nint)a1, a2, a3, a4);
         }
 
-        internal static int anvi(void* a0, void* a1, void* a2, void* a3, double* a4)
+        internal static int anvi(TopoDS_Shape* a0, TopoDS_Shape* a1, gp_Pnt* a2, gp_Pnt* a3, double* a4)
         {
             return Plain.Value<int>(a0, "Distance", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
@@ -14704,37 +14789,42 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "AssignEvolved", (nint)a1);
         }
 
-        internal static void BRepAlgo_AsDes_Add(void* a0, void* a1, void* a2)
+        internal static void BRepAlgo_AsDes_Add(BRepAlgo_AsDes* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2)
         {
             Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
         }
 
-        internal static void BRepAlgo_AsDes_Clear(void* a0)
+        internal static void BRepAlgo_AsDes_Add(BRepAlgo_AsDes* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
+        {
+            Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
+        }
+
+        internal static void BRepAlgo_AsDes_Clear(BRepAlgo_AsDes* a0)
         {
             Plain.Keep(a0, "Clear");
         }
 
-        internal static int BRepAlgo_AsDes_HasAscendant(void* a0, void* a1)
+        internal static int BRepAlgo_AsDes_HasAscendant(BRepAlgo_AsDes* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "HasAscendant", (nint)a1);
         }
 
-        internal static int BRepAlgo_AsDes_HasCommonDescendant(void* a0, void* a1, void* a2, void* a3)
+        internal static int BRepAlgo_AsDes_HasCommonDescendant(BRepAlgo_AsDes* a0, TopoDS_Shape* a1, TopoDS_Shape* a2, TopTools_ListOfShape* a3)
         {
             return Plain.Value<int>(a0, "HasCommonDescendant", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static int BRepAlgo_AsDes_HasDescendant(void* a0, void* a1)
+        internal static int BRepAlgo_AsDes_HasDescendant(BRepAlgo_AsDes* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "HasDescendant", (nint)a1);
         }
 
-        internal static void BRepAlgo_AsDes_Remove(void* a0, void* a1)
+        internal static void BRepAlgo_AsDes_Remove(BRepAlgo_AsDes* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
 
-        internal static void BRepAlgo_AsDes_Replace(void* a0, void* a1, void* a2)
+        internal static void BRepAlgo_AsDes_Replace(BRepAlgo_AsDes* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "Replace", (nint)a1, (nint)a2);
         }
@@ -14764,12 +14854,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ComputePCurveOn2", a1);
         }
 
-        internal static int BRepAlgo_Section_HasAncestorFaceOn1(BRepAlgo_Section* a0, void* a1, void* a2)
+        internal static int BRepAlgo_Section_HasAncestorFaceOn1(BRepAlgo_Section* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             return Plain.Value<int>(a0, "HasAncestorFaceOn1", (nint)a1, (nint)a2);
         }
 
-        internal static int BRepAlgo_Section_HasAncestorFaceOn2(BRepAlgo_Section* a0, void* a1, void* a2)
+        internal static int BRepAlgo_Section_HasAncestorFaceOn2(BRepAlgo_Section* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             return Plain.Value<int>(a0, "HasAncestorFaceOn2", (nint)a1, (nint)a2);
         }
@@ -14779,7 +14869,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Init1", (nint)a1);
         }
 
-        internal static void BRepAlgo_Section_Init1(BRepAlgo_Section* a0, void* a1)
+        internal static void BRepAlgo_Section_Init1(BRepAlgo_Section* a0, gp_Pln* a1)
+        {
+            Plain.Keep(a0, "Init1", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Section_Init1(BRepAlgo_Section* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Init1", (nint)a1);
         }
@@ -14789,7 +14884,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Init2", (nint)a1);
         }
 
-        internal static void BRepAlgo_Section_Init2(BRepAlgo_Section* a0, void* a1)
+        internal static void BRepAlgo_Section_Init2(BRepAlgo_Section* a0, gp_Pln* a1)
+        {
+            Plain.Keep(a0, "Init2", (nint)a1);
+        }
+
+        internal static void BRepAlgo_Section_Init2(BRepAlgo_Section* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Init2", (nint)a1);
         }
@@ -14854,22 +14954,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static void BRepTools_AddUVBounds(TopoDS_Face* a0, TopoDS_Edge* a1, void* a2)
+        internal static void BRepTools_AddUVBounds(TopoDS_Face* a0, TopoDS_Edge* a1, Bnd_Box2d* a2)
         {
             Plain.Keep(a0, "AddUVBounds", (nint)a1, (nint)a2);
         }
 
-        internal static void BRepTools_AddUVBounds(TopoDS_Face* a0, TopoDS_Wire* a1, void* a2)
+        internal static void BRepTools_AddUVBounds(TopoDS_Face* a0, TopoDS_Wire* a1, Bnd_Box2d* a2)
         {
             Plain.Keep(a0, "AddUVBounds", (nint)a1, (nint)a2);
         }
 
-        internal static void BRepTools_AddUVBounds(TopoDS_Face* a0, void* a1)
+        internal static void BRepTools_AddUVBounds(TopoDS_Face* a0, Bnd_Box2d* a1)
         {
             Plain.Keep(a0, "AddUVBounds", (nint)a1);
         }
 
-        internal static void BRepTools_Clean(void* a0)
+        internal static void BRepTools_Clean(TopoDS_Shape* a0)
         {
             Plain.Keep(a0, "Clean");
         }
@@ -14886,7 +14986,7 @@ namespace OCZenvarelWrappers
 
         internal static void BRepTools_DataMapIteratorOfMapOfVertexPnt2d_Delete(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void BRepTools_DataMapIteratorOfMapOfVertexPnt2d_Initialize(BRepTools_DataMapIteratorOfMapOfVertexPnt2d* a0, BRepTools_MapOfVertexPnt2d* a1)
@@ -14894,7 +14994,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
 
-        internal static void BRepTools_Dump(void* a0, std.ostream* a1)
+        internal static void BRepTools_Dump(TopoDS_Shape* a0, std.ostream* a1)
         {
             Plain.Keep(a0, "Dump", (nint)a1);
         }
@@ -14904,17 +15004,17 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsReallyClosed", (nint)a1);
         }
 
-        internal static void BRepTools_Map3DEdges(void* a0, TopTools_IndexedMapOfShape* a1)
+        internal static void BRepTools_Map3DEdges(TopoDS_Shape* a0, TopTools_IndexedMapOfShape* a1)
         {
             Plain.Keep(a0, "Map3DEdges", (nint)a1);
         }
 
-        internal static int BRepTools_Triangulation(void* a0, double a1)
+        internal static int BRepTools_Triangulation(TopoDS_Shape* a0, double a1)
         {
             return Plain.Value<int>(a0, "Triangulation", a1);
         }
 
-        internal static void BRepTools_Update(void* a0)
+        internal static void BRepTools_Update(TopoDS_Shape* a0)
         {
             Plain.Keep(a0, "Update");
         }
@@ -15076,172 +15176,167 @@ namespace OCZenvarelWrappers
 
         internal static void DeleteAnalyse(void* a0)
         {
-            Plain.Keep(a0, "DisposeAnalyse");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteBuildPlateSurface(void* a0)
         {
-            Plain.Keep(a0, "DisposeBuildPlateSurface");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteCommonPrt(void* a0)
         {
-            Plain.Keep(a0, "DisposeCommonPrt");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteDraft(void* a0)
         {
-            Plain.Keep(a0, "DisposeDraft");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteEEInterferenceArray(void* a0)
         {
-            Plain.Keep(a0, "DisposeEEInterferenceArray");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteESInterferenceArray(void* a0)
         {
-            Plain.Keep(a0, "DisposeESInterferenceArray");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteEvolved(void* a0)
         {
-            Plain.Keep(a0, "DisposeEvolved");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteFilling(void* a0)
         {
-            Plain.Keep(a0, "DisposeFilling");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteHandle_Standard_Transient(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "OCOD");
-        }
-
-        internal static void DeleteHandle_Standard_Transient(void* a0)
-        {
-            Plain.Keep(a0, "OCOD");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteInterferenceLine(void* a0)
         {
-            Plain.Keep(a0, "DisposeInterferenceLine");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteInterferenceLineArray(void* a0)
         {
-            Plain.Keep(a0, "DisposeInterferenceLineArray");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteInterferenceList(void* a0)
         {
-            Plain.Keep(a0, "DisposeInterferenceList");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteIntersectionStatusArray(void* a0)
         {
-            Plain.Keep(a0, "DisposeIntersectionStatusArray");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteMakeLoops(void* a0)
         {
-            Plain.Keep(a0, "DisposeMakeLoops");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteMakeOffset(void* a0)
         {
-            Plain.Keep(a0, "DisposeMakeOffset");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteNativeObject(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteOffsetWireList(void* a0)
         {
-            Plain.Keep(a0, "DisposeOffsetWireList");
+            Plain.Delete(a0);
         }
 
         internal static void DeletePipe(void* a0)
         {
-            Plain.Keep(a0, "DisposePipe");
+            Plain.Delete(a0);
         }
 
         internal static void DeletePlate(void* a0)
         {
-            Plain.Keep(a0, "DisposePlate");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteSSInterferenceArray(void* a0)
         {
-            Plain.Keep(a0, "DisposeSSInterferenceArray");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyAnalyse(BRepOffset_Analyse* a0)
         {
-            Plain.Keep(a0, "DisposeAnalyse");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyBuildPlateSurface(GeomPlate_BuildPlateSurface* a0)
         {
-            Plain.Keep(a0, "DisposeBuildPlateSurface");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyCommonPrt(IntTools_CommonPrt* a0)
         {
-            Plain.Keep(a0, "DisposeCommonPrt");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyDraft(BRepFill_Draft* a0)
         {
-            Plain.Keep(a0, "DisposeDraft");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyEdge3DLawHandle(Handle_BRepFill_Edge3DLaw* a0)
         {
-            Plain.Keep(a0, "DestroyDraftLawHandle");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyEvolved(BRepFill_Evolved* a0)
         {
-            Plain.Keep(a0, "DisposeEvolved");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyFilling(BRepFill_Filling* a0)
         {
-            Plain.Keep(a0, "DisposeFilling");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyInterferenceLine(BOPTools_InterferenceLine* a0)
         {
-            Plain.Keep(a0, "DisposeInterferenceLine");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyMakeOffset(BRepOffset_MakeOffset* a0)
         {
-            Plain.Keep(a0, "DisposeMakeOffset");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyPipe(BRepFill_Pipe* a0)
         {
-            Plain.Keep(a0, "DisposePipe");
+            Plain.Delete(a0);
         }
 
         internal static void DestroyPlate(Plate_Plate* a0)
         {
-            Plain.Keep(a0, "DisposePlate");
+            Plain.Delete(a0);
         }
 
         internal static void EdgeFaceAndOrderSequenceClear(BRepFill_SequenceOfEdgeFaceAndOrder* a0)
         {
-            Plain.Keep(a0, "DestroyEdgeFaceAndOrderSequence");
+            Plain.Delete(a0);
         }
 
         internal static void EEInterferenceArrayDestroy(BOPTools_CArray1OfEEInterference* a0)
         {
-            Plain.Keep(a0, "DestroyEEInterferenceArray");
+            Plain.Delete(a0);
         }
 
         internal static void EEInterferenceArrayInit(BOPTools_CArray1OfEEInterference* a0, int a1, int a2)
@@ -15251,12 +15346,12 @@ namespace OCZenvarelWrappers
 
         internal static void erase(WNT_ColorTable* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void ESInterferenceArrayDestroy(BOPTools_CArray1OfESInterference* a0)
         {
-            Plain.Keep(a0, "DestroyESInterferenceArray");
+            Plain.Delete(a0);
         }
 
         internal static void ESInterferenceArrayInit(BOPTools_CArray1OfESInterference* a0, int a1, int a2)
@@ -15266,7 +15361,7 @@ namespace OCZenvarelWrappers
 
         internal static void FaceAndOrderSequenceClear(BRepFill_SequenceOfFaceAndOrder* a0)
         {
-            Plain.Keep(a0, "DestroyFaceAndOrderSequence");
+            Plain.Delete(a0);
         }
 
         internal static void FillingInit(BRepFill_Filling* a0, int a1, int a2, int a3, uint a4, double a5, double a6, double a7, double a8, int a9, int a10)
@@ -15276,47 +15371,48 @@ namespace OCZenvarelWrappers
 
         internal static void FreeHandle(Handle_Standard_Transient* a0, uint a1)
         {
-            Plain.Keep(a0, "OCOD", a1);
+            Plain.Delete(a0);
         }
 
         internal static void* GetNodeO(Handle_TColStd_IndexedDataMapNodeOfIndexedDataMapOfTransientTransient* a0)
         {
-            return (void*)Plain.Answer(a0, "Key2", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* GetO(Handle_TColStd_HSequenceOfTransient* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
-        internal static void* Handle_BRepAlgo_AsDes_Access(Handle_BRepAlgo_AsDes* a0)
+        internal static BRepAlgo_AsDes* Handle_BRepAlgo_AsDes_Access(Handle_BRepAlgo_AsDes* a0)
         {
-            return (void*)Plain.Answer(a0, "Add", null, 0);
+            return (BRepAlgo_AsDes*)Native.Target(a0);
         }
 
         internal static void* Handle_Standard_Transient_Delete(Handle_Standard_Transient* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* Handle_TColgp_HArray1OfPnt2d_Get(Handle_TColgp_HArray1OfPnt2d* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* Handle_TColgp_HArray2OfXYZ_Get(Handle_TColgp_HArray2OfXYZ* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* Handle_TColgp_HSequenceOfPnt_Get(Handle_TColgp_HSequenceOfPnt* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* Handle_TColgp_HSequenceOfXY_Get(Handle_TColgp_HSequenceOfXY* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void hhs(Handle_Standard_DomainError* a0, Handle_Standard_DomainError* a1)
@@ -15346,7 +15442,7 @@ namespace OCZenvarelWrappers
 
         internal static void InterferenceLineArrayDestroy(BOPTools_CArray1OfInterferenceLine* a0)
         {
-            Plain.Keep(a0, "DestroyInterferenceLineArray");
+            Plain.Delete(a0);
         }
 
         internal static void InterferenceLineArrayInit(BOPTools_CArray1OfInterferenceLine* a0, int a1, int a2)
@@ -15361,7 +15457,7 @@ namespace OCZenvarelWrappers
 
         internal static void InterferenceListClear(BOPTools_ListOfInterference* a0)
         {
-            Plain.Keep(a0, "DestroyInterferenceList");
+            Plain.Delete(a0);
         }
 
         internal static BOPTools_Array2OfIntersectionStatus* IntersectionStatusArrayAssign(BOPTools_Array2OfIntersectionStatus* a0, BOPTools_Array2OfIntersectionStatus* a1)
@@ -15371,7 +15467,7 @@ namespace OCZenvarelWrappers
 
         internal static void IntersectionStatusArrayDestroy(BOPTools_Array2OfIntersectionStatus* a0)
         {
-            Plain.Keep(a0, "DestroyIntersectionStatusArray");
+            Plain.Delete(a0);
         }
 
         internal static void* IntTools_IndexedDataMapOfTransientAddress_ChangeFromIndex(IntTools_IndexedDataMapOfTransientAddress* a0, int a1)
@@ -15431,37 +15527,37 @@ namespace OCZenvarelWrappers
 
         internal static void itp(Bnd_Box* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void iua(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void iua(TCollection_BaseSequence* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void iua(BOPTools_SequenceOfCurves* a0)
         {
-            Plain.Keep(a0, "DestroyNative");
+            Plain.Delete(a0);
         }
 
         internal static void iua(Extrema_SeqPCOfPCFOfEPCOfExtPC* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void iua(Extrema_SequenceOfPOnCurv* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void iua(Extrema_SequenceOfPOnSurf* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static int iva(void* a0)
@@ -15471,52 +15567,53 @@ namespace OCZenvarelWrappers
 
         internal static void* ivx(TopoDS_Shape* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void ivy(TCollection_ExtendedString* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void iwv(Aspect_GenId* a0, uint a1)
         {
-            Plain.Keep(a0, "ReleaseNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static void iww(void* a0)
         {
-            Plain.Keep(a0, "DestroyNative");
+            Plain.Delete(a0);
         }
 
         internal static void ixi(TCollection_BasicMap* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void ixi(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void ixi(TopTools_DataMapOfShapeShape* a0)
         {
-            Plain.Keep(a0, "__DisposeActual");
+            Plain.Delete(a0);
         }
 
         internal static void ixr(SelectBasics_ListIteratorOfListOfSensitive* a0)
         {
-            Plain.Keep(a0, "ReleaseNative");
+            Plain.Delete(a0);
         }
 
         internal static void ixt(SelectBasics_ListOfSensitive* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static void* ixv(Handle_AIS_Axis* a0)
         {
-            return (void*)Plain.Answer(a0, "SetComponent", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int iyd(void* a0)
@@ -15536,17 +15633,17 @@ namespace OCZenvarelWrappers
 
         internal static void iym(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void iym(TCollection_BasicMapIterator* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void izt(TCollection_AsciiString* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void jac(MeshShape_StdMapNodeOfMapOfCouple* a0)
@@ -15571,7 +15668,7 @@ namespace OCZenvarelWrappers
 
         internal static void* jbq(Handle_AIS_DiameterDimension* a0)
         {
-            return (void*)Plain.Answer(a0, "DiamSymbol", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int jbr(void* a0)
@@ -15586,10 +15683,10 @@ namespace OCZenvarelWrappers
 
         internal static void* jbu(Handle_AIS_DimensionOwner* a0)
         {
-            return (void*)Plain.Answer(a0, "SetShape", null, 0);
+            return (void*)Native.Target(a0);
         }
 
-        internal static void jcc(void* a0, void* a1)
+        internal static void jcc(void* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "SetShape", (nint)a1);
         }
@@ -15601,7 +15698,7 @@ namespace OCZenvarelWrappers
 
         internal static void* jef(Handle_AIS_EllipseRadiusDimension* a0)
         {
-            return (void*)Plain.Answer(a0, "ComputeGeometry", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void jej(TColStd_ListOfInteger* a0, TColStd_ListOfInteger* a1)
@@ -15611,12 +15708,12 @@ namespace OCZenvarelWrappers
 
         internal static void jhb(void* a0)
         {
-            Plain.Keep(a0, "ReleaseNative");
+            Plain.Delete(a0);
         }
 
         internal static void* jma(Handle_AIS_Line* a0)
         {
-            return (void*)Plain.Answer(a0, "Points", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void jme(void* a0, Handle_Geom_Point* a1, Handle_Geom_Point* a2)
@@ -15641,7 +15738,7 @@ namespace OCZenvarelWrappers
 
         internal static void* jnh(Handle_AIS_LocalStatus* a0)
         {
-            return (void*)Plain.Answer(a0, "Decomposed", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int jni(void* a0)
@@ -15726,7 +15823,7 @@ namespace OCZenvarelWrappers
 
         internal static void* joi(Handle_AIS_Plane* a0)
         {
-            return (void*)Plain.Answer(a0, "SetSize", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int joj(void* a0)
@@ -15761,7 +15858,7 @@ namespace OCZenvarelWrappers
 
         internal static void* jos(Handle_AIS_Point* a0)
         {
-            return (void*)Plain.Answer(a0, "SetComponent", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int jot(void* a0)
@@ -15821,7 +15918,7 @@ namespace OCZenvarelWrappers
 
         internal static void* jsh(Handle_V3d_CircularGrid* a0)
         {
-            return (void*)Plain.Answer(a0, "GraphicValues", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void jsi(SelectBasics_SensitiveEntity* a0, SelectBasics_EntityOwner* a1)
@@ -15831,17 +15928,18 @@ namespace OCZenvarelWrappers
 
         internal static void jsn(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void* jso(Graphic3d_ListOfPArray* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* jtd(Handle_V3d_PositionLight* a0)
         {
-            return (void*)Plain.Answer(a0, "SetTarget", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void jtg(Handle_TColStd_HArray2OfReal* a0, Handle_TColStd_HArray2OfReal* a1)
@@ -15851,7 +15949,7 @@ namespace OCZenvarelWrappers
 
         internal static void* juu(Handle_TopoDS_TShape* a0)
         {
-            return (void*)Plain.Answer(a0, "Free", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void jwl(TopoDS_Edge* a0, TopoDS_Edge* a1)
@@ -15871,10 +15969,10 @@ namespace OCZenvarelWrappers
 
         internal static void* jws(Handle_TopoDS_HShape* a0)
         {
-            return (void*)Plain.Answer(a0, "Shape", null, 0);
+            return (void*)Native.Target(a0);
         }
 
-        internal static void jwt(void* a0, void* a1)
+        internal static void jwt(void* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Shape", (nint)a1);
         }
@@ -15886,22 +15984,22 @@ namespace OCZenvarelWrappers
 
         internal static void* jzg(Handle_Aspect_CircularGrid* a0)
         {
-            return (void*)Plain.Answer(a0, "SetRadiusStep", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* jzx(Handle_Aspect_FontMap* a0)
         {
-            return (void*)Plain.Answer(a0, "AddEntry", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kal(Handle_Aspect_Grid* a0)
         {
-            return (void*)Plain.Answer(a0, "SetXOrigin", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kbo(Handle_Aspect_MarkMap* a0)
         {
-            return (void*)Plain.Answer(a0, "AddEntry", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void kef(Aspect_SequenceOfFontMapEntry* a0, Aspect_SequenceOfFontMapEntry* a1)
@@ -15909,7 +16007,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void kef(Aspect_SequenceOfFontMapEntry* a0, void* a1)
+        internal static void kef(Aspect_SequenceOfFontMapEntry* a0, Aspect_FontMapEntry* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -15919,7 +16017,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void keg(Aspect_SequenceOfFontMapEntry* a0, void* a1)
+        internal static void keg(Aspect_SequenceOfFontMapEntry* a0, Aspect_FontMapEntry* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -15929,7 +16027,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void keh(Aspect_SequenceOfFontMapEntry* a0, int a1, void* a2)
+        internal static void keh(Aspect_SequenceOfFontMapEntry* a0, int a1, Aspect_FontMapEntry* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -15939,7 +16037,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void kei(Aspect_SequenceOfFontMapEntry* a0, int a1, void* a2)
+        internal static void kei(Aspect_SequenceOfFontMapEntry* a0, int a1, Aspect_FontMapEntry* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -15954,7 +16052,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void keo(Aspect_SequenceOfMarkMapEntry* a0, void* a1)
+        internal static void keo(Aspect_SequenceOfMarkMapEntry* a0, Aspect_MarkMapEntry* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -15964,7 +16062,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void kep(Aspect_SequenceOfMarkMapEntry* a0, void* a1)
+        internal static void kep(Aspect_SequenceOfMarkMapEntry* a0, Aspect_MarkMapEntry* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -15974,7 +16072,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void keq(Aspect_SequenceOfMarkMapEntry* a0, int a1, void* a2)
+        internal static void keq(Aspect_SequenceOfMarkMapEntry* a0, int a1, Aspect_MarkMapEntry* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -15984,7 +16082,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void ker(Aspect_SequenceOfMarkMapEntry* a0, int a1, void* a2)
+        internal static void ker(Aspect_SequenceOfMarkMapEntry* a0, int a1, Aspect_MarkMapEntry* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -15999,7 +16097,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void kfh(Aspect_SequenceOfWidthMapEntry* a0, void* a1)
+        internal static void kfh(Aspect_SequenceOfWidthMapEntry* a0, Aspect_WidthMapEntry* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -16009,7 +16107,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void kfi(Aspect_SequenceOfWidthMapEntry* a0, void* a1)
+        internal static void kfi(Aspect_SequenceOfWidthMapEntry* a0, Aspect_WidthMapEntry* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -16019,7 +16117,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void kfj(Aspect_SequenceOfWidthMapEntry* a0, int a1, void* a2)
+        internal static void kfj(Aspect_SequenceOfWidthMapEntry* a0, int a1, Aspect_WidthMapEntry* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -16029,7 +16127,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void kfk(Aspect_SequenceOfWidthMapEntry* a0, int a1, void* a2)
+        internal static void kfk(Aspect_SequenceOfWidthMapEntry* a0, int a1, Aspect_WidthMapEntry* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -16041,7 +16139,7 @@ namespace OCZenvarelWrappers
 
         internal static void* kfn(Handle_Aspect_WidthMap* a0)
         {
-            return (void*)Plain.Answer(a0, "AddEntry", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static double khm(Bnd_Box* a0)
@@ -16056,57 +16154,57 @@ namespace OCZenvarelWrappers
 
         internal static void* kkl(Handle_Geom_BSplineSurface* a0)
         {
-            return (void*)Plain.Answer(a0, "IncreaseUMultiplicity", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kkn(Handle_Geom_CartesianPoint* a0)
         {
-            return (void*)Plain.Answer(a0, "SetCoord", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kkq(Handle_Geom_Circle* a0)
         {
-            return (void*)Plain.Answer(a0, "SetCirc", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kks(Handle_Geom_Conic* a0)
         {
-            return (void*)Plain.Answer(a0, "SetAxis", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kkw(Handle_Geom_Ellipse* a0)
         {
-            return (void*)Plain.Answer(a0, "SetElips", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kky(Handle_Geom_Line* a0)
         {
-            return (void*)Plain.Answer(a0, "SetLin", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kkz(Handle_Geom_OffsetCurve* a0)
         {
-            return (void*)Plain.Answer(a0, "SetBasisCurve", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kla(Handle_Geom_Plane* a0)
         {
-            return (void*)Plain.Answer(a0, "SetPln", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kld(Handle_Geom_Transformation* a0)
         {
-            return (void*)Plain.Answer(a0, "SetMirror", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* klf(Handle_Geom_TrimmedCurve* a0)
         {
-            return (void*)Plain.Answer(a0, "SetTrim", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* klm(Handle_Graphic2d_DisplayList* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static uint kln(TCollection_BaseSequence* a0)
@@ -16126,17 +16224,17 @@ namespace OCZenvarelWrappers
 
         internal static void* kmf(Handle_Graphic2d_GraphicObject* a0)
         {
-            return (void*)Plain.Answer(a0, "Highlight", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kmi(Handle_Graphic2d_Primitive* a0)
         {
-            return (void*)Plain.Answer(a0, "SetColorIndex", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void koe(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static int kol(Graphic3d_Array1OfBytes* a0)
@@ -16171,7 +16269,7 @@ namespace OCZenvarelWrappers
 
         internal static void kos(Graphic3d_Array1OfBytes* a0, uint a1)
         {
-            Plain.Keep(a0, "ReleaseNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static int koy(Graphic3d_Array1OfVertex* a0)
@@ -16201,7 +16299,7 @@ namespace OCZenvarelWrappers
 
         internal static void kpf(Graphic3d_Array1OfVertex* a0, uint a1)
         {
-            Plain.Keep(a0, "ReleaseNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static int kpm(Graphic3d_Array1OfVertexC* a0)
@@ -16231,7 +16329,7 @@ namespace OCZenvarelWrappers
 
         internal static void kpu(Graphic3d_Array1OfVertexC* a0, uint a1)
         {
-            Plain.Keep(a0, "ReleaseNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static int kqb(Graphic3d_Array1OfVertexN* a0)
@@ -16261,22 +16359,22 @@ namespace OCZenvarelWrappers
 
         internal static void kqi(Graphic3d_Array1OfVertexN* a0, uint a1)
         {
-            Plain.Keep(a0, "ReleaseNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static void* kud(Handle_Graphic3d_AspectMarker3d* a0)
         {
-            return (void*)Plain.Answer(a0, "GetTextureSize", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kul(Handle_Graphic3d_Group* a0)
         {
-            return (void*)Plain.Answer(a0, "Polygon", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* kun(Handle_Graphic3d_HArray1OfBytes* a0)
         {
-            return (void*)Plain.Answer(a0, "Length", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int kup(void* a0)
@@ -16384,7 +16482,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static void kzu(HLRAlgo_Projector* a0, void* a1, void* a2, void* a3)
+        internal static void kzu(HLRAlgo_Projector* a0, gp_Vec2d* a1, gp_Vec2d* a2, gp_Vec2d* a3)
         {
             Plain.Keep(a0, "Directions", (nint)a1, (nint)a2, (nint)a3);
         }
@@ -16399,64 +16497,69 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Focus");
         }
 
-        internal static void kzz(HLRAlgo_Projector* a0, void* a1)
+        internal static void kzz(HLRAlgo_Projector* a0, gp_Pnt* a1)
+        {
+            Plain.Keep(a0, "Transform", (nint)a1);
+        }
+
+        internal static void kzz(HLRAlgo_Projector* a0, gp_Vec* a1)
         {
             Plain.Keep(a0, "Transform", (nint)a1);
         }
 
         internal static void* lab(Handle_Prs3d_AngleAspect* a0)
         {
-            return (void*)Plain.Answer(a0, "SetLineAspect", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* lac(Handle_Prs3d_ArrowAspect* a0)
         {
-            return (void*)Plain.Answer(a0, "SetColor", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* lad(Handle_Prs3d_DatumAspect* a0)
         {
-            return (void*)Plain.Answer(a0, "SetDrawFirstAndSecondAxis", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* laf(Handle_Prs3d_IsoAspect* a0)
         {
-            return (void*)Plain.Answer(a0, "SetNumber", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* lag(Handle_Prs3d_LengthAspect* a0)
         {
-            return (void*)Plain.Answer(a0, "SetLineAspect", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* lai(Handle_Prs3d_PlaneAspect* a0)
         {
-            return (void*)Plain.Answer(a0, "SetArrowsLength", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* laj(Handle_Prs3d_PointAspect* a0)
         {
-            return (void*)Plain.Answer(a0, "SetColor", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* lan(Handle_Prs3d_ShadingAspect* a0)
         {
-            return (void*)Plain.Answer(a0, "SetColor", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* lao(Handle_Prs3d_TextAspect* a0)
         {
-            return (void*)Plain.Answer(a0, "SetColor", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* lat(Handle_PrsMgr_PresentableObject* a0)
         {
-            return (void*)Plain.Answer(a0, "SetToUpdate", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* lav(Handle_PrsMgr_Presentation* a0)
         {
-            return (void*)Plain.Answer(a0, "SetUpdateStatus", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void law(void* a0, int a1)
@@ -16471,7 +16574,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lbb(Handle_PrsMgr_PresentationManager* a0)
         {
-            return (void*)Plain.Answer(a0, "Display", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int lbc(void* a0)
@@ -16481,20 +16584,20 @@ namespace OCZenvarelWrappers
 
         internal static void* lbd(Handle_PrsMgr_PresentationManager2d* a0)
         {
-            return (void*)Plain.Answer(a0, "ColorHighlight", null, 0);
+            return (void*)Native.Target(a0);
         }
 
-        internal static void* ldd(Handle_SelectBasics_EntityOwner* a0)
+        internal static SelectBasics_EntityOwner* ldd(Handle_SelectBasics_EntityOwner* a0)
         {
-            return (void*)Plain.Answer(a0, "Set", null, 0);
+            return (SelectBasics_EntityOwner*)Native.Target(a0);
         }
 
-        internal static void lde(void* a0, int a1)
+        internal static void lde(SelectBasics_EntityOwner* a0, int a1)
         {
             Plain.Keep(a0, "Set", a1);
         }
 
-        internal static int ldf(void* a0)
+        internal static int ldf(SelectBasics_EntityOwner* a0)
         {
             return Plain.Value<int>(a0, "Priority");
         }
@@ -16509,24 +16612,24 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsEmpty");
         }
 
-        internal static void* lef(Handle_SelectBasics_SensitiveEntity* a0)
+        internal static SelectBasics_SensitiveEntity* lef(Handle_SelectBasics_SensitiveEntity* a0)
         {
-            return (void*)Plain.Answer(a0, "SetSensitivityFactor", null, 0);
+            return (SelectBasics_SensitiveEntity*)Native.Target(a0);
         }
 
-        internal static void leg(void* a0, float a1)
+        internal static void leg(SelectBasics_SensitiveEntity* a0, float a1)
         {
             Plain.Keep(a0, "SetSensitivityFactor", a1);
         }
 
-        internal static float leh(void* a0)
+        internal static float leh(SelectBasics_SensitiveEntity* a0)
         {
             return Plain.Value<float>(a0, "SensitivityFactor");
         }
 
         internal static void* lex(Handle_SelectMgr_DataMapNodeOfDataMapOfIntegerSensitive* a0)
         {
-            return (void*)Plain.Answer(a0, "Key", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* lfb(void* a0)
@@ -16536,7 +16639,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lfk(Handle_SelectMgr_DataMapNodeOfDataMapOfSelectionActivation* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* lfp(void* a0)
@@ -16546,7 +16649,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lfz(Handle_SelectMgr_EntityOwner* a0)
         {
-            return (void*)Plain.Answer(a0, "State", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int lga(void* a0)
@@ -16561,7 +16664,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lhq(Handle_SelectMgr_Selection* a0)
         {
-            return (void*)Plain.Answer(a0, "UpdateStatus", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int lhr(void* a0)
@@ -16596,17 +16699,17 @@ namespace OCZenvarelWrappers
 
         internal static void* lhx(Handle_SelectMgr_SelectionManager* a0)
         {
-            return (void*)Plain.Answer(a0, "Deactivate", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void LinearScalarConstraintSequenceClear(Plate_SequenceOfLinearScalarConstraint* a0)
         {
-            Plain.Keep(a0, "DestroyLinearScalarConstraintSequence");
+            Plain.Delete(a0);
         }
 
         internal static void LinearXYZConstraintSequenceClear(Plate_SequenceOfLinearXYZConstraint* a0)
         {
-            Plain.Keep(a0, "DestroyLinearXYZConstraintSequence");
+            Plain.Delete(a0);
         }
 
         internal static void lix(SelectMgr_SequenceOfOwner* a0, SelectMgr_SequenceOfOwner* a1)
@@ -16746,7 +16849,7 @@ namespace OCZenvarelWrappers
 
         internal static void* ljy(Handle_SelectMgr_ViewerSelector* a0)
         {
-            return (void*)Plain.Answer(a0, "InitSelect", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void ljz(void* a0)
@@ -16761,7 +16864,7 @@ namespace OCZenvarelWrappers
 
         internal static void* log(Handle_TColgp_HArray2OfPnt* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int loh(void* a0)
@@ -16794,14 +16897,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "UpperCol");
         }
 
-        internal static void lon(void* a0, int a1, int a2, void* a3)
+        internal static void lon(void* a0, int a1, int a2, gp_Pnt* a3)
         {
             Plain.Keep(a0, "SetValue", a1, a2, (nint)a3);
         }
 
         internal static void* lor(Handle_TColgp_HArray2OfXYZ* a0)
         {
-            return (void*)Plain.Answer(a0, "vmx", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static TColgp_Array2OfXYZ* loz(void* a0)
@@ -16819,7 +16922,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void lrm(TColgp_SequenceOfPnt2d* a0, void* a1)
+        internal static void lrm(TColgp_SequenceOfPnt2d* a0, gp_Pnt2d* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -16829,7 +16932,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void lrn(TColgp_SequenceOfPnt2d* a0, void* a1)
+        internal static void lrn(TColgp_SequenceOfPnt2d* a0, gp_Pnt2d* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -16839,7 +16942,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void lro(TColgp_SequenceOfPnt2d* a0, int a1, void* a2)
+        internal static void lro(TColgp_SequenceOfPnt2d* a0, int a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -16849,7 +16952,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void lrp(TColgp_SequenceOfPnt2d* a0, int a1, void* a2)
+        internal static void lrp(TColgp_SequenceOfPnt2d* a0, int a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -16864,7 +16967,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void lsa(TColgp_SequenceOfXYZ* a0, void* a1)
+        internal static void lsa(TColgp_SequenceOfXYZ* a0, gp_XYZ* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -16874,7 +16977,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void lsb(TColgp_SequenceOfXYZ* a0, void* a1)
+        internal static void lsb(TColgp_SequenceOfXYZ* a0, gp_XYZ* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -16884,7 +16987,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void lsc(TColgp_SequenceOfXYZ* a0, int a1, void* a2)
+        internal static void lsc(TColgp_SequenceOfXYZ* a0, int a1, gp_XYZ* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -16894,7 +16997,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void lsd(TColgp_SequenceOfXYZ* a0, int a1, void* a2)
+        internal static void lsd(TColgp_SequenceOfXYZ* a0, int a1, gp_XYZ* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -16951,7 +17054,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lsr(Handle_TCollection_HAsciiString* a0)
         {
-            return (void*)Plain.Answer(a0, "Insert", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void lss(void* a0, Handle_TCollection_HAsciiString* a1)
@@ -16976,7 +17079,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lsx(Handle_TCollection_HExtendedString* a0)
         {
-            return (void*)Plain.Answer(a0, "Insert", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int lvd(TColStd_Array2OfBoolean* a0)
@@ -17021,12 +17124,13 @@ namespace OCZenvarelWrappers
 
         internal static void* lvm(TColStd_Array2OfBoolean* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteUnmanaged", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* lwe(Handle_TColStd_DataMapNodeOfDataMapOfIntegerInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Key", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* lwi(void* a0)
@@ -17041,7 +17145,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lwk(Handle_TColStd_DataMapNodeOfDataMapOfIntegerListOfInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Key", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* lwo(void* a0)
@@ -17051,7 +17155,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lyk(Handle_TColStd_HArray2OfReal* a0)
         {
-            return (void*)Plain.Answer(a0, "ColLength", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int lyl(void* a0)
@@ -17086,7 +17190,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lyv(Handle_TColStd_HSequenceOfAsciiString* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int lzf(void* a0)
@@ -17101,7 +17205,7 @@ namespace OCZenvarelWrappers
 
         internal static void* lzl(Handle_TColStd_HSequenceOfHAsciiString* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int lzv(void* a0)
@@ -17116,7 +17220,7 @@ namespace OCZenvarelWrappers
 
         internal static void* maa(Handle_TColStd_HSequenceOfInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Remove", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void mae(TColStd_SequenceOfInteger* a0, TColStd_SequenceOfInteger* a1)
@@ -17141,7 +17245,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mbt(Handle_TColStd_IndexedMapNodeOfIndexedMapOfInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Key1", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* mbx(void* a0)
@@ -17161,7 +17265,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mcc(Handle_TColStd_IndexedMapNodeOfIndexedMapOfReal* a0)
         {
-            return (void*)Plain.Answer(a0, "Key1", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static double* mcg(void* a0)
@@ -17181,12 +17285,12 @@ namespace OCZenvarelWrappers
 
         internal static void mcj(TColStd_MapRealHasher* a0)
         {
-            Plain.Keep(a0, "DestroyNativeHandle");
+            Plain.Delete(a0);
         }
 
         internal static void* mcl(Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient* a0)
         {
-            return (void*)Plain.Answer(a0, "Key2", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* mcq(void* a0)
@@ -17201,7 +17305,7 @@ namespace OCZenvarelWrappers
 
         internal static void mdc(TColStd_ListIteratorOfListOfInteger* a0)
         {
-            Plain.Keep(a0, "DestroyNativeHandle");
+            Plain.Delete(a0);
         }
 
         internal static int mdd(TColStd_ListIteratorOfListOfInteger* a0)
@@ -17211,7 +17315,7 @@ namespace OCZenvarelWrappers
 
         internal static void mdg(TColStd_ListIteratorOfListOfReal* a0)
         {
-            Plain.Keep(a0, "DestroyNativeHandle");
+            Plain.Delete(a0);
         }
 
         internal static int mdh(TColStd_ListIteratorOfListOfReal* a0)
@@ -17221,12 +17325,12 @@ namespace OCZenvarelWrappers
 
         internal static void mdk(TColStd_ListOfReal* a0, int a1)
         {
-            Plain.Keep(a0, "DestroyNativeHandle", a1);
+            Plain.Delete(a0);
         }
 
         internal static void mdp(TColStd_ListIteratorOfSetListOfSetOfInteger* a0)
         {
-            Plain.Keep(a0, "DestroyNativeHandle");
+            Plain.Delete(a0);
         }
 
         internal static int mdq(TColStd_ListIteratorOfSetListOfSetOfInteger* a0)
@@ -17236,12 +17340,12 @@ namespace OCZenvarelWrappers
 
         internal static void mdt(TColStd_SetListOfSetOfInteger* a0, int a1)
         {
-            Plain.Keep(a0, "DestroyNativeHandle", a1);
+            Plain.Delete(a0);
         }
 
         internal static void* mdu(Handle_TColStd_ListNodeOfListOfInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* mdy(void* a0)
@@ -17251,7 +17355,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mdz(Handle_TColStd_ListNodeOfListOfReal* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static double* med(void* a0)
@@ -17261,7 +17365,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mej(Handle_TColStd_ListNodeOfSetListOfSetOfInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* men(void* a0)
@@ -17276,7 +17380,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mfp(Handle_TColStd_SequenceNodeOfSequenceOfInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* mft(void* a0)
@@ -17286,7 +17390,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mfv(Handle_TColStd_SequenceNodeOfSequenceOfReal* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static double* mfz(void* a0)
@@ -17486,7 +17590,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mif(Handle_TColStd_StdMapNodeOfMapOfInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Key", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* mij(void* a0)
@@ -17496,17 +17600,19 @@ namespace OCZenvarelWrappers
 
         internal static void* mqu(OSD_FileNode* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DisposeNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* mrf(OSD_Printer* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DisposeNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* mrm(Handle_PlotMgt_HListOfMFTFonts* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int mru(PlotMgt_ListOfMFTFonts* a0)
@@ -17551,12 +17657,13 @@ namespace OCZenvarelWrappers
 
         internal static void* msi(PlotMgt_ListOfMFTFonts* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DisposeNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* msk(Handle_PlotMgt_HListOfMFTSizes* a0)
         {
-            return (void*)Plain.Answer(a0, "Length", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int msq(PlotMgt_ListOfMFTSizes* a0)
@@ -17611,12 +17718,13 @@ namespace OCZenvarelWrappers
 
         internal static void* mte(PlotMgt_ListOfMFTSizes* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DisposeNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* mtg(Handle_PlotMgt_HListOfPlotterParameter* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int mtr(void* a0)
@@ -17686,22 +17794,22 @@ namespace OCZenvarelWrappers
 
         internal static void* mue(Handle_PlotMgt_Plotter* a0)
         {
-            return (void*)Plain.Answer(a0, "CheckConfig", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* muh(Handle_PlotMgt_PlotterParameter* a0)
         {
-            return (void*)Plain.Answer(a0, "Save", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* mvg(Handle_MFT_FontManager* a0)
         {
-            return (void*)Plain.Answer(a0, "AddValue", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* mwa(Handle_WNT_HColorTable* a0)
         {
-            return (void*)Plain.Answer(a0, "Length", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int mwc(void* a0)
@@ -17731,17 +17839,17 @@ namespace OCZenvarelWrappers
 
         internal static void* mwk(Handle_WNT_Icon* a0)
         {
-            return (void*)Plain.Answer(a0, "SetName", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* mwn(Handle_WNT_IconBox* a0)
         {
-            return (void*)Plain.Answer(a0, "IconPixmap", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* mwo(Handle_WNT_Image* a0)
         {
-            return (void*)Plain.Answer(a0, "HBITMAP", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* mwp(void* a0)
@@ -17756,7 +17864,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mwr(Handle_WNT_ImageManager* a0)
         {
-            return (void*)Plain.Answer(a0, "SetFormat", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void mxj(WNT_SequenceOfImage* a0, WNT_SequenceOfImage* a1)
@@ -17806,12 +17914,12 @@ namespace OCZenvarelWrappers
 
         internal static void* mxo(Handle_WNT_TextManager* a0)
         {
-            return (void*)Plain.Answer(a0, "SetDrawAttribs", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* mxp(Handle_WNT_WClass* a0)
         {
-            return (void*)Plain.Answer(a0, "WndProc", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static sbyte* mxq(void* a0)
@@ -17831,12 +17939,12 @@ namespace OCZenvarelWrappers
 
         internal static void* mxt(Handle_WNT_WDriver* a0)
         {
-            return (void*)Plain.Answer(a0, "SelectBuffer", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* mxv(Handle_WNT_Window* a0)
         {
-            return (void*)Plain.Answer(a0, "SetCursor", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* mxx(void* a0)
@@ -17861,17 +17969,18 @@ namespace OCZenvarelWrappers
 
         internal static void* myc(Handle_Image_Image* a0)
         {
-            return (void*)Plain.Answer(a0, "Size", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* mzg(Poly_Array1OfTriangle* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* mzi(Handle_BRep_CurveRepresentation* a0)
         {
-            return (void*)Plain.Answer(a0, "Location", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void mzj(void* a0, TopLoc_Location* a1)
@@ -17881,7 +17990,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mzs(Handle_Geom2d_BezierCurve* a0)
         {
-            return (void*)Plain.Answer(a0, "SetPole", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void mzt(Handle_Geom2d_BoundedCurve* a0)
@@ -17891,7 +18000,7 @@ namespace OCZenvarelWrappers
 
         internal static void* mzx(Handle_Geom2d_Geometry* a0)
         {
-            return (void*)Plain.Answer(a0, "Mirror", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int nag(Poly_Array1OfTriangle* a0)
@@ -17914,14 +18023,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsAllocated");
         }
 
-        internal static void nal(Poly_Array1OfTriangle* a0, int a1, void* a2)
+        internal static void nal(Poly_Array1OfTriangle* a0, int a1, Poly_Triangle* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
 
         internal static void* nan(Handle_Poly_Polygon2D* a0)
         {
-            return (void*)Plain.Answer(a0, "Deflection", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int nao(void* a0)
@@ -18044,7 +18153,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void nln(TopTools_SequenceOfShape* a0, void* a1)
+        internal static void nln(TopTools_SequenceOfShape* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -18054,7 +18163,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void nlo(TopTools_SequenceOfShape* a0, void* a1)
+        internal static void nlo(TopTools_SequenceOfShape* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -18064,7 +18173,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void nlp(TopTools_SequenceOfShape* a0, int a1, void* a2)
+        internal static void nlp(TopTools_SequenceOfShape* a0, int a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -18074,7 +18183,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void nlq(TopTools_SequenceOfShape* a0, int a1, void* a2)
+        internal static void nlq(TopTools_SequenceOfShape* a0, int a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -18156,7 +18265,7 @@ namespace OCZenvarelWrappers
 
         internal static void nrc(void* a0)
         {
-            Plain.Keep(a0, "DestroyNative");
+            Plain.Delete(a0);
         }
 
         internal static void nri(IntRes2d_SequenceOfIntersectionPoint* a0, IntRes2d_SequenceOfIntersectionPoint* a1)
@@ -18286,12 +18395,12 @@ namespace OCZenvarelWrappers
 
         internal static void NullifyGeomSurfaceHandle(Handle_Geom_Surface* a0)
         {
-            Plain.Keep(a0, "DestroyPlateSurfaceHandle");
+            Plain.Delete(a0);
         }
 
         internal static void NullifySharedHandle(Handle_MMgt_TShared* a0)
         {
-            Plain.Keep(a0, "DestroySectionLawHandle");
+            Plain.Delete(a0);
         }
 
         internal static void nuq(BRepAlgo_DSAccess* a0)
@@ -18449,22 +18558,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Period");
         }
 
-        internal static void ocx(Adaptor2d_HCurve2d* a0, double a1, void* a2)
+        internal static void ocx(Adaptor2d_HCurve2d* a0, double a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "D0", a1, (nint)a2);
         }
 
-        internal static void ocy(Adaptor2d_HCurve2d* a0, double a1, void* a2, void* a3)
+        internal static void ocy(Adaptor2d_HCurve2d* a0, double a1, gp_Pnt2d* a2, gp_Vec2d* a3)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3);
         }
 
-        internal static void ocz(Adaptor2d_HCurve2d* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void ocz(Adaptor2d_HCurve2d* a0, double a1, gp_Pnt2d* a2, gp_Vec2d* a3, gp_Vec2d* a4)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void oda(Adaptor2d_HCurve2d* a0, double a1, void* a2, void* a3, void* a4, void* a5)
+        internal static void oda(Adaptor2d_HCurve2d* a0, double a1, gp_Pnt2d* a2, gp_Vec2d* a3, gp_Vec2d* a4, gp_Vec2d* a5)
         {
             Plain.Keep(a0, "D3", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
         }
@@ -18501,7 +18610,7 @@ namespace OCZenvarelWrappers
 
         internal static void* oee(Handle_Adaptor3d_HCurve* a0)
         {
-            return (void*)Plain.Answer(a0, "FirstParameter", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static double oef(void* a0)
@@ -18544,22 +18653,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Period");
         }
 
-        internal static void oep(void* a0, double a1, void* a2)
+        internal static void oep(void* a0, double a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "D0", a1, (nint)a2);
         }
 
-        internal static void oeq(void* a0, double a1, void* a2, void* a3)
+        internal static void oeq(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3);
         }
 
-        internal static void oer(void* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void oer(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3, gp_Vec* a4)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void oes(void* a0, double a1, void* a2, void* a3, void* a4, void* a5)
+        internal static void oes(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3, gp_Vec* a4, gp_Vec* a5)
         {
             Plain.Keep(a0, "D3", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
         }
@@ -18596,7 +18705,7 @@ namespace OCZenvarelWrappers
 
         internal static void OffsetWireListClear(BRepFill_ListOfOffsetWire* a0)
         {
-            Plain.Keep(a0, "DestroyOffsetWireList");
+            Plain.Delete(a0);
         }
 
         internal static void ofk(Handle_Adaptor2d_HCurve2d* a0, Handle_Adaptor2d_HCurve2d* a1)
@@ -18606,7 +18715,7 @@ namespace OCZenvarelWrappers
 
         internal static void* ofq(Handle_Adaptor3d_HSurface* a0)
         {
-            return (void*)Plain.Answer(a0, "oxx", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static uint ogd(void* a0)
@@ -18721,7 +18830,7 @@ namespace OCZenvarelWrappers
 
         internal static void* oid(Handle_BRepBuilderAPI_Sewing* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void oif(void* a0, double a1)
@@ -18806,17 +18915,17 @@ namespace OCZenvarelWrappers
 
         internal static void ojn(math_SingleTabOfReal* a0, uint a1)
         {
-            Plain.Keep(a0, "ReleaseNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static void ojo(math_Vector* a0, uint a1)
         {
-            Plain.Keep(a0, "ReleaseNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static void ojp(Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter* a0, uint a1)
         {
-            Plain.Keep(a0, "ReleaseNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static void ojs(math_FunctionSetWithDerivatives* a0)
@@ -18826,12 +18935,13 @@ namespace OCZenvarelWrappers
 
         internal static void ojt(void* a0)
         {
-            Plain.Keep(a0, "ReleaseNative");
+            Plain.Delete(a0);
         }
 
         internal static void* okg(Intf_Interference* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "ReleaseNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static int oki(Adaptor2d_Curve2d* a0)
@@ -18839,17 +18949,17 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "TheType");
         }
 
-        internal static void okp(Adaptor2d_Curve2d* a0, double a1, void* a2)
+        internal static void okp(Adaptor2d_Curve2d* a0, double a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "D0", a1, (nint)a2);
         }
 
-        internal static void okq(Adaptor2d_Curve2d* a0, double a1, void* a2, void* a3)
+        internal static void okq(Adaptor2d_Curve2d* a0, double a1, gp_Pnt2d* a2, gp_Vec2d* a3)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3);
         }
 
-        internal static void okr(Adaptor2d_Curve2d* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void okr(Adaptor2d_Curve2d* a0, double a1, gp_Pnt2d* a2, gp_Vec2d* a3, gp_Vec2d* a4)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4);
         }
@@ -18891,37 +19001,45 @@ namespace OCZenvarelWrappers
 
         internal static void olj(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
+        }
+
+        internal static void olj(math_Function* a0)
+        {
+            Plain.Delete(a0);
         }
 
         internal static void olj(Extrema_PCFOfEPCOfExtPC* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void* olo(Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "Disposer0", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void olr(void* a0)
         {
-            Plain.Keep(a0, "Disposer0");
+            Plain.Delete(a0);
         }
 
         internal static void omb(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void* omw(math_DoubleTabOfReal* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "Disposer0", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* omx(math_Matrix* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "Disposer0", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void omy(IntRes2d_Intersection* a0, int a1)
@@ -18946,22 +19064,22 @@ namespace OCZenvarelWrappers
 
         internal static void* ooh(Handle_GeomAdaptor_GHCurve* a0)
         {
-            return (void*)Plain.Answer(a0, "Set", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void oow(void* a0)
         {
-            Plain.Keep(a0, "Disposer0");
+            Plain.Delete(a0);
         }
 
         internal static void oox(void* a0)
         {
-            Plain.Keep(a0, "Disposer0");
+            Plain.Delete(a0);
         }
 
         internal static void ooy(void* a0)
         {
-            Plain.Keep(a0, "Disposer0");
+            Plain.Delete(a0);
         }
 
         internal static double opc(IntCurve_PConic* a0)
@@ -18981,12 +19099,12 @@ namespace OCZenvarelWrappers
 
         internal static void OperatorDelete(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void OperatorDelete(TCollection_BaseSequence* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static int opg(IntCurve_PConic* a0)
@@ -19001,32 +19119,32 @@ namespace OCZenvarelWrappers
 
         internal static void opn(IntCurveSurface_Intersection* a0, uint a1)
         {
-            Plain.Keep(a0, "localFinalizer", a1);
+            Plain.Delete(a0);
         }
 
         internal static void opp(IntCurveSurface_TheHCurveTool* a0)
         {
-            Plain.Keep(a0, "localFinalizer");
+            Plain.Delete(a0);
         }
 
         internal static void opq(IntCurveSurface_TheHSurfaceTool* a0)
         {
-            Plain.Keep(a0, "localFinalizer");
+            Plain.Delete(a0);
         }
 
         internal static void ops(IntCurveSurface_ThePolygonOfHInter* a0, uint a1)
         {
-            Plain.Keep(a0, "localFinalizer", a1);
+            Plain.Delete(a0);
         }
 
         internal static void opu(IntCurveSurface_ThePolygonToolOfHInter* a0)
         {
-            Plain.Keep(a0, "localFinalizer");
+            Plain.Delete(a0);
         }
 
         internal static void opx(IntCurveSurface_ThePolyhedronOfHInter* a0, uint a1)
         {
-            Plain.Keep(a0, "localFinalizer", a1);
+            Plain.Delete(a0);
         }
 
         internal static void oro(IntCurveSurface_SequenceOfSeg* a0, IntCurveSurface_SequenceOfSeg* a1)
@@ -19034,7 +19152,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void oro(IntCurveSurface_SequenceOfSeg* a0, void* a1)
+        internal static void oro(IntCurveSurface_SequenceOfSeg* a0, IntCurveSurface_IntersectionSegment* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -19044,7 +19162,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void orp(IntCurveSurface_SequenceOfSeg* a0, void* a1)
+        internal static void orp(IntCurveSurface_SequenceOfSeg* a0, IntCurveSurface_IntersectionSegment* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -19054,7 +19172,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void orq(IntCurveSurface_SequenceOfSeg* a0, int a1, void* a2)
+        internal static void orq(IntCurveSurface_SequenceOfSeg* a0, int a1, IntCurveSurface_IntersectionSegment* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -19064,7 +19182,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void orr(IntCurveSurface_SequenceOfSeg* a0, int a1, void* a2)
+        internal static void orr(IntCurveSurface_SequenceOfSeg* a0, int a1, IntCurveSurface_IntersectionSegment* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -19114,22 +19232,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Period");
         }
 
-        internal static void oso(Handle_Adaptor3d_HCurve* a0, double a1, void* a2)
+        internal static void oso(Handle_Adaptor3d_HCurve* a0, double a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "D0", a1, (nint)a2);
         }
 
-        internal static void osp(Handle_Adaptor3d_HCurve* a0, double a1, void* a2, void* a3)
+        internal static void osp(Handle_Adaptor3d_HCurve* a0, double a1, gp_Pnt* a2, gp_Vec* a3)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3);
         }
 
-        internal static void osq(Handle_Adaptor3d_HCurve* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void osq(Handle_Adaptor3d_HCurve* a0, double a1, gp_Pnt* a2, gp_Vec* a3, gp_Vec* a4)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void osr(Handle_Adaptor3d_HCurve* a0, double a1, void* a2, void* a3, void* a4, void* a5)
+        internal static void osr(Handle_Adaptor3d_HCurve* a0, double a1, gp_Pnt* a2, gp_Vec* a3, gp_Vec* a4, gp_Vec* a5)
         {
             Plain.Keep(a0, "D3", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
         }
@@ -19214,22 +19332,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "VPeriod");
         }
 
-        internal static void ott(Handle_Adaptor3d_HSurface* a0, double a1, double a2, void* a3)
+        internal static void ott(Handle_Adaptor3d_HSurface* a0, double a1, double a2, gp_Pnt* a3)
         {
             Plain.Keep(a0, "D0", a1, a2, (nint)a3);
         }
 
-        internal static void otu(Handle_Adaptor3d_HSurface* a0, double a1, double a2, void* a3, void* a4, void* a5)
+        internal static void otu(Handle_Adaptor3d_HSurface* a0, double a1, double a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
         {
             Plain.Keep(a0, "D1", a1, a2, (nint)a3, (nint)a4, (nint)a5);
         }
 
-        internal static void otv(Handle_Adaptor3d_HSurface* a0, double a1, double a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8)
+        internal static void otv(Handle_Adaptor3d_HSurface* a0, double a1, double a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
         {
             Plain.Keep(a0, "D2", a1, a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
         }
 
-        internal static void otw(Handle_Adaptor3d_HSurface* a0, double a1, double a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8, void* a9, void* a10, void* a11, void* a12)
+        internal static void otw(Handle_Adaptor3d_HSurface* a0, double a1, double a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
         {
             Plain.Keep(a0, "D3", a1, a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
         }
@@ -19311,12 +19429,12 @@ namespace OCZenvarelWrappers
 
         internal static void ozl(void* a0)
         {
-            Plain.Keep(a0, "DestroyNative");
+            Plain.Delete(a0);
         }
 
         internal static void ozm(void* a0)
         {
-            Plain.Keep(a0, "DestroyNative");
+            Plain.Delete(a0);
         }
 
         internal static void ozo(void* a0)
@@ -19331,12 +19449,12 @@ namespace OCZenvarelWrappers
 
         internal static void ozs(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void ozv(void* a0)
         {
-            Plain.Keep(a0, "DeleteNative");
+            Plain.Delete(a0);
         }
 
         internal static void paa(void* a0)
@@ -19396,7 +19514,7 @@ namespace OCZenvarelWrappers
 
         internal static void PaveBlockListClear(BOPTools_ListOfPaveBlock* a0)
         {
-            Plain.Keep(a0, "DestroyPaveBlockList");
+            Plain.Delete(a0);
         }
 
         internal static void PaveListAssign(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1)
@@ -19406,7 +19524,7 @@ namespace OCZenvarelWrappers
 
         internal static void PaveListClear(BOPTools_ListOfPave* a0)
         {
-            Plain.Keep(a0, "DestroyPaveList");
+            Plain.Delete(a0);
         }
 
         internal static void paw(IntPatch_TheIPIntOfIntersection* a0)
@@ -19441,7 +19559,7 @@ namespace OCZenvarelWrappers
 
         internal static void pbr(void* a0)
         {
-            Plain.Keep(a0, "ReleaseNative");
+            Plain.Delete(a0);
         }
 
         internal static void pbs(void* a0)
@@ -19574,7 +19692,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void pfy(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, void* a1)
+        internal static void pfy(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, IntPatch_TheSegmentOfTheSOnBoundsOfIntersection* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -19584,7 +19702,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void pfz(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, void* a1)
+        internal static void pfz(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, IntPatch_TheSegmentOfTheSOnBoundsOfIntersection* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -19594,7 +19712,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void pga(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, int a1, void* a2)
+        internal static void pga(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, int a1, IntPatch_TheSegmentOfTheSOnBoundsOfIntersection* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -19604,7 +19722,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void pgb(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, int a1, void* a2)
+        internal static void pgb(IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection* a0, int a1, IntPatch_TheSegmentOfTheSOnBoundsOfIntersection* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -19616,7 +19734,7 @@ namespace OCZenvarelWrappers
 
         internal static void* pgd(Handle_IntPatch_TheALineOfIntersection* a0)
         {
-            return (void*)Plain.Answer(a0, "AddVertex", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void pgf(void* a0, int a1, IntPatch_ThePointOfIntersection* a2)
@@ -19644,12 +19762,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "LastParameter", (nint)a1);
         }
 
-        internal static int pgl(void* a0, double a1, void* a2, void* a3)
+        internal static int pgl(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3)
         {
             return Plain.Value<int>(a0, "D1", a1, (nint)a2, (nint)a3);
         }
 
-        internal static int pgm(void* a0, void* a1, double* a2)
+        internal static int pgm(void* a0, gp_Pnt* a1, double* a2)
         {
             return Plain.Value<int>(a0, "FindParameter", (nint)a1, (nint)a2);
         }
@@ -19679,7 +19797,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Set", (nint)a1);
         }
 
-        internal static void pha(IntPatch_TheArcFunctionOfIntersection* a0, void* a1)
+        internal static void pha(IntPatch_TheArcFunctionOfIntersection* a0, IntSurf_Quadric* a1)
         {
             Plain.Keep(a0, "SetQuadric", (nint)a1);
         }
@@ -19691,7 +19809,7 @@ namespace OCZenvarelWrappers
 
         internal static void* phq(Handle_IntPatch_TheGLineOfIntersection* a0)
         {
-            return (void*)Plain.Answer(a0, "AddVertex", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void phr(void* a0, int a1)
@@ -19721,7 +19839,7 @@ namespace OCZenvarelWrappers
 
         internal static void PinpointConstraintSequenceClear(Plate_SequenceOfPinpointConstraint* a0)
         {
-            Plain.Keep(a0, "DestroyPinpointConstraintSequence");
+            Plain.Delete(a0);
         }
 
         internal static int pip(IntPatch_TheInt2SOfThePWalkingInterOfThePPIntOfIntersection* a0)
@@ -19759,12 +19877,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbSinglePnts");
         }
 
-        internal static void pli(IntPatch_ThePathPointOfTheSOnBoundsOfIntersection* a0, void* a1, double a2, Handle_Adaptor2d_HCurve2d* a3, double a4)
+        internal static void pli(IntPatch_ThePathPointOfTheSOnBoundsOfIntersection* a0, gp_Pnt* a1, double a2, Handle_Adaptor2d_HCurve2d* a3, double a4)
         {
             Plain.Keep(a0, "SetValue", (nint)a1, a2, (nint)a3, a4);
         }
 
-        internal static void pli(IntPatch_ThePathPointOfTheSOnBoundsOfIntersection* a0, void* a1, double a2, Handle_Adaptor3d_HVertex* a3, Handle_Adaptor2d_HCurve2d* a4, double a5)
+        internal static void pli(IntPatch_ThePathPointOfTheSOnBoundsOfIntersection* a0, gp_Pnt* a1, double a2, Handle_Adaptor3d_HVertex* a3, Handle_Adaptor2d_HCurve2d* a4, double a5)
         {
             Plain.Keep(a0, "SetValue", (nint)a1, a2, (nint)a3, (nint)a4, a5);
         }
@@ -19931,7 +20049,7 @@ namespace OCZenvarelWrappers
 
         internal static void* pnm(Handle_IntPatch_TheRLineOfIntersection* a0)
         {
-            return (void*)Plain.Answer(a0, "AddVertex", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void pnq(void* a0, IntPatch_ThePointOfIntersection* a1)
@@ -19996,7 +20114,7 @@ namespace OCZenvarelWrappers
 
         internal static void PointConstraintSequenceClear(GeomPlate_SequenceOfPointConstraint* a0)
         {
-            Plain.Keep(a0, "DestroyPointConstraintSequence");
+            Plain.Delete(a0);
         }
 
         internal static int pot(IntPatch_TheSOnBoundsOfIntersection* a0)
@@ -20041,7 +20159,7 @@ namespace OCZenvarelWrappers
 
         internal static void* pps(Handle_IntPatch_TheWLineOfIntersection* a0)
         {
-            return (void*)Plain.Answer(a0, "AddVertex", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void ppt(void* a0, IntPatch_ThePointOfIntersection* a1)
@@ -20139,7 +20257,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void psa(IntRes2d_SequenceOfIntersectionPoint* a0, void* a1)
+        internal static void psa(IntRes2d_SequenceOfIntersectionPoint* a0, IntRes2d_IntersectionPoint* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -20149,7 +20267,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void psb(IntRes2d_SequenceOfIntersectionPoint* a0, void* a1)
+        internal static void psb(IntRes2d_SequenceOfIntersectionPoint* a0, IntRes2d_IntersectionPoint* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -20159,7 +20277,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void psc(IntRes2d_SequenceOfIntersectionPoint* a0, int a1, void* a2)
+        internal static void psc(IntRes2d_SequenceOfIntersectionPoint* a0, int a1, IntRes2d_IntersectionPoint* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -20169,7 +20287,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void psd(IntRes2d_SequenceOfIntersectionPoint* a0, int a1, void* a2)
+        internal static void psd(IntRes2d_SequenceOfIntersectionPoint* a0, int a1, IntRes2d_IntersectionPoint* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -20184,7 +20302,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void psh(IntRes2d_SequenceOfIntersectionSegment* a0, void* a1)
+        internal static void psh(IntRes2d_SequenceOfIntersectionSegment* a0, IntRes2d_IntersectionSegment* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -20194,7 +20312,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void psi(IntRes2d_SequenceOfIntersectionSegment* a0, void* a1)
+        internal static void psi(IntRes2d_SequenceOfIntersectionSegment* a0, IntRes2d_IntersectionSegment* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -20204,7 +20322,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void psj(IntRes2d_SequenceOfIntersectionSegment* a0, int a1, void* a2)
+        internal static void psj(IntRes2d_SequenceOfIntersectionSegment* a0, int a1, IntRes2d_IntersectionSegment* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -20214,7 +20332,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void psk(IntRes2d_SequenceOfIntersectionSegment* a0, int a1, void* a2)
+        internal static void psk(IntRes2d_SequenceOfIntersectionSegment* a0, int a1, IntRes2d_IntersectionSegment* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -20226,7 +20344,7 @@ namespace OCZenvarelWrappers
 
         internal static void* psv(Handle_Message_Messenger* a0)
         {
-            return (void*)Plain.Answer(a0, "Send", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int ptj(Message_Msg* a0)
@@ -20236,12 +20354,12 @@ namespace OCZenvarelWrappers
 
         internal static void ptk(Message_Msg* a0, uint a1)
         {
-            Plain.Keep(a0, "__Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static Message_ProgressIndicator* pto(Handle_Message_ProgressIndicator* a0)
         {
-            return (Message_ProgressIndicator*)Plain.Answer(a0, "NewScope", "Message_ProgressIndicator", sizeof(Message_ProgressIndicator));
+            return (Message_ProgressIndicator*)Native.Target(a0);
         }
 
         internal static void pts(Message_ProgressScale* a0, Handle_TCollection_HAsciiString* a1)
@@ -20274,89 +20392,89 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetInfinite", a1);
         }
 
-        internal static void ptx(void* a0, Handle_TCollection_HAsciiString* a1)
+        internal static void ptx(Message_ProgressIndicator* a0, Handle_TCollection_HAsciiString* a1)
         {
             Plain.Keep(a0, "SetName", (nint)a1);
         }
 
-        internal static void ptx(void* a0, sbyte* a1)
+        internal static void ptx(Message_ProgressIndicator* a0, sbyte* a1)
         {
             Plain.Keep(a0, "SetName", (nint)a1);
         }
 
-        internal static void pty(void* a0, double a1, double a2)
+        internal static void pty(Message_ProgressIndicator* a0, double a1, double a2)
         {
             Plain.Keep(a0, "SetRange", a1, a2);
         }
 
-        internal static void ptz(void* a0, double a1)
+        internal static void ptz(Message_ProgressIndicator* a0, double a1)
         {
             Plain.Keep(a0, "SetStep", a1);
         }
 
-        internal static void pua(void* a0, int a1)
+        internal static void pua(Message_ProgressIndicator* a0, int a1)
         {
             Plain.Keep(a0, "SetInfinite", a1);
         }
 
-        internal static void pub(void* a0, double a1, double a2, double a3, int a4)
+        internal static void pub(Message_ProgressIndicator* a0, double a1, double a2, double a3, int a4)
         {
             Plain.Keep(a0, "SetScale", a1, a2, a3, a4);
         }
 
-        internal static void pub(void* a0, sbyte* a1, double a2, double a3, double a4, int a5)
+        internal static void pub(Message_ProgressIndicator* a0, sbyte* a1, double a2, double a3, double a4, int a5)
         {
             Plain.Keep(a0, "SetScale", (nint)a1, a2, a3, a4, a5);
         }
 
-        internal static void puc(void* a0, double a1)
+        internal static void puc(Message_ProgressIndicator* a0, double a1)
         {
             Plain.Keep(a0, "Increment", a1);
         }
 
-        internal static void puc(void* a0)
+        internal static void puc(Message_ProgressIndicator* a0)
         {
             Plain.Keep(a0, "Increment");
         }
 
-        internal static int pud(void* a0, double a1, Handle_TCollection_HAsciiString* a2)
+        internal static int pud(Message_ProgressIndicator* a0, double a1, Handle_TCollection_HAsciiString* a2)
         {
             return Plain.Value<int>(a0, "NewScope", a1, (nint)a2);
         }
 
-        internal static int pud(void* a0, double a1, sbyte* a2)
+        internal static int pud(Message_ProgressIndicator* a0, double a1, sbyte* a2)
         {
             return Plain.Value<int>(a0, "NewScope", a1, (nint)a2);
         }
 
-        internal static int pud(void* a0, Handle_TCollection_HAsciiString* a1)
+        internal static int pud(Message_ProgressIndicator* a0, Handle_TCollection_HAsciiString* a1)
         {
             return Plain.Value<int>(a0, "NewScope", (nint)a1);
         }
 
-        internal static int pud(void* a0, sbyte* a1)
+        internal static int pud(Message_ProgressIndicator* a0, sbyte* a1)
         {
             return Plain.Value<int>(a0, "NewScope", (nint)a1);
         }
 
-        internal static int pue(void* a0, double a1, sbyte* a2)
+        internal static int pue(Message_ProgressIndicator* a0, double a1, sbyte* a2)
         {
             return Plain.Value<int>(a0, "NextScope", a1, (nint)a2);
         }
 
-        internal static int pue(void* a0, sbyte* a1)
+        internal static int pue(Message_ProgressIndicator* a0, sbyte* a1)
         {
             return Plain.Value<int>(a0, "NextScope", (nint)a1);
         }
 
-        internal static double puf(void* a0)
+        internal static double puf(Message_ProgressIndicator* a0)
         {
             return Plain.Value<double>(a0, "GetPosition");
         }
 
         internal static void pug(Message_ProgressScale* a0, uint a1)
         {
-            Plain.Keep(a0, "__Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void puk(Message_ProgressScale* a0, double a1)
@@ -20496,12 +20614,12 @@ namespace OCZenvarelWrappers
 
         internal static void pvw(TopExp_StackOfIterator* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void pvx(TopExp_StackIteratorOfStackOfIterator* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static int pwd(TopExp_StackIteratorOfStackOfIterator* a0)
@@ -20556,7 +20674,7 @@ namespace OCZenvarelWrappers
 
         internal static void pxb(TopOpeBRep_Array1OfLineInter* a0, uint a1)
         {
-            Plain.Keep(a0, "__Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static int pxi(TopOpeBRep_Array1OfVPointInter* a0)
@@ -20596,22 +20714,22 @@ namespace OCZenvarelWrappers
 
         internal static void pxq(TopOpeBRep_Array1OfVPointInter* a0, uint a1)
         {
-            Plain.Keep(a0, "__Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void pxr(TopOpeBRep_VPointInter* a0, uint a1)
         {
-            Plain.Keep(a0, "__Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void pxu(TopOpeBRep_Bipoint* a0)
         {
-            Plain.Keep(a0, "__Dispose");
+            Plain.Delete(a0);
         }
 
         internal static void* pyc(Handle_TopOpeBRep_DataMapNodeOfDataMapOfShapeInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* pyh(void* a0)
@@ -20621,12 +20739,13 @@ namespace OCZenvarelWrappers
 
         internal static void pyz(TopOpeBRepDS_ListIteratorOfListOfInterference* a0)
         {
-            Plain.Keep(a0, "__Cleanup");
+            Plain.Delete(a0);
         }
 
         internal static void* pzk(TopOpeBRep_Point2d* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "__Cleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void pzq(Handle_Geom_Surface* a0, Handle_Geom_Surface* a1)
@@ -20641,140 +20760,144 @@ namespace OCZenvarelWrappers
 
         internal static void qam(TopTrans_CurveTransition* a0)
         {
-            Plain.Keep(a0, "__Cleanup");
+            Plain.Delete(a0);
         }
 
         internal static void qan(void* a0)
         {
-            Plain.Keep(a0, "DeleteFClass2dOfFClassifier");
+            Plain.Delete(a0);
         }
 
         internal static void qao(void* a0)
         {
-            Plain.Keep(a0, "DeleteBRepClassEdge");
+            Plain.Delete(a0);
         }
 
         internal static void qap(void* a0)
         {
-            Plain.Keep(a0, "DeleteFClassifier");
+            Plain.Delete(a0);
         }
 
         internal static void qaq(void* a0)
         {
-            Plain.Keep(a0, "DeleteVPointInterClassifier");
+            Plain.Delete(a0);
         }
 
         internal static void* qar(BRepClass_FClass2dOfFClassifier* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "__Cleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void qau(Geom2dInt_IntConicCurveOfGInter* a0)
         {
-            Plain.Keep(a0, "DestroyBRepClassIntersector");
+            Plain.Delete(a0);
         }
 
         internal static void* qav(BRepClass_Edge* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "__Cleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void qaw(BRepClass_Edge* a0)
         {
-            Plain.Keep(a0, "DeleteBRepClassEdge");
+            Plain.Delete(a0);
         }
 
         internal static void* qax(BRepClass_FClassifier* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "__Cleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void qay(BRepClass_FClassifier* a0)
         {
-            Plain.Keep(a0, "DeleteFClassifier");
+            Plain.Delete(a0);
         }
 
         internal static void* qaz(TopOpeBRep_VPointInterClassifier* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "__Cleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void qba(TopOpeBRep_VPointInterClassifier* a0)
         {
-            Plain.Keep(a0, "DeleteVPointInterClassifier");
+            Plain.Delete(a0);
         }
 
         internal static void qbc(TopOpeBRep_VPointInterIterator* a0)
         {
-            Plain.Keep(a0, "__Cleanup");
+            Plain.Delete(a0);
         }
 
-        internal static void* qbf(Handle_TopOpeBRep_FFDumper* a0)
+        internal static TopOpeBRep_FFDumper* qbf(Handle_TopOpeBRep_FFDumper* a0)
         {
-            return (void*)Plain.Answer(a0, "DumpLine", null, 0);
+            return (TopOpeBRep_FFDumper*)Native.Target(a0);
         }
 
-        internal static void* qbg(Handle_TopOpeBRep_HArray1OfLineInter* a0)
+        internal static TopOpeBRep_HArray1OfLineInter* qbg(Handle_TopOpeBRep_HArray1OfLineInter* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (TopOpeBRep_HArray1OfLineInter*)Native.Target(a0);
         }
 
-        internal static int qbi(void* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
-        }
-
-        internal static int qbj(void* a0)
-        {
-            return Plain.Value<int>(a0, "Lower");
-        }
-
-        internal static int qbk(void* a0)
-        {
-            return Plain.Value<int>(a0, "Upper");
-        }
-
-        internal static void qbl(void* a0, int a1, TopOpeBRep_LineInter* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void* qbq(Handle_TopOpeBRep_HArray1OfVPointInter* a0)
-        {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
-        }
-
-        internal static int qbs(void* a0)
+        internal static int qbi(TopOpeBRep_HArray1OfLineInter* a0)
         {
             return Plain.Value<int>(a0, "Length");
         }
 
-        internal static int qbt(void* a0)
+        internal static int qbj(TopOpeBRep_HArray1OfLineInter* a0)
         {
             return Plain.Value<int>(a0, "Lower");
         }
 
-        internal static int qbu(void* a0)
+        internal static int qbk(TopOpeBRep_HArray1OfLineInter* a0)
         {
             return Plain.Value<int>(a0, "Upper");
         }
 
-        internal static void qbv(void* a0, int a1, TopOpeBRep_VPointInter* a2)
+        internal static void qbl(TopOpeBRep_HArray1OfLineInter* a0, int a1, TopOpeBRep_LineInter* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
 
-        internal static void* qca(Handle_TopOpeBRep_Hctxee2d* a0)
+        internal static TopOpeBRep_HArray1OfVPointInter* qbq(Handle_TopOpeBRep_HArray1OfVPointInter* a0)
         {
-            return (void*)Plain.Answer(a0, "SetEdges", null, 0);
+            return (TopOpeBRep_HArray1OfVPointInter*)Native.Target(a0);
         }
 
-        internal static void* qcb(Handle_TopOpeBRep_Hctxff2d* a0)
+        internal static int qbs(TopOpeBRep_HArray1OfVPointInter* a0)
         {
-            return (void*)Plain.Answer(a0, "SetFaces", null, 0);
+            return Plain.Value<int>(a0, "Length");
         }
 
-        internal static void qcd(TopOpeBRep_Point2d* a0, void* a1)
+        internal static int qbt(TopOpeBRep_HArray1OfVPointInter* a0)
+        {
+            return Plain.Value<int>(a0, "Lower");
+        }
+
+        internal static int qbu(TopOpeBRep_HArray1OfVPointInter* a0)
+        {
+            return Plain.Value<int>(a0, "Upper");
+        }
+
+        internal static void qbv(TopOpeBRep_HArray1OfVPointInter* a0, int a1, TopOpeBRep_VPointInter* a2)
+        {
+            Plain.Keep(a0, "SetValue", a1, (nint)a2);
+        }
+
+        internal static TopOpeBRep_Hctxee2d* qca(Handle_TopOpeBRep_Hctxee2d* a0)
+        {
+            return (TopOpeBRep_Hctxee2d*)Native.Target(a0);
+        }
+
+        internal static TopOpeBRep_Hctxff2d* qcb(Handle_TopOpeBRep_Hctxff2d* a0)
+        {
+            return (TopOpeBRep_Hctxff2d*)Native.Target(a0);
+        }
+
+        internal static void qcd(TopOpeBRep_Point2d* a0, IntRes2d_IntersectionPoint* a1)
         {
             Plain.Keep(a0, "SetPint", (nint)a1);
         }
@@ -20799,7 +20922,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetVertex", a1, (nint)a2);
         }
 
-        internal static void qcj(TopOpeBRep_Point2d* a0, int a1, void* a2)
+        internal static void qcj(TopOpeBRep_Point2d* a0, int a1, TopOpeBRepDS_Transition* a2)
         {
             Plain.Keep(a0, "SetTransition", a1, (nint)a2);
         }
@@ -20854,12 +20977,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Index");
         }
 
-        internal static void qcu(TopOpeBRep_Point2d* a0, void* a1)
+        internal static void qcu(TopOpeBRep_Point2d* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetValue", (nint)a1);
         }
 
-        internal static void qcw(TopOpeBRep_Point2d* a0, void* a1)
+        internal static void qcw(TopOpeBRep_Point2d* a0, gp_Pnt2d* a1)
         {
             Plain.Keep(a0, "SetValue2d", (nint)a1);
         }
@@ -20951,77 +21074,77 @@ namespace OCZenvarelWrappers
 
         internal static void qdz(void* a0)
         {
-            Plain.Keep(a0, "DeleteListOfListOfLoop");
+            Plain.Delete(a0);
         }
 
         internal static void qeb(TopOpeBRepBuild_ListIteratorOfListOfListOfLoop* a0)
         {
-            Plain.Keep(a0, "InternalDispose");
+            Plain.Delete(a0);
         }
 
         internal static void qee(TopOpeBRepBuild_ListIteratorOfListOfLoop* a0)
         {
-            Plain.Keep(a0, "InternalDispose");
+            Plain.Delete(a0);
         }
 
         internal static void qeg(TopOpeBRepBuild_AreaBuilder* a0)
         {
-            Plain.Keep(a0, "DestroyArea2dBuilder");
+            Plain.Delete(a0);
         }
 
         internal static void qek(TopOpeBRepBuild_ListOfListOfLoop* a0, int a1)
         {
-            Plain.Keep(a0, "InternalDispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void qeo(void* a0)
         {
-            Plain.Keep(a0, "DeleteListOfPave");
+            Plain.Delete(a0);
         }
 
         internal static void qer(void* a0)
         {
-            Plain.Keep(a0, "DeleteListOfLoop");
+            Plain.Delete(a0);
         }
 
         internal static void qew(TopOpeBRepBuild_ListOfLoop* a0, int a1)
         {
-            Plain.Keep(a0, "InternalDispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void qfx(void* a0)
         {
-            Plain.Keep(a0, "DeleteFaceBuilder");
+            Plain.Delete(a0);
         }
 
         internal static void qfz(TopOpeBRepBuild_FaceBuilder* a0)
         {
-            Plain.Keep(a0, "DeleteFaceBuilder");
+            Plain.Delete(a0);
         }
 
         internal static void qgc(void* a0)
         {
-            Plain.Keep(a0, "DeleteSolidBuilder");
+            Plain.Delete(a0);
         }
 
         internal static void qge(TopOpeBRepBuild_SolidBuilder* a0)
         {
-            Plain.Keep(a0, "DeleteSolidBuilder");
+            Plain.Delete(a0);
         }
 
-        internal static void* qgo(Handle_TopOpeBRepBuild_DataMapNodeOfDataMapOfShapeInteger* a0)
+        internal static TopOpeBRepBuild_DataMapNodeOfDataMapOfShapeInteger* qgo(Handle_TopOpeBRepBuild_DataMapNodeOfDataMapOfShapeInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (TopOpeBRepBuild_DataMapNodeOfDataMapOfShapeInteger*)Native.Target(a0);
         }
 
-        internal static int* qgt(void* a0)
+        internal static int* qgt(TopOpeBRepBuild_DataMapNodeOfDataMapOfShapeInteger* a0)
         {
             return (int*)Plain.Answer(a0, "Value", "int", sizeof(int));
         }
 
         internal static void* qhe(Handle_TopOpeBRepBuild_HBuilder* a0)
         {
-            return (void*)Plain.Answer(a0, "Perform", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int qhg(TopOpeBRepBuild_ListIteratorOfListOfListOfLoop* a0)
@@ -21046,7 +21169,7 @@ namespace OCZenvarelWrappers
 
         internal static void* qnl(Handle_TopOpeBRepDS_Interference* a0)
         {
-            return (void*)Plain.Answer(a0, "SupportType", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int qno(TopOpeBRepDS_ListIteratorOfListOfInterference* a0)
@@ -21056,12 +21179,12 @@ namespace OCZenvarelWrappers
 
         internal static void* qol(Handle_TopOpeBRepTool_HBoxTool* a0)
         {
-            return (void*)Plain.Answer(a0, "Clear", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* qpz(Handle_BRepAdaptor_HSurface* a0)
         {
-            return (void*)Plain.Answer(a0, "Set", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static double qqt(BRepClass_FClass2dOfFClassifier* a0)
@@ -21109,17 +21232,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetValue", a1, a2, a3);
         }
 
-        internal static void qwo(IntSurf_PntOn2S* a0, void* a1, double a2, double a3, double a4, double a5)
+        internal static void qwo(IntSurf_PntOn2S* a0, gp_Pnt* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "SetValue", (nint)a1, a2, a3, a4, a5);
         }
 
-        internal static void qwo(IntSurf_PntOn2S* a0, void* a1, int a2, double a3, double a4)
+        internal static void qwo(IntSurf_PntOn2S* a0, gp_Pnt* a1, int a2, double a3, double a4)
         {
             Plain.Keep(a0, "SetValue", (nint)a1, a2, a3, a4);
         }
 
-        internal static void qwo(IntSurf_PntOn2S* a0, void* a1)
+        internal static void qwo(IntSurf_PntOn2S* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetValue", (nint)a1);
         }
@@ -21211,7 +21334,7 @@ namespace OCZenvarelWrappers
 
         internal static void RangeSequenceClear(IntTools_SequenceOfRanges* a0)
         {
-            Plain.Keep(a0, "DestroyRangeSequence");
+            Plain.Delete(a0);
         }
 
         internal static double* rao(math_SingleTabOfReal* a0, int a1)
@@ -21424,64 +21547,154 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static void roi(double a0, double a1, void* a2, void* a3)
+        internal static void roi(double a0, double a1, gp_Torus* a2, gp_Pnt* a3)
         {
             Plain.Keep(a2, "D0", a0, a1, (nint)a3);
         }
 
-        internal static void roj(double a0, double a1, void* a2, void* a3, void* a4, void* a5)
+        internal static void roi(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3)
+        {
+            Plain.Keep(a2, "D0", a0, a1, (nint)a3);
+        }
+
+        internal static void roi(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3)
+        {
+            Plain.Keep(a2, "D0", a0, a1, (nint)a3);
+        }
+
+        internal static void roi(double a0, double a1, gp_Cone* a2, gp_Pnt* a3)
+        {
+            Plain.Keep(a2, "D0", a0, a1, (nint)a3);
+        }
+
+        internal static void roi(double a0, double a1, gp_Pln* a2, gp_Pnt* a3)
+        {
+            Plain.Keep(a2, "D0", a0, a1, (nint)a3);
+        }
+
+        internal static void roj(double a0, double a1, gp_Torus* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
         {
             Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
         }
 
-        internal static void rok(double a0, double a1, void* a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8)
+        internal static void roj(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
+        {
+            Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
+        }
+
+        internal static void roj(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
+        {
+            Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
+        }
+
+        internal static void roj(double a0, double a1, gp_Cone* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
+        {
+            Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
+        }
+
+        internal static void roj(double a0, double a1, gp_Pln* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
+        {
+            Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
+        }
+
+        internal static void rok(double a0, double a1, gp_Torus* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
         {
             Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
         }
 
-        internal static void rol(double a0, double a1, void* a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8, void* a9, void* a10, void* a11, void* a12)
+        internal static void rok(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
+        {
+            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
+        }
+
+        internal static void rok(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
+        {
+            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
+        }
+
+        internal static void rok(double a0, double a1, gp_Cone* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
+        {
+            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
+        }
+
+        internal static void rol(double a0, double a1, gp_Torus* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
         {
             Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
         }
 
-        internal static void rom(void* a0, void* a1, double* a2, double* a3)
+        internal static void rol(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
+        {
+            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
+        }
+
+        internal static void rol(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
+        {
+            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
+        }
+
+        internal static void rol(double a0, double a1, gp_Cone* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
+        {
+            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
+        }
+
+        internal static void rom(gp_Torus* a0, gp_Pnt* a1, double* a2, double* a3)
+        {
+            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
+        }
+
+        internal static void rom(gp_Sphere* a0, gp_Pnt* a1, double* a2, double* a3)
+        {
+            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
+        }
+
+        internal static void rom(gp_Cone* a0, gp_Pnt* a1, double* a2, double* a3)
+        {
+            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
+        }
+
+        internal static void rom(gp_Cylinder* a0, gp_Pnt* a1, double* a2, double* a3)
+        {
+            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
+        }
+
+        internal static void rom(gp_Pln* a0, gp_Pnt* a1, double* a2, double* a3)
         {
             Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
         }
 
         internal static void ron(GC_Root* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void rrw(BOPTools_DSFiller* a0, int a1)
         {
-            Plain.Keep(a0, "RealDispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void rsh(ChFiDS_SecArray1* a0, int a1)
         {
-            Plain.Keep(a0, "RealDispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void rtg(ChFiDS_Map* a0, int a1)
         {
-            Plain.Keep(a0, "RealDispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void rth(ChFiDS_ListOfStripe* a0, int a1)
         {
-            Plain.Keep(a0, "RealDispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void rti(ChFiDS_StripeMap* a0, int a1)
         {
-            Plain.Keep(a0, "RealDispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void rtj(ChFiDS_Regularities* a0, int a1)
         {
-            Plain.Keep(a0, "RealDispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static int rts(ChFi2d_Builder* a0, TopoDS_Edge* a1)
@@ -21536,62 +21749,65 @@ namespace OCZenvarelWrappers
 
         internal static void ruk(ChFi2d_Builder* a0, int a1)
         {
-            Plain.Keep(a0, "DestroyNative", a1);
+            Plain.Delete(a0);
         }
 
         internal static void* rus(ChFiDS_ListOfHElSpine* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* ruv(ChFiDS_CommonPoint* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* rux(ChFiDS_FaceInterference* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void ryg(BRepFill_Filling* a0, int a1)
         {
-            Plain.Keep(a0, "SafeCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void ryn(BRepFill_ListOfOffsetWire* a0, int a1)
         {
-            Plain.Keep(a0, "SafeCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void rzd(BRepOffset_Analyse* a0, int a1)
         {
-            Plain.Keep(a0, "SafeCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void rzf(BRepOffset_MakeLoops* a0, int a1)
         {
-            Plain.Keep(a0, "SafeCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void rzh(BRepOffset_MakeOffset* a0, int a1)
         {
-            Plain.Keep(a0, "SafeCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void rzu(BRepFill_Pipe* a0, int a1)
         {
-            Plain.Keep(a0, "SafeCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void sbb(BOPTools_EEInterference* a0)
         {
-            Plain.Keep(a0, "DestroyNative");
+            Plain.Delete(a0);
         }
 
         internal static void sbb(BOPTools_ESInterference* a0)
         {
-            Plain.Keep(a0, "DestroyNative");
+            Plain.Delete(a0);
         }
 
         internal static void sbb(void* a0)
@@ -21601,32 +21817,38 @@ namespace OCZenvarelWrappers
 
         internal static void* sbe(IntTools_CommonPrt* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* sbl(BOPTools_CArray1OfESInterference* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* sbt(BOPTools_CArray1OfInterferenceLine* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* sca(BOPTools_ListOfInterference* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* scb(BOPTools_InterferenceLine* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* sci(BOPTools_CArray1OfSSInterference* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void scl(BOPTools_ListOfPaveBlock* a0, BOPTools_ListOfPaveBlock* a1)
@@ -21636,17 +21858,20 @@ namespace OCZenvarelWrappers
 
         internal static void* sdb(BOPTools_ListOfPaveBlock* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* sdc(BOPTools_ListOfPave* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* sdd(BOPTools_PaveSet* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void sdg(BOPTools_PaveSet* a0, BOPTools_PaveSet* a1)
@@ -21681,12 +21906,12 @@ namespace OCZenvarelWrappers
 
         internal static void sek(IntTools_ShrunkRange* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void sen(IntTools_Curve* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void sep(BOPTools_PaveBlock* a0, uint a1)
@@ -21706,7 +21931,7 @@ namespace OCZenvarelWrappers
 
         internal static void ShapeIntervalListMapClear(BRepOffset_DataMapOfShapeListOfInterval* a0)
         {
-            Plain.Keep(a0, "DestroyShapeIntervalListMap");
+            Plain.Delete(a0);
         }
 
         internal static void ShapeIntervalListMapInit(BRepOffset_DataMapOfShapeListOfInterval* a0, int a1)
@@ -21736,7 +21961,7 @@ namespace OCZenvarelWrappers
 
         internal static void ShapeMapOfMapsClear(BRepFill_DataMapOfShapeDataMapOfShapeListOfShape* a0)
         {
-            Plain.Keep(a0, "DestroyShapeMapOfMaps");
+            Plain.Delete(a0);
         }
 
         internal static void ShapeMapOfMapsInit(BRepFill_DataMapOfShapeDataMapOfShapeListOfShape* a0, int a1)
@@ -21751,7 +21976,7 @@ namespace OCZenvarelWrappers
 
         internal static void ShapeRealMapClear(BRepOffset_DataMapOfShapeReal* a0)
         {
-            Plain.Keep(a0, "DestroyShapeRealMap");
+            Plain.Delete(a0);
         }
 
         internal static void ShapeRealMapInit(BRepOffset_DataMapOfShapeReal* a0, int a1)
@@ -21766,7 +21991,7 @@ namespace OCZenvarelWrappers
 
         internal static void ShapeShapeMapDestroy(TopTools_DataMapOfShapeShape* a0)
         {
-            Plain.Keep(a0, "DestroyMakeLoops");
+            Plain.Delete(a0);
         }
 
         internal static byte ske(BOPTools_ListOfInterference* a0)
@@ -21831,57 +22056,57 @@ namespace OCZenvarelWrappers
 
         internal static void sna(void* a0)
         {
-            Plain.Keep(a0, "DeleteEdgeFaceAndOrder");
+            Plain.Delete(a0);
         }
 
         internal static void snc(BRepFill_EdgeFaceAndOrder* a0)
         {
-            Plain.Keep(a0, "DeleteEdgeFaceAndOrder");
+            Plain.Delete(a0);
         }
 
         internal static void snp(void* a0)
         {
-            Plain.Keep(a0, "DeleteTool2d");
+            Plain.Delete(a0);
         }
 
         internal static void snw(void* a0)
         {
-            Plain.Keep(a0, "DeleteBisectingLocus");
+            Plain.Delete(a0);
         }
 
         internal static void sny(MAT2d_Tool2d* a0)
         {
-            Plain.Keep(a0, "DeleteTool2d");
+            Plain.Delete(a0);
         }
 
         internal static void sob(BRepMAT2d_BisectingLocus* a0)
         {
-            Plain.Keep(a0, "DeleteBisectingLocus");
+            Plain.Delete(a0);
         }
 
         internal static void soj(void* a0)
         {
-            Plain.Keep(a0, "DeleteLinkTopoBilo");
+            Plain.Delete(a0);
         }
 
         internal static void sol(BRepMAT2d_LinkTopoBilo* a0)
         {
-            Plain.Keep(a0, "DeleteLinkTopoBilo");
+            Plain.Delete(a0);
         }
 
         internal static void son(void* a0)
         {
-            Plain.Keep(a0, "DeleteFaceAndOrder");
+            Plain.Delete(a0);
         }
 
         internal static void spe(void* a0)
         {
-            Plain.Keep(a0, "DeleteOffsetWire");
+            Plain.Delete(a0);
         }
 
         internal static void spg(BRepFill_OffsetWire* a0)
         {
-            Plain.Keep(a0, "DeleteOffsetWire");
+            Plain.Delete(a0);
         }
 
         internal static int spr(BRepFill_ListOfOffsetWire* a0)
@@ -21891,32 +22116,32 @@ namespace OCZenvarelWrappers
 
         internal static void spt(void* a0)
         {
-            Plain.Keep(a0, "DeleteLocationLawArray");
+            Plain.Delete(a0);
         }
 
-        internal static void* spw(Handle_BRepFill_PipeShell* a0)
+        internal static BRepFill_PipeShell* spw(Handle_BRepFill_PipeShell* a0)
         {
-            return (void*)Plain.Answer(a0, "Set", null, 0);
+            return (BRepFill_PipeShell*)Native.Target(a0);
         }
 
         internal static void spx(void* a0)
         {
-            Plain.Keep(a0, "DeleteSection");
+            Plain.Delete(a0);
         }
 
         internal static void spz(BRepFill_Section* a0)
         {
-            Plain.Keep(a0, "DeleteSection");
+            Plain.Delete(a0);
         }
 
         internal static void sqa(void* a0)
         {
-            Plain.Keep(a0, "DeleteSweep");
+            Plain.Delete(a0);
         }
 
         internal static void sqc(BRepFill_Sweep* a0)
         {
-            Plain.Keep(a0, "DeleteSweep");
+            Plain.Delete(a0);
         }
 
         internal static void ssc(BRepFill_SequenceOfSection* a0, BRepFill_SequenceOfSection* a1)
@@ -21924,7 +22149,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void ssc(BRepFill_SequenceOfSection* a0, void* a1)
+        internal static void ssc(BRepFill_SequenceOfSection* a0, BRepFill_Section* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -21934,7 +22159,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void ssd(BRepFill_SequenceOfSection* a0, void* a1)
+        internal static void ssd(BRepFill_SequenceOfSection* a0, BRepFill_Section* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -21944,7 +22169,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void sse(BRepFill_SequenceOfSection* a0, int a1, void* a2)
+        internal static void sse(BRepFill_SequenceOfSection* a0, int a1, BRepFill_Section* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -21954,7 +22179,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void ssf(BRepFill_SequenceOfSection* a0, int a1, void* a2)
+        internal static void ssf(BRepFill_SequenceOfSection* a0, int a1, BRepFill_Section* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -21966,7 +22191,7 @@ namespace OCZenvarelWrappers
 
         internal static void SSInterferenceArrayDestroy(BOPTools_CArray1OfSSInterference* a0)
         {
-            Plain.Keep(a0, "DestroySSInterferenceArray");
+            Plain.Delete(a0);
         }
 
         internal static void SSInterferenceArrayInit(BOPTools_CArray1OfSSInterference* a0, int a1, int a2)
@@ -21984,12 +22209,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetVertex", (nint)a1);
         }
 
-        internal static void sue(ChFiDS_CommonPoint* a0, void* a1)
+        internal static void sue(ChFiDS_CommonPoint* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetPoint", (nint)a1);
         }
 
-        internal static void suf(ChFiDS_CommonPoint* a0, void* a1)
+        internal static void suf(ChFiDS_CommonPoint* a0, gp_Vec* a1)
         {
             Plain.Keep(a0, "SetVector", (nint)a1);
         }
@@ -22061,7 +22286,7 @@ namespace OCZenvarelWrappers
 
         internal static void* svs(Handle_ChFiDS_HElSpine* a0)
         {
-            return (void*)Plain.Answer(a0, "Set", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int sxp(ChFiDS_ListOfHElSpine* a0)
@@ -22099,14 +22324,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsAllocated");
         }
 
-        internal static void syb(ChFiDS_SecArray1* a0, int a1, void* a2)
+        internal static void syb(ChFiDS_SecArray1* a0, int a1, ChFiDS_CircSection* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
 
         internal static void* syd(Handle_ChFiDS_SecHArray1* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int syf(void* a0)
@@ -22124,14 +22349,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Upper");
         }
 
-        internal static void syi(void* a0, int a1, void* a2)
+        internal static void syi(void* a0, int a1, ChFiDS_CircSection* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
 
         internal static void* syx(Handle_ChFiDS_Spine* a0)
         {
-            return (void*)Plain.Answer(a0, "Absc", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void sza(void* a0, ChFiDS_State a1)
@@ -22199,7 +22424,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Extent");
         }
 
-        internal static void TColgp_HArray1OfPnt2d_Init(void* a0, void* a1)
+        internal static void TColgp_HArray1OfPnt2d_Init(void* a0, gp_Pnt2d* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
@@ -22214,7 +22439,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Lower");
         }
 
-        internal static void TColgp_HArray1OfPnt2d_SetValue(void* a0, int a1, void* a2)
+        internal static void TColgp_HArray1OfPnt2d_SetValue(void* a0, int a1, gp_Pnt2d* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -22229,7 +22454,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "ColLength");
         }
 
-        internal static void TColgp_HArray2OfXYZ_Init(void* a0, void* a1)
+        internal static void TColgp_HArray2OfXYZ_Init(void* a0, gp_XYZ* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
@@ -22249,7 +22474,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "RowLength");
         }
 
-        internal static void TColgp_HArray2OfXYZ_SetValue(void* a0, int a1, int a2, void* a3)
+        internal static void TColgp_HArray2OfXYZ_SetValue(void* a0, int a1, int a2, gp_XYZ* a3)
         {
             Plain.Keep(a0, "SetValue", a1, a2, (nint)a3);
         }
@@ -22269,7 +22494,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void TColgp_HSequenceOfPnt_Append(void* a0, void* a1)
+        internal static void TColgp_HSequenceOfPnt_Append(void* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -22289,7 +22514,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void TColgp_HSequenceOfPnt_InsertAfter(void* a0, int a1, void* a2)
+        internal static void TColgp_HSequenceOfPnt_InsertAfter(void* a0, int a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -22299,7 +22524,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void TColgp_HSequenceOfPnt_InsertBefore(void* a0, int a1, void* a2)
+        internal static void TColgp_HSequenceOfPnt_InsertBefore(void* a0, int a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -22319,7 +22544,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void TColgp_HSequenceOfPnt_Prepend(void* a0, void* a1)
+        internal static void TColgp_HSequenceOfPnt_Prepend(void* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -22339,7 +22564,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Reverse");
         }
 
-        internal static void TColgp_HSequenceOfPnt_SetValue(void* a0, int a1, void* a2)
+        internal static void TColgp_HSequenceOfPnt_SetValue(void* a0, int a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -22349,7 +22574,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void TColgp_HSequenceOfXY_Append(void* a0, void* a1)
+        internal static void TColgp_HSequenceOfXY_Append(void* a0, gp_XY* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -22369,7 +22594,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void TColgp_HSequenceOfXY_InsertAfter(void* a0, int a1, void* a2)
+        internal static void TColgp_HSequenceOfXY_InsertAfter(void* a0, int a1, gp_XY* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -22379,7 +22604,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void TColgp_HSequenceOfXY_InsertBefore(void* a0, int a1, void* a2)
+        internal static void TColgp_HSequenceOfXY_InsertBefore(void* a0, int a1, gp_XY* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -22399,7 +22624,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void TColgp_HSequenceOfXY_Prepend(void* a0, void* a1)
+        internal static void TColgp_HSequenceOfXY_Prepend(void* a0, gp_XY* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -22419,7 +22644,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Reverse");
         }
 
-        internal static void TColgp_HSequenceOfXY_SetValue(void* a0, int a1, void* a2)
+        internal static void TColgp_HSequenceOfXY_SetValue(void* a0, int a1, gp_XY* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -22429,7 +22654,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void TColgp_SequenceOfPnt_Append(TColgp_SequenceOfPnt* a0, void* a1)
+        internal static void TColgp_SequenceOfPnt_Append(TColgp_SequenceOfPnt* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -22439,7 +22664,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void TColgp_SequenceOfPnt_InsertAfter(TColgp_SequenceOfPnt* a0, int a1, void* a2)
+        internal static void TColgp_SequenceOfPnt_InsertAfter(TColgp_SequenceOfPnt* a0, int a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -22449,7 +22674,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void TColgp_SequenceOfPnt_InsertBefore(TColgp_SequenceOfPnt* a0, int a1, void* a2)
+        internal static void TColgp_SequenceOfPnt_InsertBefore(TColgp_SequenceOfPnt* a0, int a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -22459,7 +22684,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void TColgp_SequenceOfPnt_Prepend(TColgp_SequenceOfPnt* a0, void* a1)
+        internal static void TColgp_SequenceOfPnt_Prepend(TColgp_SequenceOfPnt* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -22474,7 +22699,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void TColgp_SequenceOfPnt_SetValue(TColgp_SequenceOfPnt* a0, int a1, void* a2)
+        internal static void TColgp_SequenceOfPnt_SetValue(TColgp_SequenceOfPnt* a0, int a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -22489,7 +22714,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void TColgp_SequenceOfXY_Append(TColgp_SequenceOfXY* a0, void* a1)
+        internal static void TColgp_SequenceOfXY_Append(TColgp_SequenceOfXY* a0, gp_XY* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -22499,7 +22724,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
 
-        internal static void TColgp_SequenceOfXY_InsertAfter(TColgp_SequenceOfXY* a0, int a1, void* a2)
+        internal static void TColgp_SequenceOfXY_InsertAfter(TColgp_SequenceOfXY* a0, int a1, gp_XY* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
         }
@@ -22509,7 +22734,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
 
-        internal static void TColgp_SequenceOfXY_InsertBefore(TColgp_SequenceOfXY* a0, int a1, void* a2)
+        internal static void TColgp_SequenceOfXY_InsertBefore(TColgp_SequenceOfXY* a0, int a1, gp_XY* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -22519,7 +22744,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void TColgp_SequenceOfXY_Prepend(TColgp_SequenceOfXY* a0, void* a1)
+        internal static void TColgp_SequenceOfXY_Prepend(TColgp_SequenceOfXY* a0, gp_XY* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -22534,7 +22759,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void TColgp_SequenceOfXY_SetValue(TColgp_SequenceOfXY* a0, int a1, void* a2)
+        internal static void TColgp_SequenceOfXY_SetValue(TColgp_SequenceOfXY* a0, int a1, gp_XY* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -22601,7 +22826,7 @@ namespace OCZenvarelWrappers
 
         internal static void* tfq(Handle_BooleanOperations_IndexedDataMapNodeOfIndexedDataMapOfShapeInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Key2", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* tfv(void* a0)
@@ -22666,22 +22891,25 @@ namespace OCZenvarelWrappers
 
         internal static void tjh(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void* tjs(IntTools_FClass2d* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* tkc(IntTools_SurfaceRangeLocalizeData* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* tkp(BRepClass3d_SClassifier* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void tkw(IntTools_Curve* a0, Handle_Geom_Curve* a1)
@@ -22721,17 +22949,17 @@ namespace OCZenvarelWrappers
 
         internal static void tll(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void tln(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void* tlx(Handle_IntTools_IndexedDataMapNodeOfIndexedDataMapOfShapeAddress* a0)
         {
-            return (void*)Plain.Answer(a0, "Key2", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* tmc(void* a0)
@@ -22751,7 +22979,7 @@ namespace OCZenvarelWrappers
 
         internal static void* tmf(Handle_IntTools_IndexedDataMapNodeOfIndexedDataMapOfTransientAddress* a0)
         {
-            return (void*)Plain.Answer(a0, "Key2", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* tmk(void* a0)
@@ -22771,7 +22999,7 @@ namespace OCZenvarelWrappers
 
         internal static void tmt(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static int tmu(IntTools_ListIteratorOfListOfSurfaceRangeSample* a0)
@@ -22781,7 +23009,7 @@ namespace OCZenvarelWrappers
 
         internal static void tmx(IntTools_ListOfSurfaceRangeSample* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static int tne(IntTools_ListOfSurfaceRangeSample* a0)
@@ -22791,12 +23019,12 @@ namespace OCZenvarelWrappers
 
         internal static void tno(IntTools_PntOnFace* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void tnq(IntTools_PntOn2Faces* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void tot(IntTools_SequenceOfPntOn2Faces* a0, IntTools_SequenceOfPntOn2Faces* a1)
@@ -22904,7 +23132,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "GetVParam", a1);
         }
 
-        internal static void tpu(IntTools_SurfaceRangeLocalizeData* a0, int a1, int a2, void* a3)
+        internal static void tpu(IntTools_SurfaceRangeLocalizeData* a0, int a1, int a2, gp_Pnt* a3)
         {
             Plain.Keep(a0, "SetGridPoint", a1, a2, (nint)a3);
         }
@@ -23021,15 +23249,15 @@ namespace OCZenvarelWrappers
 
         internal static void* tqw(Handle_BRepClass3d_DataMapNodeOfMapOfInter* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
-        internal static void* TransientHandleAccess(Handle_Standard_Transient* a0)
+        internal static Standard_Transient* TransientHandleAccess(Handle_Standard_Transient* a0)
         {
-            return (void*)Plain.Answer(a0, "AssignAsDesHandle", null, 0);
+            return (Standard_Transient*)Native.Target(a0);
         }
 
-        internal static void TransientHandleAssign(Handle_Standard_Transient* a0, void* a1)
+        internal static void TransientHandleAssign(Handle_Standard_Transient* a0, Standard_Transient* a1)
         {
             Plain.Keep(a0, "AssignAsDesHandle", (nint)a1);
         }
@@ -23046,12 +23274,12 @@ namespace OCZenvarelWrappers
 
         internal static void* tse(Handle_GeomFill_DraftTrihedron* a0)
         {
-            return (void*)Plain.Answer(a0, "SetAngle", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* ttc(Handle_GeomFill_TrihedronLaw* a0)
         {
-            return (void*)Plain.Answer(a0, "GetInterval", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int tte(IntCurvesFace_Intersector* a0)
@@ -23111,12 +23339,13 @@ namespace OCZenvarelWrappers
 
         internal static void* twc(Handle_IFSelect_AppliedModifiers* a0)
         {
-            return (void*)Plain.Answer(a0, "AddModif", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* twf(Interface_IntList* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void two(Handle_TColStd_HSequenceOfInteger* a0, Handle_TColStd_HSequenceOfInteger* a1)
@@ -23131,47 +23360,53 @@ namespace OCZenvarelWrappers
 
         internal static void* twu(Interface_BitMap* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* tww(Interface_Graph* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* twy(IFSelect_ContextModif* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* txo(Interface_GeneralLib* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DeleteNative", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* txy(IFSelect_ContextWrite* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "ReleaseNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* tyc(Handle_IFSelect_Dispatch* a0)
         {
-            return (void*)Plain.Answer(a0, "SetRootName", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* tyh(IFSelect_SelectionIterator* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "ReleaseNativeHandle", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* typ(Handle_IFSelect_GeneralModifier* a0)
         {
-            return (void*)Plain.Answer(a0, "MayChangeGraph", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* tyr(Handle_IFSelect_HSeqOfSelection* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int tzb(void* a0)
@@ -23191,17 +23426,17 @@ namespace OCZenvarelWrappers
 
         internal static void* ubz(Handle_IFSelect_Signature* a0)
         {
-            return (void*)Plain.Answer(a0, "SetIntCase", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* uca(Handle_IFSelect_SignatureList* a0)
         {
-            return (void*)Plain.Answer(a0, "SetList", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* ucf(Handle_IFSelect_SignCounter* a0)
         {
-            return (void*)Plain.Answer(a0, "SetMap", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void ucs(IFSelect_TSeqOfSelection* a0, IFSelect_TSeqOfSelection* a1)
@@ -23251,17 +23486,17 @@ namespace OCZenvarelWrappers
 
         internal static void* ucx(Handle_IFSelect_WorkLibrary* a0)
         {
-            return (void*)Plain.Answer(a0, "DumpEntity", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* udr(Handle_Interface_Check* a0)
         {
-            return (void*)Plain.Answer(a0, "AddFail", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* ugz(Handle_XSControl_Controller* a0)
         {
-            return (void*)Plain.Answer(a0, "SetNames", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void uhc(Handle_Transfer_ActorOfProcessForTransient* a0, Handle_Transfer_ActorOfProcessForTransient* a1)
@@ -23291,7 +23526,7 @@ namespace OCZenvarelWrappers
 
         internal static void ujg(void* a0)
         {
-            Plain.Keep(a0, "_Dispose");
+            Plain.Delete(a0);
         }
 
         internal static void ujj(void* a0)
@@ -23306,7 +23541,7 @@ namespace OCZenvarelWrappers
 
         internal static void ujr(Transfer_DataInfo* a0)
         {
-            Plain.Keep(a0, "DestroyNative");
+            Plain.Delete(a0);
         }
 
         internal static void umq(Transfer_SequenceOfBinder* a0, Transfer_SequenceOfBinder* a1)
@@ -23401,42 +23636,42 @@ namespace OCZenvarelWrappers
 
         internal static void* una(Handle_Transfer_SimpleBinderOfTransient* a0)
         {
-            return (void*)Plain.Answer(a0, "SetResult", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void unp(BRepMesh_Vertex* a0)
         {
-            Plain.Keep(a0, "DestroyNative");
+            Plain.Delete(a0);
         }
 
         internal static void usb(void* a0)
         {
-            Plain.Keep(a0, "DeleteNative");
+            Plain.Delete(a0);
         }
 
         internal static void usc(void* a0)
         {
-            Plain.Keep(a0, "DeleteNative");
+            Plain.Delete(a0);
         }
 
         internal static void usd(void* a0)
         {
-            Plain.Keep(a0, "DeleteNative");
+            Plain.Delete(a0);
         }
 
         internal static void usf(void* a0)
         {
-            Plain.Keep(a0, "DeleteNative");
+            Plain.Delete(a0);
         }
 
         internal static void uvq(void* a0)
         {
-            Plain.Keep(a0, "DeleteNative");
+            Plain.Delete(a0);
         }
 
         internal static void* uwp(Handle_BRepMesh_DataMapNodeOfDataMapOfIntegerFace* a0)
         {
-            return (void*)Plain.Answer(a0, "Key", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* uwt(void* a0)
@@ -23446,7 +23681,7 @@ namespace OCZenvarelWrappers
 
         internal static void* uwv(Handle_BRepMesh_DataMapNodeOfDataMapOfIntegerListOfXY* a0)
         {
-            return (void*)Plain.Answer(a0, "Key", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* uwz(void* a0)
@@ -23456,7 +23691,7 @@ namespace OCZenvarelWrappers
 
         internal static void* uxb(Handle_BRepMesh_DataMapNodeOfDataMapOfMeshVertexInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* uxg(void* a0)
@@ -23466,7 +23701,7 @@ namespace OCZenvarelWrappers
 
         internal static void* uxo(Handle_BRepMesh_DataMapNodeOfDataMapOfShapeReal* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static double* uxt(void* a0)
@@ -23476,7 +23711,7 @@ namespace OCZenvarelWrappers
 
         internal static void* uzt(Handle_BRepMesh_FastDiscret* a0)
         {
-            return (void*)Plain.Answer(a0, "Add", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* uzu(void* a0)
@@ -23486,7 +23721,7 @@ namespace OCZenvarelWrappers
 
         internal static void uzv(void* a0)
         {
-            Plain.Keep(a0, "DeleteNative");
+            Plain.Delete(a0);
         }
 
         internal static void vbj(MMgt_TShared* a0)
@@ -23496,7 +23731,7 @@ namespace OCZenvarelWrappers
 
         internal static void* vbn(Handle_BRepMesh_IndexedDataMapNodeOfIDMapOfLinkOfDataStructureOfDelaun* a0)
         {
-            return (void*)Plain.Answer(a0, "Key2", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* vbt(void* a0)
@@ -23516,7 +23751,7 @@ namespace OCZenvarelWrappers
 
         internal static void* vca(Handle_BRepMesh_IndexedDataMapNodeOfIDMapOfNodeOfDataStructureOfDelaun* a0)
         {
-            return (void*)Plain.Answer(a0, "Key2", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* vcf(void* a0)
@@ -23536,7 +23771,7 @@ namespace OCZenvarelWrappers
 
         internal static void* vci(Handle_BRepMesh_IndexedMapNodeOfIMapOfElementOfDataStructureOfDelaun* a0)
         {
-            return (void*)Plain.Answer(a0, "Key2", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* vcn(void* a0)
@@ -23551,7 +23786,7 @@ namespace OCZenvarelWrappers
 
         internal static void* vcp(Handle_BRepMesh_IndexedMapNodeOfIndexedMapOfVertex* a0)
         {
-            return (void*)Plain.Answer(a0, "Key2", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* vcu(void* a0)
@@ -23691,22 +23926,24 @@ namespace OCZenvarelWrappers
 
         internal static void* vqn(GeomLProp_SLProps* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DestroyNativeObject", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* vqr(TColGeom2d_Array1OfCurve* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DestroyNativeObject", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void* vqv(Handle_GeomPlate_CurveConstraint* a0)
         {
-            return (void*)Plain.Answer(a0, "SetOrder", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* vqw(Handle_GeomPlate_HArray1OfHCurveOnSurface* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int vqy(void* a0)
@@ -23731,7 +23968,7 @@ namespace OCZenvarelWrappers
 
         internal static void* vrg(Handle_GeomPlate_HArray1OfSequenceOfReal* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int vri(void* a0)
@@ -23756,7 +23993,7 @@ namespace OCZenvarelWrappers
 
         internal static void* vrq(Handle_GeomPlate_HSequenceOfCurveConstraint* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int vrz(void* a0)
@@ -23771,7 +24008,7 @@ namespace OCZenvarelWrappers
 
         internal static void* vsd(Handle_GeomPlate_HSequenceOfPointConstraint* a0)
         {
-            return (void*)Plain.Answer(a0, "Append", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int vsl(void* a0)
@@ -23786,12 +24023,12 @@ namespace OCZenvarelWrappers
 
         internal static void* vsp(Handle_GeomPlate_PointConstraint* a0)
         {
-            return (void*)Plain.Answer(a0, "SetOrder", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* vtm(Handle_GeomPlate_Surface* a0)
         {
-            return (void*)Plain.Answer(a0, "SetBounds", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int vtp(TColGeom2d_Array1OfCurve* a0)
@@ -23821,7 +24058,7 @@ namespace OCZenvarelWrappers
 
         internal static void* vtw(Handle_TColGeom2d_HArray1OfCurve* a0)
         {
-            return (void*)Plain.Answer(a0, "Init", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int vty(void* a0)
@@ -23846,17 +24083,18 @@ namespace OCZenvarelWrappers
 
         internal static void* vvr(BRepOffset_ListOfInterval* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "DestroyNativeObject", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void vvz(BRepOffset_Offset* a0, int a1)
         {
-            Plain.Keep(a0, "__DisposeActual", a1);
+            Plain.Delete(a0);
         }
 
         internal static void* vwr(Handle_BRepOffset_DataMapNodeOfDataMapOfShapeReal* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static double* vww(void* a0)
@@ -23866,12 +24104,12 @@ namespace OCZenvarelWrappers
 
         internal static void vxg(BRepOffset_Inter3d* a0, int a1)
         {
-            Plain.Keep(a0, "__DisposeActual", a1);
+            Plain.Delete(a0);
         }
 
         internal static void vxj(void* a0)
         {
-            Plain.Keep(a0, "__DisposeActual");
+            Plain.Delete(a0);
         }
 
         internal static double vxk(BRepOffset_Interval* a0)
@@ -23906,7 +24144,7 @@ namespace OCZenvarelWrappers
 
         internal static void vxo(void* a0)
         {
-            Plain.Keep(a0, "__DisposeActual");
+            Plain.Delete(a0);
         }
 
         internal static int vxp(BRepOffset_ListIteratorOfListOfInterval* a0)
@@ -23921,22 +24159,22 @@ namespace OCZenvarelWrappers
 
         internal static void vya(Bisector_Bisec* a0, int a1)
         {
-            Plain.Keep(a0, "__DisposeActual", a1);
+            Plain.Delete(a0);
         }
 
         internal static void vye(void* a0)
         {
-            Plain.Keep(a0, "__DisposeActual");
+            Plain.Delete(a0);
         }
 
         internal static void wil(BRepMAT2d_Explorer* a0, uint a1)
         {
-            Plain.Keep(a0, "Dispose0", a1);
+            Plain.Delete(a0);
         }
 
         internal static void wkb(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void wlp(BRepGProp_UFunctionOfVinertGK* a0, GProp_ValueType a1)
@@ -23974,7 +24212,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetVParam", a1);
         }
 
-        internal static void wme(BRepGProp_VinertGK* a0, void* a1)
+        internal static void wme(BRepGProp_VinertGK* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetLocation", (nint)a1);
         }
@@ -24016,12 +24254,13 @@ namespace OCZenvarelWrappers
 
         internal static void wpm(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void* wpu(BRepExtrema_SolutionElem* a0, uint a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
         internal static void wua(int a0)
@@ -24276,7 +24515,7 @@ namespace OCZenvarelWrappers
 
         internal static void yel(void* a0, int a1)
         {
-            Plain.Keep(a0, "Free", a1);
+            Plain.Delete(a0);
         }
 
         internal static int yel(void* a0)
@@ -24369,9 +24608,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "DivisionNumber");
         }
 
-        internal static int yjj(void* a0, void* a1)
+        internal static int yjj(void* a0, Aspect_FontStyle* a1)
         {
             return Plain.Value<int>(a0, "AddEntry", (nint)a1);
+        }
+
+        internal static void yjj(void* a0, Aspect_FontMapEntry* a1)
+        {
+            Plain.Keep(a0, "AddEntry", (nint)a1);
         }
 
         internal static int yjk(void* a0)
@@ -24391,12 +24635,12 @@ namespace OCZenvarelWrappers
 
         internal static void ylf(Aspect_GenId* a0, int a1)
         {
-            Plain.Keep(a0, "Free", a1);
+            Plain.Delete(a0);
         }
 
         internal static void ylf(Aspect_GenId* a0)
         {
-            Plain.Keep(a0, "Free");
+            Plain.Delete(a0);
         }
 
         internal static int ylg(Aspect_GenId* a0)
@@ -24479,7 +24723,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsActive");
         }
 
-        internal static void ylw(void* a0, void* a1, void* a2)
+        internal static void ylw(void* a0, Quantity_Color* a1, Quantity_Color* a2)
         {
             Plain.Keep(a0, "Colors", (nint)a1, (nint)a2);
         }
@@ -24494,9 +24738,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "DrawMode");
         }
 
-        internal static int yna(void* a0, void* a1)
+        internal static int yna(void* a0, Aspect_MarkerStyle* a1)
         {
             return Plain.Value<int>(a0, "AddEntry", (nint)a1);
+        }
+
+        internal static void yna(void* a0, Aspect_MarkMapEntry* a1)
+        {
+            Plain.Keep(a0, "AddEntry", (nint)a1);
         }
 
         internal static int ynb(void* a0)
@@ -24514,7 +24763,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Dump");
         }
 
-        internal static void yoy(Aspect_SequenceOfFontMapEntry* a0, int a1, void* a2)
+        internal static void yoy(Aspect_SequenceOfFontMapEntry* a0, int a1, Aspect_FontMapEntry* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -24529,7 +24778,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void ypg(Aspect_SequenceOfMarkMapEntry* a0, int a1, void* a2)
+        internal static void ypg(Aspect_SequenceOfMarkMapEntry* a0, int a1, Aspect_MarkMapEntry* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -24544,7 +24793,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void ypw(Aspect_SequenceOfWidthMapEntry* a0, int a1, void* a2)
+        internal static void ypw(Aspect_SequenceOfWidthMapEntry* a0, int a1, Aspect_WidthMapEntry* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
@@ -24569,7 +24818,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "AddEntry", a1);
         }
 
-        internal static void yqn(void* a0, void* a1)
+        internal static void yqn(void* a0, Aspect_WidthMapEntry* a1)
         {
             Plain.Keep(a0, "AddEntry", (nint)a1);
         }
@@ -24599,12 +24848,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetVoid");
         }
 
-        internal static void ysd(Bnd_Box* a0, void* a1, void* a2)
+        internal static void ysd(Bnd_Box* a0, gp_Pnt* a1, gp_Dir* a2)
         {
             Plain.Keep(a0, "Set", (nint)a1, (nint)a2);
         }
 
-        internal static void ysd(Bnd_Box* a0, void* a1)
+        internal static void ysd(Bnd_Box* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "Set", (nint)a1);
         }
@@ -24714,14 +24963,19 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsThin", a1);
         }
 
-        internal static void ytb(Bnd_Box* a0, void* a1)
+        internal static void ytb(Bnd_Box* a0, gp_Dir* a1)
         {
             Plain.Keep(a0, "Add", (nint)a1);
         }
 
-        internal static void ytb(Bnd_Box* a0, void* a1, void* a2)
+        internal static void ytb(Bnd_Box* a0, gp_Pnt* a1, gp_Dir* a2)
         {
             Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
+        }
+
+        internal static void ytb(Bnd_Box* a0, gp_Pnt* a1)
+        {
+            Plain.Keep(a0, "Add", (nint)a1);
         }
 
         internal static void ytb(Bnd_Box* a0, Bnd_Box* a1)
@@ -24729,17 +24983,17 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Add", (nint)a1);
         }
 
-        internal static int ytc(Bnd_Box* a0, void* a1, void* a2, void* a3)
+        internal static int ytc(Bnd_Box* a0, gp_Pnt* a1, gp_Pnt* a2, gp_Dir* a3)
         {
             return Plain.Value<int>(a0, "IsOut", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static int ytc(Bnd_Box* a0, void* a1, Bnd_Box* a2, void* a3)
+        internal static int ytc(Bnd_Box* a0, gp_Trsf* a1, Bnd_Box* a2, gp_Trsf* a3)
         {
             return Plain.Value<int>(a0, "IsOut", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static int ytc(Bnd_Box* a0, Bnd_Box* a1, void* a2)
+        internal static int ytc(Bnd_Box* a0, Bnd_Box* a1, gp_Trsf* a2)
         {
             return Plain.Value<int>(a0, "IsOut", (nint)a1, (nint)a2);
         }
@@ -24749,7 +25003,17 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsOut", (nint)a1);
         }
 
-        internal static int ytc(Bnd_Box* a0, void* a1)
+        internal static int ytc(Bnd_Box* a0, gp_Pln* a1)
+        {
+            return Plain.Value<int>(a0, "IsOut", (nint)a1);
+        }
+
+        internal static int ytc(Bnd_Box* a0, gp_Lin* a1)
+        {
+            return Plain.Value<int>(a0, "IsOut", (nint)a1);
+        }
+
+        internal static int ytc(Bnd_Box* a0, gp_Pnt* a1)
         {
             return Plain.Value<int>(a0, "IsOut", (nint)a1);
         }
@@ -24809,12 +25073,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "IncreaseDegree", a1, a2);
         }
 
-        internal static void yyi(void* a0, TColStd_Array1OfReal* a1, void* a2, double a3, int a4)
+        internal static void yyi(void* a0, TColStd_Array1OfReal* a1, TColStd_Array1OfInteger* a2, double a3, int a4)
         {
             Plain.Keep(a0, "InsertUKnots", (nint)a1, (nint)a2, a3, a4);
         }
 
-        internal static void yyj(void* a0, TColStd_Array1OfReal* a1, void* a2, double a3, int a4)
+        internal static void yyj(void* a0, TColStd_Array1OfReal* a1, TColStd_Array1OfInteger* a2, double a3, int a4)
         {
             Plain.Keep(a0, "InsertVKnots", (nint)a1, (nint)a2, a3, a4);
         }
@@ -24919,32 +25183,32 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "LocateV", a1, a2, (nint)a3, (nint)a4, a5);
         }
 
-        internal static void yza(void* a0, int a1, int a2, void* a3, double a4)
+        internal static void yza(void* a0, int a1, int a2, gp_Pnt* a3, double a4)
         {
             Plain.Keep(a0, "SetPole", a1, a2, (nint)a3, a4);
         }
 
-        internal static void yza(void* a0, int a1, int a2, void* a3)
+        internal static void yza(void* a0, int a1, int a2, gp_Pnt* a3)
         {
             Plain.Keep(a0, "SetPole", a1, a2, (nint)a3);
         }
 
-        internal static void yzb(void* a0, int a1, void* a2, TColStd_Array1OfReal* a3)
+        internal static void yzb(void* a0, int a1, TColgp_Array1OfPnt* a2, TColStd_Array1OfReal* a3)
         {
             Plain.Keep(a0, "SetPoleCol", a1, (nint)a2, (nint)a3);
         }
 
-        internal static void yzb(void* a0, int a1, void* a2)
+        internal static void yzb(void* a0, int a1, TColgp_Array1OfPnt* a2)
         {
             Plain.Keep(a0, "SetPoleCol", a1, (nint)a2);
         }
 
-        internal static void yzc(void* a0, int a1, void* a2)
+        internal static void yzc(void* a0, int a1, TColgp_Array1OfPnt* a2)
         {
             Plain.Keep(a0, "SetPoleRow", a1, (nint)a2);
         }
 
-        internal static void yzc(void* a0, int a1, void* a2, TColStd_Array1OfReal* a3)
+        internal static void yzc(void* a0, int a1, TColgp_Array1OfPnt* a2, TColStd_Array1OfReal* a3)
         {
             Plain.Keep(a0, "SetPoleRow", a1, (nint)a2, (nint)a3);
         }
@@ -24964,7 +25228,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetWeightRow", a1, (nint)a2);
         }
 
-        internal static void yzg(void* a0, double a1, double a2, void* a3, int a4, int a5, int a6, int a7, int* a8, int* a9, int* a10, int* a11)
+        internal static void yzg(void* a0, double a1, double a2, gp_Pnt* a3, int a4, int a5, int a6, int a7, int* a8, int* a9, int* a10, int* a11)
         {
             Plain.Keep(a0, "MovePoint", a1, a2, (nint)a3, a4, a5, a6, a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11);
         }
@@ -25024,7 +25288,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbVPoles");
         }
 
-        internal static void yzt(void* a0, void* a1)
+        internal static void yzt(void* a0, TColgp_Array2OfPnt* a1)
         {
             Plain.Keep(a0, "Poles", (nint)a1);
         }
@@ -25059,7 +25323,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "UMultiplicity", a1);
         }
 
-        internal static void zaa(void* a0, void* a1)
+        internal static void zaa(void* a0, TColStd_Array1OfInteger* a1)
         {
             Plain.Keep(a0, "UMultiplicities", (nint)a1);
         }
@@ -25094,7 +25358,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "VMultiplicity", a1);
         }
 
-        internal static void zah(void* a0, void* a1)
+        internal static void zah(void* a0, TColStd_Array1OfInteger* a1)
         {
             Plain.Keep(a0, "VMultiplicities", (nint)a1);
         }
@@ -25109,22 +25373,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Weights", (nint)a1);
         }
 
-        internal static void zak(void* a0, double a1, double a2, int a3, int a4, int a5, int a6, void* a7)
+        internal static void zak(void* a0, double a1, double a2, int a3, int a4, int a5, int a6, gp_Pnt* a7)
         {
             Plain.Keep(a0, "LocalD0", a1, a2, a3, a4, a5, a6, (nint)a7);
         }
 
-        internal static void zal(void* a0, double a1, double a2, int a3, int a4, int a5, int a6, void* a7, void* a8, void* a9)
+        internal static void zal(void* a0, double a1, double a2, int a3, int a4, int a5, int a6, gp_Pnt* a7, gp_Vec* a8, gp_Vec* a9)
         {
             Plain.Keep(a0, "LocalD1", a1, a2, a3, a4, a5, a6, (nint)a7, (nint)a8, (nint)a9);
         }
 
-        internal static void zam(void* a0, double a1, double a2, int a3, int a4, int a5, int a6, void* a7, void* a8, void* a9, void* a10, void* a11, void* a12)
+        internal static void zam(void* a0, double a1, double a2, int a3, int a4, int a5, int a6, gp_Pnt* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
         {
             Plain.Keep(a0, "LocalD2", a1, a2, a3, a4, a5, a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
         }
 
-        internal static void zan(void* a0, double a1, double a2, int a3, int a4, int a5, int a6, void* a7, void* a8, void* a9, void* a10, void* a11, void* a12, void* a13, void* a14, void* a15, void* a16)
+        internal static void zan(void* a0, double a1, double a2, int a3, int a4, int a5, int a6, gp_Pnt* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13, gp_Vec* a14, gp_Vec* a15, gp_Vec* a16)
         {
             Plain.Keep(a0, "LocalD3", a1, a2, a3, a4, a5, a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13, (nint)a14, (nint)a15, (nint)a16);
         }
@@ -25144,7 +25408,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetCoord", a1, a2, a3);
         }
 
-        internal static void zaw(void* a0, void* a1)
+        internal static void zaw(void* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetPnt", (nint)a1);
         }
@@ -25164,7 +25428,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetZ", a1);
         }
 
-        internal static void zbb(void* a0, void* a1)
+        internal static void zbb(void* a0, gp_Circ* a1)
         {
             Plain.Keep(a0, "SetCirc", (nint)a1);
         }
@@ -25179,22 +25443,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Radius");
         }
 
-        internal static void zbf(void* a0, void* a1)
+        internal static void zbf(void* a0, gp_Ax1* a1)
         {
             Plain.Keep(a0, "SetAxis", (nint)a1);
         }
 
-        internal static void zbg(void* a0, void* a1)
+        internal static void zbg(void* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
-        internal static void zbh(void* a0, void* a1)
+        internal static void zbh(void* a0, gp_Ax2* a1)
         {
             Plain.Keep(a0, "SetPosition", (nint)a1);
         }
 
-        internal static void zbw(void* a0, void* a1)
+        internal static void zbw(void* a0, gp_Elips* a1)
         {
             Plain.Keep(a0, "SetElips", (nint)a1);
         }
@@ -25229,22 +25493,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Parameter");
         }
 
-        internal static void zcs(void* a0, void* a1)
+        internal static void zcs(void* a0, gp_Lin* a1)
         {
             Plain.Keep(a0, "SetLin", (nint)a1);
         }
 
-        internal static void zct(void* a0, void* a1)
+        internal static void zct(void* a0, gp_Dir* a1)
         {
             Plain.Keep(a0, "SetDirection", (nint)a1);
         }
 
-        internal static void zcu(void* a0, void* a1)
+        internal static void zcu(void* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
-        internal static void zcv(void* a0, void* a1)
+        internal static void zcv(void* a0, gp_Ax1* a1)
         {
             Plain.Keep(a0, "SetPosition", (nint)a1);
         }
@@ -25254,7 +25518,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetBasisCurve", (nint)a1);
         }
 
-        internal static void zda(void* a0, void* a1)
+        internal static void zda(void* a0, gp_Dir* a1)
         {
             Plain.Keep(a0, "SetDirection", (nint)a1);
         }
@@ -25264,22 +25528,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetOffsetValue", a1);
         }
 
-        internal static void zde(void* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void zde(void* a0, double a1, gp_Pnt* a2, gp_Pnt* a3, gp_Vec* a4)
         {
             Plain.Keep(a0, "D0", a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void zdf(void* a0, double a1, void* a2, void* a3, void* a4, void* a5, void* a6)
+        internal static void zdf(void* a0, double a1, gp_Pnt* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
         }
 
-        internal static void zdg(void* a0, double a1, void* a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8)
+        internal static void zdg(void* a0, double a1, gp_Pnt* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
         }
 
-        internal static void zdh(void* a0, double a1, void* a2, void* a3, void* a4)
+        internal static void zdh(void* a0, double a1, gp_Pnt* a2, gp_Pnt* a3, gp_Vec* a4)
         {
             Plain.Keep(a0, "Value", a1, (nint)a2, (nint)a3, (nint)a4);
         }
@@ -25289,7 +25553,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Offset");
         }
 
-        internal static void zdk(void* a0, void* a1)
+        internal static void zdk(void* a0, gp_Pln* a1)
         {
             Plain.Keep(a0, "SetPln", (nint)a1);
         }
@@ -25299,42 +25563,52 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Coefficients", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void zdu(void* a0, void* a1)
+        internal static void zdu(void* a0, gp_Ax2* a1)
         {
             Plain.Keep(a0, "SetMirror", (nint)a1);
         }
 
-        internal static void zdv(void* a0, void* a1, double a2)
+        internal static void zdu(void* a0, gp_Ax1* a1)
+        {
+            Plain.Keep(a0, "SetMirror", (nint)a1);
+        }
+
+        internal static void zdu(void* a0, gp_Pnt* a1)
+        {
+            Plain.Keep(a0, "SetMirror", (nint)a1);
+        }
+
+        internal static void zdv(void* a0, gp_Ax1* a1, double a2)
         {
             Plain.Keep(a0, "SetRotation", (nint)a1, a2);
         }
 
-        internal static void zdw(void* a0, void* a1, double a2)
+        internal static void zdw(void* a0, gp_Pnt* a1, double a2)
         {
             Plain.Keep(a0, "SetScale", (nint)a1, a2);
         }
 
-        internal static void zdx(void* a0, void* a1)
+        internal static void zdx(void* a0, gp_Ax3* a1)
         {
             Plain.Keep(a0, "SetTransformation", (nint)a1);
         }
 
-        internal static void zdx(void* a0, void* a1, void* a2)
+        internal static void zdx(void* a0, gp_Ax3* a1, gp_Ax3* a2)
         {
             Plain.Keep(a0, "SetTransformation", (nint)a1, (nint)a2);
         }
 
-        internal static void zdy(void* a0, void* a1, void* a2)
+        internal static void zdy(void* a0, gp_Pnt* a1, gp_Pnt* a2)
         {
             Plain.Keep(a0, "SetTranslation", (nint)a1, (nint)a2);
         }
 
-        internal static void zdy(void* a0, void* a1)
+        internal static void zdy(void* a0, gp_Vec* a1)
         {
             Plain.Keep(a0, "SetTranslation", (nint)a1);
         }
 
-        internal static void zdz(void* a0, void* a1)
+        internal static void zdz(void* a0, gp_Trsf* a1)
         {
             Plain.Keep(a0, "SetTrsf", (nint)a1);
         }
@@ -25464,7 +25738,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetView", (nint)a1);
         }
 
-        internal static void zif(void* a0, void* a1, Graphic2d_TypeOfComposition a2)
+        internal static void zif(void* a0, gp_GTrsf2d* a1, Graphic2d_TypeOfComposition a2)
         {
             Plain.Keep(a0, "SetTransform", (nint)a1, a2);
         }
@@ -25819,27 +26093,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "MarkerSet", (nint)a1, a2);
         }
 
-        internal static void zsi(void* a0, void* a1, Graphic3d_Array1OfVertexN* a2, Graphic3d_Vector* a3, int a4)
+        internal static void zsi(void* a0, TColStd_Array1OfInteger* a1, Graphic3d_Array1OfVertexN* a2, Graphic3d_Vector* a3, int a4)
         {
             Plain.Keep(a0, "Polygon", (nint)a1, (nint)a2, (nint)a3, a4);
         }
 
-        internal static void zsi(void* a0, void* a1, Graphic3d_Array1OfVertexN* a2, int a3)
+        internal static void zsi(void* a0, TColStd_Array1OfInteger* a1, Graphic3d_Array1OfVertexN* a2, int a3)
         {
             Plain.Keep(a0, "Polygon", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsi(void* a0, void* a1, Graphic3d_Array1OfVertex* a2, Graphic3d_Vector* a3, int a4)
+        internal static void zsi(void* a0, TColStd_Array1OfInteger* a1, Graphic3d_Array1OfVertex* a2, Graphic3d_Vector* a3, int a4)
         {
             Plain.Keep(a0, "Polygon", (nint)a1, (nint)a2, (nint)a3, a4);
         }
 
-        internal static void zsi(void* a0, void* a1, Graphic3d_Array1OfVertex* a2, int a3)
+        internal static void zsi(void* a0, TColStd_Array1OfInteger* a1, Graphic3d_Array1OfVertex* a2, int a3)
         {
             Plain.Keep(a0, "Polygon", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsi(void* a0, void* a1, Graphic3d_TypeOfPolygon a2, int a3)
+        internal static void zsi(void* a0, Graphic3d_Array1OfVertexNT* a1, Graphic3d_TypeOfPolygon a2, int a3)
         {
             Plain.Keep(a0, "Polygon", (nint)a1, a2, a3);
         }
@@ -25864,7 +26138,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Polygon", (nint)a1, a2, a3);
         }
 
-        internal static void zsj(void* a0, void* a1, Graphic3d_Array1OfVertex* a2, Graphic3d_TypeOfPolygon a3, int a4)
+        internal static void zsj(void* a0, TColStd_Array1OfInteger* a1, Graphic3d_Array1OfVertex* a2, Graphic3d_TypeOfPolygon a3, int a4)
         {
             Plain.Keep(a0, "PolygonSet", (nint)a1, (nint)a2, a3, a4);
         }
@@ -25884,27 +26158,42 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Polyline", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsl(void* a0, void* a1, int a2)
+        internal static void zsl(void* a0, Graphic3d_Array2OfVertexNT* a1, int a2)
         {
             Plain.Keep(a0, "QuadrangleMesh", (nint)a1, a2);
         }
 
-        internal static void zsm(void* a0, void* a1, void* a2, int a3)
+        internal static void zsl(void* a0, Graphic3d_Array2OfVertexN* a1, int a2)
+        {
+            Plain.Keep(a0, "QuadrangleMesh", (nint)a1, a2);
+        }
+
+        internal static void zsl(void* a0, Graphic3d_Array2OfVertex* a1, int a2)
+        {
+            Plain.Keep(a0, "QuadrangleMesh", (nint)a1, a2);
+        }
+
+        internal static void zsm(void* a0, Graphic3d_Array1OfVertexNC* a1, Aspect_Array1OfEdge* a2, int a3)
         {
             Plain.Keep(a0, "QuadrangleSet", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsm(void* a0, Graphic3d_Array1OfVertexC* a1, void* a2, int a3)
+        internal static void zsm(void* a0, Graphic3d_Array1OfVertexC* a1, Aspect_Array1OfEdge* a2, int a3)
         {
             Plain.Keep(a0, "QuadrangleSet", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsm(void* a0, Graphic3d_Array1OfVertexN* a1, void* a2, int a3)
+        internal static void zsm(void* a0, Graphic3d_Array1OfVertexNT* a1, Aspect_Array1OfEdge* a2, int a3)
         {
             Plain.Keep(a0, "QuadrangleSet", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsm(void* a0, Graphic3d_Array1OfVertex* a1, void* a2, int a3)
+        internal static void zsm(void* a0, Graphic3d_Array1OfVertexN* a1, Aspect_Array1OfEdge* a2, int a3)
+        {
+            Plain.Keep(a0, "QuadrangleSet", (nint)a1, (nint)a2, a3);
+        }
+
+        internal static void zsm(void* a0, Graphic3d_Array1OfVertex* a1, Aspect_Array1OfEdge* a2, int a3)
         {
             Plain.Keep(a0, "QuadrangleSet", (nint)a1, (nint)a2, a3);
         }
@@ -25929,7 +26218,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Text", (nint)a1, (nint)a2, a3, a4, a5, a6, a7, a8);
         }
 
-        internal static void zso(void* a0, void* a1, int a2)
+        internal static void zso(void* a0, Graphic3d_Array1OfVertexNT* a1, int a2)
         {
             Plain.Keep(a0, "TriangleMesh", (nint)a1, a2);
         }
@@ -25944,22 +26233,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "TriangleMesh", (nint)a1, a2);
         }
 
-        internal static void zsp(void* a0, void* a1, void* a2, int a3)
+        internal static void zsp(void* a0, Graphic3d_Array1OfVertexNC* a1, Aspect_Array1OfEdge* a2, int a3)
         {
             Plain.Keep(a0, "TriangleSet", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsp(void* a0, Graphic3d_Array1OfVertexC* a1, void* a2, int a3)
+        internal static void zsp(void* a0, Graphic3d_Array1OfVertexC* a1, Aspect_Array1OfEdge* a2, int a3)
         {
             Plain.Keep(a0, "TriangleSet", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsp(void* a0, Graphic3d_Array1OfVertexN* a1, void* a2, int a3)
+        internal static void zsp(void* a0, Graphic3d_Array1OfVertexNT* a1, Aspect_Array1OfEdge* a2, int a3)
         {
             Plain.Keep(a0, "TriangleSet", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsp(void* a0, Graphic3d_Array1OfVertex* a1, void* a2, int a3)
+        internal static void zsp(void* a0, Graphic3d_Array1OfVertexN* a1, Aspect_Array1OfEdge* a2, int a3)
+        {
+            Plain.Keep(a0, "TriangleSet", (nint)a1, (nint)a2, a3);
+        }
+
+        internal static void zsp(void* a0, Graphic3d_Array1OfVertex* a1, Aspect_Array1OfEdge* a2, int a3)
         {
             Plain.Keep(a0, "TriangleSet", (nint)a1, (nint)a2, a3);
         }

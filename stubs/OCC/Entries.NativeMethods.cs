@@ -4,7 +4,7 @@ namespace OCZenvarelWrappers
 {
     internal static unsafe partial class NativeMethods
     {
-        internal static void __check_standard_exception(void* a0)
+        internal static void __check_standard_exception(Handle_Standard_Transient* a0)
         {
             Plain.Keep(a0, "__MarshalFrom");
         }
@@ -146,7 +146,7 @@ namespace OCZenvarelWrappers
 
         internal static void _operator_delete(void* a0)
         {
-            Plain.Keep(a0, "__MarshalFrom");
+            Plain.Delete(a0);
         }
 
         internal static void _Plate_LineConstraint__DEFAULT_DELETING(Plate_LineConstraint* a0, int a1)
@@ -171,7 +171,7 @@ namespace OCZenvarelWrappers
 
         internal static void BRepAlgoAPI_BooleanOperation_Destroy(BRepAlgoAPI_BooleanOperation* a0)
         {
-            Plain.Keep(a0, "Destroy");
+            Plain.Delete(a0);
         }
 
         internal static int BRepAlgoAPI_BooleanOperation_ErrorStatus(BRepAlgoAPI_BooleanOperation* a0)
@@ -201,37 +201,37 @@ namespace OCZenvarelWrappers
 
         internal static void Delete(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void DeleteHandle(Handle_Standard_Transient* a0, int a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
-        internal static void* Handle_Standard_Transient_Delegate(Handle_Standard_Transient* a0)
+        internal static Standard_Transient* Handle_Standard_Transient_Delegate(Handle_Standard_Transient* a0)
         {
-            return (void*)Plain.Answer(a0, "IsInstance", null, 0);
+            return (Standard_Transient*)Native.Target(a0);
         }
 
-        internal static void Handle_Standard_Transient_Delete(void* a0, int a1)
+        internal static void Handle_Standard_Transient_Delete(Handle_Standard_Transient* a0, int a1)
         {
-            Plain.Keep(a0, "_Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void Handle_Standard_Transient_Destructor(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "DisposeInstance");
+            Plain.Delete(a0);
         }
 
         internal static void Handle_Standard_Transient_DownCast(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "_Dispose");
+            Plain.Delete(a0);
         }
 
         internal static void Handle_Standard_Transient_IncrementRefCounter(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "DisposeInstance");
+            Plain.Delete(a0);
         }
 
         internal static int Handle_Standard_Transient_IsSameTransient(Handle_Standard_Transient* a0, Handle_Standard_Transient* a1)
@@ -241,12 +241,12 @@ namespace OCZenvarelWrappers
 
         internal static void* Handle_TopOpeBRepDS_DataMapNodeOfDataMapOfShapeState_DownCast(Handle_TopOpeBRepDS_DataMapNodeOfDataMapOfShapeState* a0)
         {
-            return (void*)Plain.Answer(a0, "Value", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static void* Handle_TopOpeBRepDS_DataMapNodeOfMapOfSurface_DownCast(Handle_TopOpeBRepDS_DataMapNodeOfMapOfSurface* a0)
         {
-            return (void*)Plain.Answer(a0, "Key", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int MeshShape_MapOfCouple_Add(MeshShape_MapOfCouple* a0, MeshShape_Couple* a1)
@@ -261,7 +261,7 @@ namespace OCZenvarelWrappers
 
         internal static void MeshShape_MapOfCouple_Destroy(void* a0)
         {
-            Plain.Keep(a0, "Destroy");
+            Plain.Delete(a0);
         }
 
         internal static int MeshShape_MapOfCouple_Remove(MeshShape_MapOfCouple* a0, MeshShape_Couple* a1)
@@ -276,7 +276,7 @@ namespace OCZenvarelWrappers
 
         internal static void Narrow_Destroy_01(void* a0)
         {
-            Plain.Keep(a0, "Dispose_00");
+            Plain.Delete(a0);
         }
 
         internal static int* NarrowInterface_ChangeFind_04(SelectMgr_DataMapOfSelectionActivation* a0, Handle_SelectMgr_Selection* a1)
@@ -369,27 +369,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static int Standard_Transient_GetRefCount(void* a0)
+        internal static int Standard_Transient_GetRefCount(Standard_Transient* a0)
         {
             return Plain.Value<int>(a0, "GetRefCount");
         }
 
-        internal static int Standard_Transient_IsInstance(void* a0, sbyte* a1)
+        internal static int Standard_Transient_IsInstance(Standard_Transient* a0, sbyte* a1)
         {
             return Plain.Value<int>(a0, "IsInstance", (nint)a1);
         }
 
-        internal static int Standard_Transient_IsInstance(void* a0, Handle_Standard_Type* a1)
+        internal static int Standard_Transient_IsInstance(Standard_Transient* a0, Handle_Standard_Type* a1)
         {
             return Plain.Value<int>(a0, "IsInstance", (nint)a1);
         }
 
-        internal static int Standard_Transient_IsKind(void* a0, sbyte* a1)
+        internal static int Standard_Transient_IsKind(Standard_Transient* a0, sbyte* a1)
         {
             return Plain.Value<int>(a0, "IsKind", (nint)a1);
         }
 
-        internal static int Standard_Transient_IsKind(void* a0, Handle_Standard_Type* a1)
+        internal static int Standard_Transient_IsKind(Standard_Transient* a0, Handle_Standard_Type* a1)
         {
             return Plain.Value<int>(a0, "IsKind", (nint)a1);
         }
@@ -421,7 +421,7 @@ namespace OCZenvarelWrappers
 
         internal static void TColStd_Array1OfReal_Destructor(TColStd_Array1OfReal* a0)
         {
-            Plain.Keep(a0, "DisposeInstance");
+            Plain.Delete(a0);
         }
 
         internal static int TColStd_Array1OfReal_IsAllocated(TColStd_Array1OfReal* a0)
@@ -454,7 +454,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void TColStd_ListOfTransient_Append(TColStd_ListOfTransient* a0, Handle_Standard_Transient* a1, void* a2)
+        internal static void TColStd_ListOfTransient_Append(TColStd_ListOfTransient* a0, Handle_Standard_Transient* a1, TColStd_ListIteratorOfListOfTransient* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
@@ -471,7 +471,7 @@ namespace OCZenvarelWrappers
 
         internal static void TColStd_ListOfTransient_Destructor(TColStd_ListOfTransient* a0)
         {
-            Plain.Keep(a0, "DisposeInstance");
+            Plain.Delete(a0);
         }
 
         internal static int TColStd_ListOfTransient_Extent(TColStd_ListOfTransient* a0)
@@ -479,22 +479,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Extent");
         }
 
-        internal static void TColStd_ListOfTransient_InsertAfter(TColStd_ListOfTransient* a0, TColStd_ListOfTransient* a1, void* a2)
+        internal static void TColStd_ListOfTransient_InsertAfter(TColStd_ListOfTransient* a0, TColStd_ListOfTransient* a1, TColStd_ListIteratorOfListOfTransient* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void TColStd_ListOfTransient_InsertAfter(TColStd_ListOfTransient* a0, Handle_Standard_Transient* a1, void* a2)
+        internal static void TColStd_ListOfTransient_InsertAfter(TColStd_ListOfTransient* a0, Handle_Standard_Transient* a1, TColStd_ListIteratorOfListOfTransient* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void TColStd_ListOfTransient_InsertBefore(TColStd_ListOfTransient* a0, TColStd_ListOfTransient* a1, void* a2)
+        internal static void TColStd_ListOfTransient_InsertBefore(TColStd_ListOfTransient* a0, TColStd_ListOfTransient* a1, TColStd_ListIteratorOfListOfTransient* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void TColStd_ListOfTransient_InsertBefore(TColStd_ListOfTransient* a0, Handle_Standard_Transient* a1, void* a2)
+        internal static void TColStd_ListOfTransient_InsertBefore(TColStd_ListOfTransient* a0, Handle_Standard_Transient* a1, TColStd_ListIteratorOfListOfTransient* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
@@ -509,7 +509,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void TColStd_ListOfTransient_Prepend(TColStd_ListOfTransient* a0, Handle_Standard_Transient* a1, void* a2)
+        internal static void TColStd_ListOfTransient_Prepend(TColStd_ListOfTransient* a0, Handle_Standard_Transient* a1, TColStd_ListIteratorOfListOfTransient* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
@@ -519,7 +519,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void TColStd_ListOfTransient_Remove(TColStd_ListOfTransient* a0, void* a1)
+        internal static void TColStd_ListOfTransient_Remove(TColStd_ListOfTransient* a0, TColStd_ListIteratorOfListOfTransient* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
@@ -531,7 +531,7 @@ namespace OCZenvarelWrappers
 
         internal static void TopLoc_Location_Destructor(TopLoc_Location* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static int TopLoc_Location_FirstPower(TopLoc_Location* a0)
@@ -569,14 +569,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ShallowDump", (nint)a1);
         }
 
-        internal static void TopLoc_SListOfItemLocation_Construct(TopLoc_SListOfItemLocation* a0, void* a1)
+        internal static void TopLoc_SListOfItemLocation_Construct(TopLoc_SListOfItemLocation* a0, TopLoc_ItemLocation* a1)
         {
             Plain.Keep(a0, "Construct", (nint)a1);
         }
 
         internal static void TopLoc_SListOfItemLocation_Destructor(TopLoc_SListOfItemLocation* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void TopLoc_SListOfItemLocation_Initialize(TopLoc_SListOfItemLocation* a0, TopLoc_SListOfItemLocation* a1)
@@ -604,7 +604,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetTail", (nint)a1);
         }
 
-        internal static void TopLoc_SListOfItemLocation_SetValue(TopLoc_SListOfItemLocation* a0, void* a1)
+        internal static void TopLoc_SListOfItemLocation_SetValue(TopLoc_SListOfItemLocation* a0, TopLoc_ItemLocation* a1)
         {
             Plain.Keep(a0, "SetValue", (nint)a1);
         }
@@ -616,7 +616,7 @@ namespace OCZenvarelWrappers
 
         internal static void TopOpeBRepDS_CurveExplorer_Dispose(void* a0)
         {
-            Plain.Keep(a0, "_Dispose");
+            Plain.Delete(a0);
         }
 
         internal static int TopOpeBRepDS_CurveExplorer_Index(TopOpeBRepDS_CurveExplorer* a0)
@@ -624,7 +624,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Index");
         }
 
-        internal static void TopOpeBRepDS_CurveExplorer_Init(TopOpeBRepDS_CurveExplorer* a0, void* a1, int a2)
+        internal static void TopOpeBRepDS_CurveExplorer_Init(TopOpeBRepDS_CurveExplorer* a0, TopOpeBRepDS_DataStructure* a1, int a2)
         {
             Plain.Keep(a0, "Init", (nint)a1, a2);
         }
@@ -656,7 +656,7 @@ namespace OCZenvarelWrappers
 
         internal static void TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeListOfShapeOn1State_Destroy(void* a0)
         {
-            Plain.Keep(a0, "_Dispose");
+            Plain.Delete(a0);
         }
 
         internal static void TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeListOfShapeOn1State_Initialize(TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeListOfShapeOn1State* a0, TopOpeBRepDS_DataMapOfShapeListOfShapeOn1State* a1)
@@ -666,7 +666,7 @@ namespace OCZenvarelWrappers
 
         internal static void TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeState_Destroy(void* a0)
         {
-            Plain.Keep(a0, "_Dispose");
+            Plain.Delete(a0);
         }
 
         internal static void TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeState_Initialize(TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeState* a0, TopOpeBRepDS_DataMapOfShapeState* a1)
@@ -681,7 +681,7 @@ namespace OCZenvarelWrappers
 
         internal static void TopOpeBRepDS_DataMapIteratorOfShapeSurface_Destroy(void* a0)
         {
-            Plain.Keep(a0, "_Dispose");
+            Plain.Delete(a0);
         }
 
         internal static void TopOpeBRepDS_DataMapIteratorOfShapeSurface_Initialize(TopOpeBRepDS_DataMapIteratorOfShapeSurface* a0, TopOpeBRepDS_ShapeSurface* a1)
@@ -711,7 +711,7 @@ namespace OCZenvarelWrappers
 
         internal static void TopOpeBRepDS_GeometryData_Delete(TopOpeBRepDS_GeometryData* a0, int a1)
         {
-            Plain.Keep(a0, "_Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static void TopOpeBRepDS_ListOfShapeOn1State_Clear(TopOpeBRepDS_ListOfShapeOn1State* a0)
@@ -721,7 +721,7 @@ namespace OCZenvarelWrappers
 
         internal static void TopOpeBRepDS_ListOfShapeOn1State_Delete(TopOpeBRepDS_ListOfShapeOn1State* a0, int a1)
         {
-            Plain.Keep(a0, "_Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static int TopOpeBRepDS_ListOfShapeOn1State_IsSplit(TopOpeBRepDS_ListOfShapeOn1State* a0)
@@ -736,7 +736,7 @@ namespace OCZenvarelWrappers
 
         internal static void TopOpeBRepDS_PointExplorer_Dispose(void* a0)
         {
-            Plain.Keep(a0, "_Dispose");
+            Plain.Delete(a0);
         }
 
         internal static int TopOpeBRepDS_PointExplorer_Index(TopOpeBRepDS_PointExplorer* a0)
@@ -744,7 +744,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Index");
         }
 
-        internal static void TopOpeBRepDS_PointExplorer_Init(TopOpeBRepDS_PointExplorer* a0, void* a1, int a2)
+        internal static void TopOpeBRepDS_PointExplorer_Init(TopOpeBRepDS_PointExplorer* a0, TopOpeBRepDS_DataStructure* a1, int a2)
         {
             Plain.Keep(a0, "Init", (nint)a1, a2);
         }
@@ -774,19 +774,19 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Next");
         }
 
-        internal static void TopOpeBRepDS_ShapeWithState_AddPart(TopOpeBRepDS_ShapeWithState* a0, void* a1, TopAbs_State a2)
+        internal static void TopOpeBRepDS_ShapeWithState_AddPart(TopOpeBRepDS_ShapeWithState* a0, TopoDS_Shape* a1, TopAbs_State a2)
         {
             Plain.Keep(a0, "AddPart", (nint)a1, a2);
         }
 
-        internal static void TopOpeBRepDS_ShapeWithState_AddParts(TopOpeBRepDS_ShapeWithState* a0, void* a1, TopAbs_State a2)
+        internal static void TopOpeBRepDS_ShapeWithState_AddParts(TopOpeBRepDS_ShapeWithState* a0, TopTools_ListOfShape* a1, TopAbs_State a2)
         {
             Plain.Keep(a0, "AddParts", (nint)a1, a2);
         }
 
         internal static void TopOpeBRepDS_ShapeWithState_Delete(TopOpeBRepDS_ShapeWithState* a0, int a1)
         {
-            Plain.Keep(a0, "_Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static int TopOpeBRepDS_ShapeWithState_IsSplitted(TopOpeBRepDS_ShapeWithState* a0)
@@ -811,7 +811,7 @@ namespace OCZenvarelWrappers
 
         internal static void TopOpeBRepDS_SurfaceExplorer_Delete(TopOpeBRepDS_SurfaceExplorer* a0, int a1)
         {
-            Plain.Keep(a0, "_Dispose", a1);
+            Plain.Delete(a0);
         }
 
         internal static int TopOpeBRepDS_SurfaceExplorer_Index(TopOpeBRepDS_SurfaceExplorer* a0)
@@ -819,7 +819,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Index");
         }
 
-        internal static void TopOpeBRepDS_SurfaceExplorer_Init(TopOpeBRepDS_SurfaceExplorer* a0, void* a1, int a2)
+        internal static void TopOpeBRepDS_SurfaceExplorer_Init(TopOpeBRepDS_SurfaceExplorer* a0, TopOpeBRepDS_DataStructure* a1, int a2)
         {
             Plain.Keep(a0, "Init", (nint)a1, a2);
         }

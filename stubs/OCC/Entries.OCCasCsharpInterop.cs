@@ -6,42 +6,43 @@ namespace OCZenvarelWrappers
     {
         internal static void dtor_BRepGProp_EdgeTool(BRepGProp_EdgeTool* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void dtor_BRepMAT2d_DataMapIteratorOfDataMapOfShapeSequenceOfBasicElt(TCollection_BasicMapIterator* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void dtor_GeomLProp_SurfaceTool(GeomLProp_SurfaceTool* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void dtor_GProp_GProps(GProp_GProps* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void* dtor_Handle_Standard_Transient(Handle_Standard_Transient* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "InstanceCleanup", null, 0, a1);
+            Plain.Delete(a0);
+            return a0;
         }
 
-        internal static void Nullify_Handle_Standard_Transient(void* a0)
+        internal static void Nullify_Handle_Standard_Transient(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void OCZenvarel_dtor_GProp_PEquation(GProp_PEquation* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void OCZenvarel_dtor_GProp_PrincipalProps(GProp_PrincipalProps* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static double OCZenvarel_OCBRepGProp_EdgeTool_BRepAdaptor_Curve_FirstParameter(BRepAdaptor_Curve* a0)
@@ -64,7 +65,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "LastParameter");
         }
 
-        internal static void OCZenvarel_OCBRepGProp_EdgeTool_BRepAdaptor_Curve_Real_gp_Pnt_gp_Vec_D1(BRepAdaptor_Curve* a0, double a1, void* a2, void* a3)
+        internal static void OCZenvarel_OCBRepGProp_EdgeTool_BRepAdaptor_Curve_Real_gp_Pnt_gp_Vec_D1(BRepAdaptor_Curve* a0, double a1, gp_Pnt* a2, gp_Vec* a3)
         {
             Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3);
         }
@@ -84,17 +85,17 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Continuity");
         }
 
-        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_gp_Pnt_gp_Vec_gp_Vec_D1(Handle_Geom_Surface* a0, double a1, double a2, void* a3, void* a4, void* a5)
+        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_gp_Pnt_gp_Vec_gp_Vec_D1(Handle_Geom_Surface* a0, double a1, double a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
         {
             Plain.Keep(a0, "D1", a1, a2, (nint)a3, (nint)a4, (nint)a5);
         }
 
-        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_gp_Pnt_gp_Vec_gp_Vec_gp_Vec_gp_Vec_gp_Vec_D2(Handle_Geom_Surface* a0, double a1, double a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8)
+        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_gp_Pnt_gp_Vec_gp_Vec_gp_Vec_gp_Vec_gp_Vec_D2(Handle_Geom_Surface* a0, double a1, double a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
         {
             Plain.Keep(a0, "D2", a1, a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
         }
 
-        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_gp_Pnt_Value(Handle_Geom_Surface* a0, double a1, double a2, void* a3)
+        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_gp_Pnt_Value(Handle_Geom_Surface* a0, double a1, double a2, gp_Pnt* a3)
         {
             Plain.Keep(a0, "Value", a1, a2, (nint)a3);
         }
@@ -104,32 +105,32 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Bounds", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void OCZenvarel_OCGProp_CelGProps_gp_Circ_Real_Real_Perform(GProp_CelGProps* a0, void* a1, double a2, double a3)
+        internal static void OCZenvarel_OCGProp_CelGProps_gp_Circ_Real_Real_Perform(GProp_CelGProps* a0, gp_Circ* a1, double a2, double a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3);
         }
 
-        internal static void OCZenvarel_OCGProp_CelGProps_gp_Lin_Real_Real_Perform(GProp_CelGProps* a0, void* a1, double a2, double a3)
+        internal static void OCZenvarel_OCGProp_CelGProps_gp_Lin_Real_Real_Perform(GProp_CelGProps* a0, gp_Lin* a1, double a2, double a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3);
         }
 
-        internal static void OCZenvarel_OCGProp_CelGProps_gp_Pnt_SetLocation(GProp_CelGProps* a0, void* a1)
+        internal static void OCZenvarel_OCGProp_CelGProps_gp_Pnt_SetLocation(GProp_CelGProps* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
-        internal static void OCZenvarel_OCGProp_gp_Pnt_gp_Pnt_Real_gp_Mat_HOperator(void* a0, void* a1, double a2, void* a3)
+        internal static void OCZenvarel_OCGProp_gp_Pnt_gp_Pnt_Real_gp_Mat_HOperator(gp_Pnt* a0, gp_Pnt* a1, double a2, gp_Mat* a3)
         {
             Plain.Keep(a0, "HOperator", (nint)a1, a2, (nint)a3);
         }
 
-        internal static double OCZenvarel_OCGProp_GProps_gp_Ax1_MomentOfInertia(GProp_GProps* a0, void* a1)
+        internal static double OCZenvarel_OCGProp_GProps_gp_Ax1_MomentOfInertia(GProp_GProps* a0, gp_Ax1* a1)
         {
             return Plain.Value<double>(a0, "MomentOfInertia", (nint)a1);
         }
 
-        internal static double OCZenvarel_OCGProp_GProps_gp_Ax1_RadiusOfGyration(GProp_GProps* a0, void* a1)
+        internal static double OCZenvarel_OCGProp_GProps_gp_Ax1_RadiusOfGyration(GProp_GProps* a0, gp_Ax1* a1)
         {
             return Plain.Value<double>(a0, "RadiusOfGyration", (nint)a1);
         }
@@ -149,7 +150,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "StaticMoments", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void OCZenvarel_OCGProp_PEquation_gp_Pnt_gp_Vec_Box(GProp_PEquation* a0, void* a1, void* a2, void* a3, void* a4)
+        internal static void OCZenvarel_OCGProp_PEquation_gp_Pnt_gp_Vec_Box(GProp_PEquation* a0, gp_Pnt* a1, gp_Vec* a2, gp_Vec* a3, gp_Vec* a4)
         {
             Plain.Keep(a0, "Box", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
@@ -174,22 +175,22 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsSpace");
         }
 
-        internal static void OCZenvarel_OCGProp_PGProps_gp_Pnt_AddPoint(GProp_PGProps* a0, void* a1)
+        internal static void OCZenvarel_OCGProp_PGProps_gp_Pnt_AddPoint(GProp_PGProps* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "AddPoint", (nint)a1);
         }
 
-        internal static void OCZenvarel_OCGProp_PGProps_gp_Pnt_Real_AddPoint(GProp_PGProps* a0, void* a1, double a2)
+        internal static void OCZenvarel_OCGProp_PGProps_gp_Pnt_Real_AddPoint(GProp_PGProps* a0, gp_Pnt* a1, double a2)
         {
             Plain.Keep(a0, "AddPoint", (nint)a1, a2);
         }
 
-        internal static void OCZenvarel_OCGProp_PGProps_TColgp_Array1OfPnt_TColStd_Array1OfReal_Real_gp_Pnt_Barycentre(void* a0, TColStd_Array1OfReal* a1, double* a2, void* a3)
+        internal static void OCZenvarel_OCGProp_PGProps_TColgp_Array1OfPnt_TColStd_Array1OfReal_Real_gp_Pnt_Barycentre(TColgp_Array1OfPnt* a0, TColStd_Array1OfReal* a1, double* a2, gp_Pnt* a3)
         {
             Plain.Keep(a0, "Barycentre", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void OCZenvarel_OCGProp_PGProps_TColgp_Array2OfPnt_TColStd_Array2OfReal_Real_gp_Pnt_Barycentre(void* a0, TColStd_Array2OfReal* a1, double* a2, void* a3)
+        internal static void OCZenvarel_OCGProp_PGProps_TColgp_Array2OfPnt_TColStd_Array2OfReal_Real_gp_Pnt_Barycentre(TColgp_Array2OfPnt* a0, TColStd_Array2OfReal* a1, double* a2, gp_Pnt* a3)
         {
             Plain.Keep(a0, "Barycentre", (nint)a1, (nint)a2, (nint)a3);
         }
@@ -224,52 +225,52 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RadiusOfGyration", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void OCZenvarel_OCGProp_SelGProps_gp_Cone_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, void* a1, double a2, double a3, double a4, double a5)
+        internal static void OCZenvarel_OCGProp_SelGProps_gp_Cone_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, gp_Cone* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
         }
 
-        internal static void OCZenvarel_OCGProp_SelGProps_gp_Cylinder_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, void* a1, double a2, double a3, double a4, double a5)
+        internal static void OCZenvarel_OCGProp_SelGProps_gp_Cylinder_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, gp_Cylinder* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
         }
 
-        internal static void OCZenvarel_OCGProp_SelGProps_gp_Pnt_SetLocation(GProp_SelGProps* a0, void* a1)
+        internal static void OCZenvarel_OCGProp_SelGProps_gp_Pnt_SetLocation(GProp_SelGProps* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
-        internal static void OCZenvarel_OCGProp_SelGProps_gp_Sphere_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, void* a1, double a2, double a3, double a4, double a5)
+        internal static void OCZenvarel_OCGProp_SelGProps_gp_Sphere_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, gp_Sphere* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
         }
 
-        internal static void OCZenvarel_OCGProp_SelGProps_gp_Torus_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, void* a1, double a2, double a3, double a4, double a5)
+        internal static void OCZenvarel_OCGProp_SelGProps_gp_Torus_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, gp_Torus* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
         }
 
-        internal static void OCZenvarel_OCGProp_VelGProps_gp_Cone_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, void* a1, double a2, double a3, double a4, double a5)
+        internal static void OCZenvarel_OCGProp_VelGProps_gp_Cone_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, gp_Cone* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
         }
 
-        internal static void OCZenvarel_OCGProp_VelGProps_gp_Cylinder_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, void* a1, double a2, double a3, double a4, double a5)
+        internal static void OCZenvarel_OCGProp_VelGProps_gp_Cylinder_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, gp_Cylinder* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
         }
 
-        internal static void OCZenvarel_OCGProp_VelGProps_gp_Pnt_SetLocation(GProp_VelGProps* a0, void* a1)
+        internal static void OCZenvarel_OCGProp_VelGProps_gp_Pnt_SetLocation(GProp_VelGProps* a0, gp_Pnt* a1)
         {
             Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
-        internal static void OCZenvarel_OCGProp_VelGProps_gp_Sphere_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, void* a1, double a2, double a3, double a4, double a5)
+        internal static void OCZenvarel_OCGProp_VelGProps_gp_Sphere_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, gp_Sphere* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
         }
 
-        internal static void OCZenvarel_OCGProp_VelGProps_gp_Torus_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, void* a1, double a2, double a3, double a4, double a5)
+        internal static void OCZenvarel_OCGProp_VelGProps_gp_Torus_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, gp_Torus* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
         }

@@ -6,7 +6,7 @@ namespace OCZenvarelWrappers
     {
         internal static void aihk(IntTools_Context* a0)
         {
-            Plain.Keep(a0, "Destroy");
+            Plain.Delete(a0);
         }
 
         internal static void* aiin(void* a0, int a1, int a2)
@@ -39,9 +39,9 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "With");
         }
 
-        internal static void* aijf(BOPTools_Interference* a0)
+        internal static int aijf(BOPTools_Interference* a0)
         {
-            return (void*)Plain.Answer(a0, "Type", null, 0);
+            return Plain.Value<int>(a0, "Type");
         }
 
         internal static int aijg(BOPTools_Interference* a0)
@@ -84,12 +84,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
 
-        internal static void ailk(BOPTools_ListOfCoupleOfInteger* a0, void* a1, BOPTools_ListIteratorOfListOfCoupleOfInteger* a2)
+        internal static void ailk(BOPTools_ListOfCoupleOfInteger* a0, BOPTools_CoupleOfInteger* a1, BOPTools_ListIteratorOfListOfCoupleOfInteger* a2)
         {
             Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
         }
 
-        internal static void ailk(BOPTools_ListOfCoupleOfInteger* a0, void* a1)
+        internal static void ailk(BOPTools_ListOfCoupleOfInteger* a0, BOPTools_CoupleOfInteger* a1)
         {
             Plain.Keep(a0, "Prepend", (nint)a1);
         }
@@ -99,12 +99,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1);
         }
 
-        internal static void aill(BOPTools_ListOfCoupleOfInteger* a0, void* a1, BOPTools_ListIteratorOfListOfCoupleOfInteger* a2)
+        internal static void aill(BOPTools_ListOfCoupleOfInteger* a0, BOPTools_CoupleOfInteger* a1, BOPTools_ListIteratorOfListOfCoupleOfInteger* a2)
         {
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
 
-        internal static void aill(BOPTools_ListOfCoupleOfInteger* a0, void* a1)
+        internal static void aill(BOPTools_ListOfCoupleOfInteger* a0, BOPTools_CoupleOfInteger* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
         }
@@ -124,7 +124,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
 
-        internal static void ailq(BOPTools_ListOfCoupleOfInteger* a0, void* a1, BOPTools_ListIteratorOfListOfCoupleOfInteger* a2)
+        internal static void ailq(BOPTools_ListOfCoupleOfInteger* a0, BOPTools_CoupleOfInteger* a1, BOPTools_ListIteratorOfListOfCoupleOfInteger* a2)
         {
             Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
         }
@@ -134,19 +134,19 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void ailr(BOPTools_ListOfCoupleOfInteger* a0, void* a1, BOPTools_ListIteratorOfListOfCoupleOfInteger* a2)
+        internal static void ailr(BOPTools_ListOfCoupleOfInteger* a0, BOPTools_CoupleOfInteger* a1, BOPTools_ListIteratorOfListOfCoupleOfInteger* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void aioi(BOPTools_PaveFiller* a0, void* a1)
+        internal static void aioi(BOPTools_PaveFiller* a0, BOPTools_InterferencePool* a1)
         {
             Plain.Keep(a0, "SetInterferencePool", (nint)a1);
         }
 
-        internal static void* aioj(BOPTools_PaveFiller* a0)
+        internal static int aioj(BOPTools_PaveFiller* a0)
         {
-            return (void*)Plain.Answer(a0, "IsDone", null, 0);
+            return Plain.Value<int>(a0, "IsDone");
         }
 
         internal static BooleanOperations_ShapesDataStructure* aiok(BOPTools_PaveFiller* a0)
@@ -159,7 +159,7 @@ namespace OCZenvarelWrappers
             return (BOPTools_InterferencePool*)Plain.Answer(a0, "InterfPool", "BOPTools_InterferencePool", sizeof(BOPTools_InterferencePool));
         }
 
-        internal static void aioo(BOPTools_PaveFiller* a0, void* a1)
+        internal static void aioo(BOPTools_PaveFiller* a0, BOPTools_SSIntersectionAttribute* a1)
         {
             Plain.Keep(a0, "SetSectionAttribute", (nint)a1);
         }
@@ -174,12 +174,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "SplitsInFace", a1, a2, a3, (nint)a4);
         }
 
-        internal static int aiop(BOPTools_PaveFiller* a0, int a1, int a2, void* a3)
+        internal static int aiop(BOPTools_PaveFiller* a0, int a1, int a2, TColStd_ListOfInteger* a3)
         {
             return Plain.Value<int>(a0, "SplitsInFace", a1, a2, (nint)a3);
         }
 
-        internal static int aiop(BOPTools_PaveFiller* a0, int a1, int a2, int a3, void* a4)
+        internal static int aiop(BOPTools_PaveFiller* a0, int a1, int a2, int a3, TColStd_ListOfInteger* a4)
         {
             return Plain.Value<int>(a0, "SplitsInFace", a1, a2, a3, (nint)a4);
         }
@@ -189,7 +189,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "SplitsOnEdge", a1, a2, (nint)a3);
         }
 
-        internal static int aioq(BOPTools_PaveFiller* a0, int a1, int a2, void* a3)
+        internal static int aioq(BOPTools_PaveFiller* a0, int a1, int a2, TColStd_ListOfInteger* a3)
         {
             return Plain.Value<int>(a0, "SplitsOnEdge", a1, a2, (nint)a3);
         }
@@ -204,12 +204,12 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "SplitsOnFace", a1, a2, (nint)a3);
         }
 
-        internal static int aior(BOPTools_PaveFiller* a0, int a1, int a2, int a3, void* a4)
+        internal static int aior(BOPTools_PaveFiller* a0, int a1, int a2, int a3, TColStd_ListOfInteger* a4)
         {
             return Plain.Value<int>(a0, "SplitsOnFace", a1, a2, a3, (nint)a4);
         }
 
-        internal static int aior(BOPTools_PaveFiller* a0, int a1, int a2, void* a3)
+        internal static int aior(BOPTools_PaveFiller* a0, int a1, int a2, TColStd_ListOfInteger* a3)
         {
             return Plain.Value<int>(a0, "SplitsOnFace", a1, a2, (nint)a3);
         }
@@ -234,54 +234,54 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "ComputeVS", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void* ajnx(IntTools_Context* a0, TopoDS_Face* a1, void* a2)
+        internal static int ajnx(IntTools_Context* a0, TopoDS_Face* a1, gp_Pnt2d* a2)
         {
-            return (void*)Plain.Answer(a0, "StatePointFace", null, 0, (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "StatePointFace", (nint)a1, (nint)a2);
         }
 
-        internal static void* ajny(IntTools_Context* a0, TopoDS_Face* a1, void* a2)
+        internal static int ajny(IntTools_Context* a0, TopoDS_Face* a1, gp_Pnt2d* a2)
         {
-            return (void*)Plain.Answer(a0, "IsPointInFace", null, 0, (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "IsPointInFace", (nint)a1, (nint)a2);
         }
 
-        internal static void* ajnz(IntTools_Context* a0, TopoDS_Face* a1, void* a2)
+        internal static int ajnz(IntTools_Context* a0, TopoDS_Face* a1, gp_Pnt2d* a2)
         {
-            return (void*)Plain.Answer(a0, "IsPointInOnFace", null, 0, (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "IsPointInOnFace", (nint)a1, (nint)a2);
         }
 
-        internal static void* ajoa(IntTools_Context* a0, void* a1, TopoDS_Face* a2, double a3)
+        internal static int ajoa(IntTools_Context* a0, gp_Pnt* a1, TopoDS_Face* a2, double a3)
         {
-            return (void*)Plain.Answer(a0, "IsValidPointForFace", null, 0, (nint)a1, (nint)a2, a3);
+            return Plain.Value<int>(a0, "IsValidPointForFace", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void* ajob(IntTools_Context* a0, void* a1, TopoDS_Face* a2, TopoDS_Face* a3, double a4)
+        internal static int ajob(IntTools_Context* a0, gp_Pnt* a1, TopoDS_Face* a2, TopoDS_Face* a3, double a4)
         {
-            return (void*)Plain.Answer(a0, "IsValidPointForFaces", null, 0, (nint)a1, (nint)a2, (nint)a3, a4);
+            return Plain.Value<int>(a0, "IsValidPointForFaces", (nint)a1, (nint)a2, (nint)a3, a4);
         }
 
-        internal static void* ajoc(IntTools_Context* a0, double a1, double a2, IntTools_Curve* a3, TopoDS_Face* a4, double a5)
+        internal static int ajoc(IntTools_Context* a0, double a1, double a2, IntTools_Curve* a3, TopoDS_Face* a4, double a5)
         {
-            return (void*)Plain.Answer(a0, "IsValidBlockForFace", null, 0, a1, a2, (nint)a3, (nint)a4, a5);
+            return Plain.Value<int>(a0, "IsValidBlockForFace", a1, a2, (nint)a3, (nint)a4, a5);
         }
 
-        internal static void* ajod(IntTools_Context* a0, double a1, double a2, IntTools_Curve* a3, TopoDS_Face* a4, TopoDS_Face* a5, double a6)
+        internal static int ajod(IntTools_Context* a0, double a1, double a2, IntTools_Curve* a3, TopoDS_Face* a4, TopoDS_Face* a5, double a6)
         {
-            return (void*)Plain.Answer(a0, "IsValidBlockForFaces", null, 0, a1, a2, (nint)a3, (nint)a4, (nint)a5, a6);
+            return Plain.Value<int>(a0, "IsValidBlockForFaces", a1, a2, (nint)a3, (nint)a4, (nint)a5, a6);
         }
 
-        internal static void* ajoe(IntTools_Context* a0, TopoDS_Vertex* a1, double a2, IntTools_Curve* a3, double a4, double* a5)
+        internal static int ajoe(IntTools_Context* a0, TopoDS_Vertex* a1, double a2, IntTools_Curve* a3, double a4, double* a5)
         {
-            return (void*)Plain.Answer(a0, "IsVertexOnLine", null, 0, (nint)a1, a2, (nint)a3, a4, (nint)a5);
+            return Plain.Value<int>(a0, "IsVertexOnLine", (nint)a1, a2, (nint)a3, a4, (nint)a5);
         }
 
-        internal static void* ajoe(IntTools_Context* a0, TopoDS_Vertex* a1, IntTools_Curve* a2, double a3, double* a4)
+        internal static int ajoe(IntTools_Context* a0, TopoDS_Vertex* a1, IntTools_Curve* a2, double a3, double* a4)
         {
-            return (void*)Plain.Answer(a0, "IsVertexOnLine", null, 0, (nint)a1, (nint)a2, a3, (nint)a4);
+            return Plain.Value<int>(a0, "IsVertexOnLine", (nint)a1, (nint)a2, a3, (nint)a4);
         }
 
-        internal static void* ajof(IntTools_Context* a0, void* a1, TopoDS_Edge* a2, double* a3)
+        internal static int ajof(IntTools_Context* a0, gp_Pnt* a1, TopoDS_Edge* a2, double* a3)
         {
-            return (void*)Plain.Answer(a0, "ProjectPointOnEdge", null, 0, (nint)a1, (nint)a2, (nint)a3);
+            return Plain.Value<int>(a0, "ProjectPointOnEdge", (nint)a1, (nint)a2, (nint)a3);
         }
 
         internal static void ajps(IntTools_IndexedDataMapOfShapeAddress* a0, int a1)
@@ -294,9 +294,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "RemoveLast");
         }
 
-        internal static void* ajpw(IntTools_IndexedDataMapOfShapeAddress* a0, void* a1)
+        internal static int ajpw(IntTools_IndexedDataMapOfShapeAddress* a0, TopoDS_Shape* a1)
         {
-            return (void*)Plain.Answer(a0, "Contains", null, 0, (nint)a1);
+            return Plain.Value<int>(a0, "Contains", (nint)a1);
         }
 
         internal static void* ajpy(IntTools_IndexedDataMapOfShapeAddress* a0, int a1)
@@ -309,64 +309,54 @@ namespace OCZenvarelWrappers
             return (void*)Plain.Answer(a0, "ChangeFromIndex", null, 0, a1);
         }
 
-        internal static int ajqa(IntTools_IndexedDataMapOfShapeAddress* a0, void* a1)
+        internal static int ajqa(IntTools_IndexedDataMapOfShapeAddress* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
 
-        internal static void* ajqb(IntTools_IndexedDataMapOfShapeAddress* a0, void* a1)
+        internal static void* ajqb(IntTools_IndexedDataMapOfShapeAddress* a0, TopoDS_Shape* a1)
         {
             return (void*)Plain.Answer(a0, "FindFromKey", null, 0, (nint)a1);
         }
 
-        internal static void* ajqc(IntTools_IndexedDataMapOfShapeAddress* a0, void* a1)
+        internal static void* ajqc(IntTools_IndexedDataMapOfShapeAddress* a0, TopoDS_Shape* a1)
         {
             return (void*)Plain.Answer(a0, "ChangeFromKey", null, 0, (nint)a1);
         }
 
-        internal static void isa(void* a0)
-        {
-            Plain.Keep(a0, "__DestroyOCBOPTools_IndexedDataMapNodeOfIndexedDataMapOfIntegerState");
-        }
-
         internal static void isa(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "__DestroyOCBOPTools_HArray2OfIntersectionStatus");
-        }
-
-        internal static void ivs(void* a0, uint a1)
-        {
-            Plain.Keep(a0, "__DestroyOCBOPTools_IndexedDataMapNodeOfIndexedDataMapOfIntegerState", a1);
+            Plain.Delete(a0);
         }
 
         internal static void ivs(Handle_Standard_Transient* a0, uint a1)
         {
-            Plain.Keep(a0, "__DestroyOCBOPTools_HArray2OfIntersectionStatus", a1);
+            Plain.Delete(a0);
         }
 
         internal static void ixi(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void sgr(void* a0)
         {
-            Plain.Keep(a0, "__DestroyOCBOPTools_ListIteratorOfListOfCoupleOfInteger");
+            Plain.Delete(a0);
         }
 
         internal static void shh(BOPTools_ListOfCoupleOfInteger* a0, uint a1)
         {
-            Plain.Keep(a0, "__DestroyOCBOPTools_ListOfCoupleOfInteger", a1);
+            Plain.Delete(a0);
         }
 
         internal static void shi(IntTools_Context* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void* shk(Handle_BOPTools_HArray2OfIntersectionStatus* a0)
         {
-            return (void*)Plain.Answer(a0, "ColLength", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int shl(void* a0)
@@ -401,7 +391,7 @@ namespace OCZenvarelWrappers
 
         internal static void* shv(Handle_BOPTools_IndexedDataMapNodeOfIndexedDataMapOfIntegerState* a0)
         {
-            return (void*)Plain.Answer(a0, "Key1", null, 0);
+            return (void*)Native.Target(a0);
         }
 
         internal static int* shz(void* a0)
@@ -426,17 +416,17 @@ namespace OCZenvarelWrappers
 
         internal static void sig(void* a0)
         {
-            Plain.Keep(a0, "__DestroyOCBOPTools_Interference");
+            Plain.Delete(a0);
         }
 
-        internal static void* sis(BOPTools_ListIteratorOfListOfCoupleOfInteger* a0)
+        internal static int sis(BOPTools_ListIteratorOfListOfCoupleOfInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "More", null, 0);
+            return Plain.Value<int>(a0, "More");
         }
 
-        internal static void* skd(BOPTools_ListOfCoupleOfInteger* a0)
+        internal static int skd(BOPTools_ListOfCoupleOfInteger* a0)
         {
-            return (void*)Plain.Answer(a0, "IsEmpty", null, 0);
+            return Plain.Value<int>(a0, "IsEmpty");
         }
     }
 }

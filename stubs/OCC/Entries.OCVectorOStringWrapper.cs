@@ -16,7 +16,7 @@ namespace OCZenvarelWrappers
 
         internal static void BRepAlgo_FaceRestrictor_DeleteForeignHandle(BRepAlgo_FaceRestrictor* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void BRepAlgo_FaceRestrictor_Init(BRepAlgo_FaceRestrictor* a0, TopoDS_Face* a1, int a2, int a3)
@@ -44,12 +44,22 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform");
         }
 
-        internal static void BRepAlgo_Image_Add(BRepAlgo_Image* a0, void* a1, void* a2)
+        internal static void BRepAlgo_Image_Add(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2)
         {
             Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
         }
 
-        internal static void BRepAlgo_Image_Bind(BRepAlgo_Image* a0, void* a1, void* a2)
+        internal static void BRepAlgo_Image_Add(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
+        {
+            Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
+        }
+
+        internal static void BRepAlgo_Image_Bind(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2)
+        {
+            Plain.Keep(a0, "Bind", (nint)a1, (nint)a2);
+        }
+
+        internal static void BRepAlgo_Image_Bind(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "Bind", (nint)a1, (nint)a2);
         }
@@ -66,35 +76,35 @@ namespace OCZenvarelWrappers
 
         internal static void BRepAlgo_Image_DeleteForeignHandle(BRepAlgo_Image* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
-        internal static void BRepAlgo_Image_Filter(BRepAlgo_Image* a0, void* a1, TopAbs_ShapeEnum a2)
+        internal static void BRepAlgo_Image_Filter(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopAbs_ShapeEnum a2)
         {
             Plain.Keep(a0, "Filter", (nint)a1, a2);
         }
 
-        internal static int BRepAlgo_Image_HasImage(BRepAlgo_Image* a0, void* a1)
+        internal static int BRepAlgo_Image_HasImage(BRepAlgo_Image* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "HasImage", (nint)a1);
         }
 
-        internal static int BRepAlgo_Image_IsImage(BRepAlgo_Image* a0, void* a1)
+        internal static int BRepAlgo_Image_IsImage(BRepAlgo_Image* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsImage", (nint)a1);
         }
 
-        internal static void BRepAlgo_Image_LastImage(BRepAlgo_Image* a0, void* a1, void* a2)
+        internal static void BRepAlgo_Image_LastImage(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2)
         {
             Plain.Keep(a0, "LastImage", (nint)a1, (nint)a2);
         }
 
-        internal static void BRepAlgo_Image_Remove(BRepAlgo_Image* a0, void* a1)
+        internal static void BRepAlgo_Image_Remove(BRepAlgo_Image* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Remove", (nint)a1);
         }
 
-        internal static void BRepAlgo_Image_SetRoot(BRepAlgo_Image* a0, void* a1)
+        internal static void BRepAlgo_Image_SetRoot(BRepAlgo_Image* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "SetRoot", (nint)a1);
         }
@@ -104,24 +114,24 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "AddConstEdge", (nint)a1);
         }
 
-        internal static void BRepAlgo_Loop_AddConstEdges(BRepAlgo_Loop* a0, void* a1)
+        internal static void BRepAlgo_Loop_AddConstEdges(BRepAlgo_Loop* a0, TopTools_ListOfShape* a1)
         {
             Plain.Keep(a0, "AddConstEdges", (nint)a1);
         }
 
-        internal static void BRepAlgo_Loop_AddEdge(BRepAlgo_Loop* a0, TopoDS_Edge* a1, void* a2)
+        internal static void BRepAlgo_Loop_AddEdge(BRepAlgo_Loop* a0, TopoDS_Edge* a1, TopTools_ListOfShape* a2)
         {
             Plain.Keep(a0, "AddEdge", (nint)a1, (nint)a2);
         }
 
-        internal static void BRepAlgo_Loop_CutEdge(BRepAlgo_Loop* a0, TopoDS_Edge* a1, void* a2, void* a3)
+        internal static void BRepAlgo_Loop_CutEdge(BRepAlgo_Loop* a0, TopoDS_Edge* a1, TopTools_ListOfShape* a2, TopTools_ListOfShape* a3)
         {
             Plain.Keep(a0, "CutEdge", (nint)a1, (nint)a2, (nint)a3);
         }
 
         internal static void BRepAlgo_Loop_DeleteForeignHandle(BRepAlgo_Loop* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void BRepAlgo_Loop_GetVerticesForSubstitute(BRepAlgo_Loop* a0, TopTools_DataMapOfShapeShape* a1)
@@ -151,7 +161,7 @@ namespace OCZenvarelWrappers
 
         internal static void BRepAlgo_Tool_DeleteForeignHandle(void* a0)
         {
-            Plain.Keep(a0, "InstanceCleanup");
+            Plain.Delete(a0);
         }
 
         internal static void BRepBuilderAPI_Command_Check(BRepBuilderAPI_Command* a0)

@@ -4,52 +4,52 @@ namespace OCZenvarelWrappers
 {
     internal static unsafe partial class OCZenvarelWrappersStatic
     {
-        internal static int N_TopOpeBRepBuild_Builder1_CorrectResult2d(TopOpeBRepBuild_Builder1* a0, void* a1)
+        internal static int N_TopOpeBRepBuild_Builder1_CorrectResult2d(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "CorrectResult2d", (nint)a1);
         }
 
-        internal static void N_TopOpeBRepBuild_Builder1_GFillEdgeNotSameDomWES(TopOpeBRepBuild_Builder1* a0, void* a1, void* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
+        internal static void N_TopOpeBRepBuild_Builder1_GFillEdgeNotSameDomWES(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
         {
             Plain.Keep(a0, "GFillEdgeNotSameDomWES", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void N_TopOpeBRepBuild_Builder1_GFillEdgeSameDomWES(TopOpeBRepBuild_Builder1* a0, void* a1, void* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
+        internal static void N_TopOpeBRepBuild_Builder1_GFillEdgeSameDomWES(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
         {
             Plain.Keep(a0, "GFillEdgeSameDomWES", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void N_TopOpeBRepBuild_Builder1_GFillFaceNotSameDomSFS(TopOpeBRepBuild_Builder1* a0, void* a1, void* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_ShellFaceSet* a4)
+        internal static void N_TopOpeBRepBuild_Builder1_GFillFaceNotSameDomSFS(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_ShellFaceSet* a4)
         {
             Plain.Keep(a0, "GFillFaceNotSameDomSFS", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void N_TopOpeBRepBuild_Builder1_GFillFaceNotSameDomWES(TopOpeBRepBuild_Builder1* a0, void* a1, void* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
+        internal static void N_TopOpeBRepBuild_Builder1_GFillFaceNotSameDomWES(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
         {
             Plain.Keep(a0, "GFillFaceNotSameDomWES", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void N_TopOpeBRepBuild_Builder1_GFillFaceSameDomSFS(TopOpeBRepBuild_Builder1* a0, void* a1, void* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_ShellFaceSet* a4)
+        internal static void N_TopOpeBRepBuild_Builder1_GFillFaceSameDomSFS(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_ShellFaceSet* a4)
         {
             Plain.Keep(a0, "GFillFaceSameDomSFS", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void N_TopOpeBRepBuild_Builder1_GFillFaceSameDomWES(TopOpeBRepBuild_Builder1* a0, void* a1, void* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
+        internal static void N_TopOpeBRepBuild_Builder1_GFillFaceSameDomWES(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
         {
             Plain.Keep(a0, "GFillFaceSameDomWES", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void N_TopOpeBRepBuild_Builder1_GFillWireNotSameDomWES(TopOpeBRepBuild_Builder1* a0, void* a1, void* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
+        internal static void N_TopOpeBRepBuild_Builder1_GFillWireNotSameDomWES(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
         {
             Plain.Keep(a0, "GFillWireNotSameDomWES", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void N_TopOpeBRepBuild_Builder1_GFillWireSameDomWES(TopOpeBRepBuild_Builder1* a0, void* a1, void* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
+        internal static void N_TopOpeBRepBuild_Builder1_GFillWireSameDomWES(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
         {
             Plain.Keep(a0, "GFillWireSameDomWES", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static void N_TopOpeBRepBuild_Builder1_PerformONParts(TopOpeBRepBuild_Builder1* a0, void* a1, TopTools_IndexedMapOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
+        internal static void N_TopOpeBRepBuild_Builder1_PerformONParts(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopTools_IndexedMapOfShape* a2, TopOpeBRepBuild_GTopo* a3, TopOpeBRepBuild_WireEdgeSet* a4)
         {
             Plain.Keep(a0, "PerformONParts", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
@@ -59,27 +59,27 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "PerformPieceIn2D", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
         }
 
-        internal static int N_TopOpeBRepBuild_Builder1_PerformPieceOn2D(TopOpeBRepBuild_Builder1* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6)
+        internal static int N_TopOpeBRepBuild_Builder1_PerformPieceOn2D(TopOpeBRepBuild_Builder1* a0, TopoDS_Shape* a1, TopoDS_Shape* a2, TopoDS_Shape* a3, TopTools_ListOfShape* a4, TopTools_ListOfShape* a5, TopTools_ListOfShape* a6)
         {
             return Plain.Value<int>(a0, "PerformPieceOn2D", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
         }
 
-        internal static int N_TopOpeBRepBuild_Builder1_TwoPiecesON(TopOpeBRepBuild_Builder1* a0, TopTools_SequenceOfShape* a1, void* a2, void* a3, void* a4)
+        internal static int N_TopOpeBRepBuild_Builder1_TwoPiecesON(TopOpeBRepBuild_Builder1* a0, TopTools_SequenceOfShape* a1, TopTools_ListOfShape* a2, TopTools_ListOfShape* a3, TopTools_ListOfShape* a4)
         {
             return Plain.Value<int>(a0, "TwoPiecesON", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
-        internal static int* N_TopOpeBRepBuild_DataMapOfShapeInteger_ChangeFind(TopOpeBRepBuild_DataMapOfShapeInteger* a0, void* a1)
+        internal static int* N_TopOpeBRepBuild_DataMapOfShapeInteger_ChangeFind(TopOpeBRepBuild_DataMapOfShapeInteger* a0, TopoDS_Shape* a1)
         {
             return (int*)Plain.Answer(a0, "ChangeFind", "int", sizeof(int), (nint)a1);
         }
 
-        internal static int* N_TopOpeBRepBuild_DataMapOfShapeInteger_Find(TopOpeBRepBuild_DataMapOfShapeInteger* a0, void* a1)
+        internal static int* N_TopOpeBRepBuild_DataMapOfShapeInteger_Find(TopOpeBRepBuild_DataMapOfShapeInteger* a0, TopoDS_Shape* a1)
         {
             return (int*)Plain.Answer(a0, "Find", "int", sizeof(int), (nint)a1);
         }
 
-        internal static int N_TopOpeBRepBuild_DataMapOfShapeInteger_IsBound(TopOpeBRepBuild_DataMapOfShapeInteger* a0, void* a1)
+        internal static int N_TopOpeBRepBuild_DataMapOfShapeInteger_IsBound(TopOpeBRepBuild_DataMapOfShapeInteger* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsBound", (nint)a1);
         }
@@ -89,7 +89,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static int N_TopOpeBRepBuild_DataMapOfShapeInteger_UnBind(TopOpeBRepBuild_DataMapOfShapeInteger* a0, void* a1)
+        internal static int N_TopOpeBRepBuild_DataMapOfShapeInteger_UnBind(TopOpeBRepBuild_DataMapOfShapeInteger* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
@@ -149,7 +149,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "GetSCI", (nint)a1, (nint)a2);
         }
 
-        internal static void N_TopOpeBRepDS_Curve_GetShapes(TopOpeBRepDS_Curve* a0, void* a1, void* a2)
+        internal static void N_TopOpeBRepDS_Curve_GetShapes(TopOpeBRepDS_Curve* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "GetShapes", (nint)a1, (nint)a2);
         }
@@ -184,7 +184,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetSCI", (nint)a1, (nint)a2);
         }
 
-        internal static void N_TopOpeBRepDS_Curve_SetShapes(TopOpeBRepDS_Curve* a0, void* a1, void* a2)
+        internal static void N_TopOpeBRepDS_Curve_SetShapes(TopOpeBRepDS_Curve* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
         {
             Plain.Keep(a0, "SetShapes", (nint)a1, (nint)a2);
         }

@@ -6,7 +6,7 @@ namespace OCZenvarelWrappers
     {
         internal static void Finalize(void* a0)
         {
-            Plain.Keep(a0, "Finalize");
+            Plain.Delete(a0);
         }
     }
 }

@@ -36,7 +36,7 @@ namespace OCZenvarelWrappers
 
         internal static void Delete(void* a0)
         {
-            Plain.Keep(a0, "ReleaseNativeHandle");
+            Plain.Delete(a0);
         }
 
         internal static void DumpSSB(ostream* a0, TopAbs_State a1, TopAbs_State a2, int a3)

@@ -29,7 +29,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Parameter");
         }
 
-        internal static void SameDomain(TopOpeBRepBuild_Pave* a0, void* a1)
+        internal static void SameDomain(TopOpeBRepBuild_Pave* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "SameDomain", (nint)a1);
         }

@@ -6,7 +6,7 @@ namespace OCZenvarelWrappers
     {
         internal static void DestructorIndirect(TopOpeBRepBuild_SolidBuilder* a0, int a1)
         {
-            Plain.Keep(a0, "ReleaseNativeHandle", a1);
+            Plain.Delete(a0);
         }
 
         internal static int InitFace(TopOpeBRepBuild_SolidBuilder* a0)

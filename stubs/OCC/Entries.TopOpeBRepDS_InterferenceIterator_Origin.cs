@@ -6,7 +6,7 @@ namespace OCZenvarelWrappers
     {
         internal static void Delete(void* a0)
         {
-            Plain.Keep(a0, "ReleaseNativeHandle");
+            Plain.Delete(a0);
         }
 
         internal static void Geometry(TopOpeBRepDS_InterferenceIterator* a0, int a1)
@@ -19,7 +19,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "GeometryKind", a1);
         }
 
-        internal static void Init(TopOpeBRepDS_InterferenceIterator* a0, void* a1)
+        internal static void Init(TopOpeBRepDS_InterferenceIterator* a0, TopOpeBRepDS_ListOfInterference* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }

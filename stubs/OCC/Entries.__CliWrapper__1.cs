@@ -6,17 +6,17 @@ namespace OCZenvarelWrappers
     {
         internal static void ___OCGraphic3d_Structure_delete_063(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "ReleaseNativeHandle");
+            Plain.Delete(a0);
         }
 
         internal static void ___OCGraphic3d_Structure_delete_064(Handle_Standard_Transient* a0, uint a1)
         {
-            Plain.Keep(a0, "ReleaseNativeHandle", a1);
+            Plain.Delete(a0);
         }
 
-        internal static void* __Graphic3d_Structure_AcceptConnection_036(Handle_Graphic3d_Structure* a0, Handle_Graphic3d_Structure* a1, Graphic3d_TypeOfConnection a2)
+        internal static int __Graphic3d_Structure_AcceptConnection_036(Handle_Graphic3d_Structure* a0, Handle_Graphic3d_Structure* a1, Graphic3d_TypeOfConnection a2)
         {
-            return (void*)Plain.Answer(a0, "AcceptConnection", null, 0, (nint)a1, a2);
+            return Plain.Value<int>(a0, "AcceptConnection", (nint)a1, a2);
         }
 
         internal static void __Graphic3d_Structure_Ancestors_037(void* a0, Graphic3d_MapOfStructure* a1)
@@ -24,14 +24,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Ancestors", (nint)a1);
         }
 
-        internal static void* __Graphic3d_Structure_Composition_047(void* a0)
+        internal static int __Graphic3d_Structure_Composition_047(void* a0)
         {
-            return (void*)Plain.Answer(a0, "Composition", null, 0);
+            return Plain.Value<int>(a0, "Composition");
         }
 
-        internal static void* __Graphic3d_Structure_ComputeVisual_051(void* a0)
+        internal static int __Graphic3d_Structure_ComputeVisual_051(void* a0)
         {
-            return (void*)Plain.Answer(a0, "ComputeVisual", null, 0);
+            return Plain.Value<int>(a0, "ComputeVisual");
         }
 
         internal static void __Graphic3d_Structure_Connect_038(void* a0, Handle_Graphic3d_Structure* a1, Graphic3d_TypeOfConnection a2, int a3)
@@ -39,9 +39,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Connect", (nint)a1, a2, a3);
         }
 
-        internal static void* __Graphic3d_Structure_ContainsFacet_021(void* a0)
+        internal static int __Graphic3d_Structure_ContainsFacet_021(void* a0)
         {
-            return (void*)Plain.Answer(a0, "ContainsFacet", null, 0);
+            return Plain.Value<int>(a0, "ContainsFacet");
         }
 
         internal static void* __Graphic3d_Structure_CStructure_062(void* a0)
@@ -79,9 +79,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Exploration");
         }
 
-        internal static void* __Graphic3d_Structure_Exploration_023(void* a0, int a1, Graphic3d_VertexNC* a2, Graphic3d_Vector* a3)
+        internal static int __Graphic3d_Structure_Exploration_023(void* a0, int a1, Graphic3d_VertexNC* a2, Graphic3d_Vector* a3)
         {
-            return (void*)Plain.Answer(a0, "Exploration", null, 0, a1, (nint)a2, (nint)a3);
+            return Plain.Value<int>(a0, "Exploration", a1, (nint)a2, (nint)a3);
         }
 
         internal static void __Graphic3d_Structure_GraphicClear_052(void* a0, int a1)
@@ -119,9 +119,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Highlight", a1);
         }
 
-        internal static void* __Graphic3d_Structure_HLRValidation_046(void* a0)
+        internal static int __Graphic3d_Structure_HLRValidation_046(void* a0)
         {
-            return (void*)Plain.Answer(a0, "HLRValidation", null, 0);
+            return Plain.Value<int>(a0, "HLRValidation");
         }
 
         internal static int __Graphic3d_Structure_Identification_058(void* a0)
@@ -129,39 +129,39 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Identification");
         }
 
-        internal static void* __Graphic3d_Structure_IsDeleted_025(void* a0)
+        internal static int __Graphic3d_Structure_IsDeleted_025(void* a0)
         {
-            return (void*)Plain.Answer(a0, "IsDeleted", null, 0);
+            return Plain.Value<int>(a0, "IsDeleted");
         }
 
-        internal static void* __Graphic3d_Structure_IsEmpty_026(void* a0)
+        internal static int __Graphic3d_Structure_IsEmpty_026(void* a0)
         {
-            return (void*)Plain.Answer(a0, "IsEmpty", null, 0);
+            return Plain.Value<int>(a0, "IsEmpty");
         }
 
-        internal static void* __Graphic3d_Structure_IsInfinite_027(void* a0)
+        internal static int __Graphic3d_Structure_IsInfinite_027(void* a0)
         {
-            return (void*)Plain.Answer(a0, "IsInfinite", null, 0);
+            return Plain.Value<int>(a0, "IsInfinite");
         }
 
-        internal static void* __Graphic3d_Structure_IsRotated_029(void* a0)
+        internal static int __Graphic3d_Structure_IsRotated_029(void* a0)
         {
-            return (void*)Plain.Answer(a0, "IsRotated", null, 0);
+            return Plain.Value<int>(a0, "IsRotated");
         }
 
-        internal static void* __Graphic3d_Structure_IsSelectable_028(void* a0)
+        internal static int __Graphic3d_Structure_IsSelectable_028(void* a0)
         {
-            return (void*)Plain.Answer(a0, "IsSelectable", null, 0);
+            return Plain.Value<int>(a0, "IsSelectable");
         }
 
-        internal static void* __Graphic3d_Structure_IsTransformed_030(void* a0)
+        internal static int __Graphic3d_Structure_IsTransformed_030(void* a0)
         {
-            return (void*)Plain.Answer(a0, "IsTransformed", null, 0);
+            return Plain.Value<int>(a0, "IsTransformed");
         }
 
-        internal static void* __Graphic3d_Structure_IsVisible_031(void* a0)
+        internal static int __Graphic3d_Structure_IsVisible_031(void* a0)
         {
-            return (void*)Plain.Answer(a0, "IsVisible", null, 0);
+            return Plain.Value<int>(a0, "IsVisible");
         }
 
         internal static void __Graphic3d_Structure_MinMaxValues_032(void* a0, double* a1, double* a2, double* a3, double* a4, double* a5, double* a6)
@@ -229,7 +229,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetDisplayPriority", a1);
         }
 
-        internal static void __Graphic3d_Structure_SetHighlightColor_006(void* a0, void* a1)
+        internal static void __Graphic3d_Structure_SetHighlightColor_006(void* a0, Quantity_Color* a1)
         {
             Plain.Keep(a0, "SetHighlightColor", (nint)a1);
         }
@@ -309,9 +309,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Transforms", a1, a2, a3, (nint)a4, (nint)a5, (nint)a6);
         }
 
-        internal static void* __Graphic3d_Structure_Type_034(void* a0, int a1)
+        internal static int __Graphic3d_Structure_Type_034(void* a0, int a1)
         {
-            return (void*)Plain.Answer(a0, "Type", null, 0, a1);
+            return Plain.Value<int>(a0, "Type", a1);
         }
 
         internal static void __Graphic3d_Structure_UnHighlight_018(void* a0)
@@ -319,14 +319,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "UnHighlight");
         }
 
-        internal static void* __Graphic3d_Structure_Visual_035(void* a0)
+        internal static int __Graphic3d_Structure_Visual_035(void* a0)
         {
-            return (void*)Plain.Answer(a0, "Visual", null, 0);
+            return Plain.Value<int>(a0, "Visual");
         }
 
         internal static void* _Graphic3d_Structure_Handle_1(Handle_Graphic3d_Structure* a0)
         {
-            return (void*)Plain.Answer(a0, "SetPrimitivesAspect", null, 0);
+            return (void*)Native.Target(a0);
         }
     }
 }

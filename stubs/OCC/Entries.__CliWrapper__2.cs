@@ -6,7 +6,7 @@ namespace OCZenvarelWrappers
     {
         internal static void ___OCPrs3d_Presentation_delete_015(Handle_Standard_Transient* a0, uint a1)
         {
-            Plain.Keep(a0, "InstanceCleanup", a1);
+            Plain.Delete(a0);
         }
 
         internal static void __Prs3d_Presentation_BoundBox_003(void* a0)
@@ -29,9 +29,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Highlight");
         }
 
-        internal static void* __Prs3d_Presentation_IsPickable_005(void* a0)
+        internal static int __Prs3d_Presentation_IsPickable_005(void* a0)
         {
-            return (void*)Plain.Answer(a0, "IsPickable", null, 0);
+            return Plain.Value<int>(a0, "IsPickable");
         }
 
         internal static void __Prs3d_Presentation_Move_009(void* a0, double a1, double a2, double a3)
@@ -81,7 +81,7 @@ namespace OCZenvarelWrappers
 
         internal static void* _Prs3d_Presentation_Handle_2(Handle_Prs3d_Presentation* a0)
         {
-            return (void*)Plain.Answer(a0, "Highlight", null, 0);
+            return (void*)Native.Target(a0);
         }
     }
 }

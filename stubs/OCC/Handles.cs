@@ -57,9 +57,12 @@ namespace OCZenvarelWrappers
             Native.Release(a);
         }
 
-        internal static void isa(void* a)
+        /// <summary>Handle destructor: gives the count that the object keeps afterwards.</summary>
+        internal static int isa(void* a)
         {
+            var target = Native.Target(a);
             Native.Release(a);
+            return Native.RefCount(target);
         }
 
         /// <summary>Deleting destructor of a handle: the cell lets go of its object.</summary>

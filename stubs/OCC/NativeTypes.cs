@@ -6,10 +6,12 @@ namespace OCZenvarelWrappers
 {
     public partial struct AIS_DataMapIteratorOfDataMapOfIOStatus { }
     public partial struct AIS_DataMapIteratorOfDataMapOfSelStat { }
+    public partial struct AIS_DataMapNodeOfDataMapOfILC { }
     public partial struct AIS_DataMapOfILC { }
     public partial struct AIS_DataMapOfIOStatus { }
     public partial struct AIS_DataMapOfSelStat { }
     public enum AIS_DisplayStatus { }
+    public partial struct AIS_GlobalStatus { }
     public partial struct AIS_SequenceOfInteractive { }
     public enum AIS_TypeOfAxis { }
     public enum AIS_TypeOfPlane { }
@@ -161,6 +163,7 @@ namespace OCZenvarelWrappers
     public partial struct BRepFill_Pipe { }
     public partial struct BRepFill_PipeShell { }
     public partial struct BRepFill_Section { }
+    public partial struct BRepFill_SectionLaw { }
     public partial struct BRepFill_SequenceOfEdgeFaceAndOrder { }
     public partial struct BRepFill_SequenceOfFaceAndOrder { }
     public partial struct BRepFill_SequenceOfSection { }
@@ -293,6 +296,7 @@ namespace OCZenvarelWrappers
     public partial struct Extrema_POnSurf { }
     public partial struct Extrema_SeqPCOfPCFOfEPCOfExtPC { }
     public partial struct Extrema_SeqPOnCOfCCFOfECCOfExtCC { }
+    public partial struct Extrema_SequenceNodeOfSequenceOfBoolean { }
     public partial struct Extrema_SequenceOfPOnCurv { }
     public partial struct Extrema_SequenceOfPOnSurf { }
     public partial struct GCPnts_TangentialDeflection { }
@@ -328,6 +332,7 @@ namespace OCZenvarelWrappers
     public partial struct GeomAdaptor_Curve { }
     public partial struct GeomAdaptor_Surface { }
     public partial struct GeomFill_Array1OfLocationLaw { }
+    public partial struct GeomFill_LocationLaw { }
     public enum GeomFill_PipeError { }
     public partial struct GeomLProp_SLProps { }
     public partial struct GeomLProp_SurfaceTool { }
@@ -336,6 +341,8 @@ namespace OCZenvarelWrappers
     public partial struct GeomPlate_BuildPlateSurface { }
     public partial struct GeomPlate_SequenceOfCurveConstraint { }
     public partial struct GeomPlate_SequenceOfPointConstraint { }
+    public partial struct Graphic2d_Drawer { }
+    public partial struct Graphic2d_TransientManager { }
     public enum Graphic2d_TypeOfAlignment { }
     public enum Graphic2d_TypeOfComposition { }
     public partial struct Graphic2d_Vertex { }
@@ -1061,6 +1068,7 @@ namespace OCZenvarelWrappers
     public partial struct TopOpeBRepTool_GeomTool { }
     public partial struct TopOpeBRepTool_IndexedDataMapOfShapeAddress { }
     public partial struct TopOpeBRepTool_IndexedDataMapOfShapeBox { }
+    public enum TopOpeBRepTool_OutCurveType { TopOpeBRepTool_BSPLINE1, TopOpeBRepTool_APPROX, TopOpeBRepTool_INTERPOL }
     public partial struct TopOpeBRepTool_ShapeClassifier { }
     public partial struct TopOpeBRepTool_ShapeExplorer { }
     public partial struct TopOpeBRepTool_SolidClassifier { }
@@ -1199,7 +1207,7 @@ namespace OCZenvarelWrappers
     public partial struct gp_Pnt2d { }
     public partial struct gp_Sphere { }
     public partial struct gp_Torus { }
-    public enum gp_TrsfForm { }
+    public enum gp_TrsfForm { gp_Identity, gp_Rotation, gp_Translation, gp_PntMirror, gp_Ax1Mirror, gp_Ax2Mirror, gp_Scale, gp_CompoundTrsf, gp_Other }
     public partial struct gp_Vec { }
     public partial struct gp_XY { }
     public partial struct gp_XYZ { }

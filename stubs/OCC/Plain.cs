@@ -15,8 +15,29 @@ namespace OCZenvarelWrappers
 
         private static readonly string[] Readers = { "Set", "Get", "Is", "Has", "Change" };
 
+        private static readonly Dictionary<nint, nint> Views = new Dictionary<nint, nint>();
+
+        /// <summary>
+        /// A native value made on the stack to call into an object (as `new X(handle)` does) stands
+        /// for that object.
+        /// </summary>
+        internal static void View(void* view, void* target)
+        {
+            lock (Views)
+            {
+                Views[(nint)view] = (nint)target;
+            }
+        }
+
         private static Dictionary<string, object> StateOf(void* self)
         {
+            lock (Views)
+            {
+                if (Views.TryGetValue((nint)self, out var target))
+                {
+                    self = (void*)target;
+                }
+            }
             return self == null ? Shared : Native.State(self);
         }
 
@@ -35,6 +56,19 @@ namespace OCZenvarelWrappers
         private static bool IsAdder(string key)
         {
             return Array.Exists(Adders, prefix => key.StartsWith(prefix, StringComparison.Ordinal));
+        }
+
+        /// <summary>A delete or destructor entry: a handle lets go of its object, an object is freed.</summary>
+        internal static void Delete(void* pointer)
+        {
+            if (Native.IsCell(pointer))
+            {
+                Native.Release(pointer);
+            }
+            else
+            {
+                Native.Delete(pointer);
+            }
         }
 
         internal static void Keep(void* self, string key, params object[] values)

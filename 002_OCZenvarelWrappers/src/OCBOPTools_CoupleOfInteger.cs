@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers
+{
+    /// <summary>
+    /// Wraps a native pair of shape indices. The pointer passed in becomes owned here and is freed
+    /// by Dispose(true); Handle stays valid until then.
+    /// </summary>
+    public class OCBOPTools_CoupleOfInteger : IDisposable
+    {
+        protected unsafe BOPTools_CoupleOfInteger* nativeHandle;
+
+        public unsafe OCBOPTools_CoupleOfInteger(BOPTools_CoupleOfInteger* nativeHandle)
+        {
+            this.nativeHandle = nativeHandle;
+        }
+
+        public unsafe BOPTools_CoupleOfInteger* Handle
+        {
+            get
+            {
+                return nativeHandle;
+            }
+        }
+
+        private unsafe void DestroyNative()
+        {
+            if (nativeHandle != null)
+            {
+                nativeHandle->delete();
+                nativeHandle = null;
+            }
+        }
+
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                DestroyNative();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

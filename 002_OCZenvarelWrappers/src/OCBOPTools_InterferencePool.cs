@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers
+{
+    /// <summary>
+    /// Wraps a native pool of interferences. The pointer passed in becomes owned here and is freed
+    /// by Dispose(true); Handle stays valid until then.
+    /// </summary>
+    public class OCBOPTools_InterferencePool : IDisposable
+    {
+        protected unsafe BOPTools_InterferencePool* nativeHandle;
+
+        public unsafe OCBOPTools_InterferencePool(BOPTools_InterferencePool* nativeHandle)
+        {
+            this.nativeHandle = nativeHandle;
+        }
+
+        public unsafe BOPTools_InterferencePool* Handle
+        {
+            get
+            {
+                return nativeHandle;
+            }
+        }
+
+        private unsafe void DestroyNative()
+        {
+            if (nativeHandle != null)
+            {
+                nativeHandle->delete();
+                nativeHandle = null;
+            }
+        }
+
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                DestroyNative();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace OCZenvarelWrappers
+{
+    /// <summary>
+    /// Stands for a boolean operation. Values cross to and from the native BOP_Operation by number,
+    /// so they keep the native numbering.
+    /// </summary>
+    public enum OCBOP_Operation
+    {
+    }
+}

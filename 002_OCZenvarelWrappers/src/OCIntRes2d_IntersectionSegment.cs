@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers
+{
+    public class OCIntRes2d_IntersectionSegment : IDisposable
+    {
+        protected unsafe IntRes2d_IntersectionSegment* nativeHandle;
+
+        public unsafe OCIntRes2d_IntersectionSegment(IntRes2d_IntersectionSegment* nativeHandle)
+        {
+            this.nativeHandle = nativeHandle;
+        }
+
+        public unsafe IntRes2d_IntersectionSegment* Handle
+        {
+            get
+            {
+                return nativeHandle;
+            }
+        }
+
+        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                nativeHandle->Delete();
+                nativeHandle = null;
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OCZenvarelWrappers
+{
+    /// <summary>
+    /// Owns the native value: Dispose frees it and clears the handle, so a pointer handed in
+    /// must not be freed elsewhere.
+    /// </summary>
+    public class OCgp_Trsf : IDisposable
+    {
+        protected unsafe gp_Trsf* nativeHandle;
+
+        public unsafe OCgp_Trsf(gp_Trsf* nativeHandle)
+        {
+            this.nativeHandle = nativeHandle;
+        }
+
+        public unsafe gp_Trsf* Handle
+        {
+            get
+            {
+                return nativeHandle;
+            }
+        }
+
+        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                nativeHandle->Delete();
+                nativeHandle = null;
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
