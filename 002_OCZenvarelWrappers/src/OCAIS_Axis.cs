@@ -9,6 +9,14 @@ namespace OCZenvarelWrappers
     public class OCAIS_Axis : OCAIS_InteractiveObject
     {
         #region Constructors
+        /// <summary>
+        /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+        /// </summary>
+        public unsafe OCAIS_Axis(Handle_AIS_Axis* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+
         protected OCAIS_Axis( OCDummy dummy ) : base( (OCDummy)null ) {}
        #endregion
 

@@ -10,6 +10,14 @@ namespace OCZenvarelWrappers {
 	public class OCAIS_Line : OCAIS_InteractiveObject {
 
 		/// <summary>
+		/// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+		/// </summary>
+		public unsafe OCAIS_Line(Handle_AIS_Line* nativeHandle) : base((OCDummy)null)
+		{
+			this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+		}
+
+		/// <summary>
 		/// The dummy argument is ignored and null is passed on, so construction alone attaches no
 		/// native object.
 		/// </summary>

@@ -9,6 +9,14 @@ namespace OCZenvarelWrappers {
 	/// </summary>
 	public class OCAIS_Plane : OCAIS_InteractiveObject {
 
+		/// <summary>
+		/// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+		/// </summary>
+		public unsafe OCAIS_Plane(Handle_AIS_Plane* nativeHandle) : base((OCDummy)null)
+		{
+			this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+		}
+
 		protected OCAIS_Plane(OCDummy dummy) : base((OCDummy) null) {
 		}
 

@@ -9,6 +9,14 @@ namespace OCZenvarelWrappers {
 	/// </summary>
 	public class OCAIS_Point : OCAIS_InteractiveObject {
 
+		/// <summary>
+		/// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+		/// </summary>
+		public unsafe OCAIS_Point(Handle_AIS_Point* nativeHandle) : base((OCDummy)null)
+		{
+			this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+		}
+
 		protected OCAIS_Point(OCDummy dummy) : base((OCDummy) null) {
 		}
 

@@ -6,5 +6,11 @@ namespace OCZenvarelWrappers
     /// </summary>
     public enum OCBOP_Operation
     {
+        BOP_COMMON,
+        BOP_FUSE,
+        BOP_CUT,
+        BOP_CUT21,
+        BOP_SECTION,
+        BOP_UNKNOWN,
     }
 }

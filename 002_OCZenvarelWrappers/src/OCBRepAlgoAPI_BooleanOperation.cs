@@ -6,10 +6,12 @@ namespace OCZenvarelWrappers {
 public class OCBRepAlgoAPI_BooleanOperation : OCBRepBuilderAPI_MakeShape {
     public OCBRepAlgoAPI_BooleanOperation(OCTopoDS_Shape S1, OCTopoDS_Shape S2, OCBOPTools_DSFiller aDSF, OCBOP_Operation anOperation) : base((OCDummy) null)
     {
+        unsafe { this.nativeHandle = (BRepBuilderAPI_Command*)NativeMethods.BRepAlgoAPI_BooleanOperation_New(S1.Handle, S2.Handle, (BOP_Operation)anOperation); }
     }
 
     public OCBRepAlgoAPI_BooleanOperation(OCTopoDS_Shape S1, OCTopoDS_Shape S2, OCBOP_Operation anOperation) : base((OCDummy) null)
     {
+        unsafe { this.nativeHandle = (BRepBuilderAPI_Command*)NativeMethods.BRepAlgoAPI_BooleanOperation_New(S1.Handle, S2.Handle, (BOP_Operation)anOperation); }
     }
 
     public unsafe OCBRepAlgoAPI_BooleanOperation(BRepAlgoAPI_BooleanOperation* nativeHandle) : base((OCDummy) null)

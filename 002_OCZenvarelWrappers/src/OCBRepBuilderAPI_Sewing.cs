@@ -15,6 +15,10 @@ public class OCBRepBuilderAPI_Sewing : OCMMgt_TShared
 	protected OCBRepBuilderAPI_Sewing(OCDummy dummy)
 	: base((OCDummy)null)
 	{}
+
+	public unsafe OCBRepBuilderAPI_Sewing(Handle_BRepBuilderAPI_Sewing* nativeHandle)
+	: base((OCDummy)null)
+	{ this.nativeHandle = (Handle_Standard_Transient*)nativeHandle; }
 	
 	/// <summary>
 	/// The tolerance and the four flags go straight to the native object. Each bool is converted by

@@ -6,5 +6,9 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCBRepBuilderAPI_WireError
 	{
+		BRepBuilderAPI_WireDone,
+		BRepBuilderAPI_EmptyWire,
+		BRepBuilderAPI_DisconnectedWire,
+		BRepBuilderAPI_NonManifoldWire,
 	}
 }

@@ -6,5 +6,9 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCBRepLib_WireError
 	{
+		BRepLib_WireDone,
+		BRepLib_EmptyWire,
+		BRepLib_DisconnectedWire,
+		BRepLib_NonManifoldWire,
 	}
 }

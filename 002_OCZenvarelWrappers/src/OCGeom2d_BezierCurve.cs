@@ -12,6 +12,7 @@ namespace OCZenvarelWrappers
     {
 
         protected OCGeom2d_BezierCurve(OCDummy dummy) : base(null) { ; }
+        public unsafe OCGeom2d_BezierCurve(Handle_Geom2d_BezierCurve* nativeHandle) : base((OCDummy)null) { this.nativeHandle = (Handle_Standard_Transient*)nativeHandle; }
     
     
         /// <summary>

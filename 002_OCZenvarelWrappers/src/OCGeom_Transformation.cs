@@ -18,6 +18,11 @@ namespace OCZenvarelWrappers
         {
         }
         
+        unsafe public OCGeom_Transformation (Handle_Geom_Transformation* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+        
         /// <summary>
         /// The three SetMirror overloads share the name zdu, and the type of the argument's handle
         /// picks the native overload.

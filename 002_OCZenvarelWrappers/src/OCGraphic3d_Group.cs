@@ -11,6 +11,14 @@ namespace OCZenvarelWrappers
     public class OCGraphic3d_Group : OCMMgt_TShared
     {
         /// <summary>
+        /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+        /// </summary>
+        public unsafe OCGraphic3d_Group(Handle_Graphic3d_Group* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+
+        /// <summary>
         /// Passes null to the base constructor whatever dummy holds, so this constructor sets no
         /// native handle itself.
         /// </summary>

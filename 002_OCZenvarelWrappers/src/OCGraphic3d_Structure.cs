@@ -10,6 +10,14 @@ namespace OCZenvarelWrappers
 public class OCGraphic3d_Structure : OCMMgt_TShared
 {
 /// <summary>
+/// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+/// </summary>
+public unsafe OCGraphic3d_Structure(Handle_Graphic3d_Structure* nativeHandle) : base((OCDummy)null)
+{
+    this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+}
+
+/// <summary>
 /// The dummy argument is ignored and null is always passed to the base, so this constructor
 /// allocates nothing natively; a derived class or factory has to set nativeHandle before any member
 /// is called.

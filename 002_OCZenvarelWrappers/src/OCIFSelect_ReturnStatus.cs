@@ -6,5 +6,10 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCIFSelect_ReturnStatus
 	{
+		IFSelect_RetVoid,
+		IFSelect_RetDone,
+		IFSelect_RetError,
+		IFSelect_RetFail,
+		IFSelect_RetStop
 	}
 }

@@ -9,6 +9,14 @@ namespace OCZenvarelWrappers {
     /// </summary>
     public unsafe class OCIFSelect_Selection : OCMMgt_TShared
     {
+        /// <summary>
+        /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+        /// </summary>
+        public unsafe OCIFSelect_Selection(Handle_IFSelect_Selection* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+
         protected OCIFSelect_Selection(OCDummy unused) : base((OCDummy)null)
         {
         }

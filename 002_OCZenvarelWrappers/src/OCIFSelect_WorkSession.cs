@@ -10,6 +10,14 @@ namespace OCZenvarelWrappers
    public class OCIFSelect_WorkSession: OCMMgt_TShared
    {
       /// <summary>
+      /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+      /// </summary>
+      public unsafe OCIFSelect_WorkSession(Handle_IFSelect_WorkSession* nativeHandle) : base((OCDummy)null)
+      {
+         this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+      }
+
+      /// <summary>
       /// Passes null to the base constructor, so an instance built through this overload starts
       /// with no native session. The OCDummy argument is not used here; it only selects this
       /// overload. Any member called before a handle is attached works on a null native handle.

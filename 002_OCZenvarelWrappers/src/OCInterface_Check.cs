@@ -11,6 +11,14 @@ namespace OCZenvarelWrappers {
     public unsafe class OCInterface_Check : OCMMgt_TShared
     {
         /// <summary>
+        /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+        /// </summary>
+        public unsafe OCInterface_Check(Handle_Interface_Check* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+
+        /// <summary>
         /// Leaves the inherited handle unset; a derived class must assign it before any member is
         /// used.
         /// </summary>

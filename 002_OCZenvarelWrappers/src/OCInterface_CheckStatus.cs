@@ -6,5 +6,11 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCInterface_CheckStatus
 	{
+		Interface_CheckOK,
+		Interface_CheckWarning,
+		Interface_CheckFail,
+		Interface_CheckAny,
+		Interface_CheckMessage,
+		Interface_CheckNoFail
 	}
 }

@@ -11,8 +11,8 @@ namespace OCZenvarelWrappers
 
 		unsafe void DisposeInstance()
 		{
-			NativeMethods.Handle_Standard_Transient_IncrementRefCounter(nativeHandle);
-			var local_CS_this = nativeHandle;
+			Handle_Standard_Transient* local_CS_this;
+			local_CS_this = (Handle_Standard_Transient*)ExchangeNativeHandle();
 			if ((local_CS_this != null))
 				NativeMethods.Handle_Standard_Transient_Destructor(local_CS_this);
 		}

@@ -7,6 +7,14 @@ namespace OCZenvarelWrappers
     /// </summary>
     public class OCMessage_Messenger : OCMMgt_TShared
     {
+        /// <summary>
+        /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+        /// </summary>
+        public unsafe OCMessage_Messenger(Handle_Message_Messenger* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+
         protected OCMessage_Messenger(OCDummy d) : base((OCDummy)null)
         {
         }

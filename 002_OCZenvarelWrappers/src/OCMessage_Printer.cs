@@ -4,6 +4,14 @@ namespace OCZenvarelWrappers
 {
     public unsafe class OCMessage_Printer : OCMMgt_TShared
     {
+        /// <summary>
+        /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+        /// </summary>
+        public unsafe OCMessage_Printer(Handle_Message_Printer* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+
         protected OCMessage_Printer(OCDummy dummy) : base(null) { }
 
         void ReleaseNativeHandle()

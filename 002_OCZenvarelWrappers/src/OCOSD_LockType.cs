@@ -6,5 +6,9 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCOSD_LockType
 	{
+		OSD_NoLock,
+		OSD_ReadLock,
+		OSD_WriteLock,
+		OSD_ExclusiveLock
 	}
 }

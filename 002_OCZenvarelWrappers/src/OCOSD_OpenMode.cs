@@ -6,5 +6,8 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCOSD_OpenMode
 	{
+		OSD_ReadOnly,
+		OSD_WriteOnly,
+		OSD_ReadWrite
 	}
 }

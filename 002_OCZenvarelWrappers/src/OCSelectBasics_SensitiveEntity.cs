@@ -18,6 +18,14 @@ public OCSelectBasics_SensitiveEntity (OCSelectBasics_EntityOwner OwnerId, float
 }
 //============================================================
 
+		/// <summary>
+		/// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+		/// </summary>
+		public unsafe OCSelectBasics_SensitiveEntity(Handle_SelectBasics_SensitiveEntity* nativeHandle) : base((OCDummy)null)
+		{
+			this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+		}
+
 		// Protected constructor to prevent public default constructor generation
 		protected OCSelectBasics_SensitiveEntity (OCDummy dummy) : base((OCDummy)null) { }
 		

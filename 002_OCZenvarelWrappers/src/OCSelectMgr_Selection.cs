@@ -12,6 +12,14 @@ namespace OCZenvarelWrappers
     public class OCSelectMgr_Selection : OCMMgt_TShared
     {
         
+        /// <summary>
+        /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+        /// </summary>
+        public unsafe OCSelectMgr_Selection(Handle_SelectMgr_Selection* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+
         protected OCSelectMgr_Selection (OCDummy dummy) : 
                 base((OCDummy)null)
         {

@@ -82,10 +82,10 @@ namespace OCZenvarelWrappers
 
 		unsafe void DisposeInstance()
 		{
-			// The increment offsets the decrement made by the handle destructor, so disposal frees
-			// the handle without dropping the object's count.
-			NativeMethods.Handle_Standard_Transient_IncrementRefCounter(nativeHandle);
-			var local_CS_this = nativeHandle;
+			// The handle is taken out in one step, so a second Dispose, or this after a derived
+			// cleanup, finds none; the handle destructor then drops the object's count once.
+			Handle_Standard_Transient* local_CS_this;
+			local_CS_this = (Handle_Standard_Transient*)ExchangeNativeHandle();
 			if ((local_CS_this != null))
 				NativeMethods.Handle_Standard_Transient_Destructor(local_CS_this);
 		}

@@ -152,6 +152,13 @@ namespace OCZenvarelWrappers
   {
     protected OCTColStd_HSequenceOfAsciiString(OCDummy dummy) : base((OCDummy)null) { }
     /// <summary>
+    /// Takes over the handle: Dispose releases it.
+    /// </summary>
+    public unsafe OCTColStd_HSequenceOfAsciiString(Handle_TColStd_HSequenceOfAsciiString * nativeHandle) : base((OCDummy)null)
+    {
+      this.nativeHandle = (Handle_Standard_Transient *)nativeHandle;
+    }
+    /// <summary>
     /// U1 marshals the result as a single byte, matching a one-byte native boolean.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]

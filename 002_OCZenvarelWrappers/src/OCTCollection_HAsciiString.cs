@@ -17,6 +17,14 @@ namespace OCZenvarelWrappers
 		{
 		}
 
+		/// <summary>
+		/// Takes over the handle: Dispose releases it once.
+		/// </summary>
+		public unsafe OCTCollection_HAsciiString(Handle_TCollection_HAsciiString* nativeHandle) : base((OCDummy)null)
+		{
+			this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+		}
+
 		public unsafe void AssignCat(OCTCollection_HAsciiString other)
 		{
 			Module1.lss(Module1.lsr((Handle_TCollection_HAsciiString*)base.nativeHandle), (Handle_TCollection_HAsciiString*)other.Handle);

@@ -22,6 +22,10 @@ namespace OCZenvarelWrappers{
 			:base((OCDummy)null)
 		{}
 
+		unsafe public OCTopoDS_TShape(Handle_TopoDS_TShape* nativeHandle)
+			:base((OCDummy)null)
+		{this.nativeHandle =(Handle_Standard_Transient*)nativeHandle;}
+
 		/// <summary>
 		/// Valid only while nativeHandle is set. After InstanceCleanup it is null and is passed to
 		/// Module1.juu as null.

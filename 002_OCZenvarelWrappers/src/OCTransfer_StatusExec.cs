@@ -6,5 +6,10 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTransfer_StatusExec
 	{
+		Transfer_StatusInitial,
+		Transfer_StatusRun,
+		Transfer_StatusDone,
+		Transfer_StatusError,
+		Transfer_StatusLoop
 	}
 }

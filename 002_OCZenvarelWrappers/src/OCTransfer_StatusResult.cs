@@ -6,5 +6,8 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTransfer_StatusResult
 	{
+		Transfer_StatusVoid,
+		Transfer_StatusDefined,
+		Transfer_StatusUsed
 	}
 }

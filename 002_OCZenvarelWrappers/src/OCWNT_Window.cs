@@ -8,6 +8,14 @@ namespace OCZenvarelWrappers
     /// </summary>
     public class OCWNT_Window : OCAspect_Window
     {
+        /// <summary>
+        /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+        /// </summary>
+        public unsafe OCWNT_Window(Handle_WNT_Window* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+
         protected OCWNT_Window(OCDummy a) : base(null)
         {
         }

@@ -12,6 +12,14 @@ namespace OCZenvarelWrappers
     public class OCXSControl_WorkSession : OCIFSelect_WorkSession
     {
         //Inner
+        /// <summary>
+        /// Keeps the handle cell itself; Dispose releases the cell through the transient base.
+        /// </summary>
+        public unsafe OCXSControl_WorkSession(Handle_XSControl_WorkSession* nativeHandle) : base((OCDummy)null)
+        {
+            this.nativeHandle = (Handle_Standard_Transient*)nativeHandle;
+        }
+
         protected OCXSControl_WorkSession(OCDummy ocDummy)
             : base((OCDummy)null)
         { }

@@ -14,36 +14,6 @@ namespace OCZenvarelWrappers
             return (void*)Native.Target(a0);
         }
 
-        internal static void Handle_Standard_Transient_Delete(Handle_Standard_Transient* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void Handle_Standard_Transient_Nullify(Handle_Standard_Transient* a0)
-        {
-            Plain.Keep(a0, "dispose");
-        }
-
-        internal static int MAT2d_Circuit_ConnexionOn(void* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "ConnexionOn", a1);
-        }
-
-        internal static int MAT2d_Circuit_LineLength(void* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "LineLength", a1);
-        }
-
-        internal static int MAT2d_Circuit_NumberOfItems(void* a0)
-        {
-            return Plain.Value<int>(a0, "NumberOfItems");
-        }
-
-        internal static void MAT2d_Circuit_Perform(void* a0, MAT2d_SequenceOfSequenceOfGeometry* a1, MAT2d_SequenceOfBoolean* a2, int a3, int a4)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, a3, a4);
-        }
-
         internal static void MAT2d_DataMapIteratorOfDataMapOfBiIntInteger_Delete(MAT2d_DataMapIteratorOfDataMapOfBiIntInteger* a0)
         {
             Plain.Delete(a0);
@@ -92,21 +62,6 @@ namespace OCZenvarelWrappers
         internal static void MAT2d_MiniPath_Delete(MAT2d_MiniPath* a0)
         {
             Plain.Delete(a0);
-        }
-
-        internal static int MAT2d_MiniPath_IsConnexionsFrom(MAT2d_MiniPath* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "IsConnexionsFrom", a1);
-        }
-
-        internal static int MAT2d_MiniPath_IsRoot(MAT2d_MiniPath* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "IsRoot", a1);
-        }
-
-        internal static void MAT2d_MiniPath_Perform(MAT2d_MiniPath* a0, MAT2d_SequenceOfSequenceOfGeometry* a1, int a2, int a3)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1, a2, a3);
         }
 
         internal static void MAT2d_MiniPath_RunOnConnexions(MAT2d_MiniPath* a0)

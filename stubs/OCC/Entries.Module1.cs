@@ -19,11 +19,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Normal", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static void aadh(HLRAlgo_Projector* a0, gp_Trsf* a1, int a2, double a3)
-        {
-            Plain.Keep(a0, "Set", (nint)a1, a2, a3);
-        }
-
         internal static void aadi(HLRAlgo_Projector* a0, int a1)
         {
             Plain.Keep(a0, "Scaled", a1);
@@ -32,16 +27,6 @@ namespace OCZenvarelWrappers
         internal static void aadk(HLRAlgo_Projector* a0, gp_Pnt* a1, gp_Vec* a2, gp_Pnt2d* a3, gp_Vec2d* a4)
         {
             Plain.Keep(a0, "Project", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
-        }
-
-        internal static void aadk(HLRAlgo_Projector* a0, gp_Pnt* a1, double* a2, double* a3, double* a4)
-        {
-            Plain.Keep(a0, "Project", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
-        }
-
-        internal static void aadk(HLRAlgo_Projector* a0, gp_Pnt* a1, gp_Pnt2d* a2)
-        {
-            Plain.Keep(a0, "Project", (nint)a1, (nint)a2);
         }
 
         internal static void aado(void* a0, Handle_Prs3d_LineAspect* a1)
@@ -714,21 +699,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Set", (nint)a1);
         }
 
-        internal static void aary(void* a0, Handle_SelectBasics_SensitiveEntity* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void aarz(void* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static int aasa(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
         internal static void aasc(void* a0, Handle_SelectMgr_ViewerSelector* a1)
         {
             Plain.Keep(a0, "Add", (nint)a1);
@@ -1059,171 +1029,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void aazb(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "AssignCat", (nint)a1);
-        }
-
-        internal static void aazb(TCollection_AsciiString* a0, sbyte* a1)
-        {
-            Plain.Keep(a0, "AssignCat", (nint)a1);
-        }
-
-        internal static void aazb(TCollection_AsciiString* a0, double a1)
-        {
-            Plain.Keep(a0, "AssignCat", a1);
-        }
-
-        internal static void aazb(TCollection_AsciiString* a0, int a1)
-        {
-            Plain.Keep(a0, "AssignCat", a1);
-        }
-
-        internal static void aazb(TCollection_AsciiString* a0, sbyte a1)
-        {
-            Plain.Keep(a0, "AssignCat", a1);
-        }
-
-        internal static void aazc(TCollection_AsciiString* a0)
-        {
-            Plain.Keep(a0, "Capitalize");
-        }
-
-        internal static void aazd(TCollection_AsciiString* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "Center", a1, a2);
-        }
-
-        internal static void aaze(TCollection_AsciiString* a0, sbyte a1, sbyte a2, int a3)
-        {
-            Plain.Keep(a0, "ChangeAll", a1, a2, a3);
-        }
-
-        internal static void aazf(TCollection_AsciiString* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static int aazg(TCollection_AsciiString* a0, TCollection_AsciiString* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "FirstLocationInSet", (nint)a1, a2, a3);
-        }
-
-        internal static int aazh(TCollection_AsciiString* a0, TCollection_AsciiString* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "FirstLocationNotInSet", (nint)a1, a2, a3);
-        }
-
-        internal static void aazi(TCollection_AsciiString* a0, int a1, TCollection_AsciiString* a2)
-        {
-            Plain.Keep(a0, "Insert", a1, (nint)a2);
-        }
-
-        internal static void aazi(TCollection_AsciiString* a0, int a1, sbyte* a2)
-        {
-            Plain.Keep(a0, "Insert", a1, (nint)a2);
-        }
-
-        internal static void aazi(TCollection_AsciiString* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "Insert", a1, a2);
-        }
-
-        internal static void aazj(TCollection_AsciiString* a0, int a1, TCollection_AsciiString* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void aazk(TCollection_AsciiString* a0, int a1, TCollection_AsciiString* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static int aazl(TCollection_AsciiString* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static int aazm(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsDifferent", (nint)a1);
-        }
-
-        internal static int aazm(TCollection_AsciiString* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "IsDifferent", (nint)a1);
-        }
-
-        internal static int aazn(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsLess", (nint)a1);
-        }
-
-        internal static int aazn(TCollection_AsciiString* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "IsLess", (nint)a1);
-        }
-
-        internal static int aazo(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsGreater", (nint)a1);
-        }
-
-        internal static int aazo(TCollection_AsciiString* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "IsGreater", (nint)a1);
-        }
-
-        internal static int aazp(TCollection_AsciiString* a0)
-        {
-            return Plain.Value<int>(a0, "IntegerValue");
-        }
-
-        internal static int aazq(TCollection_AsciiString* a0)
-        {
-            return Plain.Value<int>(a0, "IsIntegerValue");
-        }
-
-        internal static int aazr(TCollection_AsciiString* a0)
-        {
-            return Plain.Value<int>(a0, "IsRealValue");
-        }
-
-        internal static int aazs(TCollection_AsciiString* a0)
-        {
-            return Plain.Value<int>(a0, "IsAscii");
-        }
-
-        internal static void aazt(TCollection_AsciiString* a0)
-        {
-            Plain.Keep(a0, "LeftAdjust");
-        }
-
-        internal static void aazu(TCollection_AsciiString* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "LeftJustify", a1, a2);
-        }
-
-        internal static int aazv(TCollection_AsciiString* a0, int a1, sbyte a2, int a3, int a4)
-        {
-            return Plain.Value<int>(a0, "Location", a1, a2, a3, a4);
-        }
-
-        internal static int aazv(TCollection_AsciiString* a0, TCollection_AsciiString* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "Location", (nint)a1, a2, a3);
-        }
-
-        internal static void aazw(TCollection_AsciiString* a0)
-        {
-            Plain.Keep(a0, "LowerCase");
-        }
-
-        internal static void aazx(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
         internal static void aazy(TCollection_AsciiString* a0, std.ostream* a1)
         {
             Plain.Keep(a0, "Print", (nint)a1);
@@ -1234,184 +1039,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Read", (nint)a1);
         }
 
-        internal static double abaa(TCollection_AsciiString* a0)
-        {
-            return Plain.Value<double>(a0, "RealValue");
-        }
-
-        internal static void abab(TCollection_AsciiString* a0, sbyte a1)
-        {
-            Plain.Keep(a0, "RemoveAll", a1);
-        }
-
-        internal static void abab(TCollection_AsciiString* a0, sbyte a1, int a2)
-        {
-            Plain.Keep(a0, "RemoveAll", a1, a2);
-        }
-
-        internal static void abac(TCollection_AsciiString* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void abad(TCollection_AsciiString* a0)
-        {
-            Plain.Keep(a0, "RightAdjust");
-        }
-
-        internal static void abae(TCollection_AsciiString* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "RightJustify", a1, a2);
-        }
-
-        internal static int abaf(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "Search", (nint)a1);
-        }
-
-        internal static int abaf(TCollection_AsciiString* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "Search", (nint)a1);
-        }
-
-        internal static int abag(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "SearchFromEnd", (nint)a1);
-        }
-
-        internal static int abag(TCollection_AsciiString* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "SearchFromEnd", (nint)a1);
-        }
-
-        internal static void abah(TCollection_AsciiString* a0, int a1, TCollection_AsciiString* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void abah(TCollection_AsciiString* a0, int a1, sbyte* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void abah(TCollection_AsciiString* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, a2);
-        }
-
-        internal static void abak(TCollection_AsciiString* a0, int a1)
-        {
-            Plain.Keep(a0, "Trunc", a1);
-        }
-
-        internal static void abal(TCollection_AsciiString* a0)
-        {
-            Plain.Keep(a0, "UpperCase");
-        }
-
-        internal static int abam(TCollection_AsciiString* a0)
-        {
-            return Plain.Value<int>(a0, "UsefullLength");
-        }
-
-        internal static sbyte aban(TCollection_AsciiString* a0, int a1)
-        {
-            return Plain.Value<sbyte>(a0, "Value", a1);
-        }
-
-        internal static int abao(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "ISSIMILAR", (nint)a1);
-        }
-
         internal static void abar(TCollection_BasicMap* a0, ay* a1)
         {
             Plain.Keep(a0, "Statistics", (nint)a1);
-        }
-
-        internal static void abas(TCollection_BasicMapIterator* a0)
-        {
-            Plain.Keep(a0, "Reset");
-        }
-
-        internal static void abat(TCollection_BasicMapIterator* a0)
-        {
-            Plain.Keep(a0, "Next");
-        }
-
-        internal static void abau(TCollection_ExtendedString* a0, TCollection_ExtendedString* a1)
-        {
-            Plain.Keep(a0, "AssignCat", (nint)a1);
-        }
-
-        internal static void abaw(TCollection_ExtendedString* a0, short a1, short a2)
-        {
-            Plain.Keep(a0, "ChangeAll", a1, a2);
-        }
-
-        internal static void abax(TCollection_ExtendedString* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static void abay(TCollection_ExtendedString* a0, int a1, TCollection_ExtendedString* a2)
-        {
-            Plain.Keep(a0, "Insert", a1, (nint)a2);
-        }
-
-        internal static void abay(TCollection_ExtendedString* a0, int a1, short a2)
-        {
-            Plain.Keep(a0, "Insert", a1, a2);
-        }
-
-        internal static int abaz(TCollection_ExtendedString* a0, TCollection_ExtendedString* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
-        internal static int abaz(TCollection_ExtendedString* a0, char* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
-        internal static int abba(TCollection_ExtendedString* a0, TCollection_ExtendedString* a1)
-        {
-            return Plain.Value<int>(a0, "IsDifferent", (nint)a1);
-        }
-
-        internal static int abba(TCollection_ExtendedString* a0, char* a1)
-        {
-            return Plain.Value<int>(a0, "IsDifferent", (nint)a1);
-        }
-
-        internal static int abbb(TCollection_ExtendedString* a0, TCollection_ExtendedString* a1)
-        {
-            return Plain.Value<int>(a0, "IsLess", (nint)a1);
-        }
-
-        internal static int abbb(TCollection_ExtendedString* a0, char* a1)
-        {
-            return Plain.Value<int>(a0, "IsLess", (nint)a1);
-        }
-
-        internal static int abbc(TCollection_ExtendedString* a0, TCollection_ExtendedString* a1)
-        {
-            return Plain.Value<int>(a0, "IsGreater", (nint)a1);
-        }
-
-        internal static int abbc(TCollection_ExtendedString* a0, char* a1)
-        {
-            return Plain.Value<int>(a0, "IsGreater", (nint)a1);
-        }
-
-        internal static int abbd(TCollection_ExtendedString* a0)
-        {
-            return Plain.Value<int>(a0, "IsAscii");
-        }
-
-        internal static int abbe(TCollection_ExtendedString* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
         }
 
         internal static void abbf(TCollection_ExtendedString* a0, std.ay* a1)
@@ -1419,294 +1049,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Print", (nint)a1);
         }
 
-        internal static void abbg(TCollection_ExtendedString* a0, short a1)
-        {
-            Plain.Keep(a0, "RemoveAll", a1);
-        }
-
-        internal static void abbh(TCollection_ExtendedString* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static int abbi(TCollection_ExtendedString* a0, TCollection_ExtendedString* a1)
-        {
-            return Plain.Value<int>(a0, "Search", (nint)a1);
-        }
-
-        internal static int abbj(TCollection_ExtendedString* a0, TCollection_ExtendedString* a1)
-        {
-            return Plain.Value<int>(a0, "SearchFromEnd", (nint)a1);
-        }
-
-        internal static void abbk(TCollection_ExtendedString* a0, int a1, TCollection_ExtendedString* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void abbk(TCollection_ExtendedString* a0, int a1, short a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, a2);
-        }
-
-        internal static char* abbn(TCollection_ExtendedString* a0)
-        {
-            return (char*)Plain.Answer(a0, "ToExtString", "char", sizeof(char));
-        }
-
-        internal static void abbo(TCollection_ExtendedString* a0, int a1)
-        {
-            Plain.Keep(a0, "Trunc", a1);
-        }
-
-        internal static short abbp(TCollection_ExtendedString* a0, int a1)
-        {
-            return Plain.Value<short>(a0, "Value", a1);
-        }
-
-        internal static int abbq(TCollection_ExtendedString* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "HashCode", a1);
-        }
-
-        internal static int abbr(TCollection_ExtendedString* a0, sbyte** a1)
-        {
-            return Plain.Value<int>(a0, "ToUTF8CString", (nint)a1);
-        }
-
-        internal static int abbs(TCollection_ExtendedString* a0)
-        {
-            return Plain.Value<int>(a0, "LengthOfCString");
-        }
-
-        internal static void abbu(void* a0)
-        {
-            Plain.Keep(a0, "Capitalize");
-        }
-
-        internal static void abbw(void* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "Center", a1, a2);
-        }
-
-        internal static void abbx(void* a0, sbyte a1, sbyte a2, int a3)
-        {
-            Plain.Keep(a0, "ChangeAll", a1, a2, a3);
-        }
-
-        internal static void abby(void* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static int abbz(void* a0, Handle_TCollection_HAsciiString* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "FirstLocationInSet", (nint)a1, a2, a3);
-        }
-
-        internal static int abca(void* a0, Handle_TCollection_HAsciiString* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "FirstLocationNotInSet", (nint)a1, a2, a3);
-        }
-
-        internal static void abcb(void* a0, int a1, Handle_TCollection_HAsciiString* a2)
-        {
-            Plain.Keep(a0, "Insert", a1, (nint)a2);
-        }
-
-        internal static void abcb(void* a0, int a1, sbyte* a2)
-        {
-            Plain.Keep(a0, "Insert", a1, (nint)a2);
-        }
-
-        internal static void abcb(void* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "Insert", a1, a2);
-        }
-
-        internal static void abcc(void* a0, int a1, Handle_TCollection_HAsciiString* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void abcd(void* a0, int a1, Handle_TCollection_HAsciiString* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static int abce(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static int abcf(void* a0, Handle_TCollection_HAsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsLess", (nint)a1);
-        }
-
-        internal static int abcg(void* a0, Handle_TCollection_HAsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsGreater", (nint)a1);
-        }
-
-        internal static int abch(void* a0)
-        {
-            return Plain.Value<int>(a0, "IntegerValue");
-        }
-
-        internal static int abci(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsIntegerValue");
-        }
-
-        internal static int abcj(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsRealValue");
-        }
-
-        internal static int abck(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsAscii");
-        }
-
-        internal static int abcl(void* a0, Handle_TCollection_HAsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsDifferent", (nint)a1);
-        }
-
-        internal static int abcm(void* a0, Handle_TCollection_HAsciiString* a1, int a2)
-        {
-            return Plain.Value<int>(a0, "IsSameString", (nint)a1, a2);
-        }
-
-        internal static int abcm(void* a0, Handle_TCollection_HAsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsSameString", (nint)a1);
-        }
-
-        internal static void abcn(void* a0)
-        {
-            Plain.Keep(a0, "LeftAdjust");
-        }
-
-        internal static void abco(void* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "LeftJustify", a1, a2);
-        }
-
-        internal static int abcp(void* a0, int a1, sbyte a2, int a3, int a4)
-        {
-            return Plain.Value<int>(a0, "Location", a1, a2, a3, a4);
-        }
-
-        internal static int abcp(void* a0, Handle_TCollection_HAsciiString* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "Location", (nint)a1, a2, a3);
-        }
-
-        internal static void abcq(void* a0)
-        {
-            Plain.Keep(a0, "LowerCase");
-        }
-
-        internal static void abcr(void* a0, Handle_TCollection_HAsciiString* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
         internal static void abcs(void* a0, ostream* a1)
         {
             Plain.Keep(a0, "Print", (nint)a1);
-        }
-
-        internal static double abct(void* a0)
-        {
-            return Plain.Value<double>(a0, "RealValue");
-        }
-
-        internal static void abcu(void* a0, sbyte a1)
-        {
-            Plain.Keep(a0, "RemoveAll", a1);
-        }
-
-        internal static void abcu(void* a0, sbyte a1, int a2)
-        {
-            Plain.Keep(a0, "RemoveAll", a1, a2);
-        }
-
-        internal static void abcv(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void abcw(void* a0)
-        {
-            Plain.Keep(a0, "RightAdjust");
-        }
-
-        internal static void abcx(void* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "RightJustify", a1, a2);
-        }
-
-        internal static int abcy(void* a0, Handle_TCollection_HAsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "Search", (nint)a1);
-        }
-
-        internal static int abcy(void* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "Search", (nint)a1);
-        }
-
-        internal static int abcz(void* a0, Handle_TCollection_HAsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "SearchFromEnd", (nint)a1);
-        }
-
-        internal static int abcz(void* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "SearchFromEnd", (nint)a1);
-        }
-
-        internal static void abda(void* a0, int a1, Handle_TCollection_HAsciiString* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void abda(void* a0, int a1, sbyte* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void abda(void* a0, int a1, sbyte a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, a2);
-        }
-
-        internal static void abde(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Trunc", a1);
-        }
-
-        internal static void abdf(void* a0)
-        {
-            Plain.Keep(a0, "UpperCase");
-        }
-
-        internal static int abdg(void* a0)
-        {
-            return Plain.Value<int>(a0, "UsefullLength");
-        }
-
-        internal static sbyte abdh(void* a0, int a1)
-        {
-            return Plain.Value<sbyte>(a0, "Value", a1);
-        }
-
-        internal static int abdj(void* a0, Handle_TCollection_HAsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsSameState", (nint)a1);
         }
 
         internal static void abdl(void* a0, Handle_TCollection_HExtendedString* a1)
@@ -1814,21 +1159,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsSameState", (nint)a1);
         }
 
-        internal static void abff(TColStd_DataMapIteratorOfDataMapOfIntegerInteger* a0, TColStd_DataMapOfIntegerInteger* a1)
-        {
-            Plain.Keep(a0, "Initialize", (nint)a1);
-        }
-
-        internal static int* abfg(TColStd_DataMapIteratorOfDataMapOfIntegerInteger* a0)
-        {
-            return (int*)Plain.Answer(a0, "Key", "int", sizeof(int));
-        }
-
-        internal static int* abfh(TColStd_DataMapIteratorOfDataMapOfIntegerInteger* a0)
-        {
-            return (int*)Plain.Answer(a0, "Value", "int", sizeof(int));
-        }
-
         internal static void abfk(TColStd_DataMapIteratorOfDataMapOfIntegerListOfInteger* a0, TColStd_DataMapOfIntegerListOfInteger* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
@@ -1852,76 +1182,6 @@ namespace OCZenvarelWrappers
         internal static double* abgm(void* a0, int a1, int a2)
         {
             return (double*)Plain.Answer(a0, "ChangeValue", "double", sizeof(double), a1, a2);
-        }
-
-        internal static void abgn(void* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static void abgo(void* a0, Handle_TColStd_HSequenceOfAsciiString* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void abgo(void* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void abgp(void* a0, Handle_TColStd_HSequenceOfAsciiString* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void abgp(void* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void abgq(void* a0)
-        {
-            Plain.Keep(a0, "Reverse");
-        }
-
-        internal static void abgr(void* a0, int a1, Handle_TColStd_HSequenceOfAsciiString* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void abgr(void* a0, int a1, TCollection_AsciiString* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void abgs(void* a0, int a1, Handle_TColStd_HSequenceOfAsciiString* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void abgs(void* a0, int a1, TCollection_AsciiString* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void abgt(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Exchange", a1, a2);
-        }
-
-        internal static void abgv(void* a0, int a1, TCollection_AsciiString* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void abgy(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void abgy(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
         }
 
         internal static void abhc(void* a0)
@@ -1990,61 +1250,6 @@ namespace OCZenvarelWrappers
         }
 
         internal static void abhn(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
-        }
-
-        internal static void abhr(void* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static void abhs(void* a0, Handle_TColStd_HSequenceOfInteger* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void abht(void* a0, Handle_TColStd_HSequenceOfInteger* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void abhu(void* a0)
-        {
-            Plain.Keep(a0, "Reverse");
-        }
-
-        internal static void abhv(void* a0, int a1, Handle_TColStd_HSequenceOfInteger* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void abhw(void* a0, int a1, Handle_TColStd_HSequenceOfInteger* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void abhx(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Exchange", a1, a2);
-        }
-
-        internal static int* abia(void* a0, int a1)
-        {
-            return (int*)Plain.Answer(a0, "Value", "int", sizeof(int), a1);
-        }
-
-        internal static int* abib(void* a0, int a1)
-        {
-            return (int*)Plain.Answer(a0, "ChangeValue", "int", sizeof(int), a1);
-        }
-
-        internal static void abic(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void abic(void* a0, int a1)
         {
             Plain.Keep(a0, "Remove", a1);
         }
@@ -2284,36 +1489,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static int* abnr(TColStd_SequenceOfInteger* a0)
-        {
-            return (int*)Plain.Answer(a0, "First", "int", sizeof(int));
-        }
-
-        internal static int* abns(TColStd_SequenceOfInteger* a0)
-        {
-            return (int*)Plain.Answer(a0, "Last", "int", sizeof(int));
-        }
-
-        internal static int* abnt(TColStd_SequenceOfInteger* a0, int a1)
-        {
-            return (int*)Plain.Answer(a0, "Value", "int", sizeof(int), a1);
-        }
-
-        internal static int* abnv(TColStd_SequenceOfInteger* a0, int a1)
-        {
-            return (int*)Plain.Answer(a0, "ChangeValue", "int", sizeof(int), a1);
-        }
-
-        internal static void abnw(TColStd_SequenceOfInteger* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void abnw(TColStd_SequenceOfInteger* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
-        }
-
         internal static double* abnz(TColStd_SequenceOfReal* a0)
         {
             return (double*)Plain.Answer(a0, "First", "double", sizeof(double));
@@ -2409,26 +1584,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void acdp(OSD_File* a0, OSD_OpenMode a1, OSD_Protection* a2)
-        {
-            Plain.Keep(a0, "Build", a1, (nint)a2);
-        }
-
-        internal static void acdq(OSD_File* a0, OSD_OpenMode a1, OSD_Protection* a2)
-        {
-            Plain.Keep(a0, "Open", a1, (nint)a2);
-        }
-
-        internal static void acdr(OSD_File* a0, OSD_OpenMode a1, OSD_Protection* a2)
-        {
-            Plain.Keep(a0, "Append", a1, (nint)a2);
-        }
-
-        internal static void acds(OSD_File* a0, void** a1, int a2, int* a3)
-        {
-            Plain.Keep(a0, "Read", (nint)a1, a2, (nint)a3);
-        }
-
         internal static void acds(OSD_File* a0, TCollection_AsciiString* a1, int a2)
         {
             Plain.Keep(a0, "Read", (nint)a1, a2);
@@ -2439,84 +1594,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReadLine", (nint)a1, a2, (nint)a3);
         }
 
-        internal static void acdu(OSD_File* a0, void* a1, int a2)
-        {
-            Plain.Keep(a0, "Write", (nint)a1, a2);
-        }
-
         internal static void acdu(OSD_File* a0, TCollection_AsciiString* a1, int a2)
         {
             Plain.Keep(a0, "Write", (nint)a1, a2);
         }
 
-        internal static void acdv(OSD_File* a0, int a1, OSD_FromWhere a2)
-        {
-            Plain.Keep(a0, "Seek", a1, a2);
-        }
-
-        internal static void acdw(OSD_File* a0)
-        {
-            Plain.Keep(a0, "Close");
-        }
-
-        internal static int acdx(OSD_File* a0)
-        {
-            return Plain.Value<int>(a0, "IsAtEnd");
-        }
-
-        internal static int acdy(OSD_File* a0)
-        {
-            return Plain.Value<int>(a0, "KindOfFile");
-        }
-
-        internal static void acea(OSD_File* a0, OSD_LockType a1)
-        {
-            Plain.Keep(a0, "SetLock", a1);
-        }
-
-        internal static void aceb(OSD_File* a0)
-        {
-            Plain.Keep(a0, "UnLock");
-        }
-
-        internal static int acec(OSD_File* a0)
-        {
-            return Plain.Value<int>(a0, "GetLock");
-        }
-
-        internal static int aced(OSD_File* a0)
-        {
-            return Plain.Value<int>(a0, "IsLocked");
-        }
-
-        internal static int acee(OSD_File* a0)
-        {
-            return Plain.Value<int>(a0, "Size");
-        }
-
         internal static void acef(OSD_File* a0, OSD_Printer* a1)
         {
             Plain.Keep(a0, "Print", (nint)a1);
-        }
-
-        internal static int aceg(OSD_File* a0)
-        {
-            return Plain.Value<int>(a0, "IsOpen");
-        }
-
-        internal static int aceh(OSD_File* a0)
-        {
-            return Plain.Value<int>(a0, "IsReadable");
-        }
-
-        internal static int acei(OSD_File* a0)
-        {
-            return Plain.Value<int>(a0, "IsWriteable");
-        }
-
-        internal static int acej(OSD_File* a0)
-        {
-            return Plain.Value<int>(a0, "IsExecutable");
         }
 
         internal static int acek(OSD_File* a0, TCollection_AsciiString* a1, int a2, int a3)
@@ -3839,79 +2924,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Size");
         }
 
-        internal static void acvx(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Increase", a1);
-        }
-
-        internal static void acvy(void* a0, int a1, gp_Pnt2d* a2, double a3)
-        {
-            Plain.Keep(a0, "InsertPoleAfter", a1, (nint)a2, a3);
-        }
-
-        internal static void acvz(void* a0, int a1, gp_Pnt2d* a2, double a3)
-        {
-            Plain.Keep(a0, "InsertPoleBefore", a1, (nint)a2, a3);
-        }
-
-        internal static void acwa(void* a0, int a1)
-        {
-            Plain.Keep(a0, "RemovePole", a1);
-        }
-
-        internal static void acwb(void* a0, double a1, double a2)
-        {
-            Plain.Keep(a0, "Segment", a1, a2);
-        }
-
-        internal static void acwc(void* a0, int a1, gp_Pnt2d* a2, double a3)
-        {
-            Plain.Keep(a0, "SetPole", a1, (nint)a2, a3);
-        }
-
-        internal static void acwc(void* a0, int a1, gp_Pnt2d* a2)
-        {
-            Plain.Keep(a0, "SetPole", a1, (nint)a2);
-        }
-
-        internal static void acwd(void* a0, int a1, double a2)
-        {
-            Plain.Keep(a0, "SetWeight", a1, a2);
-        }
-
-        internal static int acwe(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsRational");
-        }
-
-        internal static int acwf(void* a0)
-        {
-            return Plain.Value<int>(a0, "Degree");
-        }
-
-        internal static int acwg(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbPoles");
-        }
-
         internal static void acwi(void* a0, TColgp_Array1OfPnt2d* a1)
         {
             Plain.Keep(a0, "Poles", (nint)a1);
         }
 
-        internal static double acwj(void* a0, int a1)
-        {
-            return Plain.Value<double>(a0, "Weight", a1);
-        }
-
         internal static void acwk(void* a0, TColStd_Array1OfReal* a1)
         {
             Plain.Keep(a0, "Weights", (nint)a1);
-        }
-
-        internal static int acwl()
-        {
-            return Plain.Value<int>(null, "MaxDegree");
         }
 
         internal static void acwm(void* a0, double a1, double* a2)
@@ -3964,11 +2984,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Deflection");
         }
 
-        internal static void adby(TopTools_DataMapIteratorOfDataMapOfShapeShape* a0, TopTools_DataMapOfShapeShape* a1)
-        {
-            Plain.Keep(a0, "Initialize", (nint)a1);
-        }
-
         internal static TopTools_DataMapOfIntegerListOfShape* adcb(TopTools_DataMapOfIntegerListOfShape* a0, TopTools_DataMapOfIntegerListOfShape* a1)
         {
             return (TopTools_DataMapOfIntegerListOfShape*)Plain.Answer(a0, "nfr", "TopTools_DataMapOfIntegerListOfShape", sizeof(TopTools_DataMapOfIntegerListOfShape), (nint)a1);
@@ -4002,26 +3017,6 @@ namespace OCZenvarelWrappers
         internal static TopTools_DataMapOfShapeShape* addr(TopTools_DataMapOfShapeShape* a0, TopTools_DataMapOfShapeShape* a1)
         {
             return (TopTools_DataMapOfShapeShape*)Plain.Answer(a0, "ngj", "TopTools_DataMapOfShapeShape", sizeof(TopTools_DataMapOfShapeShape), (nint)a1);
-        }
-
-        internal static void adds(TopTools_DataMapOfShapeShape* a0, int a1)
-        {
-            Plain.Keep(a0, "ReSize", a1);
-        }
-
-        internal static int addt(TopTools_DataMapOfShapeShape* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
-        {
-            return Plain.Value<int>(a0, "Bind", (nint)a1, (nint)a2);
-        }
-
-        internal static int addu(TopTools_DataMapOfShapeShape* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "IsBound", (nint)a1);
-        }
-
-        internal static int addv(TopTools_DataMapOfShapeShape* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
         internal static void addz(TopTools_HArray1OfListOfShape* a0, TopTools_ListOfShape* a1)
@@ -4097,36 +3092,6 @@ namespace OCZenvarelWrappers
         internal static TopTools_IndexedDataMapOfShapeShape* adfj(TopTools_IndexedDataMapOfShapeShape* a0, TopTools_IndexedDataMapOfShapeShape* a1)
         {
             return (TopTools_IndexedDataMapOfShapeShape*)Plain.Answer(a0, "njg", "TopTools_IndexedDataMapOfShapeShape", sizeof(TopTools_IndexedDataMapOfShapeShape), (nint)a1);
-        }
-
-        internal static void adfk(TopTools_IndexedDataMapOfShapeShape* a0, int a1)
-        {
-            Plain.Keep(a0, "ReSize", a1);
-        }
-
-        internal static int adfl(TopTools_IndexedDataMapOfShapeShape* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1, (nint)a2);
-        }
-
-        internal static void adfm(TopTools_IndexedDataMapOfShapeShape* a0, int a1, TopoDS_Shape* a2, TopoDS_Shape* a3)
-        {
-            Plain.Keep(a0, "Substitute", a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void adfn(TopTools_IndexedDataMapOfShapeShape* a0)
-        {
-            Plain.Keep(a0, "RemoveLast");
-        }
-
-        internal static int adfo(TopTools_IndexedDataMapOfShapeShape* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "Contains", (nint)a1);
-        }
-
-        internal static int adfs(TopTools_IndexedDataMapOfShapeShape* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
 
         internal static void adfv(TopTools_IndexedMapOfOrientedShape* a0, int a1)
@@ -4242,21 +3207,6 @@ namespace OCZenvarelWrappers
         internal static int adhu(TopTools_MapOfShape* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "Remove", (nint)a1);
-        }
-
-        internal static void adhy(TopTools_SequenceOfShape* a0, int a1, TopoDS_Shape* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void adia(TopTools_SequenceOfShape* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void adia(TopTools_SequenceOfShape* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
         }
 
         internal static void adlr(BRepAlgo_DataMapOfShapeBoolean* a0, int a1)
@@ -4564,61 +3514,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Load", (nint)a1);
         }
 
-        internal static void adwe(BRepBuilderAPI_MakeWire* a0, TopTools_ListOfShape* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void adwe(BRepBuilderAPI_MakeWire* a0, TopoDS_Wire* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void adwe(BRepBuilderAPI_MakeWire* a0, TopoDS_Edge* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static int adwf(BRepBuilderAPI_MakeWire* a0)
-        {
-            return Plain.Value<int>(a0, "Error");
-        }
-
-        internal static void adwk(void* a0, double a1, int a2, int a3, int a4, int a5)
-        {
-            Plain.Keep(a0, "Init", a1, a2, a3, a4, a5);
-        }
-
-        internal static void adwl(void* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Load", (nint)a1);
-        }
-
-        internal static void adwm(void* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void adwn(void* a0)
-        {
-            Plain.Keep(a0, "Perform");
-        }
-
-        internal static int adwp(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbFreeEdges");
-        }
-
-        internal static int adwr(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbMultipleEdges");
-        }
-
-        internal static int adwt(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbContigousEdges");
-        }
-
         internal static int adww(void* a0, TopoDS_Edge* a1)
         {
             return Plain.Value<int>(a0, "IsSectionBound", (nint)a1);
@@ -4917,21 +3812,6 @@ namespace OCZenvarelWrappers
         internal static void aecm(IntCurveSurface_HInter* a0, Handle_Adaptor3d_HCurve* a1, IntCurveSurface_ThePolygonOfHInter* a2, Handle_Adaptor3d_HSurface* a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void aecm(IntCurveSurface_HInter* a0, Handle_Adaptor3d_HCurve* a1, Handle_Adaptor3d_HSurface* a2)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1, (nint)a2);
-        }
-
-        internal static int aecp(IntCurveSurface_Intersection* a0)
-        {
-            return Plain.Value<int>(a0, "IsDone");
-        }
-
-        internal static int aecq(IntCurveSurface_Intersection* a0)
-        {
-            return Plain.Value<int>(a0, "NbPoints");
         }
 
         internal static int aecs(IntCurveSurface_Intersection* a0)
@@ -5699,16 +4579,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static int aepd(void* a0, Handle_Message_Printer* a1)
-        {
-            return Plain.Value<int>(a0, "AddPrinter", (nint)a1);
-        }
-
-        internal static int aepe(void* a0, Handle_Message_Printer* a1)
-        {
-            return Plain.Value<int>(a0, "RemovePrinter", (nint)a1);
-        }
-
         internal static int aepf(void* a0, Handle_Standard_Type* a1)
         {
             return Plain.Value<int>(a0, "RemovePrinters", (nint)a1);
@@ -5724,17 +4594,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Send", (nint)a1, a2, a3);
         }
 
-        internal static void aepg(void* a0, sbyte* a1, Message_Gravity a2, int a3)
-        {
-            Plain.Keep(a0, "Send", (nint)a1, a2, a3);
-        }
-
         internal static void aepj(Message_Msg* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "Set", (nint)a1);
-        }
-
-        internal static void aepj(Message_Msg* a0, sbyte* a1)
         {
             Plain.Keep(a0, "Set", (nint)a1);
         }
@@ -5757,16 +4617,6 @@ namespace OCZenvarelWrappers
         internal static int aepq(Message_ProgressIndicator* a0)
         {
             return Plain.Value<int>(a0, "EndScope");
-        }
-
-        internal static double aepr(Message_ProgressScale* a0, double a1)
-        {
-            return Plain.Value<double>(a0, "LocalToBase", a1);
-        }
-
-        internal static double aeps(Message_ProgressScale* a0, double a1)
-        {
-            return Plain.Value<double>(a0, "BaseToLocal", a1);
         }
 
         internal static void aepx(Message_SequenceOfPrinters* a0, int a1, Handle_Message_Printer* a2)
@@ -5799,54 +4649,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void aeqg(TopoDS_Shape* a0, TopTools_IndexedMapOfShape* a1)
-        {
-            Plain.Keep(a0, "MapShapes", (nint)a1);
-        }
-
-        internal static void aeqg(TopoDS_Shape* a0, TopAbs_ShapeEnum a1, TopTools_IndexedMapOfShape* a2)
-        {
-            Plain.Keep(a0, "MapShapes", a1, (nint)a2);
-        }
-
         internal static void aeqh(TopoDS_Shape* a0, TopAbs_ShapeEnum a1, TopAbs_ShapeEnum a2, TopTools_IndexedDataMapOfShapeListOfShape* a3)
         {
             Plain.Keep(a0, "MapShapesAndAncestors", a1, a2, (nint)a3);
-        }
-
-        internal static void aeqk(TopoDS_Wire* a0, TopoDS_Vertex* a1, TopoDS_Vertex* a2)
-        {
-            Plain.Keep(a0, "Vertices", (nint)a1, (nint)a2);
-        }
-
-        internal static void aeqk(TopoDS_Edge* a0, TopoDS_Vertex* a1, TopoDS_Vertex* a2, int a3)
-        {
-            Plain.Keep(a0, "Vertices", (nint)a1, (nint)a2, a3);
-        }
-
-        internal static int aeql(TopoDS_Edge* a0, TopoDS_Edge* a1, TopoDS_Vertex* a2)
-        {
-            return Plain.Value<int>(a0, "CommonVertex", (nint)a1, (nint)a2);
-        }
-
-        internal static void aeqt(TopExp_StackIteratorOfStackOfIterator* a0, TopExp_StackOfIterator* a1)
-        {
-            Plain.Keep(a0, "Initialize", (nint)a1);
-        }
-
-        internal static void aequ(TopExp_StackIteratorOfStackOfIterator* a0)
-        {
-            Plain.Keep(a0, "Next");
-        }
-
-        internal static void aeqz(TopExp_StackOfIterator* a0, TopoDS_Iterator* a1)
-        {
-            Plain.Keep(a0, "Push", (nint)a1);
-        }
-
-        internal static void aera(TopExp_StackOfIterator* a0)
-        {
-            Plain.Keep(a0, "Pop");
         }
 
         internal static void aere(TopOpeBRep_Array1OfLineInter* a0, TopOpeBRep_LineInter* a1)
@@ -7199,106 +6004,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetLowerCol", a1);
         }
 
-        internal static void agwm(math_Matrix* a0, double a1)
-        {
-            Plain.Keep(a0, "Init", a1);
-        }
-
-        internal static double agwn(math_Matrix* a0)
-        {
-            return Plain.Value<double>(a0, "Determinant");
-        }
-
-        internal static void agwo(math_Matrix* a0)
-        {
-            Plain.Keep(a0, "Transpose");
-        }
-
-        internal static void agwp(math_Matrix* a0)
-        {
-            Plain.Keep(a0, "Invert");
-        }
-
-        internal static void agwq(math_Matrix* a0, math_Matrix* a1)
-        {
-            Plain.Keep(a0, "Multiply", (nint)a1);
-        }
-
-        internal static void agwq(math_Matrix* a0, math_Matrix* a1, math_Matrix* a2)
-        {
-            Plain.Keep(a0, "Multiply", (nint)a1, (nint)a2);
-        }
-
-        internal static void agwq(math_Matrix* a0, math_Vector* a1, math_Vector* a2)
-        {
-            Plain.Keep(a0, "Multiply", (nint)a1, (nint)a2);
-        }
-
-        internal static void agwq(math_Matrix* a0, double a1)
-        {
-            Plain.Keep(a0, "Multiply", a1);
-        }
-
-        internal static void agwt(math_Matrix* a0, double a1)
-        {
-            Plain.Keep(a0, "Divide", a1);
-        }
-
-        internal static void agwv(math_Matrix* a0, math_Matrix* a1, math_Matrix* a2)
-        {
-            Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
-        }
-
-        internal static void agwv(math_Matrix* a0, math_Matrix* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void agwx(math_Matrix* a0, math_Matrix* a1, math_Matrix* a2)
-        {
-            Plain.Keep(a0, "Subtract", (nint)a1, (nint)a2);
-        }
-
-        internal static void agwx(math_Matrix* a0, math_Matrix* a1)
-        {
-            Plain.Keep(a0, "Subtract", (nint)a1);
-        }
-
-        internal static void agwz(math_Matrix* a0, int a1, int a2, int a3, int a4, math_Matrix* a5)
-        {
-            Plain.Keep(a0, "Set", a1, a2, a3, a4, (nint)a5);
-        }
-
-        internal static void agxa(math_Matrix* a0, int a1, math_Vector* a2)
-        {
-            Plain.Keep(a0, "SetRow", a1, (nint)a2);
-        }
-
-        internal static void agxb(math_Matrix* a0, int a1, math_Vector* a2)
-        {
-            Plain.Keep(a0, "SetCol", a1, (nint)a2);
-        }
-
-        internal static void agxc(math_Matrix* a0, double a1)
-        {
-            Plain.Keep(a0, "SetDiag", a1);
-        }
-
-        internal static void agxf(math_Matrix* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "SwapRow", a1, a2);
-        }
-
-        internal static void agxg(math_Matrix* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "SwapCol", a1, a2);
-        }
-
-        internal static void agxj(math_Matrix* a0, math_Matrix* a1, math_Matrix* a2)
-        {
-            Plain.Keep(a0, "TMultiply", (nint)a1, (nint)a2);
-        }
-
         internal static void agxl(math_Matrix* a0, ostream* a1)
         {
             Plain.Keep(a0, "Dump", (nint)a1);
@@ -7307,106 +6012,6 @@ namespace OCZenvarelWrappers
         internal static void agxr(math_SingleTabOfReal* a0, int a1)
         {
             Plain.Keep(a0, "SetLower", a1);
-        }
-
-        internal static void agxs(math_Vector* a0, double a1)
-        {
-            Plain.Keep(a0, "Init", a1);
-        }
-
-        internal static double agxt(math_Vector* a0)
-        {
-            return Plain.Value<double>(a0, "Norm");
-        }
-
-        internal static double agxu(math_Vector* a0)
-        {
-            return Plain.Value<double>(a0, "Norm2");
-        }
-
-        internal static int agxv(math_Vector* a0)
-        {
-            return Plain.Value<int>(a0, "Max");
-        }
-
-        internal static int agxw(math_Vector* a0)
-        {
-            return Plain.Value<int>(a0, "Min");
-        }
-
-        internal static void agxx(math_Vector* a0)
-        {
-            Plain.Keep(a0, "Normalize");
-        }
-
-        internal static void agxz(math_Vector* a0)
-        {
-            Plain.Keep(a0, "Invert");
-        }
-
-        internal static void agyb(math_Vector* a0, int a1, int a2, math_Vector* a3)
-        {
-            Plain.Keep(a0, "Set", a1, a2, (nint)a3);
-        }
-
-        internal static void agyd(math_Vector* a0, double a1, math_Vector* a2)
-        {
-            Plain.Keep(a0, "Multiply", a1, (nint)a2);
-        }
-
-        internal static void agyd(math_Vector* a0, math_Matrix* a1, math_Vector* a2)
-        {
-            Plain.Keep(a0, "Multiply", (nint)a1, (nint)a2);
-        }
-
-        internal static void agyd(math_Vector* a0, math_Vector* a1, math_Matrix* a2)
-        {
-            Plain.Keep(a0, "Multiply", (nint)a1, (nint)a2);
-        }
-
-        internal static void agyd(math_Vector* a0, double a1)
-        {
-            Plain.Keep(a0, "Multiply", a1);
-        }
-
-        internal static double agye(math_Vector* a0, math_Vector* a1)
-        {
-            return Plain.Value<double>(a0, "Multiplied", (nint)a1);
-        }
-
-        internal static void agyg(math_Vector* a0, double a1)
-        {
-            Plain.Keep(a0, "Divide", a1);
-        }
-
-        internal static void agyi(math_Vector* a0, math_Vector* a1, math_Vector* a2)
-        {
-            Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
-        }
-
-        internal static void agyi(math_Vector* a0, math_Vector* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void agyk(math_Vector* a0, math_Vector* a1, math_Matrix* a2)
-        {
-            Plain.Keep(a0, "TMultiply", (nint)a1, (nint)a2);
-        }
-
-        internal static void agyk(math_Vector* a0, math_Matrix* a1, math_Vector* a2)
-        {
-            Plain.Keep(a0, "TMultiply", (nint)a1, (nint)a2);
-        }
-
-        internal static void agyl(math_Vector* a0, math_Vector* a1)
-        {
-            Plain.Keep(a0, "Subtract", (nint)a1);
-        }
-
-        internal static void agyl(math_Vector* a0, math_Vector* a1, math_Vector* a2)
-        {
-            Plain.Keep(a0, "Subtract", (nint)a1, (nint)a2);
         }
 
         internal static void agyo(math_Vector* a0, ay* a1)
@@ -7544,56 +6149,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void ahlv(double a0, double a1, gp_Ax3* a2, gp_Pnt* a3)
-        {
-            Plain.Keep(a2, "PlaneD0", a0, a1, (nint)a3);
-        }
-
-        internal static void ahlw(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5)
-        {
-            Plain.Keep(a2, "ConeD0", a0, a1, a3, a4, (nint)a5);
-        }
-
-        internal static void ahlx(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4)
-        {
-            Plain.Keep(a2, "CylinderD0", a0, a1, a3, (nint)a4);
-        }
-
-        internal static void ahly(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4)
-        {
-            Plain.Keep(a2, "SphereD0", a0, a1, a3, (nint)a4);
-        }
-
-        internal static void ahlz(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5)
-        {
-            Plain.Keep(a2, "TorusD0", a0, a1, a3, a4, (nint)a5);
-        }
-
-        internal static void ahma(double a0, double a1, gp_Ax3* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
-        {
-            Plain.Keep(a2, "PlaneD1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
-        }
-
-        internal static void ahmb(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7)
-        {
-            Plain.Keep(a2, "ConeD1", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7);
-        }
-
-        internal static void ahmc(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6)
-        {
-            Plain.Keep(a2, "CylinderD1", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6);
-        }
-
-        internal static void ahmd(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6)
-        {
-            Plain.Keep(a2, "SphereD1", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6);
-        }
-
-        internal static void ahme(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7)
-        {
-            Plain.Keep(a2, "TorusD1", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7);
-        }
-
         internal static void ahmf(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10)
         {
             Plain.Keep(a2, "ConeD2", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10);
@@ -7632,51 +6187,6 @@ namespace OCZenvarelWrappers
         internal static void ahmm(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13, gp_Vec* a14)
         {
             Plain.Keep(a2, "TorusD3", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13, (nint)a14);
-        }
-
-        internal static void ahmn(gp_Ax3* a0, gp_Pnt* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "PlaneParameters", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void ahmo(gp_Ax3* a0, double a1, gp_Pnt* a2, double* a3, double* a4)
-        {
-            Plain.Keep(a0, "CylinderParameters", a1, (nint)a2, (nint)a3, (nint)a4);
-        }
-
-        internal static void ahmp(gp_Ax3* a0, double a1, double a2, gp_Pnt* a3, double* a4, double* a5)
-        {
-            Plain.Keep(a0, "ConeParameters", a1, a2, (nint)a3, (nint)a4, (nint)a5);
-        }
-
-        internal static void ahmq(gp_Ax3* a0, double a1, gp_Pnt* a2, double* a3, double* a4)
-        {
-            Plain.Keep(a0, "SphereParameters", a1, (nint)a2, (nint)a3, (nint)a4);
-        }
-
-        internal static void ahmr(gp_Ax3* a0, double a1, double a2, gp_Pnt* a3, double* a4, double* a5)
-        {
-            Plain.Keep(a0, "TorusParameters", a1, a2, (nint)a3, (nint)a4, (nint)a5);
-        }
-
-        internal static void ahpf(BRepLib_MakeWire* a0, TopTools_ListOfShape* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void ahpf(BRepLib_MakeWire* a0, TopoDS_Wire* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void ahpf(BRepLib_MakeWire* a0, TopoDS_Edge* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static int ahpg(BRepLib_MakeWire* a0)
-        {
-            return Plain.Value<int>(a0, "Error");
         }
 
         internal static void ahtm(BRepFilletAPI_MakeChamfer* a0, double a1, double a2, TopoDS_Edge* a3, TopoDS_Face* a4)
@@ -7759,22 +6269,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
         }
 
-        internal static void ahud(BRepFilletAPI_MakeFillet* a0, double a1, double a2, TopoDS_Edge* a3)
-        {
-            Plain.Keep(a0, "Add", a1, a2, (nint)a3);
-        }
-
-        internal static void ahud(BRepFilletAPI_MakeFillet* a0, double a1, TopoDS_Edge* a2)
-        {
-            Plain.Keep(a0, "Add", a1, (nint)a2);
-        }
-
         internal static void ahue(BRepFilletAPI_MakeFillet* a0, double a1, int a2, TopoDS_Vertex* a3)
-        {
-            Plain.Keep(a0, "SetRadius", a1, a2, (nint)a3);
-        }
-
-        internal static void ahue(BRepFilletAPI_MakeFillet* a0, double a1, int a2, TopoDS_Edge* a3)
         {
             Plain.Keep(a0, "SetRadius", a1, a2, (nint)a3);
         }
@@ -7787,36 +6282,6 @@ namespace OCZenvarelWrappers
         internal static void ahue(BRepFilletAPI_MakeFillet* a0, Handle_Law_Function* a1, int a2, int a3)
         {
             Plain.Keep(a0, "SetRadius", (nint)a1, a2, a3);
-        }
-
-        internal static void ahue(BRepFilletAPI_MakeFillet* a0, double a1, double a2, int a3, int a4)
-        {
-            Plain.Keep(a0, "SetRadius", a1, a2, a3, a4);
-        }
-
-        internal static void ahue(BRepFilletAPI_MakeFillet* a0, double a1, int a2, int a3)
-        {
-            Plain.Keep(a0, "SetRadius", a1, a2, a3);
-        }
-
-        internal static uint ahuf(BRepFilletAPI_MakeFillet* a0, int a1, TopoDS_Edge* a2)
-        {
-            return Plain.Value<uint>(a0, "IsConstant", a1, (nint)a2);
-        }
-
-        internal static uint ahuf(BRepFilletAPI_MakeFillet* a0, int a1)
-        {
-            return Plain.Value<uint>(a0, "IsConstant", a1);
-        }
-
-        internal static double ahug(BRepFilletAPI_MakeFillet* a0, int a1, TopoDS_Edge* a2)
-        {
-            return Plain.Value<double>(a0, "Radius", a1, (nint)a2);
-        }
-
-        internal static double ahug(BRepFilletAPI_MakeFillet* a0, int a1)
-        {
-            return Plain.Value<double>(a0, "Radius", a1);
         }
 
         internal static uint ahuh(BRepFilletAPI_MakeFillet* a0, int a1, TopoDS_Edge* a2, double* a3, double* a4)
@@ -7839,16 +6304,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<ChFi3d_FilletShape>(a0, "GetFilletShape");
         }
 
-        internal static int ahun(BRepFilletAPI_MakeFillet* a0)
-        {
-            return Plain.Value<int>(a0, "NbSurfaces");
-        }
-
-        internal static int ahup(BRepFilletAPI_MakeFillet* a0)
-        {
-            return Plain.Value<int>(a0, "NbFaultyContours");
-        }
-
         internal static int ahuq(BRepFilletAPI_MakeFillet* a0, int a1)
         {
             return Plain.Value<int>(a0, "FaultyContour", a1);
@@ -7864,24 +6319,9 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbFaultyVertices");
         }
 
-        internal static uint ahuv(BRepFilletAPI_MakeFillet* a0)
-        {
-            return Plain.Value<uint>(a0, "HasResult");
-        }
-
         internal static ChFiDS_ErrorStatus ahux(BRepFilletAPI_MakeFillet* a0, int a1)
         {
             return Plain.Value<ChFiDS_ErrorStatus>(a0, "StripeStatus", a1);
-        }
-
-        internal static void ahuz(BRepFilletAPI_MakeFillet2d* a0, TopoDS_Face* a1, TopoDS_Face* a2)
-        {
-            Plain.Keep(a0, "Init", (nint)a1, (nint)a2);
-        }
-
-        internal static void ahuz(BRepFilletAPI_MakeFillet2d* a0, TopoDS_Face* a1)
-        {
-            Plain.Keep(a0, "Init", (nint)a1);
         }
 
         internal static int ahvg(BRepFilletAPI_MakeFillet2d* a0)
@@ -7909,26 +6349,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetContinuity", a1, a2);
         }
 
-        internal static void ahvx(ChFi3d_Builder* a0, TopoDS_Edge* a1)
-        {
-            Plain.Keep(a0, "Remove", (nint)a1);
-        }
-
-        internal static int ahvy(ChFi3d_Builder* a0, TopoDS_Edge* a1, int* a2)
-        {
-            return Plain.Value<int>(a0, "Contains", (nint)a1, (nint)a2);
-        }
-
-        internal static int ahvy(ChFi3d_Builder* a0, TopoDS_Edge* a1)
-        {
-            return Plain.Value<int>(a0, "Contains", (nint)a1);
-        }
-
-        internal static int ahvz(ChFi3d_Builder* a0)
-        {
-            return Plain.Value<int>(a0, "NbElements");
-        }
-
         internal static double ahwb(ChFi3d_Builder* a0, int a1)
         {
             return Plain.Value<double>(a0, "Length", a1);
@@ -7954,39 +6374,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Closed", a1);
         }
 
-        internal static void ahwi(ChFi3d_Builder* a0)
-        {
-            Plain.Keep(a0, "Compute");
-        }
-
-        internal static int ahwj(ChFi3d_Builder* a0)
-        {
-            return Plain.Value<int>(a0, "IsDone");
-        }
-
-        internal static int ahwm(ChFi3d_Builder* a0)
-        {
-            return Plain.Value<int>(a0, "NbFaultyContours");
-        }
-
         internal static int ahwn(ChFi3d_Builder* a0, int a1)
         {
             return Plain.Value<int>(a0, "FaultyContour", a1);
         }
 
-        internal static int ahwo(ChFi3d_Builder* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "NbComputedSurfaces", a1);
-        }
-
         internal static int ahwq(ChFi3d_Builder* a0)
         {
             return Plain.Value<int>(a0, "NbFaultyVertices");
-        }
-
-        internal static int ahws(ChFi3d_Builder* a0)
-        {
-            return Plain.Value<int>(a0, "HasResult");
         }
 
         internal static int ahwu(ChFi3d_Builder* a0, int a1)
@@ -8094,59 +6489,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<ChFi3d_FilletShape>(a0, "GetFilletShape");
         }
 
-        internal static void ahxr(ChFi3d_FilBuilder* a0, double a1, TopoDS_Edge* a2)
-        {
-            Plain.Keep(a0, "Add", a1, (nint)a2);
-        }
-
-        internal static void ahxr(ChFi3d_FilBuilder* a0, TopoDS_Edge* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
         internal static void ahxs(ChFi3d_FilBuilder* a0, gp_XY* a1, int a2, int a3)
         {
             Plain.Keep(a0, "SetRadius", (nint)a1, a2, a3);
         }
 
-        internal static void ahxs(ChFi3d_FilBuilder* a0, double a1, int a2, TopoDS_Vertex* a3)
-        {
-            Plain.Keep(a0, "SetRadius", a1, a2, (nint)a3);
-        }
-
-        internal static void ahxs(ChFi3d_FilBuilder* a0, double a1, int a2, TopoDS_Edge* a3)
-        {
-            Plain.Keep(a0, "SetRadius", a1, a2, (nint)a3);
-        }
-
         internal static void ahxs(ChFi3d_FilBuilder* a0, Handle_Law_Function* a1, int a2, int a3)
         {
             Plain.Keep(a0, "SetRadius", (nint)a1, a2, a3);
-        }
-
-        internal static uint ahxt(ChFi3d_FilBuilder* a0, int a1, TopoDS_Edge* a2)
-        {
-            return Plain.Value<uint>(a0, "IsConstant", a1, (nint)a2);
-        }
-
-        internal static uint ahxt(ChFi3d_FilBuilder* a0, int a1)
-        {
-            return Plain.Value<uint>(a0, "IsConstant", a1);
-        }
-
-        internal static double ahxu(ChFi3d_FilBuilder* a0, int a1, TopoDS_Edge* a2)
-        {
-            return Plain.Value<double>(a0, "Radius", a1, (nint)a2);
-        }
-
-        internal static double ahxu(ChFi3d_FilBuilder* a0, int a1)
-        {
-            return Plain.Value<double>(a0, "Radius", a1);
-        }
-
-        internal static void ahxv(ChFi3d_FilBuilder* a0, int a1)
-        {
-            Plain.Keep(a0, "ResetContour", a1);
         }
 
         internal static void ahxw(ChFi3d_FilBuilder* a0, int a1, TopoDS_Vertex* a2)
@@ -8169,16 +6519,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetLaw", a1, (nint)a2, (nint)a3);
         }
 
-        internal static void ahya(ChFi3d_FilBuilder* a0, int a1)
-        {
-            Plain.Keep(a0, "Simulate", a1);
-        }
-
-        internal static int ahyb(ChFi3d_FilBuilder* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "NbSurf", a1);
-        }
-
         internal static void ahzr(BRepOffsetAPI_MakeFilling* a0, double a1, double a2, double a3, double a4)
         {
             Plain.Keep(a0, "SetConstrParam", a1, a2, a3, a4);
@@ -8197,31 +6537,6 @@ namespace OCZenvarelWrappers
         internal static void ahzu(BRepOffsetAPI_MakeFilling* a0, TopoDS_Face* a1)
         {
             Plain.Keep(a0, "LoadInitSurface", (nint)a1);
-        }
-
-        internal static int ahzv(BRepOffsetAPI_MakeFilling* a0, double a1, double a2, TopoDS_Face* a3, GeomAbs_Shape a4)
-        {
-            return Plain.Value<int>(a0, "Add", a1, a2, (nint)a3, a4);
-        }
-
-        internal static int ahzv(BRepOffsetAPI_MakeFilling* a0, gp_Pnt* a1)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1);
-        }
-
-        internal static int ahzv(BRepOffsetAPI_MakeFilling* a0, TopoDS_Face* a1, GeomAbs_Shape a2)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1, a2);
-        }
-
-        internal static int ahzv(BRepOffsetAPI_MakeFilling* a0, TopoDS_Edge* a1, TopoDS_Face* a2, GeomAbs_Shape a3, int a4)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1, (nint)a2, a3, a4);
-        }
-
-        internal static int ahzv(BRepOffsetAPI_MakeFilling* a0, TopoDS_Edge* a1, GeomAbs_Shape a2, int a3)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1, a2, a3);
         }
 
         internal static double ahzw(BRepOffsetAPI_MakeFilling* a0, int a1)
@@ -8284,11 +6599,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetMode", (nint)a1, a2, a3);
         }
 
-        internal static int aibc(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "SetMode", (nint)a1);
-        }
-
         internal static void aibc(BRepOffsetAPI_MakePipeShell* a0, gp_Dir* a1)
         {
             Plain.Keep(a0, "SetMode", (nint)a1);
@@ -8304,16 +6614,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetMode", a1);
         }
 
-        internal static void aibd(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1, TopoDS_Vertex* a2, int a3, int a4)
-        {
-            Plain.Keep(a0, "Add", (nint)a1, (nint)a2, a3, a4);
-        }
-
-        internal static void aibd(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1, int a2, int a3)
-        {
-            Plain.Keep(a0, "Add", (nint)a1, a2, a3);
-        }
-
         internal static void aibe(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1, Handle_Law_Function* a2, TopoDS_Vertex* a3, int a4, int a5)
         {
             Plain.Keep(a0, "SetLaw", (nint)a1, (nint)a2, (nint)a3, a4, a5);
@@ -8322,16 +6622,6 @@ namespace OCZenvarelWrappers
         internal static void aibe(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1, Handle_Law_Function* a2, int a3, int a4)
         {
             Plain.Keep(a0, "SetLaw", (nint)a1, (nint)a2, a3, a4);
-        }
-
-        internal static void aibf(BRepOffsetAPI_MakePipeShell* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Delete", (nint)a1);
-        }
-
-        internal static int aibg(BRepOffsetAPI_MakePipeShell* a0)
-        {
-            return Plain.Value<int>(a0, "IsReady");
         }
 
         internal static int aibh(BRepOffsetAPI_MakePipeShell* a0)
@@ -8949,11 +7239,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Interference");
         }
 
-        internal static int ainc(BOPTools_Pave* a0, BOPTools_Pave* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
         internal static void aine(BOPTools_PaveBlock* a0, int a1)
         {
             Plain.Keep(a0, "SetEdge", a1);
@@ -9247,51 +7532,6 @@ namespace OCZenvarelWrappers
         internal static void aito(BRepFill_Filling* a0, int a1, int a2)
         {
             Plain.Keep(a0, "SetApproxParam", a1, a2);
-        }
-
-        internal static void aitp(BRepFill_Filling* a0, TopoDS_Face* a1)
-        {
-            Plain.Keep(a0, "LoadInitSurface", (nint)a1);
-        }
-
-        internal static int aitq(BRepFill_Filling* a0, double a1, double a2, TopoDS_Face* a3, GeomAbs_Shape a4)
-        {
-            return Plain.Value<int>(a0, "Add", a1, a2, (nint)a3, a4);
-        }
-
-        internal static int aitq(BRepFill_Filling* a0, gp_Pnt* a1)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1);
-        }
-
-        internal static int aitq(BRepFill_Filling* a0, TopoDS_Face* a1, GeomAbs_Shape a2)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1, a2);
-        }
-
-        internal static int aitq(BRepFill_Filling* a0, TopoDS_Edge* a1, TopoDS_Face* a2, GeomAbs_Shape a3, int a4)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1, (nint)a2, a3, a4);
-        }
-
-        internal static int aitq(BRepFill_Filling* a0, TopoDS_Edge* a1, GeomAbs_Shape a2, int a3)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1, a2, a3);
-        }
-
-        internal static void aitr(BRepFill_Filling* a0)
-        {
-            Plain.Keep(a0, "Build");
-        }
-
-        internal static int aits(BRepFill_Filling* a0)
-        {
-            return Plain.Value<int>(a0, "IsDone");
-        }
-
-        internal static double aitu(BRepFill_Filling* a0, int a1)
-        {
-            return Plain.Value<double>(a0, "G0Error", a1);
         }
 
         internal static double aitu(BRepFill_Filling* a0)
@@ -10609,36 +8849,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "PerformInfinitePoint", (nint)a1, a2);
         }
 
-        internal static int ajum(BRepClass3d_SClassifier* a0)
-        {
-            return Plain.Value<int>(a0, "Rejected");
-        }
-
-        internal static int ajun(BRepClass3d_SClassifier* a0)
-        {
-            return Plain.Value<int>(a0, "State");
-        }
-
-        internal static int ajuo(BRepClass3d_SClassifier* a0)
-        {
-            return Plain.Value<int>(a0, "IsOnAFace");
-        }
-
-        internal static void ajuq(BRepClass3d_SolidClassifier* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Load", (nint)a1);
-        }
-
-        internal static void ajur(BRepClass3d_SolidClassifier* a0, gp_Pnt* a1, double a2)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1, a2);
-        }
-
-        internal static void ajus(BRepClass3d_SolidClassifier* a0, double a1)
-        {
-            Plain.Keep(a0, "PerformInfinitePoint", a1);
-        }
-
         internal static void ajuu(BRepClass3d_SolidExplorer* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "InitShape", (nint)a1);
@@ -10734,16 +8944,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "GetInterval", (nint)a1, (nint)a2);
         }
 
-        internal static void ajwe(IntCurvesFace_Intersector* a0, Handle_Adaptor3d_HCurve* a1, double a2, double a3)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1, a2, a3);
-        }
-
-        internal static void ajwe(IntCurvesFace_Intersector* a0, gp_Lin* a1, double a2, double a3)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1, a2, a3);
-        }
-
         internal static int ajwf(IntCurvesFace_Intersector* a0)
         {
             return Plain.Value<int>(a0, "SurfaceType");
@@ -10752,11 +8952,6 @@ namespace OCZenvarelWrappers
         internal static int ajwg(IntCurvesFace_Intersector* a0, gp_Pnt2d* a1)
         {
             return Plain.Value<int>(a0, "ClassifyUVPoint", (nint)a1);
-        }
-
-        internal static int ajwk(STEPControl_Reader* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "TransferRoot", a1);
         }
 
         internal static int ajwy(void* a0, Handle_IFSelect_GeneralModifier* a1)
@@ -11369,16 +9564,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SendFail", (nint)a1);
         }
 
-        internal static void aknx(void* a0, Message_Msg* a1)
-        {
-            Plain.Keep(a0, "AddFail", (nint)a1);
-        }
-
-        internal static void aknx(void* a0, sbyte* a1, sbyte* a2)
-        {
-            Plain.Keep(a0, "AddFail", (nint)a1, (nint)a2);
-        }
-
         internal static void aknx(void* a0, Handle_TCollection_HAsciiString* a1, Handle_TCollection_HAsciiString* a2)
         {
             Plain.Keep(a0, "AddFail", (nint)a1, (nint)a2);
@@ -11389,34 +9574,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "AddFail", (nint)a1);
         }
 
-        internal static int akny(void* a0)
-        {
-            return Plain.Value<int>(a0, "HasFailed");
-        }
-
-        internal static int aknz(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbFails");
-        }
-
-        internal static sbyte* akob(void* a0, int a1, int a2)
-        {
-            return (sbyte*)Plain.Answer(a0, "CFail", "sbyte", sizeof(sbyte), a1, a2);
-        }
-
         internal static void akod(void* a0, Message_Msg* a1)
         {
             Plain.Keep(a0, "SendWarning", (nint)a1);
-        }
-
-        internal static void akoe(void* a0, Message_Msg* a1)
-        {
-            Plain.Keep(a0, "AddWarning", (nint)a1);
-        }
-
-        internal static void akoe(void* a0, sbyte* a1, sbyte* a2)
-        {
-            Plain.Keep(a0, "AddWarning", (nint)a1, (nint)a2);
         }
 
         internal static void akoe(void* a0, Handle_TCollection_HAsciiString* a1, Handle_TCollection_HAsciiString* a2)
@@ -11427,21 +9587,6 @@ namespace OCZenvarelWrappers
         internal static void akoe(void* a0, Handle_TCollection_HAsciiString* a1)
         {
             Plain.Keep(a0, "AddWarning", (nint)a1);
-        }
-
-        internal static int akof(void* a0)
-        {
-            return Plain.Value<int>(a0, "HasWarnings");
-        }
-
-        internal static int akog(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbWarnings");
-        }
-
-        internal static sbyte* akoi(void* a0, int a1, int a2)
-        {
-            return (sbyte*)Plain.Answer(a0, "CWarning", "sbyte", sizeof(sbyte), a1, a2);
         }
 
         internal static void akok(void* a0, Message_Msg* a1)
@@ -11459,11 +9604,6 @@ namespace OCZenvarelWrappers
             return (sbyte*)Plain.Answer(a0, "CInfoMsg", "sbyte", sizeof(sbyte), a1, a2);
         }
 
-        internal static int akop(void* a0)
-        {
-            return Plain.Value<int>(a0, "Status");
-        }
-
         internal static int akoq(void* a0, Handle_TCollection_HAsciiString* a1, int a2, Interface_CheckStatus a3)
         {
             return Plain.Value<int>(a0, "Complies", (nint)a1, a2, a3);
@@ -11477,21 +9617,6 @@ namespace OCZenvarelWrappers
         internal static int akor(void* a0)
         {
             return Plain.Value<int>(a0, "HasEntity");
-        }
-
-        internal static void akot(void* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static void akou(void* a0)
-        {
-            Plain.Keep(a0, "ClearFails");
-        }
-
-        internal static void akov(void* a0)
-        {
-            Plain.Keep(a0, "ClearWarnings");
         }
 
         internal static void akow(void* a0)
@@ -12089,31 +10214,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Customising", (nint)a1);
         }
 
-        internal static int alav(XSControl_Reader* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "SetNorm", (nint)a1);
-        }
-
-        internal static void alaw(XSControl_Reader* a0, Handle_XSControl_WorkSession* a1, int a2)
-        {
-            Plain.Keep(a0, "SetWS", (nint)a1, a2);
-        }
-
-        internal static int alay(XSControl_Reader* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "ReadFile", (nint)a1);
-        }
-
-        internal static int albc(XSControl_Reader* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "TransferOneRoot", a1);
-        }
-
-        internal static int albd(XSControl_Reader* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "TransferOne", a1);
-        }
-
         internal static int albe(XSControl_Reader* a0, Handle_Standard_Transient* a1)
         {
             return Plain.Value<int>(a0, "TransferEntity", (nint)a1);
@@ -12122,21 +10222,6 @@ namespace OCZenvarelWrappers
         internal static int albf(XSControl_Reader* a0, Handle_TColStd_HSequenceOfTransient* a1)
         {
             return Plain.Value<int>(a0, "TransferList", (nint)a1);
-        }
-
-        internal static int albg(XSControl_Reader* a0)
-        {
-            return Plain.Value<int>(a0, "TransferRoots");
-        }
-
-        internal static void albh(XSControl_Reader* a0)
-        {
-            Plain.Keep(a0, "ClearShapes");
-        }
-
-        internal static int albi(XSControl_Reader* a0)
-        {
-            return Plain.Value<int>(a0, "NbShapes");
         }
 
         internal static void albl(XSControl_Reader* a0, int a1, IFSelect_PrintCount a2)
@@ -12227,11 +10312,6 @@ namespace OCZenvarelWrappers
         internal static int aleu(XSControl_WorkSession* a0, Handle_Standard_Transient* a1)
         {
             return Plain.Value<int>(a0, "TransferReadOne", (nint)a1);
-        }
-
-        internal static int alev(XSControl_WorkSession* a0)
-        {
-            return Plain.Value<int>(a0, "TransferReadRoots");
         }
 
         internal static int alez(XSControl_WorkSession* a0, Handle_Transfer_FinderProcess* a1)
@@ -12424,11 +10504,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Next");
         }
 
-        internal static Handle_Standard_Transient* algq()
-        {
-            return (Handle_Standard_Transient*)Plain.Answer(null, "OCTransfer_Binder", "Handle_Standard_Transient", sizeof(Handle_Standard_Transient));
-        }
-
         internal static void algt(Dico_StackItemOfDictionaryOfInteger* a0, Handle_Dico_DictionaryOfInteger* a1)
         {
             Plain.Keep(a0, "SetValue", (nint)a1);
@@ -12472,51 +10547,6 @@ namespace OCZenvarelWrappers
         internal static void alhm(Transfer_ActorOfProcessForTransient* a0, Handle_Transfer_ActorOfProcessForTransient* a1)
         {
             Plain.Keep(a0, "SetNext", (nint)a1);
-        }
-
-        internal static void alhp(Transfer_Binder* a0, Handle_Transfer_Binder* a1)
-        {
-            Plain.Keep(a0, "Merge", (nint)a1);
-        }
-
-        internal static void alhq(Transfer_Binder* a0, Handle_Transfer_Binder* a1)
-        {
-            Plain.Keep(a0, "AddResult", (nint)a1);
-        }
-
-        internal static int alhs(Transfer_Binder* a0)
-        {
-            return Plain.Value<int>(a0, "HasResult");
-        }
-
-        internal static void alht(Transfer_Binder* a0)
-        {
-            Plain.Keep(a0, "SetAlreadyUsed");
-        }
-
-        internal static int alhu(Transfer_Binder* a0)
-        {
-            return Plain.Value<int>(a0, "Status");
-        }
-
-        internal static int alhv(Transfer_Binder* a0)
-        {
-            return Plain.Value<int>(a0, "StatusExec");
-        }
-
-        internal static void alhw(Transfer_Binder* a0, Transfer_StatusExec a1)
-        {
-            Plain.Keep(a0, "SetStatusExec", a1);
-        }
-
-        internal static void alhx(Transfer_Binder* a0, sbyte* a1, sbyte* a2)
-        {
-            Plain.Keep(a0, "AddFail", (nint)a1, (nint)a2);
-        }
-
-        internal static void alhy(Transfer_Binder* a0, sbyte* a1, sbyte* a2)
-        {
-            Plain.Keep(a0, "AddWarning", (nint)a1, (nint)a2);
         }
 
         internal static sbyte* alic(Handle_Standard_Transient* a0)
@@ -13119,11 +11149,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsSingle");
         }
 
-        internal static void alug(TopoDS_Shape* a0, double a1)
-        {
-            Plain.Keep(a0, "Mesh", a1);
-        }
-
         internal static void alwe(BRepMesh_DataMapIteratorOfDataMapOfCouplePnt* a0, BRepMesh_DataMapOfCouplePnt* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
@@ -13189,16 +11214,6 @@ namespace OCZenvarelWrappers
             return (int*)Plain.Answer(a0, "Value", "int", sizeof(int));
         }
 
-        internal static void amcc(void* a0, TopoDS_Face* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void amcc(void* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
         internal static int amcd(void* a0)
         {
             return Plain.Value<int>(a0, "CurrentFaceStatus");
@@ -13229,26 +11244,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
         }
 
-        internal static int amck(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbDomains");
-        }
-
-        internal static int amcm(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbTriangles");
-        }
-
-        internal static int amco(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbEdges");
-        }
-
-        internal static int amcp(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbVertices");
-        }
-
         internal static void amcs(void* a0, int a1, hs* a2)
         {
             Plain.Keep(a0, "VerticesOfDomain", a1, (nint)a2);
@@ -13262,11 +11257,6 @@ namespace OCZenvarelWrappers
         internal static void amcu(void* a0, int a1, hs* a2)
         {
             Plain.Keep(a0, "TrianglesOfDomain", a1, (nint)a2);
-        }
-
-        internal static int amcv(void* a0)
-        {
-            return Plain.Value<int>(a0, "NbPoint3d");
         }
 
         internal static void amcx(void* a0, int a1, gp_Pnt* a2, gp_Dir* a3)
@@ -13394,26 +11384,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Remove", (nint)a1);
         }
 
-        internal static void amio(BRepMesh_Vertex* a0, gp_XY* a1, int a2, int a3, MeshDS_DegreeOfFreedom a4)
-        {
-            Plain.Keep(a0, "Initialize", (nint)a1, a2, a3, a4);
-        }
-
-        internal static void amip(BRepMesh_Vertex* a0, MeshDS_DegreeOfFreedom a1)
-        {
-            Plain.Keep(a0, "SetMovability", a1);
-        }
-
-        internal static int amiq(BRepMesh_Vertex* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "HashCode", a1);
-        }
-
-        internal static int amir(BRepMesh_Vertex* a0, BRepMesh_Vertex* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
         internal static TopoDS_Shape* amjf(BRepCheck_DataMapIteratorOfDataMapOfShapeListOfStatus* a0)
         {
             return (TopoDS_Shape*)Plain.Answer(a0, "vhu", "TopoDS_Shape", sizeof(TopoDS_Shape));
@@ -13459,54 +11429,9 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
-        internal static void amkb(BRepCheck_Edge* a0, int a1)
-        {
-            Plain.Keep(a0, "GeometricControls", a1);
-        }
-
-        internal static int amkb(BRepCheck_Edge* a0)
-        {
-            return Plain.Value<int>(a0, "GeometricControls");
-        }
-
         internal static double amkc(BRepCheck_Edge* a0)
         {
             return Plain.Value<double>(a0, "Tolerance");
-        }
-
-        internal static int amke(BRepCheck_Face* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "IntersectWires", a1);
-        }
-
-        internal static int amkf(BRepCheck_Face* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "ClassifyWires", a1);
-        }
-
-        internal static int amkg(BRepCheck_Face* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "OrientationOfWires", a1);
-        }
-
-        internal static void amkh(BRepCheck_Face* a0)
-        {
-            Plain.Keep(a0, "SetUnorientable");
-        }
-
-        internal static int amki(BRepCheck_Face* a0)
-        {
-            return Plain.Value<int>(a0, "IsUnorientable");
-        }
-
-        internal static void amkj(BRepCheck_Face* a0, int a1)
-        {
-            Plain.Keep(a0, "GeometricControls", a1);
-        }
-
-        internal static int amkj(BRepCheck_Face* a0)
-        {
-            return Plain.Value<int>(a0, "GeometricControls");
         }
 
         internal static void amkl(BRepCheck_ListIteratorOfListOfStatus* a0, BRepCheck_ListOfStatus* a1)
@@ -13522,16 +11447,6 @@ namespace OCZenvarelWrappers
         internal static void* amkn(BRepCheck_ListIteratorOfListOfStatus* a0)
         {
             return (void*)Plain.Answer(a0, "Value", null, 0);
-        }
-
-        internal static void amkx(BRepCheck_Result* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Init", (nint)a1);
-        }
-
-        internal static void amky(BRepCheck_Result* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "SetFailStatus", (nint)a1);
         }
 
         internal static void amkz(BRepCheck_Result* a0)
@@ -13859,42 +11774,7 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void amtd(void* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static void amte(void* a0, Handle_GeomPlate_HSequenceOfPointConstraint* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void amte(void* a0, Handle_GeomPlate_PointConstraint* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void amtf(void* a0, Handle_GeomPlate_HSequenceOfPointConstraint* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void amtf(void* a0, Handle_GeomPlate_PointConstraint* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void amtg(void* a0)
-        {
-            Plain.Keep(a0, "Reverse");
-        }
-
         internal static void amth(void* a0, int a1, Handle_GeomPlate_HSequenceOfPointConstraint* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void amth(void* a0, int a1, Handle_GeomPlate_PointConstraint* a2)
         {
             Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
         }
@@ -13902,31 +11782,6 @@ namespace OCZenvarelWrappers
         internal static void amti(void* a0, int a1, Handle_GeomPlate_HSequenceOfPointConstraint* a2)
         {
             Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void amti(void* a0, int a1, Handle_GeomPlate_PointConstraint* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void amtj(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Exchange", a1, a2);
-        }
-
-        internal static void amtl(void* a0, int a1, Handle_GeomPlate_PointConstraint* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void amto(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void amto(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
         }
 
         internal static void amtr(void* a0, int a1)
@@ -14574,19 +12429,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1);
         }
 
-        internal static void anrs(BRepGProp_Sinert* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetLocation", (nint)a1);
-        }
-
         internal static double anrt(BRepGProp_Sinert* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, double a3)
         {
             return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, a3);
-        }
-
-        internal static double anrt(BRepGProp_Sinert* a0, BRepGProp_Face* a1, double a2)
-        {
-            return Plain.Value<double>(a0, "Perform", (nint)a1, a2);
         }
 
         internal static void anrt(BRepGProp_Sinert* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2)
@@ -14594,24 +12439,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2);
         }
 
-        internal static void anrt(BRepGProp_Sinert* a0, BRepGProp_Face* a1)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1);
-        }
-
-        internal static double anru(BRepGProp_Sinert* a0)
-        {
-            return Plain.Value<double>(a0, "GetEpsilon");
-        }
-
         internal static void anrw(BRepGProp_TFunctionOfVinertGK* a0)
         {
             Plain.Keep(a0, "Init");
-        }
-
-        internal static void anrz(BRepGProp_Vinert* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
         internal static double ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, gp_Pln* a3, double a4)
@@ -14664,21 +12494,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2);
         }
 
-        internal static double ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1, double a2)
-        {
-            return Plain.Value<double>(a0, "Perform", (nint)a1, a2);
-        }
-
-        internal static void ansa(BRepGProp_Vinert* a0, BRepGProp_Face* a1)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1);
-        }
-
-        internal static double ansb(BRepGProp_Vinert* a0)
-        {
-            return Plain.Value<double>(a0, "GetEpsilon");
-        }
-
         internal static double ansc(BRepGProp_VinertGK* a0, BRepGProp_Face* a1, BRepGProp_Domain* a2, gp_Pln* a3, double a4, int a5, int a6)
         {
             return Plain.Value<double>(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, a4, a5, a6);
@@ -14709,11 +12524,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Perform", (nint)a1, a2, a3, a4);
         }
 
-        internal static int anvi(TopoDS_Shape* a0, TopoDS_Shape* a1, gp_Pnt* a2, gp_Pnt* a3, double* a4)
-        {
-            return Plain.Value<int>(a0, "Distance", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
-        }
-
         internal static double anvq(BRepExtrema_SolutionElem* a0)
         {
             return Plain.Value<double>(a0, "Dist");
@@ -14737,21 +12547,6 @@ namespace OCZenvarelWrappers
         internal static void aqna()
         {
             Plain.Keep(null, "Dispose");
-        }
-
-        internal static int arbx(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
-        internal static int arby(TCollection_AsciiString* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
-        internal static int arde(TCollection_ExtendedString* a0, TCollection_ExtendedString* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
         }
 
         internal static void AssignFace(TopoDS_Face* a0, TopoDS_Face* a1)
@@ -14854,16 +12649,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ComputePCurveOn2", a1);
         }
 
-        internal static int BRepAlgo_Section_HasAncestorFaceOn1(BRepAlgo_Section* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
-        {
-            return Plain.Value<int>(a0, "HasAncestorFaceOn1", (nint)a1, (nint)a2);
-        }
-
-        internal static int BRepAlgo_Section_HasAncestorFaceOn2(BRepAlgo_Section* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
-        {
-            return Plain.Value<int>(a0, "HasAncestorFaceOn2", (nint)a1, (nint)a2);
-        }
-
         internal static void BRepAlgo_Section_Init1(BRepAlgo_Section* a0, Handle_Geom_Surface* a1)
         {
             Plain.Keep(a0, "Init1", (nint)a1);
@@ -14874,22 +12659,12 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Init1", (nint)a1);
         }
 
-        internal static void BRepAlgo_Section_Init1(BRepAlgo_Section* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Init1", (nint)a1);
-        }
-
         internal static void BRepAlgo_Section_Init2(BRepAlgo_Section* a0, Handle_Geom_Surface* a1)
         {
             Plain.Keep(a0, "Init2", (nint)a1);
         }
 
         internal static void BRepAlgo_Section_Init2(BRepAlgo_Section* a0, gp_Pln* a1)
-        {
-            Plain.Keep(a0, "Init2", (nint)a1);
-        }
-
-        internal static void BRepAlgo_Section_Init2(BRepAlgo_Section* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Init2", (nint)a1);
         }
@@ -15002,16 +12777,6 @@ namespace OCZenvarelWrappers
         internal static int BRepTools_IsReallyClosed(TopoDS_Edge* a0, TopoDS_Face* a1)
         {
             return Plain.Value<int>(a0, "IsReallyClosed", (nint)a1);
-        }
-
-        internal static void BRepTools_Map3DEdges(TopoDS_Shape* a0, TopTools_IndexedMapOfShape* a1)
-        {
-            Plain.Keep(a0, "Map3DEdges", (nint)a1);
-        }
-
-        internal static int BRepTools_Triangulation(TopoDS_Shape* a0, double a1)
-        {
-            return Plain.Value<int>(a0, "Triangulation", a1);
         }
 
         internal static void BRepTools_Update(TopoDS_Shape* a0)
@@ -15214,11 +12979,6 @@ namespace OCZenvarelWrappers
             Plain.Delete(a0);
         }
 
-        internal static void DeleteHandle_Standard_Transient(Handle_Standard_Transient* a0)
-        {
-            Plain.Delete(a0);
-        }
-
         internal static void DeleteInterferenceLine(void* a0)
         {
             Plain.Delete(a0);
@@ -15369,11 +13129,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ConstructFilling", a1, a2, a3, a4, a5, a6, a7, a8, a9, a10);
         }
 
-        internal static void FreeHandle(Handle_Standard_Transient* a0, uint a1)
-        {
-            Plain.Delete(a0);
-        }
-
         internal static void* GetNodeO(Handle_TColStd_IndexedDataMapNodeOfIndexedDataMapOfTransientTransient* a0)
         {
             return (void*)Native.Target(a0);
@@ -15387,12 +13142,6 @@ namespace OCZenvarelWrappers
         internal static BRepAlgo_AsDes* Handle_BRepAlgo_AsDes_Access(Handle_BRepAlgo_AsDes* a0)
         {
             return (BRepAlgo_AsDes*)Native.Target(a0);
-        }
-
-        internal static void* Handle_Standard_Transient_Delete(Handle_Standard_Transient* a0, uint a1)
-        {
-            Plain.Delete(a0);
-            return a0;
         }
 
         internal static void* Handle_TColgp_HArray1OfPnt2d_Get(Handle_TColgp_HArray1OfPnt2d* a0)
@@ -15423,11 +13172,6 @@ namespace OCZenvarelWrappers
         internal static void hie(Standard_DomainError* a0)
         {
             Plain.Keep(a0, "pba");
-        }
-
-        internal static sbyte* hil(TCollection_AsciiString* a0)
-        {
-            return (sbyte*)Plain.Answer(a0, "ToCString", "sbyte", sizeof(sbyte));
         }
 
         internal static double hin()
@@ -15530,16 +13274,6 @@ namespace OCZenvarelWrappers
             Plain.Delete(a0);
         }
 
-        internal static void iua(void* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void iua(TCollection_BaseSequence* a0)
-        {
-            Plain.Delete(a0);
-        }
-
         internal static void iua(BOPTools_SequenceOfCurves* a0)
         {
             Plain.Delete(a0);
@@ -15571,32 +13305,12 @@ namespace OCZenvarelWrappers
             return a0;
         }
 
-        internal static void ivy(TCollection_ExtendedString* a0, uint a1)
-        {
-            Plain.Delete(a0);
-        }
-
         internal static void iwv(Aspect_GenId* a0, uint a1)
         {
             Plain.Delete(a0);
         }
 
         internal static void iww(void* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void ixi(TCollection_BasicMap* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void ixi(void* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void ixi(TopTools_DataMapOfShapeShape* a0)
         {
             Plain.Delete(a0);
         }
@@ -15614,36 +13328,6 @@ namespace OCZenvarelWrappers
         internal static void* ixv(Handle_AIS_Axis* a0)
         {
             return (void*)Native.Target(a0);
-        }
-
-        internal static int iyd(void* a0)
-        {
-            return Plain.Value<int>(a0, "TypeOfAxis");
-        }
-
-        internal static void iye(void* a0, AIS_TypeOfAxis a1)
-        {
-            Plain.Keep(a0, "SetTypeOfAxis", a1);
-        }
-
-        internal static int iyf(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsXYZAxis");
-        }
-
-        internal static void iym(void* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void iym(TCollection_BasicMapIterator* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void izt(TCollection_AsciiString* a0, uint a1)
-        {
-            Plain.Delete(a0);
         }
 
         internal static void jac(MeshShape_StdMapNodeOfMapOfCouple* a0)
@@ -15826,11 +13510,6 @@ namespace OCZenvarelWrappers
             return (void*)Native.Target(a0);
         }
 
-        internal static int joj(void* a0)
-        {
-            return Plain.Value<int>(a0, "HasOwnSize");
-        }
-
         internal static int jol(void* a0)
         {
             return Plain.Value<int>(a0, "TypeOfPlane");
@@ -15859,11 +13538,6 @@ namespace OCZenvarelWrappers
         internal static void* jos(Handle_AIS_Point* a0)
         {
             return (void*)Native.Target(a0);
-        }
-
-        internal static int jot(void* a0)
-        {
-            return Plain.Value<int>(a0, "HasMarker");
         }
 
         internal static void joy(TopoDS_Vertex* a0, TopoDS_Vertex* a1)
@@ -16140,11 +13814,6 @@ namespace OCZenvarelWrappers
         internal static void* kfn(Handle_Aspect_WidthMap* a0)
         {
             return (void*)Native.Target(a0);
-        }
-
-        internal static double khm(Bnd_Box* a0)
-        {
-            return Plain.Value<double>(a0, "SquareExtent");
         }
 
         internal static void kjv(Handle_Geom_BoundedCurve* a0)
@@ -16487,21 +14156,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Directions", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static int kzv(HLRAlgo_Projector* a0)
-        {
-            return Plain.Value<int>(a0, "Perspective");
-        }
-
-        internal static double kzy(HLRAlgo_Projector* a0)
-        {
-            return Plain.Value<double>(a0, "Focus");
-        }
-
-        internal static void kzz(HLRAlgo_Projector* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "Transform", (nint)a1);
-        }
-
         internal static void kzz(HLRAlgo_Projector* a0, gp_Vec* a1)
         {
             Plain.Keep(a0, "Transform", (nint)a1);
@@ -16670,21 +14324,6 @@ namespace OCZenvarelWrappers
         internal static int lhr(void* a0)
         {
             return Plain.Value<int>(a0, "Mode");
-        }
-
-        internal static void lhs(void* a0)
-        {
-            Plain.Keep(a0, "Init");
-        }
-
-        internal static int lht(void* a0)
-        {
-            return Plain.Value<int>(a0, "More");
-        }
-
-        internal static void lhu(void* a0)
-        {
-            Plain.Keep(a0, "Next");
         }
 
         internal static void lhw(void* a0, SelectMgr_TypeOfUpdate a1)
@@ -17007,140 +14646,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static int lsf(TCollection_AsciiString* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
-        }
-
-        internal static int lsh(TCollection_AsciiString* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "HashCode", a1);
-        }
-
-        internal static int lsi(TCollection_AsciiString* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
-        internal static int lsi(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
-        internal static int lsj(TCollection_AsciiString* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "HASHCODE", a1);
-        }
-
-        internal static int lsn(TCollection_BasicMap* a0)
-        {
-            return Plain.Value<int>(a0, "NbBuckets");
-        }
-
-        internal static int lso(TCollection_BasicMap* a0)
-        {
-            return Plain.Value<int>(a0, "Extent");
-        }
-
-        internal static int lsp(TCollection_BasicMap* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static uint lsq(TCollection_BasicMapIterator* a0)
-        {
-            return Plain.Value<uint>(a0, "vht");
-        }
-
         internal static void* lsr(Handle_TCollection_HAsciiString* a0)
         {
             return (void*)Native.Target(a0);
         }
 
-        internal static void lss(void* a0, Handle_TCollection_HAsciiString* a1)
-        {
-            Plain.Keep(a0, "AssignCat", (nint)a1);
-        }
-
-        internal static void lss(void* a0, sbyte* a1)
-        {
-            Plain.Keep(a0, "AssignCat", (nint)a1);
-        }
-
-        internal static int lst(void* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
-        }
-
-        internal static sbyte* lsv(void* a0)
-        {
-            return (sbyte*)Plain.Answer(a0, "ToCString", "sbyte", sizeof(sbyte));
-        }
-
         internal static void* lsx(Handle_TCollection_HExtendedString* a0)
         {
             return (void*)Native.Target(a0);
-        }
-
-        internal static int lvd(TColStd_Array2OfBoolean* a0)
-        {
-            return Plain.Value<int>(a0, "ColLength");
-        }
-
-        internal static int lve(TColStd_Array2OfBoolean* a0)
-        {
-            return Plain.Value<int>(a0, "LowerCol");
-        }
-
-        internal static int lvf(TColStd_Array2OfBoolean* a0)
-        {
-            return Plain.Value<int>(a0, "LowerRow");
-        }
-
-        internal static int lvg(TColStd_Array2OfBoolean* a0)
-        {
-            return Plain.Value<int>(a0, "RowLength");
-        }
-
-        internal static int lvh(TColStd_Array2OfBoolean* a0)
-        {
-            return Plain.Value<int>(a0, "UpperRow");
-        }
-
-        internal static int lvi(TColStd_Array2OfBoolean* a0)
-        {
-            return Plain.Value<int>(a0, "UpperCol");
-        }
-
-        internal static void* lvk(TColStd_Array2OfBoolean* a0, int a1, int a2)
-        {
-            return (void*)Plain.Answer(a0, "Value", null, 0, a1, a2);
-        }
-
-        internal static void* lvl(TColStd_Array2OfBoolean* a0, int a1, int a2)
-        {
-            return (void*)Plain.Answer(a0, "ChangeValue", null, 0, a1, a2);
-        }
-
-        internal static void* lvm(TColStd_Array2OfBoolean* a0, uint a1)
-        {
-            Plain.Delete(a0);
-            return a0;
-        }
-
-        internal static void* lwe(Handle_TColStd_DataMapNodeOfDataMapOfIntegerInteger* a0)
-        {
-            return (void*)Native.Target(a0);
-        }
-
-        internal static int* lwi(void* a0)
-        {
-            return (int*)Plain.Answer(a0, "Key", "int", sizeof(int));
-        }
-
-        internal static int* lwj(void* a0)
-        {
-            return (int*)Plain.Answer(a0, "Value", "int", sizeof(int));
         }
 
         internal static void* lwk(Handle_TColStd_DataMapNodeOfDataMapOfIntegerListOfInteger* a0)
@@ -17193,16 +14706,6 @@ namespace OCZenvarelWrappers
             return (void*)Native.Target(a0);
         }
 
-        internal static int lzf(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static int lzg(void* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
-        }
-
         internal static void* lzl(Handle_TColStd_HSequenceOfHAsciiString* a0)
         {
             return (void*)Native.Target(a0);
@@ -17218,24 +14721,9 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Length");
         }
 
-        internal static void* maa(Handle_TColStd_HSequenceOfInteger* a0)
-        {
-            return (void*)Native.Target(a0);
-        }
-
         internal static void mae(TColStd_SequenceOfInteger* a0, TColStd_SequenceOfInteger* a1)
         {
             Plain.Keep(a0, "nzh", (nint)a1);
-        }
-
-        internal static int maj(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static int mak(void* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
         }
 
         internal static void MakeFillingInit(BRepOffsetAPI_MakeFilling* a0, int a1, int a2, int a3, uint a4, double a5, double a6, double a7, double a8, int a9, int a10)
@@ -17488,31 +14976,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static void mgy(TColStd_SequenceOfInteger* a0, TColStd_SequenceOfInteger* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void mgz(TColStd_SequenceOfInteger* a0, TColStd_SequenceOfInteger* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void mha(TColStd_SequenceOfInteger* a0, int a1, TColStd_SequenceOfInteger* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void mhb(TColStd_SequenceOfInteger* a0, int a1, TColStd_SequenceOfInteger* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void mhc(TColStd_SequenceOfInteger* a0, int a1, TColStd_SequenceOfInteger* a2)
-        {
-            Plain.Keep(a0, "Split", a1, (nint)a2);
-        }
-
         internal static void mhh(TColStd_SequenceOfReal* a0, TColStd_SequenceOfReal* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
@@ -17596,12 +15059,6 @@ namespace OCZenvarelWrappers
         internal static int* mij(void* a0)
         {
             return (int*)Plain.Answer(a0, "Key", "int", sizeof(int));
-        }
-
-        internal static void* mqu(OSD_FileNode* a0, uint a1)
-        {
-            Plain.Delete(a0);
-            return a0;
         }
 
         internal static void* mrf(OSD_Printer* a0, uint a1)
@@ -18028,6 +15485,16 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
 
+        internal static string nameof(int a0)
+        {
+            return (string)Plain.Value(null, "FindIndex", typeof(string), a0);
+        }
+
+        internal static string nameof(double a0)
+        {
+            return (string)Plain.Value(null, "alug", typeof(string), a0);
+        }
+
         internal static void* nan(Handle_Poly_Polygon2D* a0)
         {
             return (void*)Native.Target(a0);
@@ -18146,51 +15613,6 @@ namespace OCZenvarelWrappers
         internal static void nkt(TopTools_LocationSet* a0)
         {
             Plain.Keep(a0, "nks");
-        }
-
-        internal static void nln(TopTools_SequenceOfShape* a0, TopTools_SequenceOfShape* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void nln(TopTools_SequenceOfShape* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void nlo(TopTools_SequenceOfShape* a0, TopTools_SequenceOfShape* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void nlo(TopTools_SequenceOfShape* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void nlp(TopTools_SequenceOfShape* a0, int a1, TopTools_SequenceOfShape* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void nlp(TopTools_SequenceOfShape* a0, int a1, TopoDS_Shape* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void nlq(TopTools_SequenceOfShape* a0, int a1, TopTools_SequenceOfShape* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void nlq(TopTools_SequenceOfShape* a0, int a1, TopoDS_Shape* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void nlr(TopTools_SequenceOfShape* a0, int a1, TopTools_SequenceOfShape* a2)
-        {
-            Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
         internal static void nmm(TopoDS_Face* a0)
@@ -18918,11 +16340,6 @@ namespace OCZenvarelWrappers
             Plain.Delete(a0);
         }
 
-        internal static void ojo(math_Vector* a0, uint a1)
-        {
-            Plain.Delete(a0);
-        }
-
         internal static void ojp(Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter* a0, uint a1)
         {
             Plain.Delete(a0);
@@ -19031,12 +16448,6 @@ namespace OCZenvarelWrappers
         }
 
         internal static void* omw(math_DoubleTabOfReal* a0, uint a1)
-        {
-            Plain.Delete(a0);
-            return a0;
-        }
-
-        internal static void* omx(math_Matrix* a0, uint a1)
         {
             Plain.Delete(a0);
             return a0;
@@ -20347,16 +17758,6 @@ namespace OCZenvarelWrappers
             return (void*)Native.Target(a0);
         }
 
-        internal static int ptj(Message_Msg* a0)
-        {
-            return Plain.Value<int>(a0, "IsEdited");
-        }
-
-        internal static void ptk(Message_Msg* a0, uint a1)
-        {
-            Plain.Delete(a0);
-        }
-
         internal static Message_ProgressIndicator* pto(Handle_Message_ProgressIndicator* a0)
         {
             return (Message_ProgressIndicator*)Native.Target(a0);
@@ -20370,26 +17771,6 @@ namespace OCZenvarelWrappers
         internal static void pts(Message_ProgressScale* a0, sbyte* a1)
         {
             Plain.Keep(a0, "SetName", (nint)a1);
-        }
-
-        internal static void ptt(Message_ProgressScale* a0, double a1, double a2)
-        {
-            Plain.Keep(a0, "SetRange", a1, a2);
-        }
-
-        internal static void ptu(Message_ProgressScale* a0, double a1)
-        {
-            Plain.Keep(a0, "SetStep", a1);
-        }
-
-        internal static double ptv(Message_ProgressScale* a0)
-        {
-            return Plain.Value<double>(a0, "GetStep");
-        }
-
-        internal static void ptw(Message_ProgressScale* a0, int a1)
-        {
-            Plain.Keep(a0, "SetInfinite", a1);
         }
 
         internal static void ptx(Message_ProgressIndicator* a0, Handle_TCollection_HAsciiString* a1)
@@ -20470,56 +17851,6 @@ namespace OCZenvarelWrappers
         internal static double puf(Message_ProgressIndicator* a0)
         {
             return Plain.Value<double>(a0, "GetPosition");
-        }
-
-        internal static void pug(Message_ProgressScale* a0, uint a1)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void puk(Message_ProgressScale* a0, double a1)
-        {
-            Plain.Keep(a0, "SetMin", a1);
-        }
-
-        internal static double pul(Message_ProgressScale* a0)
-        {
-            return Plain.Value<double>(a0, "GetMin");
-        }
-
-        internal static void pum(Message_ProgressScale* a0, double a1)
-        {
-            Plain.Keep(a0, "SetMax", a1);
-        }
-
-        internal static double pun(Message_ProgressScale* a0)
-        {
-            return Plain.Value<double>(a0, "GetMax");
-        }
-
-        internal static int puo(Message_ProgressScale* a0)
-        {
-            return Plain.Value<int>(a0, "GetInfinite");
-        }
-
-        internal static void pup(Message_ProgressScale* a0, double a1, double a2, double a3, int a4)
-        {
-            Plain.Keep(a0, "SetScale", a1, a2, a3, a4);
-        }
-
-        internal static void puq(Message_ProgressScale* a0, double a1, double a2)
-        {
-            Plain.Keep(a0, "SetSpan", a1, a2);
-        }
-
-        internal static double pur(Message_ProgressScale* a0)
-        {
-            return Plain.Value<double>(a0, "GetFirst");
-        }
-
-        internal static double pus(Message_ProgressScale* a0)
-        {
-            return Plain.Value<double>(a0, "GetLast");
         }
 
         internal static void pvf(Message_SequenceOfPrinters* a0, Message_SequenceOfPrinters* a1)
@@ -20612,29 +17943,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static void pvw(TopExp_StackOfIterator* a0, uint a1)
-        {
-            Plain.Delete(a0);
-        }
-
         internal static void pvx(TopExp_StackIteratorOfStackOfIterator* a0)
         {
             Plain.Delete(a0);
-        }
-
-        internal static int pwd(TopExp_StackIteratorOfStackOfIterator* a0)
-        {
-            return Plain.Value<int>(a0, "More");
-        }
-
-        internal static int pwm(TopExp_StackOfIterator* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static int pwn(TopExp_StackOfIterator* a0)
-        {
-            return Plain.Value<int>(a0, "Depth");
         }
 
         internal static int pwu(TopOpeBRep_Array1OfLineInter* a0)
@@ -21292,46 +18603,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Copy", (nint)a1);
         }
 
-        internal static int qzl(math_Vector* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
-        }
-
-        internal static int qzo(math_Matrix* a0)
-        {
-            return Plain.Value<int>(a0, "ColNumber");
-        }
-
-        internal static double* raf(math_Matrix* a0, int a1, int a2)
-        {
-            return (double*)Plain.Answer(a0, "Value", "double", sizeof(double), a1, a2);
-        }
-
-        internal static int rag(math_Matrix* a0)
-        {
-            return Plain.Value<int>(a0, "RowNumber");
-        }
-
-        internal static int rah(math_Matrix* a0)
-        {
-            return Plain.Value<int>(a0, "LowerRow");
-        }
-
-        internal static int rai(math_Matrix* a0)
-        {
-            return Plain.Value<int>(a0, "UpperRow");
-        }
-
-        internal static int raj(math_Matrix* a0)
-        {
-            return Plain.Value<int>(a0, "LowerCol");
-        }
-
-        internal static int rak(math_Matrix* a0)
-        {
-            return Plain.Value<int>(a0, "UpperCol");
-        }
-
         internal static void RangeSequenceClear(IntTools_SequenceOfRanges* a0)
         {
             Plain.Delete(a0);
@@ -21345,21 +18616,6 @@ namespace OCZenvarelWrappers
         internal static void rap(math_SingleTabOfReal* a0, math_SingleTabOfReal* a1)
         {
             Plain.Keep(a0, "Copy", (nint)a1);
-        }
-
-        internal static int rar(math_Vector* a0)
-        {
-            return Plain.Value<int>(a0, "Lower");
-        }
-
-        internal static int ras(math_Vector* a0)
-        {
-            return Plain.Value<int>(a0, "Upper");
-        }
-
-        internal static double* rat(math_Vector* a0, int a1)
-        {
-            return (double*)Plain.Answer(a0, "Value", "double", sizeof(double), a1);
         }
 
         internal static double rgo(Extrema_POnCurv2d* a0)
@@ -21547,56 +18803,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static void roi(double a0, double a1, gp_Torus* a2, gp_Pnt* a3)
-        {
-            Plain.Keep(a2, "D0", a0, a1, (nint)a3);
-        }
-
-        internal static void roi(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3)
-        {
-            Plain.Keep(a2, "D0", a0, a1, (nint)a3);
-        }
-
-        internal static void roi(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3)
-        {
-            Plain.Keep(a2, "D0", a0, a1, (nint)a3);
-        }
-
-        internal static void roi(double a0, double a1, gp_Cone* a2, gp_Pnt* a3)
-        {
-            Plain.Keep(a2, "D0", a0, a1, (nint)a3);
-        }
-
-        internal static void roi(double a0, double a1, gp_Pln* a2, gp_Pnt* a3)
-        {
-            Plain.Keep(a2, "D0", a0, a1, (nint)a3);
-        }
-
-        internal static void roj(double a0, double a1, gp_Torus* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
-        {
-            Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
-        }
-
-        internal static void roj(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
-        {
-            Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
-        }
-
-        internal static void roj(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
-        {
-            Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
-        }
-
-        internal static void roj(double a0, double a1, gp_Cone* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
-        {
-            Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
-        }
-
-        internal static void roj(double a0, double a1, gp_Pln* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
-        {
-            Plain.Keep(a2, "D1", a0, a1, (nint)a3, (nint)a4, (nint)a5);
-        }
-
         internal static void rok(double a0, double a1, gp_Torus* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
         {
             Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
@@ -21635,31 +18841,6 @@ namespace OCZenvarelWrappers
         internal static void rol(double a0, double a1, gp_Cone* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
         {
             Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
-        }
-
-        internal static void rom(gp_Torus* a0, gp_Pnt* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void rom(gp_Sphere* a0, gp_Pnt* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void rom(gp_Cone* a0, gp_Pnt* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void rom(gp_Cylinder* a0, gp_Pnt* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void rom(gp_Pln* a0, gp_Pnt* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3);
         }
 
         internal static void ron(GC_Root* a0)
@@ -21740,11 +18921,6 @@ namespace OCZenvarelWrappers
         internal static int ruh(BRepFilletAPI_MakeFillet2d* a0, TopoDS_Edge* a1)
         {
             return Plain.Value<int>(a0, "HasDescendant", (nint)a1);
-        }
-
-        internal static int ruj(BRepFilletAPI_MakeFillet2d* a0)
-        {
-            return Plain.Value<int>(a0, "Status");
         }
 
         internal static void ruk(ChFi2d_Builder* a0, int a1)
@@ -23282,31 +20458,6 @@ namespace OCZenvarelWrappers
             return (void*)Native.Target(a0);
         }
 
-        internal static int tte(IntCurvesFace_Intersector* a0)
-        {
-            return Plain.Value<int>(a0, "IsDone");
-        }
-
-        internal static int ttf(IntCurvesFace_Intersector* a0)
-        {
-            return Plain.Value<int>(a0, "NbPnt");
-        }
-
-        internal static double tth(IntCurvesFace_Intersector* a0, int a1)
-        {
-            return Plain.Value<double>(a0, "UParameter", a1);
-        }
-
-        internal static double tti(IntCurvesFace_Intersector* a0, int a1)
-        {
-            return Plain.Value<double>(a0, "VParameter", a1);
-        }
-
-        internal static double ttj(IntCurvesFace_Intersector* a0, int a1)
-        {
-            return Plain.Value<double>(a0, "WParameter", a1);
-        }
-
         internal static int ttk(IntCurvesFace_Intersector* a0, int a1)
         {
             return Plain.Value<int>(a0, "Transition", a1);
@@ -23814,21 +20965,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "More");
         }
 
-        internal static int vfd(BRepMesh_Vertex* a0)
-        {
-            return Plain.Value<int>(a0, "Location3d");
-        }
-
-        internal static int vfe(BRepMesh_Vertex* a0)
-        {
-            return Plain.Value<int>(a0, "Domain");
-        }
-
-        internal static int vff(BRepMesh_Vertex* a0)
-        {
-            return Plain.Value<int>(a0, "Movability");
-        }
-
         internal static void vfz(BRepCheck_ListIteratorOfListOfStatus* a0)
         {
             Plain.Keep(a0, "DestructNativeObject");
@@ -24009,16 +21145,6 @@ namespace OCZenvarelWrappers
         internal static void* vsd(Handle_GeomPlate_HSequenceOfPointConstraint* a0)
         {
             return (void*)Native.Target(a0);
-        }
-
-        internal static int vsl(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static int vsm(void* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
         }
 
         internal static void* vsp(Handle_GeomPlate_PointConstraint* a0)
@@ -24268,16 +21394,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(null, "vku", a0);
         }
 
-        internal static void wzq(void* a0, Handle_Geom_Line* a1)
-        {
-            Plain.Keep(a0, "SetComponent", (nint)a1);
-        }
-
-        internal static void wzr(void* a0, Handle_Geom_Axis2Placement* a1, AIS_TypeOfAxis a2)
-        {
-            Plain.Keep(a0, "SetAxis2Placement", (nint)a1, a2);
-        }
-
         internal static void wzs(void* a0, Handle_Geom_Axis1Placement* a1)
         {
             Plain.Keep(a0, "SetAxis1Placement", (nint)a1);
@@ -24313,16 +21429,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ComputeGeometry");
         }
 
-        internal static void xbz(TCollection_AsciiString* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "Copy", (nint)a1);
-        }
-
-        internal static void xbz(TCollection_AsciiString* a0, sbyte* a1)
-        {
-            Plain.Keep(a0, "Copy", (nint)a1);
-        }
-
         internal static int xof(void* a0, int a1)
         {
             return Plain.Value<int>(a0, "IsActivated", a1);
@@ -24348,26 +21454,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "IsSelModeIn", a1);
         }
 
-        internal static void xoo(void* a0, double a1, double a2)
-        {
-            Plain.Keep(a0, "SetSize", a1, a2);
-        }
-
-        internal static void xoo(void* a0, double a1)
-        {
-            Plain.Keep(a0, "SetSize", a1);
-        }
-
-        internal static void xop(void* a0)
-        {
-            Plain.Keep(a0, "UnsetSize");
-        }
-
-        internal static int xoq(void* a0, double* a1, double* a2)
-        {
-            return Plain.Value<int>(a0, "Size", (nint)a1, (nint)a2);
-        }
-
         internal static void xor(void* a0, Handle_Geom_Plane* a1)
         {
             Plain.Keep(a0, "SetComponent", (nint)a1);
@@ -24391,31 +21477,6 @@ namespace OCZenvarelWrappers
         internal static void xoy(void* a0, Handle_Geom_Point* a1)
         {
             Plain.Keep(a0, "SetComponent", (nint)a1);
-        }
-
-        internal static void xoz(void* a0, Aspect_TypeOfMarker a1)
-        {
-            Plain.Keep(a0, "SetMarker", a1);
-        }
-
-        internal static void xpa(void* a0)
-        {
-            Plain.Keep(a0, "UnsetMarker");
-        }
-
-        internal static void xpd(TCollection_ExtendedString* a0, TCollection_ExtendedString* a1)
-        {
-            Plain.Keep(a0, "Copy", (nint)a1);
-        }
-
-        internal static void xpe(Bnd_Box* a0, double a1, double a2, double a3)
-        {
-            Plain.Keep(a0, "Update", a1, a2, a3);
-        }
-
-        internal static void xpe(Bnd_Box* a0, double a1, double a2, double a3, double a4, double a5, double a6)
-        {
-            Plain.Keep(a0, "Update", a1, a2, a3, a4, a5, a6);
         }
 
         internal static void xpn(TCollection_BaseSequence* a0)
@@ -24511,76 +21572,6 @@ namespace OCZenvarelWrappers
         internal static void xts(void* a0, double* a1, double* a2, double* a3)
         {
             Plain.Keep(a0, "Target", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void yel(void* a0, int a1)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static int yel(void* a0)
-        {
-            return Plain.Value<int>(a0, "Free");
-        }
-
-        internal static void yem(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Modified", a1);
-        }
-
-        internal static int yem(void* a0)
-        {
-            return Plain.Value<int>(a0, "Modified");
-        }
-
-        internal static void yen(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Checked", a1);
-        }
-
-        internal static int yen(void* a0)
-        {
-            return Plain.Value<int>(a0, "Checked");
-        }
-
-        internal static void yeo(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Orientable", a1);
-        }
-
-        internal static int yeo(void* a0)
-        {
-            return Plain.Value<int>(a0, "Orientable");
-        }
-
-        internal static void yep(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Closed", a1);
-        }
-
-        internal static int yep(void* a0)
-        {
-            return Plain.Value<int>(a0, "Closed");
-        }
-
-        internal static void yeq(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Infinite", a1);
-        }
-
-        internal static int yeq(void* a0)
-        {
-            return Plain.Value<int>(a0, "Infinite");
-        }
-
-        internal static void yer(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Convex", a1);
-        }
-
-        internal static int yer(void* a0)
-        {
-            return Plain.Value<int>(a0, "Convex");
         }
 
         internal static void ygc(void* a0, double a1)
@@ -24838,189 +21829,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Dump");
         }
 
-        internal static void ysb(Bnd_Box* a0)
-        {
-            Plain.Keep(a0, "SetWhole");
-        }
-
-        internal static void ysc(Bnd_Box* a0)
-        {
-            Plain.Keep(a0, "SetVoid");
-        }
-
-        internal static void ysd(Bnd_Box* a0, gp_Pnt* a1, gp_Dir* a2)
-        {
-            Plain.Keep(a0, "Set", (nint)a1, (nint)a2);
-        }
-
-        internal static void ysd(Bnd_Box* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "Set", (nint)a1);
-        }
-
-        internal static double yse(Bnd_Box* a0)
-        {
-            return Plain.Value<double>(a0, "GetGap");
-        }
-
-        internal static void ysf(Bnd_Box* a0, double a1)
-        {
-            Plain.Keep(a0, "SetGap", a1);
-        }
-
-        internal static void ysg(Bnd_Box* a0, double a1)
-        {
-            Plain.Keep(a0, "Enlarge", a1);
-        }
-
-        internal static void ysi(Bnd_Box* a0)
-        {
-            Plain.Keep(a0, "OpenXmin");
-        }
-
-        internal static void ysj(Bnd_Box* a0)
-        {
-            Plain.Keep(a0, "OpenXmax");
-        }
-
-        internal static void ysk(Bnd_Box* a0)
-        {
-            Plain.Keep(a0, "OpenYmin");
-        }
-
-        internal static void ysl(Bnd_Box* a0)
-        {
-            Plain.Keep(a0, "OpenYmax");
-        }
-
-        internal static void ysm(Bnd_Box* a0)
-        {
-            Plain.Keep(a0, "OpenZmin");
-        }
-
-        internal static void ysn(Bnd_Box* a0)
-        {
-            Plain.Keep(a0, "OpenZmax");
-        }
-
-        internal static int yso(Bnd_Box* a0)
-        {
-            return Plain.Value<int>(a0, "IsOpenXmin");
-        }
-
-        internal static int ysp(Bnd_Box* a0)
-        {
-            return Plain.Value<int>(a0, "IsOpenXmax");
-        }
-
-        internal static int ysq(Bnd_Box* a0)
-        {
-            return Plain.Value<int>(a0, "IsOpenYmin");
-        }
-
-        internal static int ysr(Bnd_Box* a0)
-        {
-            return Plain.Value<int>(a0, "IsOpenYmax");
-        }
-
-        internal static int yss(Bnd_Box* a0)
-        {
-            return Plain.Value<int>(a0, "IsOpenZmin");
-        }
-
-        internal static int yst(Bnd_Box* a0)
-        {
-            return Plain.Value<int>(a0, "IsOpenZmax");
-        }
-
-        internal static int ysu(Bnd_Box* a0)
-        {
-            return Plain.Value<int>(a0, "IsWhole");
-        }
-
-        internal static int ysv(Bnd_Box* a0)
-        {
-            return Plain.Value<int>(a0, "IsVoid");
-        }
-
-        internal static int ysw(Bnd_Box* a0, double a1)
-        {
-            return Plain.Value<int>(a0, "IsXThin", a1);
-        }
-
-        internal static int ysx(Bnd_Box* a0, double a1)
-        {
-            return Plain.Value<int>(a0, "IsYThin", a1);
-        }
-
-        internal static int ysy(Bnd_Box* a0, double a1)
-        {
-            return Plain.Value<int>(a0, "IsZThin", a1);
-        }
-
-        internal static int ysz(Bnd_Box* a0, double a1)
-        {
-            return Plain.Value<int>(a0, "IsThin", a1);
-        }
-
-        internal static void ytb(Bnd_Box* a0, gp_Dir* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void ytb(Bnd_Box* a0, gp_Pnt* a1, gp_Dir* a2)
-        {
-            Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
-        }
-
-        internal static void ytb(Bnd_Box* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void ytb(Bnd_Box* a0, Bnd_Box* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
         internal static int ytc(Bnd_Box* a0, gp_Pnt* a1, gp_Pnt* a2, gp_Dir* a3)
         {
             return Plain.Value<int>(a0, "IsOut", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static int ytc(Bnd_Box* a0, gp_Trsf* a1, Bnd_Box* a2, gp_Trsf* a3)
-        {
-            return Plain.Value<int>(a0, "IsOut", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static int ytc(Bnd_Box* a0, Bnd_Box* a1, gp_Trsf* a2)
-        {
-            return Plain.Value<int>(a0, "IsOut", (nint)a1, (nint)a2);
-        }
-
-        internal static int ytc(Bnd_Box* a0, Bnd_Box* a1)
-        {
-            return Plain.Value<int>(a0, "IsOut", (nint)a1);
-        }
-
-        internal static int ytc(Bnd_Box* a0, gp_Pln* a1)
-        {
-            return Plain.Value<int>(a0, "IsOut", (nint)a1);
-        }
-
-        internal static int ytc(Bnd_Box* a0, gp_Lin* a1)
-        {
-            return Plain.Value<int>(a0, "IsOut", (nint)a1);
-        }
-
-        internal static int ytc(Bnd_Box* a0, gp_Pnt* a1)
-        {
-            return Plain.Value<int>(a0, "IsOut", (nint)a1);
-        }
-
-        internal static double ytd(Bnd_Box* a0, Bnd_Box* a1)
-        {
-            return Plain.Value<double>(a0, "Distance", (nint)a1);
         }
 
         internal static void yte(Bnd_Box* a0)
@@ -25561,101 +22372,6 @@ namespace OCZenvarelWrappers
         internal static void zdm(void* a0, double* a1, double* a2, double* a3, double* a4)
         {
             Plain.Keep(a0, "Coefficients", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
-        }
-
-        internal static void zdu(void* a0, gp_Ax2* a1)
-        {
-            Plain.Keep(a0, "SetMirror", (nint)a1);
-        }
-
-        internal static void zdu(void* a0, gp_Ax1* a1)
-        {
-            Plain.Keep(a0, "SetMirror", (nint)a1);
-        }
-
-        internal static void zdu(void* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetMirror", (nint)a1);
-        }
-
-        internal static void zdv(void* a0, gp_Ax1* a1, double a2)
-        {
-            Plain.Keep(a0, "SetRotation", (nint)a1, a2);
-        }
-
-        internal static void zdw(void* a0, gp_Pnt* a1, double a2)
-        {
-            Plain.Keep(a0, "SetScale", (nint)a1, a2);
-        }
-
-        internal static void zdx(void* a0, gp_Ax3* a1)
-        {
-            Plain.Keep(a0, "SetTransformation", (nint)a1);
-        }
-
-        internal static void zdx(void* a0, gp_Ax3* a1, gp_Ax3* a2)
-        {
-            Plain.Keep(a0, "SetTransformation", (nint)a1, (nint)a2);
-        }
-
-        internal static void zdy(void* a0, gp_Pnt* a1, gp_Pnt* a2)
-        {
-            Plain.Keep(a0, "SetTranslation", (nint)a1, (nint)a2);
-        }
-
-        internal static void zdy(void* a0, gp_Vec* a1)
-        {
-            Plain.Keep(a0, "SetTranslation", (nint)a1);
-        }
-
-        internal static void zdz(void* a0, gp_Trsf* a1)
-        {
-            Plain.Keep(a0, "SetTrsf", (nint)a1);
-        }
-
-        internal static int zea(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsNegative");
-        }
-
-        internal static int zeb(void* a0)
-        {
-            return Plain.Value<int>(a0, "Form");
-        }
-
-        internal static double zec(void* a0)
-        {
-            return Plain.Value<double>(a0, "ScaleFactor");
-        }
-
-        internal static double zee(void* a0, int a1, int a2)
-        {
-            return Plain.Value<double>(a0, "Value", a1, a2);
-        }
-
-        internal static void zef(void* a0)
-        {
-            Plain.Keep(a0, "Invert");
-        }
-
-        internal static void zei(void* a0, Handle_Geom_Transformation* a1)
-        {
-            Plain.Keep(a0, "Multiply", (nint)a1);
-        }
-
-        internal static void zej(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Power", a1);
-        }
-
-        internal static void zel(void* a0, Handle_Geom_Transformation* a1)
-        {
-            Plain.Keep(a0, "PreMultiply", (nint)a1);
-        }
-
-        internal static void zem(void* a0, double* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "Transforms", (nint)a1, (nint)a2, (nint)a3);
         }
 
         internal static void zep(void* a0, double a1, double a2, int a3)

@@ -139,11 +139,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static void _Handle_Standard_Transient__DEFAULT_DELETING(Handle_Standard_Transient* a0, int a1)
-        {
-            Plain.Keep(a0, "__MarshalFrom", a1);
-        }
-
         internal static void _operator_delete(void* a0)
         {
             Plain.Delete(a0);
@@ -164,19 +159,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "__MarshalFrom", a1);
         }
 
-        internal static int BRepAlgoAPI_BooleanOperation_BuilderCanWork(BRepAlgoAPI_BooleanOperation* a0)
-        {
-            return Plain.Value<int>(a0, "BuilderCanWork");
-        }
-
         internal static void BRepAlgoAPI_BooleanOperation_Destroy(BRepAlgoAPI_BooleanOperation* a0)
         {
             Plain.Delete(a0);
-        }
-
-        internal static int BRepAlgoAPI_BooleanOperation_ErrorStatus(BRepAlgoAPI_BooleanOperation* a0)
-        {
-            return Plain.Value<int>(a0, "ErrorStatus");
         }
 
         internal static int BRepAlgoAPI_BooleanOperation_FuseEdges(BRepAlgoAPI_BooleanOperation* a0)
@@ -184,59 +169,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "FuseEdges");
         }
 
-        internal static int BRepAlgoAPI_BooleanOperation_Operation(BRepAlgoAPI_BooleanOperation* a0)
-        {
-            return Plain.Value<int>(a0, "Operation");
-        }
-
         internal static void BRepAlgoAPI_BooleanOperation_RefineEdges(BRepAlgoAPI_BooleanOperation* a0)
         {
             Plain.Keep(a0, "RefineEdges");
         }
 
-        internal static void BRepAlgoAPI_BooleanOperation_SetOperation(BRepAlgoAPI_BooleanOperation* a0, BOP_Operation a1)
-        {
-            Plain.Keep(a0, "SetOperation", a1);
-        }
-
         internal static void Delete(void* a0)
         {
             Plain.Delete(a0);
-        }
-
-        internal static void DeleteHandle(Handle_Standard_Transient* a0, int a1)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static Standard_Transient* Handle_Standard_Transient_Delegate(Handle_Standard_Transient* a0)
-        {
-            return (Standard_Transient*)Native.Target(a0);
-        }
-
-        internal static void Handle_Standard_Transient_Delete(Handle_Standard_Transient* a0, int a1)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void Handle_Standard_Transient_Destructor(Handle_Standard_Transient* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void Handle_Standard_Transient_DownCast(Handle_Standard_Transient* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void Handle_Standard_Transient_IncrementRefCounter(Handle_Standard_Transient* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static int Handle_Standard_Transient_IsSameTransient(Handle_Standard_Transient* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "IsSameTransient", (nint)a1);
         }
 
         internal static void* Handle_TopOpeBRepDS_DataMapNodeOfDataMapOfShapeState_DownCast(Handle_TopOpeBRepDS_DataMapNodeOfDataMapOfShapeState* a0)
@@ -272,6 +212,11 @@ namespace OCZenvarelWrappers
         internal static void MeshShape_MapOfCouple_ReSize(MeshShape_MapOfCouple* a0, int a1)
         {
             Plain.Keep(a0, "ReSize", a1);
+        }
+
+        internal static string nameof(int a0)
+        {
+            return (string)Plain.Value(null, "TopLoc_Location_HashCode", typeof(string), a0);
         }
 
         internal static void Narrow_Destroy_01(void* a0)
@@ -369,49 +314,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static int Standard_Transient_GetRefCount(Standard_Transient* a0)
-        {
-            return Plain.Value<int>(a0, "GetRefCount");
-        }
-
-        internal static int Standard_Transient_IsInstance(Standard_Transient* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "IsInstance", (nint)a1);
-        }
-
         internal static int Standard_Transient_IsInstance(Standard_Transient* a0, Handle_Standard_Type* a1)
         {
             return Plain.Value<int>(a0, "IsInstance", (nint)a1);
         }
 
-        internal static int Standard_Transient_IsKind(Standard_Transient* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "IsKind", (nint)a1);
-        }
-
         internal static int Standard_Transient_IsKind(Standard_Transient* a0, Handle_Standard_Type* a1)
         {
             return Plain.Value<int>(a0, "IsKind", (nint)a1);
-        }
-
-        internal static void TCollection_BaseSequence_Exchange(TCollection_BaseSequence* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Exchange", a1, a2);
-        }
-
-        internal static int TCollection_BaseSequence_IsEmpty(TCollection_BaseSequence* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static int TCollection_BaseSequence_Length(TCollection_BaseSequence* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
-        }
-
-        internal static void TCollection_BaseSequence_Reverse(TCollection_BaseSequence* a0)
-        {
-            Plain.Keep(a0, "Reverse");
         }
 
         internal static double* TColStd_Array1OfReal_ChangeValue(TColStd_Array1OfReal* a0, int a1)
@@ -527,41 +437,6 @@ namespace OCZenvarelWrappers
         internal static void TColStd_ListOfTransient_RemoveFirst(TColStd_ListOfTransient* a0)
         {
             Plain.Keep(a0, "RemoveFirst");
-        }
-
-        internal static void TopLoc_Location_Destructor(TopLoc_Location* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static int TopLoc_Location_FirstPower(TopLoc_Location* a0)
-        {
-            return Plain.Value<int>(a0, "FirstPower");
-        }
-
-        internal static int TopLoc_Location_HashCode(TopLoc_Location* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "HashCode", a1);
-        }
-
-        internal static void TopLoc_Location_Identity(TopLoc_Location* a0)
-        {
-            Plain.Keep(a0, "Identity");
-        }
-
-        internal static int TopLoc_Location_IsDifferent(TopLoc_Location* a0, TopLoc_Location* a1)
-        {
-            return Plain.Value<int>(a0, "IsDifferent", (nint)a1);
-        }
-
-        internal static int TopLoc_Location_IsEqual(TopLoc_Location* a0, TopLoc_Location* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
-        internal static int TopLoc_Location_IsIdentity(TopLoc_Location* a0)
-        {
-            return Plain.Value<int>(a0, "IsIdentity");
         }
 
         internal static void TopLoc_Location_ShallowDump(TopLoc_Location* a0, std.ostream* a1)

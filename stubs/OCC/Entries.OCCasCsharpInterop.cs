@@ -125,31 +125,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "HOperator", (nint)a1, a2, (nint)a3);
         }
 
-        internal static double OCZenvarel_OCGProp_GProps_gp_Ax1_MomentOfInertia(GProp_GProps* a0, gp_Ax1* a1)
-        {
-            return Plain.Value<double>(a0, "MomentOfInertia", (nint)a1);
-        }
-
-        internal static double OCZenvarel_OCGProp_GProps_gp_Ax1_RadiusOfGyration(GProp_GProps* a0, gp_Ax1* a1)
-        {
-            return Plain.Value<double>(a0, "RadiusOfGyration", (nint)a1);
-        }
-
-        internal static void OCZenvarel_OCGProp_GProps_GProp_GProps_Real_Add(GProp_GProps* a0, GProp_GProps* a1, double a2)
-        {
-            Plain.Keep(a0, "Add", (nint)a1, a2);
-        }
-
-        internal static double OCZenvarel_OCGProp_GProps_Mass(GProp_GProps* a0)
-        {
-            return Plain.Value<double>(a0, "Mass");
-        }
-
-        internal static void OCZenvarel_OCGProp_GProps_Real_Real_Real_StaticMoments(GProp_GProps* a0, double* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "StaticMoments", (nint)a1, (nint)a2, (nint)a3);
-        }
-
         internal static void OCZenvarel_OCGProp_PEquation_gp_Pnt_gp_Vec_Box(GProp_PEquation* a0, gp_Pnt* a1, gp_Vec* a2, gp_Vec* a3, gp_Vec* a4)
         {
             Plain.Keep(a0, "Box", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
@@ -173,16 +148,6 @@ namespace OCZenvarelWrappers
         internal static int OCZenvarel_OCGProp_PEquation_IsSpace(GProp_PEquation* a0)
         {
             return Plain.Value<int>(a0, "IsSpace");
-        }
-
-        internal static void OCZenvarel_OCGProp_PGProps_gp_Pnt_AddPoint(GProp_PGProps* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "AddPoint", (nint)a1);
-        }
-
-        internal static void OCZenvarel_OCGProp_PGProps_gp_Pnt_Real_AddPoint(GProp_PGProps* a0, gp_Pnt* a1, double a2)
-        {
-            Plain.Keep(a0, "AddPoint", (nint)a1, a2);
         }
 
         internal static void OCZenvarel_OCGProp_PGProps_TColgp_Array1OfPnt_TColStd_Array1OfReal_Real_gp_Pnt_Barycentre(TColgp_Array1OfPnt* a0, TColStd_Array1OfReal* a1, double* a2, gp_Pnt* a3)

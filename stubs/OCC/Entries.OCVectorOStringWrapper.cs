@@ -44,31 +44,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform");
         }
 
-        internal static void BRepAlgo_Image_Add(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2)
-        {
-            Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
-        }
-
-        internal static void BRepAlgo_Image_Add(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
-        {
-            Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
-        }
-
-        internal static void BRepAlgo_Image_Bind(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2)
-        {
-            Plain.Keep(a0, "Bind", (nint)a1, (nint)a2);
-        }
-
-        internal static void BRepAlgo_Image_Bind(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
-        {
-            Plain.Keep(a0, "Bind", (nint)a1, (nint)a2);
-        }
-
-        internal static void BRepAlgo_Image_Clear(BRepAlgo_Image* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
         internal static void BRepAlgo_Image_Compact(BRepAlgo_Image* a0)
         {
             Plain.Keep(a0, "Compact");
@@ -82,31 +57,6 @@ namespace OCZenvarelWrappers
         internal static void BRepAlgo_Image_Filter(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopAbs_ShapeEnum a2)
         {
             Plain.Keep(a0, "Filter", (nint)a1, a2);
-        }
-
-        internal static int BRepAlgo_Image_HasImage(BRepAlgo_Image* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "HasImage", (nint)a1);
-        }
-
-        internal static int BRepAlgo_Image_IsImage(BRepAlgo_Image* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "IsImage", (nint)a1);
-        }
-
-        internal static void BRepAlgo_Image_LastImage(BRepAlgo_Image* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2)
-        {
-            Plain.Keep(a0, "LastImage", (nint)a1, (nint)a2);
-        }
-
-        internal static void BRepAlgo_Image_Remove(BRepAlgo_Image* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "Remove", (nint)a1);
-        }
-
-        internal static void BRepAlgo_Image_SetRoot(BRepAlgo_Image* a0, TopoDS_Shape* a1)
-        {
-            Plain.Keep(a0, "SetRoot", (nint)a1);
         }
 
         internal static void BRepAlgo_Loop_AddConstEdge(BRepAlgo_Loop* a0, TopoDS_Edge* a1)

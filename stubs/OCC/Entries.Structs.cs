@@ -1185,22 +1185,6 @@ namespace OCZenvarelWrappers
 
     public unsafe partial struct IFSelect_WorkSession
     {
-        internal int AddItem(Handle_Standard_Transient* a0, int a1)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "AddItem", (nint)a0, a1);
-            }
-        }
-
-        internal int AddNamedItem(sbyte* a0, Handle_Standard_Transient* a1, int a2)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "AddNamedItem", (nint)a0, (nint)a1, a2);
-            }
-        }
-
         internal void BeginSentFiles(int a0)
         {
             fixed (IFSelect_WorkSession* self = &this)
@@ -1249,35 +1233,11 @@ namespace OCZenvarelWrappers
             }
         }
 
-        internal void ClearItems()
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                Plain.Keep(self, "ClearItems");
-            }
-        }
-
         internal void ClearShareOut(int a0)
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
                 Plain.Keep(self, "ClearShareOut", a0);
-            }
-        }
-
-        internal int CombineAdd(Handle_IFSelect_Selection* a0, Handle_IFSelect_Selection* a1, int a2)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "CombineAdd", (nint)a0, (nint)a1, a2);
-            }
-        }
-
-        internal int CombineRemove(Handle_IFSelect_Selection* a0, Handle_IFSelect_Selection* a1)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "CombineRemove", (nint)a0, (nint)a1);
             }
         }
 
@@ -1409,22 +1369,6 @@ namespace OCZenvarelWrappers
             }
         }
 
-        internal int HasModel()
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "HasModel");
-            }
-        }
-
-        internal int HasName(Handle_Standard_Transient* a0)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "HasName", (nint)a0);
-            }
-        }
-
         internal int IntValue(Handle_IFSelect_IntParam* a0)
         {
             fixed (IFSelect_WorkSession* self = &this)
@@ -1446,14 +1390,6 @@ namespace OCZenvarelWrappers
             fixed (IFSelect_WorkSession* self = &this)
             {
                 return Plain.Value<int>(self, "IsReversedSelectExtract", (nint)a0);
-            }
-        }
-
-        internal int ItemIdent(Handle_Standard_Transient* a0)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "ItemIdent", (nint)a0);
             }
         }
 
@@ -1481,22 +1417,6 @@ namespace OCZenvarelWrappers
             }
         }
 
-        internal sbyte* LoadedFile()
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return (sbyte*)Plain.Answer(self, "LoadedFile", "sbyte", sizeof(sbyte));
-            }
-        }
-
-        internal int MaxIdent()
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "MaxIdent");
-            }
-        }
-
         internal int MaxSendingCount()
         {
             fixed (IFSelect_WorkSession* self = &this)
@@ -1513,14 +1433,6 @@ namespace OCZenvarelWrappers
             }
         }
 
-        internal int NameIdent(sbyte* a0)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "NameIdent", (nint)a0);
-            }
-        }
-
         internal int NbFiles()
         {
             fixed (IFSelect_WorkSession* self = &this)
@@ -1534,22 +1446,6 @@ namespace OCZenvarelWrappers
             fixed (IFSelect_WorkSession* self = &this)
             {
                 return Plain.Value<int>(self, "NbFinalModifiers", a0);
-            }
-        }
-
-        internal int NbSources(Handle_IFSelect_Selection* a0)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "NbSources", (nint)a0);
-            }
-        }
-
-        internal int NbStartingEntities()
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "NbStartingEntities");
             }
         }
 
@@ -1614,38 +1510,6 @@ namespace OCZenvarelWrappers
             fixed (IFSelect_WorkSession* self = &this)
             {
                 return Plain.Value<int>(self, "QueryParent", (nint)a0, (nint)a1);
-            }
-        }
-
-        internal int ReadFile(sbyte* a0)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "ReadFile", (nint)a0);
-            }
-        }
-
-        internal int RemoveItem(Handle_Standard_Transient* a0)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "RemoveItem", (nint)a0);
-            }
-        }
-
-        internal int RemoveName(sbyte* a0)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "RemoveName", (nint)a0);
-            }
-        }
-
-        internal int RemoveNamedItem(sbyte* a0)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                return Plain.Value<int>(self, "RemoveNamedItem", (nint)a0);
             }
         }
 

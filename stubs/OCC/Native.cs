@@ -11,7 +11,7 @@ namespace OCZenvarelWrappers
     /// <summary>
     /// The host's part: makes a native object, or a handle to one, so that a run can start.
     /// </summary>
-    public static unsafe class OCHost
+    public static unsafe partial class OCHost
     {
         public static T* New<T>() where T : unmanaged
         {

@@ -163,3 +163,161 @@ namespace OCZenvarelWrappers
         }
     }
 }
+
+namespace OCZenvarelWrappers
+{
+    public static unsafe partial class OCHost
+    {
+        /// <summary>
+        /// The host's part for topology: a shape of kind T (TopoDS_Vertex, TopoDS_Edge, ...) on a
+        /// new TShape of that kind (TopoDS_TVertex, TopoDS_TEdge, ...) that holds the given
+        /// sub-shapes, each with the orientation it has.
+        /// </summary>
+        public static T* NewShape<T>(params TopoDS_Shape*[] subShapes) where T : unmanaged
+        {
+            var tshape = (TopoDS_TShape*)Native.New(typeof(T).Name.Replace("TopoDS_", "TopoDS_T"), sizeof(TopoDS_TShape));
+            foreach (var sub in subShapes)
+            {
+                tshape->myShapes.Append(sub);
+            }
+            var shape = (TopoDS_Shape*)New<T>();
+            shape->TShape(tshape);
+            return (T*)shape;
+        }
+
+        /// <summary>The same shape (same TShape and location) with another orientation.</summary>
+        public static T* Oriented<T>(T* shape, int orientation) where T : unmanaged
+        {
+            var copy = (TopoDS_Shape*)New<T>();
+            copy->Assign((TopoDS_Shape*)shape);
+            copy->Orientation((TopAbs_Orientation)orientation);
+            return (T*)copy;
+        }
+    }
+
+    public unsafe partial struct TopoDS_TShape
+    {
+        // The kernel's flag bits. A new TShape is free, modified and orientable: those bits are
+        // kept inverted, so that a zeroed TShape has the kernel's defaults.
+        internal const int FreeMask = 1, ModifiedMask = 2, CheckedMask = 4, OrientableMask = 8, ClosedMask = 16, InfiniteMask = 32, ConvexMask = 64;
+        private const int Defaults = FreeMask | ModifiedMask | OrientableMask;
+
+        internal bool Flag(int mask) { return ((myFlags ^ Defaults) & mask) != 0; }
+
+        internal void Flag(int mask, bool value)
+        {
+            var flags = myFlags ^ Defaults;
+            flags = value ? flags | mask : flags & ~mask;
+            myFlags = flags ^ Defaults;
+        }
+
+        /// <summary>The sub-shapes, in order, as the TShape holds them.</summary>
+        internal System.Collections.Generic.List<nint> Subs()
+        {
+            var r = new System.Collections.Generic.List<nint>();
+            for (var id = myShapes.myFirst; id != 0; id = ((TopTools_ListNodeOfListOfShape*)Native.Object(id))->myNext)
+            {
+                r.Add((nint)(&((TopTools_ListNodeOfListOfShape*)Native.Object(id))->myValue));
+            }
+            return r;
+        }
+    }
+
+    /// <summary>Walks shapes as TopoDS_Iterator and TopExp_Explorer do.</summary>
+    internal static unsafe class TopoDS
+    {
+        /// <summary>TopAbs::Compose: the orientation of a sub-shape seen through its parent.</summary>
+        internal static int Compose(int parent, int child)
+        {
+            if (child >= 2)
+            {
+                return child;
+            }
+            if (parent >= 2)
+            {
+                return parent;
+            }
+            return parent == child ? 0 : 1;
+        }
+
+        /// <summary>
+        /// The direct sub-shapes of S as new native shapes (the caller deletes them), with the
+        /// orientation composed with S's when cumOri and S's location when the sub-shape has none.
+        /// </summary>
+        internal static System.Collections.Generic.List<nint> Children(TopoDS_Shape* S, bool cumOri)
+        {
+            var r = new System.Collections.Generic.List<nint>();
+            var tshape = S->TShape();
+            if (tshape == null)
+            {
+                return r;
+            }
+            foreach (var sub in tshape->Subs())
+            {
+                var child = (TopoDS_Shape*)Native.New("TopoDS_Shape", sizeof(TopoDS_Shape));
+                child->Assign((TopoDS_Shape*)sub);
+                if (child->myLocation == 0 && S->myLocation != 0)
+                {
+                    Native.AddRef(Native.Object(S->myLocation));
+                    child->myLocation = S->myLocation;
+                }
+                if (cumOri)
+                {
+                    child->myOrient = Compose(S->myOrient, child->myOrient);
+                }
+                r.Add((nint)child);
+            }
+            return r;
+        }
+
+        /// <summary>S and every shape under it, depth first, S first (each a new native shape).</summary>
+        internal static System.Collections.Generic.List<nint> All(TopoDS_Shape* S)
+        {
+            var first = (TopoDS_Shape*)Native.New("TopoDS_Shape", sizeof(TopoDS_Shape));
+            first->Assign(S);
+            var r = new System.Collections.Generic.List<nint> { (nint)first };
+            for (var i = 0; i < r.Count; i++)
+            {
+                r.InsertRange(i + 1, Children((TopoDS_Shape*)r[i], true));
+            }
+            return r;
+        }
+
+        internal static void Free(System.Collections.Generic.List<nint> shapes)
+        {
+            foreach (var s in shapes)
+            {
+                ((TopoDS_Shape*)s)->delete();
+            }
+        }
+    }
+
+    internal unsafe partial class Module1
+    {
+        // TopoDS_TShape's flags: the setter with a value, the getter without.
+        internal static void yel(void* a0, int a1) { ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.FreeMask, a1 != 0); }
+        internal static int yel(void* a0) { return ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.FreeMask) ? 1 : 0; }
+
+        /// <summary>A modified TShape is no longer checked.</summary>
+        internal static void yem(void* a0, int a1)
+        {
+            ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.ModifiedMask, a1 != 0);
+            if (a1 != 0)
+            {
+                ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.CheckedMask, false);
+            }
+        }
+
+        internal static int yem(void* a0) { return ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.ModifiedMask) ? 1 : 0; }
+        internal static void yen(void* a0, int a1) { ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.CheckedMask, a1 != 0); }
+        internal static int yen(void* a0) { return ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.CheckedMask) ? 1 : 0; }
+        internal static void yeo(void* a0, int a1) { ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.OrientableMask, a1 != 0); }
+        internal static int yeo(void* a0) { return ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.OrientableMask) ? 1 : 0; }
+        internal static void yep(void* a0, int a1) { ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.ClosedMask, a1 != 0); }
+        internal static int yep(void* a0) { return ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.ClosedMask) ? 1 : 0; }
+        internal static void yeq(void* a0, int a1) { ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.InfiniteMask, a1 != 0); }
+        internal static int yeq(void* a0) { return ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.InfiniteMask) ? 1 : 0; }
+        internal static void yer(void* a0, int a1) { ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.ConvexMask, a1 != 0); }
+        internal static int yer(void* a0) { return ((TopoDS_TShape*)a0)->Flag(TopoDS_TShape.ConvexMask) ? 1 : 0; }
+    }
+}

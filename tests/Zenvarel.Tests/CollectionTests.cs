@@ -1,0 +1,228 @@
+using System;
+using OCZenvarelWrappers;
+using Xunit;
+
+namespace Zenvarel.Tests
+{
+    /// <summary>J5: sequences, arrays and maps of TColStd and TopTools, through the wrappers.</summary>
+    public unsafe class CollectionTests
+    {
+        /// <summary>The wrapper's constructor is protected: a host wraps a handle it made this way.</summary>
+        private sealed class HSequenceOfInteger : OCTColStd_HSequenceOfInteger
+        {
+            public HSequenceOfInteger(params int[] values) : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHSequenceOfInteger(values);
+            }
+        }
+
+        private static int[] Items(OCTColStd_SequenceOfInteger sequence)
+        {
+            var items = new int[sequence.Length()];
+            for (var i = 0; i < items.Length; i++)
+            {
+                items[i] = sequence.Value(i + 1);
+            }
+            return items;
+        }
+
+        private static OCTColStd_SequenceOfInteger Sequence(params int[] values)
+        {
+            return new OCTColStd_SequenceOfInteger(OCHost.NewSequenceOfInteger(values));
+        }
+
+        private static OCTopoDS_Shape Vertex()
+        {
+            return new OCTopoDS_Shape((TopoDS_Shape*)OCHost.NewShape<TopoDS_Vertex>());
+        }
+
+        [Fact]
+        public void SequenceOfIntegerMovesSplitsAndRemoves()
+        {
+            using var sequence = Sequence(10, 20, 30);
+            using var tail = Sequence(40, 50);
+            using var sub = Sequence(99);
+
+            sequence.Append(tail);
+            sequence.Split(4, sub);
+            sequence.Remove(1, 2);
+            sequence.Prepend(sub);
+            sequence.Reverse();
+
+            Assert.Equal(new[] { 30, 50, 40 }, Items(sequence));
+            Assert.True(tail.IsEmpty());
+            Assert.True(sub.IsEmpty());
+            Assert.Equal(40, sequence.Last());
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(4)]
+        public void SequenceOfIntegerOutOfRangeRaises(int index)
+        {
+            using var sequence = Sequence(1, 2, 3);
+
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.Value(index));
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.Exchange(1, index));
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.Remove(index));
+            Assert.Equal(new[] { 1, 2, 3 }, Items(sequence));
+        }
+
+        [Fact]
+        public void EmptySequenceHasNoFirst()
+        {
+            using var sequence = Sequence();
+
+            Assert.Throws<InvalidOperationException>(() => sequence.First());
+        }
+
+        [Fact]
+        public void HSequenceOfIntegerCopiesWhatItIsGiven()
+        {
+            using var sequence = new HSequenceOfInteger(1, 2, 3);
+            using var other = new HSequenceOfInteger(7, 8);
+
+            sequence.InsertBefore(2, other);
+            sequence.Append(other);
+            sequence.Exchange(1, 7);
+            sequence.Remove(3);
+
+            Assert.Equal(2, other.Length());
+            Assert.Equal(6, sequence.Length());
+            Assert.Equal(new[] { 8, 7, 2, 3, 7, 1 },
+                new[] { sequence.Value(1), sequence.Value(2), sequence.Value(3), sequence.Value(4), sequence.Value(5), sequence.Value(6) });
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.InsertAfter(7, other));
+        }
+
+        [Fact]
+        public void HSequenceDisposedTwiceDoesNoHarm()
+        {
+            var sequence = new HSequenceOfInteger(1);
+            sequence.Clear();
+            Assert.True(sequence.IsEmpty());
+
+            sequence.Dispose();
+            sequence.Dispose();
+        }
+
+        [Fact]
+        public void Array2OfBooleanReadsItsCells()
+        {
+            var values = new bool[,] { { true, false, false }, { false, false, true } };
+            using var array = new OCTColStd_Array2OfBoolean(OCHost.NewArray2OfBoolean(5, -1, values));
+
+            Assert.Equal((2, 3), (array.ColLength(), array.RowLength()));
+            Assert.Equal((5, 6, -1, 1), (array.LowerRow(), array.UpperRow(), array.LowerCol(), array.UpperCol()));
+            Assert.True(array.Value(5, -1));
+            Assert.True(array.Value(6, 1));
+            Assert.False(array.ChangeValue(6, -1));
+        }
+
+        [Theory]
+        [InlineData(4, 0)]
+        [InlineData(7, 0)]
+        [InlineData(5, -2)]
+        [InlineData(5, 2)]
+        public void Array2OfBooleanOutOfRangeRaises(int row, int col)
+        {
+            using var array = new OCTColStd_Array2OfBoolean(OCHost.NewArray2OfBoolean(5, -1, new bool[2, 3]));
+
+            Assert.Throws<ArgumentOutOfRangeException>(() => array.Value(row, col));
+        }
+
+        [Fact]
+        public void DataMapIteratorVisitsEveryBinding()
+        {
+            using var map = new OCTColStd_DataMapOfIntegerInteger(OCHost.NewDataMapOfIntegerInteger((1, 10), (2, 20), (3, 30), (2, 25)));
+            using var iterator = new OCTColStd_DataMapIteratorOfDataMapOfIntegerInteger(OCHost.New<TColStd_DataMapIteratorOfDataMapOfIntegerInteger>());
+
+            iterator.Initialize(map);
+            var keys = 0;
+            var values = 0;
+            for (; iterator.More(); iterator.Next())
+            {
+                keys += iterator.Key();
+                values += iterator.Value();
+            }
+
+            Assert.Equal(3, map.Extent());
+            Assert.Equal((6, 65), (keys, values));
+            Assert.Throws<InvalidOperationException>(() => iterator.Key());
+            iterator.Reset();
+            Assert.Equal(1, iterator.Key());
+        }
+
+        [Fact]
+        public void SequenceOfShapeTakesShapesAndSequences()
+        {
+            using var sequence = new OCTopTools_SequenceOfShape(OCHost.New<TopTools_SequenceOfShape>());
+            using var other = new OCTopTools_SequenceOfShape(OCHost.New<TopTools_SequenceOfShape>());
+            using var a = Vertex();
+            using var b = Vertex();
+
+            sequence.Append(a);
+            sequence.Prepend(b);
+            other.Append(a);
+            other.Append(b);
+            sequence.InsertBefore(2, other);
+            sequence.Remove(1, 2);
+            sequence.SetValue(2, b);
+
+            Assert.Equal(2, sequence.Length());
+            Assert.True(other.IsEmpty());
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.SetValue(3, a));
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.InsertAfter(3, a));
+        }
+
+        [Fact]
+        public void IndexedDataMapOfShapeShapeNumbersDistinctKeys()
+        {
+            using var map = new OCTopTools_IndexedDataMapOfShapeShape(OCHost.New<TopTools_IndexedDataMapOfShapeShape>());
+            using var a = Vertex();
+            using var b = Vertex();
+            using var c = Vertex();
+            using var reversed = new OCTopoDS_Shape((TopoDS_Shape*)OCHost.Oriented(a.Handle, 1));
+
+            Assert.Equal(1, map.Add(a, b));
+            Assert.Equal(2, map.Add(b, c));
+            Assert.Equal(1, map.Add(reversed, c));
+            map.Substitute(2, c, a);
+
+            Assert.Equal(2, map.Extent());
+            Assert.Equal(2, map.FindIndex(c));
+            Assert.False(map.Contains(b));
+            Assert.Throws<InvalidOperationException>(() => map.Substitute(2, a, a));
+            Assert.Throws<ArgumentOutOfRangeException>(() => map.Substitute(3, b, b));
+
+            map.RemoveLast();
+            map.RemoveLast();
+            Assert.Equal(0, map.FindIndex(a));
+            Assert.Throws<ArgumentOutOfRangeException>(() => map.RemoveLast());
+        }
+
+        [Fact]
+        public void DataMapOfShapeShapeBindsAndUnbinds()
+        {
+            using var map = new OCTopTools_DataMapOfShapeShape(OCHost.New<TopTools_DataMapOfShapeShape>());
+            using var iterator = new OCTopTools_DataMapIteratorOfDataMapOfShapeShape(OCHost.New<TopTools_DataMapIteratorOfDataMapOfShapeShape>());
+            using var a = Vertex();
+            using var b = Vertex();
+
+            Assert.True(map.Bind(a, b));
+            Assert.False(map.Bind(a, a));
+            Assert.True(map.Bind(b, a));
+            Assert.True(map.UnBind(a));
+            Assert.False(map.UnBind(a));
+
+            iterator.Initialize(map);
+            var count = 0;
+            for (; iterator.More(); iterator.Next())
+            {
+                count++;
+            }
+            Assert.Equal(1, count);
+            Assert.True(map.IsBound(b));
+            Assert.False(map.IsBound(a));
+        }
+    }
+}

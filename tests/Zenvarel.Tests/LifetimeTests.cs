@@ -1,0 +1,102 @@
+using System;
+using System.Runtime.CompilerServices;
+using OCZenvarelWrappers;
+using Xunit;
+
+namespace Zenvarel.Tests
+{
+    public unsafe class LifetimeTests
+    {
+        [Fact]
+        public void HandleCopiesShareOneObjectAndEachDisposeReleasesOnce()
+        {
+            var handle = OCHost.NewHandle<Handle_TCollection_HAsciiString, TCollection_HAsciiString>();
+            var first = new OCTCollection_HAsciiString(handle);
+            var copy = new OCTCollection_HAsciiString(OCHost.CopyHandle(handle));
+            var other = new OCTCollection_HAsciiString(OCHost.NewHandle<Handle_TCollection_HAsciiString, TCollection_HAsciiString>());
+
+            Assert.Equal(2, first.GetRefCount());
+            Assert.True(first.IsSameTransient(copy));
+            Assert.False(first.IsSameTransient(other));
+
+            copy.Dispose();
+            Assert.Equal(1, first.GetRefCount());
+            Assert.False(first.IsSameTransient(copy));
+            Assert.Throws<InvalidOperationException>(() => copy.GetRefCount());
+        }
+
+        // A wrapper kind may have its own cleanup before the shared OCMMgt_TShared and
+        // OCStandard_Transient steps; together they must drop the count once, however often called.
+        [Theory]
+        [InlineData("MMgt_TShared")]
+        [InlineData("TCollection_HAsciiString")]
+        [InlineData("TColStd_HSequenceOfAsciiString")]
+        public void DisposingTwiceDropsTheCountOnce(string kind)
+        {
+            OCStandard_Transient kept, disposed;
+            switch (kind)
+            {
+                case "TCollection_HAsciiString":
+                    var text = OCHost.NewHandle<Handle_TCollection_HAsciiString, TCollection_HAsciiString>();
+                    kept = new OCTCollection_HAsciiString(text);
+                    disposed = new OCTCollection_HAsciiString(OCHost.CopyHandle(text));
+                    break;
+                case "TColStd_HSequenceOfAsciiString":
+                    var sequence = OCHost.NewHandle<Handle_TColStd_HSequenceOfAsciiString, TColStd_HSequenceOfAsciiString>();
+                    kept = new OCTColStd_HSequenceOfAsciiString(sequence);
+                    disposed = new OCTColStd_HSequenceOfAsciiString(OCHost.CopyHandle(sequence));
+                    break;
+                default:
+                    // A wrapper with no cleanup of its own: only OCMMgt_TShared's and the base's run.
+                    var shared = OCHost.NewHandle<Handle_MAT_BasicElt, MMgt_TShared>();
+                    kept = new OCMAT_BasicElt(shared);
+                    disposed = new OCMAT_BasicElt(OCHost.CopyHandle(shared));
+                    break;
+            }
+            var third = OCHost.CopyHandle(kept.Handle);
+
+            disposed.Dispose();
+            disposed.Dispose();
+
+            Assert.Equal(2, kept.GetRefCount());
+            Assert.True(disposed.Handle == null);
+            new OCMAT_BasicElt((Handle_MAT_BasicElt*)third).Dispose();
+            Assert.Equal(1, kept.GetRefCount());
+        }
+
+        [Theory]
+        [InlineData("TCollection_HAsciiString", true, true)]
+        [InlineData("MMgt_TShared", true, false)]
+        [InlineData("Standard_Transient", true, false)]
+        [InlineData("TCollection_AsciiString", false, false)]
+        [InlineData("", false, false)]
+        public void TypeNamesFollowTheKernelsHierarchy(string name, bool isKind, bool isInstance)
+        {
+            using var text = new OCTCollection_HAsciiString(OCHost.NewHandle<Handle_TCollection_HAsciiString, TCollection_HAsciiString>());
+
+            Assert.Equal(isKind, text.IsKind(name));
+            Assert.Equal(isInstance, text.IsInstance(name));
+        }
+
+        [Fact]
+        public void AnAbandonedWrapperIsFreedByItsFinaliser()
+        {
+            var text = OCHost.New<TCollection_ExtendedString>();
+            Abandon(text);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            var stale = new OCTCollection_ExtendedString(text);
+            GC.SuppressFinalize(stale);
+            Assert.Throws<InvalidOperationException>(() => stale.Length());
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void Abandon(TCollection_ExtendedString* text)
+        {
+            var wrapper = new OCTCollection_ExtendedString(text);
+            wrapper.Insert(1, (short)'x');
+            Assert.Equal(1, wrapper.Length());
+        }
+    }
+}
