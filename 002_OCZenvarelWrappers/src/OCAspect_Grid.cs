@@ -4,6 +4,7 @@ using System.Security;
 namespace OCZenvarelWrappers {
     public class OCAspect_Grid : OCMMgt_TShared {
         public OCAspect_Grid(double anXOrigin, double anYOrigin, double aRotationAngle, OCQuantity_Color aColor, OCQuantity_Color aTenthColor) : base((OCDummy)null) {
+            unsafe { this.nativeHandle = (Handle_Standard_Transient*)NativeMethods.Aspect_Grid_New(anXOrigin, anYOrigin, aRotationAngle, aColor.Handle, aTenthColor.Handle); }
         }
 
         protected OCAspect_Grid(OCDummy dummy) : base((OCDummy)null) {

@@ -108,7 +108,7 @@ namespace OCZenvarelWrappers
                 // other dispose path, reads zero and does not release the same native handle
                 // twice.
                 Handle_Standard_Transient* oldNativeHandle_ = (Handle_Standard_Transient *)ExchangeNativeHandle();
-                if (oldNativeHandle_ != null && nativeHandle != null)
+                if (oldNativeHandle_ != null)
                 {
                     if (oldNativeHandle_ != null) {
                         // The second argument is passed as 1 on every release path in these

@@ -1,10 +1,13 @@
-// OpenCascade stand-in: AIS's point, plane and axis attributes as the kernel keeps them: a
-// marker set until unset, an own size until unset, an axis of the trihedron or of a line.
+// OpenCascade stand-in: AIS's point, plane, axis and line attributes as the kernel keeps them: a
+// marker set until unset, an own size until unset, an axis of the trihedron or of a line, a line's
+// end points and component held by handle (each holds a count on its object).
 namespace OCZenvarelWrappers
 {
     public partial struct AIS_Point { }
     public partial struct AIS_Plane { }
     public partial struct AIS_Axis { }
+    public partial struct AIS_Line { }
+    public partial struct Geom_CartesianPoint { }
 
     internal unsafe partial class Module1
     {
@@ -82,6 +85,57 @@ namespace OCZenvarelWrappers
         internal static int iyf(void* a0)
         {
             return Native.State(a0).TryGetValue("AIS.XYZ", out var xyz) && (bool)xyz ? 1 : 0;
+        }
+
+        /// <summary>
+        /// The object keeps its own handle to what h points to, under key; the handle it kept
+        /// before lets go of its object.
+        /// </summary>
+        private static void VisHold(void* self, string key, void* h)
+        {
+            var state = Native.State(self);
+            var held = Native.NewHandle(Native.Target(h));
+            if (state.TryGetValue(key, out var old))
+            {
+                Native.Release((void*)(nint)old);
+            }
+            state[key] = (nint)held;
+        }
+
+        /// <summary>Points h at what the object holds under key: a null handle if it holds nothing.</summary>
+        private static void VisGive(void* self, string key, void* h)
+        {
+            var held = Native.State(self).TryGetValue(key, out var cell) ? Native.Target((void*)(nint)cell) : null;
+            if (held == null)
+            {
+                Native.Release(h);
+            }
+            else
+            {
+                Native.Assign(h, held);
+            }
+        }
+
+        /// <summary>AIS_Line::Points: the start and end points that SetPoints gave.</summary>
+        internal static void jme(void* a0, Handle_Geom_Point* a1, Handle_Geom_Point* a2)
+        {
+            VisGive(a0, "AIS.StartPoint", a1);
+            VisGive(a0, "AIS.EndPoint", a2);
+        }
+
+        /// <summary>AIS_Line::SetLine: the line is the component; it is no longer a segment.</summary>
+        internal static void jmf(void* a0, Handle_Geom_Line* a1)
+        {
+            VisHold(a0, "AIS.Component", a1);
+            Native.State(a0)["AIS.IsSegment"] = false;
+        }
+
+        /// <summary>AIS_Line::SetPoints: the line is the segment between the two points.</summary>
+        internal static void jmg(void* a0, Handle_Geom_Point* a1, Handle_Geom_Point* a2)
+        {
+            VisHold(a0, "AIS.StartPoint", a1);
+            VisHold(a0, "AIS.EndPoint", a2);
+            Native.State(a0)["AIS.IsSegment"] = true;
         }
     }
 }

@@ -79,61 +79,6 @@ namespace OCZenvarelWrappers
             Plain.Delete(a0);
         }
 
-        internal static void Quantity_Array1OfColor_Init(Quantity_Array1OfColor* a0, Quantity_Color* a1)
-        {
-            Plain.Keep(a0, "Init", (nint)a1);
-        }
-
-        internal static int Quantity_Array1OfColor_IsAllocated(Quantity_Array1OfColor* a0)
-        {
-            return Plain.Value<int>(a0, "IsAllocated");
-        }
-
-        internal static int Quantity_Array1OfColor_Length(Quantity_Array1OfColor* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
-        }
-
-        internal static int Quantity_Array1OfColor_Lower(Quantity_Array1OfColor* a0)
-        {
-            return Plain.Value<int>(a0, "Lower");
-        }
-
-        internal static void Quantity_Array1OfColor_SetValue(Quantity_Array1OfColor* a0, int a1, Quantity_Color* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static int Quantity_Array1OfColor_Upper(Quantity_Array1OfColor* a0)
-        {
-            return Plain.Value<int>(a0, "Upper");
-        }
-
-        internal static void Quantity_HArray1OfColor_Init(Handle_Standard_Transient* a0, Quantity_Color* a1)
-        {
-            Plain.Keep(a0, "Init", (nint)a1);
-        }
-
-        internal static int Quantity_HArray1OfColor_Length(Handle_Standard_Transient* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
-        }
-
-        internal static int Quantity_HArray1OfColor_Lower(Handle_Standard_Transient* a0)
-        {
-            return Plain.Value<int>(a0, "Lower");
-        }
-
-        internal static void Quantity_HArray1OfColor_SetValue(Handle_Standard_Transient* a0, int a1, Quantity_Color* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static int Quantity_HArray1OfColor_Upper(Handle_Standard_Transient* a0)
-        {
-            return Plain.Value<int>(a0, "Upper");
-        }
-
         internal static void Selectmgr_ListIteratorOfListOfBox2d_delete(SelectBasics_ListIteratorOfListOfBox2d* a0)
         {
             Plain.Delete(a0);

@@ -324,19 +324,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetMaterial", (nint)a1, a2);
         }
 
-        internal static void aaho(void* a0, double a1, Aspect_TypeOfFacingModel a2)
-        {
-            Plain.Keep(a0, "SetTransparency", a1, a2);
-        }
-
         internal static void aahp(void* a0, Handle_Graphic3d_AspectFillArea3d* a1)
         {
             Plain.Keep(a0, "SetAspect", (nint)a1);
-        }
-
-        internal static double aahs(void* a0, Aspect_TypeOfFacingModel a1)
-        {
-            return Plain.Value<double>(a0, "Transparency", a1);
         }
 
         internal static void aahv(void* a0, Quantity_NameOfColor a1)
@@ -567,86 +557,6 @@ namespace OCZenvarelWrappers
         internal static void aajz(void* a0, Handle_Graphic2d_Buffer* a1, Handle_PrsMgr_PresentableObject* a2, int a3)
         {
             Plain.Keep(a0, "Dump", (nint)a1, (nint)a2, a3);
-        }
-
-        internal static void aani(SelectBasics_ListIteratorOfListOfSensitive* a0, SelectBasics_ListOfSensitive* a1)
-        {
-            Plain.Keep(a0, "Initialize", (nint)a1);
-        }
-
-        internal static void aanj(SelectBasics_ListIteratorOfListOfSensitive* a0)
-        {
-            Plain.Keep(a0, "Next");
-        }
-
-        internal static void aanx(SelectBasics_ListOfSensitive* a0, SelectBasics_ListOfSensitive* a1)
-        {
-            Plain.Keep(a0, "Assign", (nint)a1);
-        }
-
-        internal static int aany(SelectBasics_ListOfSensitive* a0)
-        {
-            return Plain.Value<int>(a0, "Extent");
-        }
-
-        internal static void aanz(SelectBasics_ListOfSensitive* a0, SelectBasics_ListOfSensitive* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void aanz(SelectBasics_ListOfSensitive* a0, Handle_SelectBasics_SensitiveEntity* a1, SelectBasics_ListIteratorOfListOfSensitive* a2)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
-        }
-
-        internal static void aanz(SelectBasics_ListOfSensitive* a0, Handle_SelectBasics_SensitiveEntity* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void aaoa(SelectBasics_ListOfSensitive* a0, SelectBasics_ListOfSensitive* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void aaoa(SelectBasics_ListOfSensitive* a0, Handle_SelectBasics_SensitiveEntity* a1, SelectBasics_ListIteratorOfListOfSensitive* a2)
-        {
-            Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
-        }
-
-        internal static void aaoa(SelectBasics_ListOfSensitive* a0, Handle_SelectBasics_SensitiveEntity* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void aaod(SelectBasics_ListOfSensitive* a0)
-        {
-            Plain.Keep(a0, "RemoveFirst");
-        }
-
-        internal static void aaoe(SelectBasics_ListOfSensitive* a0, SelectBasics_ListIteratorOfListOfSensitive* a1)
-        {
-            Plain.Keep(a0, "Remove", (nint)a1);
-        }
-
-        internal static void aaof(SelectBasics_ListOfSensitive* a0, SelectBasics_ListOfSensitive* a1, SelectBasics_ListIteratorOfListOfSensitive* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
-        }
-
-        internal static void aaof(SelectBasics_ListOfSensitive* a0, Handle_SelectBasics_SensitiveEntity* a1, SelectBasics_ListIteratorOfListOfSensitive* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
-        }
-
-        internal static void aaog(SelectBasics_ListOfSensitive* a0, SelectBasics_ListOfSensitive* a1, SelectBasics_ListIteratorOfListOfSensitive* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
-        }
-
-        internal static void aaog(SelectBasics_ListOfSensitive* a0, Handle_SelectBasics_SensitiveEntity* a1, SelectBasics_ListIteratorOfListOfSensitive* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
         internal static int* aaow(SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive* a0)
@@ -1909,11 +1819,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "PaperLength");
         }
 
-        internal static void ackp(void* a0, double* a1, double* a2)
-        {
-            Plain.Keep(a0, "PaperSize", (nint)a1, (nint)a2);
-        }
-
         internal static void ackq(void* a0, double* a1, double* a2, double* a3, double* a4)
         {
             Plain.Keep(a0, "HardMargins", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
@@ -2244,11 +2149,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetPaperLength", a1);
         }
 
-        internal static void acnm(void* a0, double a1, double a2)
-        {
-            Plain.Keep(a0, "SetPaperSize", a1, a2);
-        }
-
         internal static void acnn(void* a0, double a1, double a2, double a3, double a4)
         {
             Plain.Keep(a0, "SetHardMargins", a1, a2, a3, a4);
@@ -2509,11 +2409,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetAccentChar", a1);
         }
 
-        internal static void acqg(void* a0, int a1, sbyte* a2)
-        {
-            Plain.Keep(a0, "SetEncoding", a1, (nint)a2);
-        }
-
         internal static void acqh(void* a0, short a1)
         {
             Plain.Keep(a0, "DelChar", a1);
@@ -2542,11 +2437,6 @@ namespace OCZenvarelWrappers
         internal static void acqj(void* a0, int a1)
         {
             Plain.Keep(a0, "AddValue", a1);
-        }
-
-        internal static void acqk(void* a0, int a1, int a2, int a3, int a4)
-        {
-            Plain.Keep(a0, "SetBoundingBox", a1, a2, a3, a4);
         }
 
         internal static void acql(void* a0, double a1, double a2, double a3, double a4, double a5, double a6)
@@ -2582,11 +2472,6 @@ namespace OCZenvarelWrappers
         internal static void acqr(void* a0, Handle_MFT_TextManager* a1, char* a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "DrawText", (nint)a1, (nint)a2, a3, a4, a5);
-        }
-
-        internal static void acqs(void* a0, int* a1, int* a2, int* a3, int* a4)
-        {
-            Plain.Keep(a0, "BoundingBox", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
         }
 
         internal static void acqt(void* a0, int a1, int* a2, int* a3, int* a4, int* a5)
@@ -2647,16 +2532,6 @@ namespace OCZenvarelWrappers
         internal static int acre()
         {
             return Plain.Value<int>(null, "MaxCommandValues");
-        }
-
-        internal static int acrf(void* a0, sbyte* a1)
-        {
-            return Plain.Value<int>(a0, "Encoding", (nint)a1);
-        }
-
-        internal static sbyte* acrf(void* a0, int a1)
-        {
-            return (sbyte*)Plain.Answer(a0, "Encoding", "sbyte", sizeof(sbyte), a1);
         }
 
         internal static void acrg(void* a0, short a1)
@@ -3139,41 +3014,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
 
-        internal static TopTools_IndexedMapOfShape* adgf(TopTools_IndexedMapOfShape* a0, TopTools_IndexedMapOfShape* a1)
-        {
-            return (TopTools_IndexedMapOfShape*)Plain.Answer(a0, "nke", "TopTools_IndexedMapOfShape", sizeof(TopTools_IndexedMapOfShape), (nint)a1);
-        }
-
-        internal static void adgg(TopTools_IndexedMapOfShape* a0, int a1)
-        {
-            Plain.Keep(a0, "ReSize", a1);
-        }
-
-        internal static int adgh(TopTools_IndexedMapOfShape* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1);
-        }
-
-        internal static void adgi(TopTools_IndexedMapOfShape* a0, int a1, TopoDS_Shape* a2)
-        {
-            Plain.Keep(a0, "Substitute", a1, (nint)a2);
-        }
-
-        internal static void adgj(TopTools_IndexedMapOfShape* a0)
-        {
-            Plain.Keep(a0, "RemoveLast");
-        }
-
-        internal static int adgk(TopTools_IndexedMapOfShape* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "Contains", (nint)a1);
-        }
-
-        internal static int adgm(TopTools_IndexedMapOfShape* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "FindIndex", (nint)a1);
-        }
-
         internal static void adhk(TopLoc_IndexedMapOfLocation* a0)
         {
             Plain.Keep(a0, "nko");
@@ -3549,11 +3389,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbDeletedFaces");
         }
 
-        internal static void adxk(BRepBuilderAPI_Transform* a0, TopoDS_Shape* a1, int a2)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1, a2);
-        }
-
         internal static void adxm(Geom2dAdaptor_Curve* a0, Handle_Geom2d_Curve* a1, double a2, double a3)
         {
             Plain.Keep(a0, "Load", (nint)a1, a2, a3);
@@ -3692,11 +3527,6 @@ namespace OCZenvarelWrappers
         internal static int adzp(Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter* a0)
         {
             return Plain.Value<int>(a0, "IsMin");
-        }
-
-        internal static void aeaa(void* a0, GeomAdaptor_Curve* a1)
-        {
-            Plain.Keep(a0, "Set", (nint)a1);
         }
 
         internal static void aead(GeomAdaptor_Surface* a0, Handle_Geom_Surface* a1, double a2, double a3, double a4, double a5, double a6, double a7)
@@ -5892,21 +5722,6 @@ namespace OCZenvarelWrappers
         internal static int agmo(TopOpeBRepTool_IndexedDataMapOfShapeBox* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "FindIndex", (nint)a1);
-        }
-
-        internal static void agok(BRepAdaptor_Surface* a0, BRepAdaptor_Surface* a1)
-        {
-            Plain.Keep(a0, "Set", (nint)a1);
-        }
-
-        internal static void agol(BRepAdaptor_Surface* a0, TopoDS_Face* a1, int a2)
-        {
-            Plain.Keep(a0, "Initialize", (nint)a1, a2);
-        }
-
-        internal static double agoq(BRepAdaptor_Surface* a0)
-        {
-            return Plain.Value<double>(a0, "Tolerance");
         }
 
         internal static void agot(BRepClass_FaceClassifier* a0, TopoDS_Face* a1, gp_Pnt* a2, double a3)
@@ -9794,39 +9609,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "AddList", (nint)a1);
         }
 
-        internal static void akrn(Interface_EntityIterator* a0, Handle_Standard_Transient* a1)
-        {
-            Plain.Keep(a0, "AddItem", (nint)a1);
-        }
-
-        internal static void akro(Interface_EntityIterator* a0, Handle_Standard_Transient* a1)
-        {
-            Plain.Keep(a0, "GetOneItem", (nint)a1);
-        }
-
         internal static void akrp(Interface_EntityIterator* a0, Handle_Standard_Type* a1, int a2)
         {
             Plain.Keep(a0, "SelectType", (nint)a1, a2);
         }
 
-        internal static int akrq(Interface_EntityIterator* a0)
-        {
-            return Plain.Value<int>(a0, "NbEntities");
-        }
-
         internal static int akrr(Interface_EntityIterator* a0, Handle_Standard_Type* a1)
         {
             return Plain.Value<int>(a0, "NbTyped", (nint)a1);
-        }
-
-        internal static int akrt(Interface_EntityIterator* a0)
-        {
-            return Plain.Value<int>(a0, "More");
-        }
-
-        internal static void akru(Interface_EntityIterator* a0)
-        {
-            Plain.Keep(a0, "Next");
         }
 
         internal static void aksj(Handle_Interface_GeneralModule* a0, Handle_Interface_Protocol* a1)
@@ -9874,91 +9664,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "EvalSharings");
         }
 
-        internal static void aktb(Interface_Graph* a0)
-        {
-            Plain.Keep(a0, "Reset");
-        }
-
-        internal static void aktc(Interface_Graph* a0)
-        {
-            Plain.Keep(a0, "ResetStatus");
-        }
-
-        internal static int aktd(Interface_Graph* a0)
-        {
-            return Plain.Value<int>(a0, "Size");
-        }
-
-        internal static int akte(Interface_Graph* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "EntityNumber", (nint)a1);
-        }
-
-        internal static int aktf(Interface_Graph* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "IsPresent", (nint)a1);
-        }
-
-        internal static int aktf(Interface_Graph* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "IsPresent", a1);
-        }
-
-        internal static int akth(Interface_Graph* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "Status", a1);
-        }
-
-        internal static int* akti(Interface_Graph* a0, int a1)
-        {
-            return (int*)Plain.Answer(a0, "CStatus", "int", sizeof(int), a1);
-        }
-
-        internal static void aktj(Interface_Graph* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "SetStatus", a1, a2);
-        }
-
-        internal static void aktk(Interface_Graph* a0, int a1)
-        {
-            Plain.Keep(a0, "RemoveItem", a1);
-        }
-
-        internal static void aktl(Interface_Graph* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "ChangeStatus", a1, a2);
-        }
-
-        internal static void aktm(Interface_Graph* a0, int a1)
-        {
-            Plain.Keep(a0, "RemoveStatus", a1);
-        }
-
-        internal static void aktq(Interface_Graph* a0)
-        {
-            Plain.Keep(a0, "GetFromModel");
-        }
-
-        internal static void aktr(Interface_Graph* a0, Handle_Standard_Transient* a1, int a2, int a3, int a4, int a5)
-        {
-            Plain.Keep(a0, "GetFromEntity", (nint)a1, a2, a3, a4, a5);
-        }
-
-        internal static void aktr(Interface_Graph* a0, Handle_Standard_Transient* a1, int a2, int a3)
-        {
-            Plain.Keep(a0, "GetFromEntity", (nint)a1, a2, a3);
-        }
-
-        internal static void akts(Interface_Graph* a0, Interface_EntityIterator* a1, int a2, int a3, int a4)
-        {
-            Plain.Keep(a0, "GetFromIter", (nint)a1, a2, a3, a4);
-        }
-
-        internal static void akts(Interface_Graph* a0, Interface_EntityIterator* a1, int a2)
-        {
-            Plain.Keep(a0, "GetFromIter", (nint)a1, a2);
-        }
-
         internal static void aktt(Interface_Graph* a0, Interface_Graph* a1, int a2)
         {
             Plain.Keep(a0, "GetFromGraph", (nint)a1, a2);
@@ -10002,16 +9707,6 @@ namespace OCZenvarelWrappers
         internal static void akud(Interface_Graph* a0, Handle_Standard_Transient* a1)
         {
             Plain.Keep(a0, "SetNoShare", (nint)a1);
-        }
-
-        internal static void akue(Interface_Graph* a0, Handle_Standard_Transient* a1, Handle_Standard_Transient* a2)
-        {
-            Plain.Keep(a0, "AddShared", (nint)a1, (nint)a2);
-        }
-
-        internal static void akuf(Interface_Graph* a0, Handle_Standard_Transient* a1, Handle_Standard_Transient* a2)
-        {
-            Plain.Keep(a0, "RemoveShared", (nint)a1, (nint)a2);
         }
 
         internal static void akug(Interface_Graph* a0, Handle_Standard_Transient* a1)
@@ -10107,11 +9802,6 @@ namespace OCZenvarelWrappers
         internal static void akyg()
         {
             Plain.Keep(null, "ClearActive");
-        }
-
-        internal static sbyte* akzj(sbyte* a0)
-        {
-            return (sbyte*)Plain.Answer(a0, "ClassName", "sbyte", sizeof(sbyte));
         }
 
         internal static void akzs(Transfer_ProcessForFinder* a0, int a1)
@@ -10269,11 +9959,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "SelectProfile", (nint)a1);
         }
 
-        internal static void aleh(XSControl_WorkSession* a0, Handle_XSControl_Controller* a1)
-        {
-            Plain.Keep(a0, "SetController", (nint)a1);
-        }
-
         internal static sbyte* alei(XSControl_WorkSession* a0, int a1)
         {
             return (sbyte*)Plain.Answer(a0, "SelectedNorm", "sbyte", sizeof(sbyte), a1);
@@ -10319,94 +10004,14 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "SetMapWriter", (nint)a1);
         }
 
-        internal static void alfa(XSControl_WorkSession* a0, int a1)
-        {
-            Plain.Keep(a0, "SetModeWriteShape", a1);
-        }
-
-        internal static int alfb(XSControl_WorkSession* a0)
-        {
-            return Plain.Value<int>(a0, "ModeWriteShape");
-        }
-
-        internal static int alfc(XSControl_WorkSession* a0, TopoDS_Shape* a1, int a2)
-        {
-            return Plain.Value<int>(a0, "TransferWriteShape", (nint)a1, a2);
-        }
-
         internal static void alff(XSControl_WorkSession* a0, Handle_XSControl_Vars* a1)
         {
             Plain.Keep(a0, "SetVars", (nint)a1);
         }
 
-        internal static int alfh(Dico_DictionaryOfInteger* a0, TCollection_AsciiString* a1, int a2)
-        {
-            return Plain.Value<int>(a0, "HasItem", (nint)a1, a2);
-        }
-
-        internal static int alfh(Dico_DictionaryOfInteger* a0, sbyte* a1, int a2)
-        {
-            return Plain.Value<int>(a0, "HasItem", (nint)a1, a2);
-        }
-
-        internal static int* alfi(Dico_DictionaryOfInteger* a0, TCollection_AsciiString* a1, int a2)
-        {
-            return (int*)Plain.Answer(a0, "Item", "int", sizeof(int), (nint)a1, a2);
-        }
-
-        internal static int* alfi(Dico_DictionaryOfInteger* a0, sbyte* a1, int a2)
-        {
-            return (int*)Plain.Answer(a0, "Item", "int", sizeof(int), (nint)a1, a2);
-        }
-
-        internal static int alfj(Dico_DictionaryOfInteger* a0, TCollection_AsciiString* a1, int* a2, int a3)
-        {
-            return Plain.Value<int>(a0, "GetItem", (nint)a1, (nint)a2, a3);
-        }
-
-        internal static int alfj(Dico_DictionaryOfInteger* a0, sbyte* a1, int* a2, int a3)
-        {
-            return Plain.Value<int>(a0, "GetItem", (nint)a1, (nint)a2, a3);
-        }
-
-        internal static int* alfl(Dico_DictionaryOfInteger* a0, TCollection_AsciiString* a1, uint* a2, int a3)
-        {
-            return (int*)Plain.Answer(a0, "NewItem", "int", sizeof(int), (nint)a1, (nint)a2, a3);
-        }
-
-        internal static int* alfl(Dico_DictionaryOfInteger* a0, sbyte* a1, uint* a2, int a3)
-        {
-            return (int*)Plain.Answer(a0, "NewItem", "int", sizeof(int), (nint)a1, (nint)a2, a3);
-        }
-
-        internal static int alfm(Dico_DictionaryOfInteger* a0, TCollection_AsciiString* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "RemoveItem", (nint)a1, a2, a3);
-        }
-
-        internal static int alfm(Dico_DictionaryOfInteger* a0, sbyte* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "RemoveItem", (nint)a1, a2, a3);
-        }
-
         internal static void alfn(Dico_DictionaryOfInteger* a0)
         {
             Plain.Keep(a0, "Clean");
-        }
-
-        internal static int alfo(Dico_DictionaryOfInteger* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static void alfp(Dico_DictionaryOfInteger* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static int alfr(Dico_DictionaryOfInteger* a0, Handle_Dico_DictionaryOfInteger* a1)
-        {
-            return Plain.Value<int>(a0, "Complete", (nint)a1);
         }
 
         internal static int alft(Dico_DictionaryOfTransient* a0, TCollection_AsciiString* a1, int a2)
@@ -11074,79 +10679,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "GetParts", (nint)a1);
         }
 
-        internal static void alto(IFGraph_SubPartsIterator* a0)
-        {
-            Plain.Keep(a0, "AddPart");
-        }
-
-        internal static int altp(IFGraph_SubPartsIterator* a0)
-        {
-            return Plain.Value<int>(a0, "NbParts");
-        }
-
-        internal static int altq(IFGraph_SubPartsIterator* a0)
-        {
-            return Plain.Value<int>(a0, "PartNum");
-        }
-
         internal static void altr(IFGraph_SubPartsIterator* a0)
         {
             Plain.Keep(a0, "SetLoad");
         }
 
-        internal static void alts(IFGraph_SubPartsIterator* a0, int a1)
-        {
-            Plain.Keep(a0, "SetPartNum", a1);
-        }
-
-        internal static void altt(IFGraph_SubPartsIterator* a0, Handle_Standard_Transient* a1, int a2)
-        {
-            Plain.Keep(a0, "GetFromEntity", (nint)a1, a2);
-        }
-
-        internal static void altu(IFGraph_SubPartsIterator* a0, Interface_EntityIterator* a1)
-        {
-            Plain.Keep(a0, "GetFromIter", (nint)a1);
-        }
-
         internal static void altv(IFGraph_SubPartsIterator* a0)
         {
             Plain.Keep(a0, "Reset");
-        }
-
-        internal static int altx(IFGraph_SubPartsIterator* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "IsLoaded", (nint)a1);
-        }
-
-        internal static int alty(IFGraph_SubPartsIterator* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "IsInPart", (nint)a1);
-        }
-
-        internal static int altz(IFGraph_SubPartsIterator* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "EntityPartNum", (nint)a1);
-        }
-
-        internal static void alua(IFGraph_SubPartsIterator* a0)
-        {
-            Plain.Keep(a0, "Start");
-        }
-
-        internal static int alub(IFGraph_SubPartsIterator* a0)
-        {
-            return Plain.Value<int>(a0, "More");
-        }
-
-        internal static void aluc(IFGraph_SubPartsIterator* a0)
-        {
-            Plain.Keep(a0, "Next");
-        }
-
-        internal static int alud(IFGraph_SubPartsIterator* a0)
-        {
-            return Plain.Value<int>(a0, "IsSingle");
         }
 
         internal static void alwe(BRepMesh_DataMapIteratorOfDataMapOfCouplePnt* a0, BRepMesh_DataMapOfCouplePnt* a1)
@@ -13320,11 +12860,6 @@ namespace OCZenvarelWrappers
             Plain.Delete(a0);
         }
 
-        internal static void ixt(SelectBasics_ListOfSensitive* a0, int a1)
-        {
-            Plain.Delete(a0);
-        }
-
         internal static void* ixv(Handle_AIS_Axis* a0)
         {
             return (void*)Native.Target(a0);
@@ -13398,21 +12933,6 @@ namespace OCZenvarelWrappers
         internal static void* jma(Handle_AIS_Line* a0)
         {
             return (void*)Native.Target(a0);
-        }
-
-        internal static void jme(void* a0, Handle_Geom_Point* a1, Handle_Geom_Point* a2)
-        {
-            Plain.Keep(a0, "Points", (nint)a1, (nint)a2);
-        }
-
-        internal static void jmf(void* a0, Handle_Geom_Line* a1)
-        {
-            Plain.Keep(a0, "SetLine", (nint)a1);
-        }
-
-        internal static void jmg(void* a0, Handle_Geom_Point* a1, Handle_Geom_Point* a2)
-        {
-            Plain.Keep(a0, "SetPoints", (nint)a1, (nint)a2);
         }
 
         internal static int jmu(TCollection_BaseSequence* a0)
@@ -14256,16 +13776,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Priority");
         }
 
-        internal static int ldo(SelectBasics_ListIteratorOfListOfSensitive* a0)
-        {
-            return Plain.Value<int>(a0, "More");
-        }
-
-        internal static int lee(SelectBasics_ListOfSensitive* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
         internal static SelectBasics_SensitiveEntity* lef(Handle_SelectBasics_SensitiveEntity* a0)
         {
             return (SelectBasics_SensitiveEntity*)Native.Target(a0);
@@ -14834,11 +14344,6 @@ namespace OCZenvarelWrappers
         internal static void* mdu(Handle_TColStd_ListNodeOfListOfInteger* a0)
         {
             return (void*)Native.Target(a0);
-        }
-
-        internal static int* mdy(void* a0)
-        {
-            return (int*)Plain.Answer(a0, "Value", "int", sizeof(int));
         }
 
         internal static void* mdz(Handle_TColStd_ListNodeOfListOfReal* a0)
@@ -15485,16 +14990,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
 
-        internal static string nameof(int a0)
-        {
-            return (string)Plain.Value(null, "FindIndex", typeof(string), a0);
-        }
-
-        internal static string nameof(double a0)
-        {
-            return (string)Plain.Value(null, "alug", typeof(string), a0);
-        }
-
         internal static void* nan(Handle_Poly_Polygon2D* a0)
         {
             return (void*)Native.Target(a0);
@@ -16035,16 +15530,6 @@ namespace OCZenvarelWrappers
             return (void*)Native.Target(a0);
         }
 
-        internal static double oef(void* a0)
-        {
-            return Plain.Value<double>(a0, "FirstParameter");
-        }
-
-        internal static double oeg(void* a0)
-        {
-            return Plain.Value<double>(a0, "LastParameter");
-        }
-
         internal static int oeh(void* a0)
         {
             return Plain.Value<int>(a0, "Continuity");
@@ -16060,31 +15545,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Intervals", (nint)a1, a2);
         }
 
-        internal static int oel(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsClosed");
-        }
-
-        internal static int oem(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsPeriodic");
-        }
-
-        internal static double oen(void* a0)
-        {
-            return Plain.Value<double>(a0, "Period");
-        }
-
-        internal static void oep(void* a0, double a1, gp_Pnt* a2)
-        {
-            Plain.Keep(a0, "D0", a1, (nint)a2);
-        }
-
-        internal static void oeq(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3)
-        {
-            Plain.Keep(a0, "D1", a1, (nint)a2, (nint)a3);
-        }
-
         internal static void oer(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3, gp_Vec* a4)
         {
             Plain.Keep(a0, "D2", a1, (nint)a2, (nint)a3, (nint)a4);
@@ -16098,11 +15558,6 @@ namespace OCZenvarelWrappers
         internal static double oeu(void* a0, double a1)
         {
             return Plain.Value<double>(a0, "Resolution", a1);
-        }
-
-        internal static int oev(void* a0)
-        {
-            return Plain.Value<int>(a0, "GetType");
         }
 
         internal static int ofb(void* a0)
@@ -18843,11 +18298,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
         }
 
-        internal static void ron(GC_Root* a0)
-        {
-            Plain.Delete(a0);
-        }
-
         internal static void rrw(BOPTools_DSFiller* a0, int a1)
         {
             Plain.Delete(a0);
@@ -19663,86 +19113,6 @@ namespace OCZenvarelWrappers
         internal static int TColgp_HArray2OfXYZ_UpperRow(void* a0)
         {
             return Plain.Value<int>(a0, "UpperRow");
-        }
-
-        internal static void TColgp_HSequenceOfPnt_Append(void* a0, Handle_TColgp_HSequenceOfPnt* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_Append(void* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_Clear(void* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static void TColgp_HSequenceOfPnt_Exchange(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Exchange", a1, a2);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_InsertAfter(void* a0, int a1, Handle_TColgp_HSequenceOfPnt* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_InsertAfter(void* a0, int a1, gp_Pnt* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_InsertBefore(void* a0, int a1, Handle_TColgp_HSequenceOfPnt* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_InsertBefore(void* a0, int a1, gp_Pnt* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static int TColgp_HSequenceOfPnt_IsEmpty(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static int TColgp_HSequenceOfPnt_Length(void* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
-        }
-
-        internal static void TColgp_HSequenceOfPnt_Prepend(void* a0, Handle_TColgp_HSequenceOfPnt* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_Prepend(void* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_Remove(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_Remove(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
-        }
-
-        internal static void TColgp_HSequenceOfPnt_Reverse(void* a0)
-        {
-            Plain.Keep(a0, "Reverse");
-        }
-
-        internal static void TColgp_HSequenceOfPnt_SetValue(void* a0, int a1, gp_Pnt* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
         }
 
         internal static void TColgp_HSequenceOfXY_Append(void* a0, Handle_TColgp_HSequenceOfXY* a1)
@@ -21519,26 +20889,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void xsf(void* a0, double* a1, double* a2)
-        {
-            Plain.Keep(a0, "GraphicValues", (nint)a1, (nint)a2);
-        }
-
-        internal static void xsg(void* a0, double a1, double a2)
-        {
-            Plain.Keep(a0, "SetGraphicValues", a1, a2);
-        }
-
-        internal static void xtk(void* a0, double a1, double a2, double a3)
-        {
-            Plain.Keep(a0, "SetTarget", a1, a2, a3);
-        }
-
-        internal static void xtl(void* a0, double a1)
-        {
-            Plain.Keep(a0, "SetRadius", a1);
-        }
-
         internal static void xtm(void* a0, Handle_V3d_View* a1)
         {
             Plain.Keep(a0, "OnHideFace", (nint)a1);
@@ -21559,34 +20909,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Erase");
         }
 
-        internal static double xtq(void* a0)
-        {
-            return Plain.Value<double>(a0, "Radius");
-        }
-
         internal static int xtr(void* a0, Handle_V3d_View* a1)
         {
             return Plain.Value<int>(a0, "SeeOrHide", (nint)a1);
-        }
-
-        internal static void xts(void* a0, double* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "Target", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void ygc(void* a0, double a1)
-        {
-            Plain.Keep(a0, "SetRadiusStep", a1);
-        }
-
-        internal static void ygd(void* a0, int a1)
-        {
-            Plain.Keep(a0, "SetDivisionNumber", a1);
-        }
-
-        internal static void yge(void* a0, double a1, double a2, double a3, int a4, double a5)
-        {
-            Plain.Keep(a0, "SetGridValues", a1, a2, a3, a4, a5);
         }
 
         internal static double ygf(void* a0)
@@ -21669,31 +20994,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetRotationAngle", a1);
         }
 
-        internal static void yln(void* a0, double a1)
-        {
-            Plain.Keep(a0, "Rotate", a1);
-        }
-
-        internal static void ylo(void* a0, double a1, double a2)
-        {
-            Plain.Keep(a0, "Translate", a1, a2);
-        }
-
-        internal static void ylp(void* a0, double a1, double a2, double* a3, double* a4)
-        {
-            Plain.Keep(a0, "Hit", a1, a2, (nint)a3, (nint)a4);
-        }
-
-        internal static void ylq(void* a0)
-        {
-            Plain.Keep(a0, "Activate");
-        }
-
-        internal static void ylr(void* a0)
-        {
-            Plain.Keep(a0, "Deactivate");
-        }
-
         internal static double yls(void* a0)
         {
             return Plain.Value<double>(a0, "XOrigin");
@@ -21707,16 +21007,6 @@ namespace OCZenvarelWrappers
         internal static double ylu(void* a0)
         {
             return Plain.Value<double>(a0, "RotationAngle");
-        }
-
-        internal static int ylv(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsActive");
-        }
-
-        internal static void ylw(void* a0, Quantity_Color* a1, Quantity_Color* a2)
-        {
-            Plain.Keep(a0, "Colors", (nint)a1, (nint)a2);
         }
 
         internal static void ylx(void* a0, Aspect_GridDrawMode a1)
@@ -22364,16 +21654,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "Offset");
         }
 
-        internal static void zdk(void* a0, gp_Pln* a1)
-        {
-            Plain.Keep(a0, "SetPln", (nint)a1);
-        }
-
-        internal static void zdm(void* a0, double* a1, double* a2, double* a3, double* a4)
-        {
-            Plain.Keep(a0, "Coefficients", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
-        }
-
         internal static void zep(void* a0, double a1, double a2, int a3)
         {
             Plain.Keep(a0, "SetTrim", a1, a2, a3);
@@ -22729,11 +22009,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "SetTexture", a1, a2, (nint)a3);
         }
 
-        internal static void zry(void* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
         internal static void zrz(void* a0)
         {
             Plain.Keep(a0, "Remove");
@@ -22974,44 +22249,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "TriangleSet", (nint)a1, (nint)a2, a3);
         }
 
-        internal static void zsq(void* a0, Handle_Graphic3d_ArrayOfPrimitives* a1, int a2)
-        {
-            Plain.Keep(a0, "AddPrimitiveArray", (nint)a1, a2);
-        }
-
-        internal static void zsr(void* a0, int a1)
-        {
-            Plain.Keep(a0, "RemovePrimitiveArray", a1);
-        }
-
-        internal static void zss(void* a0)
-        {
-            Plain.Keep(a0, "RemovePrimitiveArrays");
-        }
-
         internal static void zst(void* a0, void* a1, int a2, int a3)
         {
             Plain.Keep(a0, "UserDraw", (nint)a1, a2, a3);
-        }
-
-        internal static int zsu(void* a0)
-        {
-            return Plain.Value<int>(a0, "ArrayNumber");
-        }
-
-        internal static void zsv(void* a0)
-        {
-            Plain.Keep(a0, "InitDefinedArray");
-        }
-
-        internal static void zsw(void* a0)
-        {
-            Plain.Keep(a0, "NextDefinedArray");
-        }
-
-        internal static int zsx(void* a0)
-        {
-            return Plain.Value<int>(a0, "MoreDefinedArray");
         }
 
         internal static void zsz(void* a0, Handle_Graphic3d_AspectLine3d* a1, Handle_Graphic3d_AspectText3d* a2, Handle_Graphic3d_AspectMarker3d* a3, Handle_Graphic3d_AspectFillArea3d* a4)
@@ -23032,11 +22272,6 @@ namespace OCZenvarelWrappers
         internal static int ztc(void* a0)
         {
             return Plain.Value<int>(a0, "IsDeleted");
-        }
-
-        internal static int ztd(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
         }
 
         internal static void zte(void* a0, double* a1, double* a2, double* a3, double* a4, double* a5, double* a6)

@@ -214,11 +214,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "ReSize", a1);
         }
 
-        internal static string nameof(int a0)
-        {
-            return (string)Plain.Value(null, "TopLoc_Location_HashCode", typeof(string), a0);
-        }
-
         internal static void Narrow_Destroy_01(void* a0)
         {
             Plain.Delete(a0);

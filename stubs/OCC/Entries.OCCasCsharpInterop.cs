@@ -80,31 +80,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
 
-        internal static int OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Continuity(Handle_Geom_Surface* a0)
-        {
-            return Plain.Value<int>(a0, "Continuity");
-        }
-
-        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_gp_Pnt_gp_Vec_gp_Vec_D1(Handle_Geom_Surface* a0, double a1, double a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5)
-        {
-            Plain.Keep(a0, "D1", a1, a2, (nint)a3, (nint)a4, (nint)a5);
-        }
-
-        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_gp_Pnt_gp_Vec_gp_Vec_gp_Vec_gp_Vec_gp_Vec_D2(Handle_Geom_Surface* a0, double a1, double a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
-        {
-            Plain.Keep(a0, "D2", a1, a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
-        }
-
-        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_gp_Pnt_Value(Handle_Geom_Surface* a0, double a1, double a2, gp_Pnt* a3)
-        {
-            Plain.Keep(a0, "Value", a1, a2, (nint)a3);
-        }
-
-        internal static void OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_Real_Real_Bounds(Handle_Geom_Surface* a0, double* a1, double* a2, double* a3, double* a4)
-        {
-            Plain.Keep(a0, "Bounds", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
-        }
-
         internal static void OCZenvarel_OCGProp_CelGProps_gp_Circ_Real_Real_Perform(GProp_CelGProps* a0, gp_Circ* a1, double a2, double a3)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3);

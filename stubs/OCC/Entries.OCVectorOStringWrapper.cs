@@ -113,10 +113,5 @@ namespace OCZenvarelWrappers
         {
             Plain.Delete(a0);
         }
-
-        internal static void BRepBuilderAPI_Command_Check(BRepBuilderAPI_Command* a0)
-        {
-            Plain.Keep(a0, "Check");
-        }
     }
 }

@@ -42,14 +42,6 @@ namespace OCZenvarelWrappers
         }
     }
 
-    public unsafe partial struct ProjLib_ProjectOnPlane
-    {
-        internal static void Load(ProjLib_ProjectOnPlane* a0, Handle_Adaptor3d_HCurve* a1, double a2, int a3)
-        {
-            Plain.Keep(a0, "Load", (nint)a1, a2, a3);
-        }
-    }
-
     public unsafe partial struct PrsMgr_ModedPresentation
     {
         internal static void Delete(Handle_Standard_Transient* a0)
@@ -693,22 +685,6 @@ namespace OCZenvarelWrappers
             }
         }
 
-        internal int IsPlotterDriver()
-        {
-            fixed (Graphic2d_Drawer* self = &this)
-            {
-                return Plain.Value<int>(self, "IsPlotterDriver");
-            }
-        }
-
-        internal int IsWindowDriver()
-        {
-            fixed (Graphic2d_Drawer* self = &this)
-            {
-                return Plain.Value<int>(self, "IsWindowDriver");
-            }
-        }
-
         internal void MapFramedTextFromTo(TCollection_ExtendedString* a0, float a1, float a2, float a3, float a4, float a5, float a6, Aspect_TypeOfText a7)
         {
             fixed (Graphic2d_Drawer* self = &this)
@@ -805,14 +781,6 @@ namespace OCZenvarelWrappers
             }
         }
 
-        internal void SetDriver(Handle_Aspect_Driver* a0)
-        {
-            fixed (Graphic2d_Drawer* self = &this)
-            {
-                Plain.Keep(self, "SetDriver", (nint)a0);
-            }
-        }
-
         internal void SetFramedTextAttrib(int a0, int a1, int a2, int a3, float a4, float a5, float a6, int a7)
         {
             fixed (Graphic2d_Drawer* self = &this)
@@ -901,14 +869,6 @@ namespace OCZenvarelWrappers
             }
         }
 
-        internal void SetValues(double a0, double a1, double a2, double a3, double a4, double a5, double a6)
-        {
-            fixed (Graphic2d_Drawer* self = &this)
-            {
-                Plain.Keep(self, "SetValues", a0, a1, a2, a3, a4, a5, a6);
-            }
-        }
-
         internal float TextPrecision()
         {
             fixed (Graphic2d_Drawer* self = &this)
@@ -922,14 +882,6 @@ namespace OCZenvarelWrappers
             fixed (Graphic2d_Drawer* self = &this)
             {
                 Plain.Keep(self, "UnMapFromTo", a0, a1, (nint)a2, (nint)a3);
-            }
-        }
-
-        internal void Values(float* a0, float* a1, float* a2, float* a3, float* a4, float* a5, float* a6)
-        {
-            fixed (Graphic2d_Drawer* self = &this)
-            {
-                Plain.Keep(self, "Values", (nint)a0, (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
             }
         }
     }
@@ -1678,14 +1630,6 @@ namespace OCZenvarelWrappers
             fixed (IFSelect_WorkSession* self = &this)
             {
                 Plain.Keep(self, "SetLoadedFile", (nint)a0);
-            }
-        }
-
-        internal void SetModel(Handle_Interface_InterfaceModel* a0, int a1)
-        {
-            fixed (IFSelect_WorkSession* self = &this)
-            {
-                Plain.Keep(self, "SetModel", (nint)a0, a1);
             }
         }
 

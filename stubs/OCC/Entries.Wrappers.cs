@@ -1353,44 +1353,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "PrintStatsProcess", a1, a2);
         }
 
-        private static int XSControl_TransferWriter_RecognizeShape_Cpp(Standard_Transient* a0, TopoDS_Shape* a1)
-        {
-            return Plain.Value<int>(a0, "RecognizeShape", (nint)a1);
-        }
-
-        private static int XSControl_TransferWriter_RecognizeTransient_Cpp(Standard_Transient* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "RecognizeTransient", (nint)a1);
-        }
-
-        private static void XSControl_TransferWriter_SetController_Cpp(Standard_Transient* a0, Standard_Transient* a1)
-        {
-            Plain.Keep(a0, "SetController", (nint)a1);
-        }
-
         private static void XSControl_TransferWriter_SetFinderProcess_Cpp(Standard_Transient* a0, Standard_Transient* a1)
         {
             Plain.Keep(a0, "SetFinderProcess", (nint)a1);
-        }
-
-        private static void XSControl_TransferWriter_SetTransferMode_Cpp(Standard_Transient* a0, int a1)
-        {
-            Plain.Keep(a0, "SetTransferMode", a1);
-        }
-
-        private static int XSControl_TransferWriter_TransferMode_Cpp(Standard_Transient* a0)
-        {
-            return Plain.Value<int>(a0, "TransferMode");
-        }
-
-        private static int XSControl_TransferWriter_TransferWriteShape_Cpp(Standard_Transient* a0, Standard_Transient* a1, TopoDS_Shape* a2)
-        {
-            return Plain.Value<int>(a0, "TransferWriteShape", (nint)a1, (nint)a2);
-        }
-
-        private static int XSControl_TransferWriter_TransferWriteTransient_Cpp(Standard_Transient* a0, Standard_Transient* a1, Handle_Standard_Transient* a2)
-        {
-            return Plain.Value<int>(a0, "TransferWriteTransient", (nint)a1, (nint)a2);
         }
     }
 }

@@ -64,16 +64,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "DisconnectAll", a1);
         }
 
-        internal static void __Graphic3d_Structure_Display_001(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Display", a1);
-        }
-
-        internal static int __Graphic3d_Structure_DisplayPriority_002(void* a0)
-        {
-            return Plain.Value<int>(a0, "DisplayPriority");
-        }
-
         internal static void __Graphic3d_Structure_Exploration_022(void* a0)
         {
             Plain.Keep(a0, "Exploration");
@@ -127,11 +117,6 @@ namespace OCZenvarelWrappers
         internal static int __Graphic3d_Structure_Identification_058(void* a0)
         {
             return Plain.Value<int>(a0, "Identification");
-        }
-
-        internal static int __Graphic3d_Structure_IsDeleted_025(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsDeleted");
         }
 
         internal static int __Graphic3d_Structure_IsEmpty_026(void* a0)
@@ -209,24 +194,9 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", (nint)a1, a2);
         }
 
-        internal static void __Graphic3d_Structure_Remove_005(void* a0)
-        {
-            Plain.Keep(a0, "Remove");
-        }
-
-        internal static void __Graphic3d_Structure_ResetDisplayPriority_009(void* a0)
-        {
-            Plain.Keep(a0, "ResetDisplayPriority");
-        }
-
         internal static void __Graphic3d_Structure_SetComputeVisual_060(void* a0, Graphic3d_TypeOfStructure a1)
         {
             Plain.Keep(a0, "SetComputeVisual", a1);
-        }
-
-        internal static void __Graphic3d_Structure_SetDisplayPriority_008(void* a0, int a1)
-        {
-            Plain.Keep(a0, "SetDisplayPriority", a1);
         }
 
         internal static void __Graphic3d_Structure_SetHighlightColor_006(void* a0, Quantity_Color* a1)

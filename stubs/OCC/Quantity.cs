@@ -1,12 +1,65 @@
 // OpenCascade stand-in: Quantity, real: dates counted from 1/1/1979 and periods in seconds and
-// microseconds, with the kernel's rules for validity and comparison; and the colour that the
-// wrappers own and delete.
+// microseconds, with the kernel's rules for validity and comparison; colours (red, green and blue
+// in [0, 1]) and the arrays of colours, bounded as the kernel's arrays are.
 using System;
+using System.Collections.Generic;
 
 namespace OCZenvarelWrappers
 {
+    /// <summary>
+    /// The host's part for colours: the kernel's Quantity_Color(R, G, B, Quantity_TOC_RGB), and the
+    /// values of a colour, which the host reads to paint with it.
+    /// </summary>
+    public static unsafe partial class OCHost
+    {
+        public static Quantity_Color* NewColor(double red, double green, double blue)
+        {
+            var color = New<Quantity_Color>();
+            color->SetValues(red, green, blue);
+            return color;
+        }
+
+        public static (double Red, double Green, double Blue) ColorValues(Quantity_Color* color)
+        {
+            return (color->MyRed, color->MyGreen, color->MyBlue);
+        }
+
+        /// <summary>A colour array of bounds lower..upper, as `Quantity_Array1OfColor(lower, upper)`.</summary>
+        public static Quantity_Array1OfColor* NewArray1OfColor(int lower, int upper)
+        {
+            var array = New<Quantity_Array1OfColor>();
+            Methods.Quantity_Array1OfColor_Bounds(array, lower, upper);
+            return array;
+        }
+
+        public static Handle_Quantity_HArray1OfColor* NewHArray1OfColor(int lower, int upper)
+        {
+            var handle = NewHandle<Handle_Quantity_HArray1OfColor, Quantity_HArray1OfColor>();
+            Methods.Quantity_Array1OfColor_Bounds(Native.Target(handle), lower, upper);
+            return handle;
+        }
+    }
+
+    public partial struct Quantity_HArray1OfColor { }
+
+    public partial struct Handle_Quantity_HArray1OfColor { }
+
+    /// <summary>A colour: its red, green and blue, each in [0, 1], as the kernel keeps them.</summary>
     public unsafe partial struct Quantity_Color
     {
+        internal float MyRed;
+        internal float MyGreen;
+        internal float MyBlue;
+
+        internal void SetValues(double red, double green, double blue)
+        {
+            if (red < 0 || red > 1 || green < 0 || green > 1 || blue < 0 || blue > 1)
+            {
+                throw new ArgumentOutOfRangeException(null, "Quantity_Color::SetValues: Quantity_ColorDefinitionError");
+            }
+            (MyRed, MyGreen, MyBlue) = ((float)red, (float)green, (float)blue);
+        }
+
         /// <summary>The C++ delete: frees the object.</summary>
         internal void Delete()
         {
@@ -33,6 +86,86 @@ namespace OCZenvarelWrappers
 
     internal static unsafe partial class Methods
     {
+        /// <summary>A colour array's bounds and its colours, copied in by value.</summary>
+        private sealed class QuantityColorArray
+        {
+            public int Lower = 1;
+            public int Upper;
+            public Quantity_Color[] Values = Array.Empty<Quantity_Color>();
+        }
+
+        private static QuantityColorArray QuantityColorsOf(void* array)
+        {
+            var state = Native.State(array);
+            lock (state)
+            {
+                if (!state.TryGetValue("Quantity_Array1OfColor", out var kept))
+                {
+                    state["Quantity_Array1OfColor"] = kept = new QuantityColorArray();
+                }
+                return (QuantityColorArray)kept;
+            }
+        }
+
+        /// <summary>The colour that a reference names; a null one is the kernel's null object.</summary>
+        internal static Quantity_Color QuantityColor(Quantity_Color* color, string where)
+        {
+            if (color == null)
+            {
+                throw new InvalidOperationException(where + ": Standard_NullObject");
+            }
+            return *color;
+        }
+
+        internal static void Quantity_Array1OfColor_Bounds(void* a0, int lower, int upper)
+        {
+            if (upper < lower - 1)
+            {
+                throw new ArgumentOutOfRangeException("upper", "Quantity_Array1OfColor: Standard_RangeError");
+            }
+            var array = QuantityColorsOf(a0);
+            (array.Lower, array.Upper, array.Values) = (lower, upper, new Quantity_Color[upper - lower + 1]);
+        }
+
+        internal static void Quantity_Array1OfColor_Init(Quantity_Array1OfColor* a0, Quantity_Color* a1)
+        {
+            Array.Fill(QuantityColorsOf(a0).Values, QuantityColor(a1, "Quantity_Array1OfColor::Init"));
+        }
+
+        internal static int Quantity_Array1OfColor_IsAllocated(Quantity_Array1OfColor* a0)
+        {
+            return Native.Id(a0) != 0 ? 1 : 0;
+        }
+
+        internal static int Quantity_Array1OfColor_Length(Quantity_Array1OfColor* a0) { return QuantityColorsOf(a0).Values.Length; }
+        internal static int Quantity_Array1OfColor_Lower(Quantity_Array1OfColor* a0) { return QuantityColorsOf(a0).Lower; }
+        internal static int Quantity_Array1OfColor_Upper(Quantity_Array1OfColor* a0) { return QuantityColorsOf(a0).Upper; }
+
+        /// <summary>Copies the colour into the slot; an index outside Lower..Upper is the kernel's range error.</summary>
+        internal static void Quantity_Array1OfColor_SetValue(Quantity_Array1OfColor* a0, int a1, Quantity_Color* a2)
+        {
+            var array = QuantityColorsOf(a0);
+            if (a1 < array.Lower || a1 > array.Upper)
+            {
+                throw new ArgumentOutOfRangeException("a1", a1, "Quantity_Array1OfColor::SetValue: Standard_OutOfRange");
+            }
+            array.Values[a1 - array.Lower] = QuantityColor(a2, "Quantity_Array1OfColor::SetValue");
+        }
+
+        internal static void Quantity_HArray1OfColor_Init(Handle_Standard_Transient* a0, Quantity_Color* a1)
+        {
+            Quantity_Array1OfColor_Init((Quantity_Array1OfColor*)Native.Target(a0), a1);
+        }
+
+        internal static int Quantity_HArray1OfColor_Length(Handle_Standard_Transient* a0) { return Quantity_Array1OfColor_Length((Quantity_Array1OfColor*)Native.Target(a0)); }
+        internal static int Quantity_HArray1OfColor_Lower(Handle_Standard_Transient* a0) { return Quantity_Array1OfColor_Lower((Quantity_Array1OfColor*)Native.Target(a0)); }
+        internal static int Quantity_HArray1OfColor_Upper(Handle_Standard_Transient* a0) { return Quantity_Array1OfColor_Upper((Quantity_Array1OfColor*)Native.Target(a0)); }
+
+        internal static void Quantity_HArray1OfColor_SetValue(Handle_Standard_Transient* a0, int a1, Quantity_Color* a2)
+        {
+            Quantity_Array1OfColor_SetValue((Quantity_Array1OfColor*)Native.Target(a0), a1, a2);
+        }
+
         private const int SecondsPerMinute = 60;
         private const int SecondsPerHour = 3600;
         private const int SecondsPerDay = 86400;

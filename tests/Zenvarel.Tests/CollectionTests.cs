@@ -224,5 +224,150 @@ namespace Zenvarel.Tests
             Assert.True(map.IsBound(b));
             Assert.False(map.IsBound(a));
         }
+
+        // TColgp, Dico and SelectBasics. The H-collection and dictionary wrappers have protected
+        // constructors only: a host wraps the handles it made this way.
+        private sealed class HSequenceOfPnt : OCTColgp_HSequenceOfPnt
+        {
+            public HSequenceOfPnt() : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_TColgp_HSequenceOfPnt, TColgp_HSequenceOfPnt>();
+            }
+        }
+
+        private sealed class DictionaryOfInteger : OCDico_DictionaryOfInteger
+        {
+            public DictionaryOfInteger(params (string, int)[] items) : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewDictionaryOfInteger(items);
+            }
+        }
+
+        [Fact]
+        public void HSequenceOfPntInsertsCopiesAndRemoves()
+        {
+            using var sequence = new HSequenceOfPnt();
+            using var other = new HSequenceOfPnt();
+            using var point = new OCgp_Pnt(OCHost.New<gp_Pnt>());
+
+            sequence.Append(point);
+            sequence.Prepend(point);
+            other.Append(point);
+            sequence.InsertBefore(2, other);
+            sequence.InsertAfter(3, point);
+            sequence.Append(sequence);
+            Assert.Equal((8, 1), (sequence.Length(), other.Length()));
+
+            sequence.Remove(2, 6);
+            sequence.Exchange(1, 3);
+            sequence.Reverse();
+            Assert.Equal(3, sequence.Length());
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.SetValue(4, point));
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.InsertBefore(4, point));
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.InsertAfter(4, other));
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.Remove(0));
+            sequence.Clear();
+            Assert.True(sequence.IsEmpty());
+        }
+
+        // A name not given exact may be the start of one: the shortest filled name that every
+        // filled name starting with it goes through ("wid" could be width or wide: none).
+        [Theory]
+        [InlineData("length", true, 10)]
+        [InlineData("len", false, 10)]
+        [InlineData("lengthU", false, 3)]
+        [InlineData("widt", false, 4)]
+        [InlineData("wid", false, null)]
+        [InlineData("len", true, null)]
+        [InlineData("", false, null)]
+        public void DictionaryFindsAnItemByItsNameOrItsStart(string name, bool exact, int? value)
+        {
+            using var dictionary = new DictionaryOfInteger(("length", 10), ("lengthUnit", 3), ("width", 4), ("wide", 5));
+            int item = -1;
+
+            Assert.Equal(value != null, dictionary.HasItem(name, exact));
+            Assert.Equal(value != null, dictionary.GetItem(name, &item, exact));
+            Assert.Equal(value ?? -1, item);
+            if (value == null)
+            {
+                Assert.Throws<InvalidOperationException>(() => dictionary.Item(name, exact));
+            }
+            else
+            {
+                Assert.Equal(value.Value, dictionary.Item(name, exact));
+            }
+        }
+
+        [Fact]
+        public void DictionaryMakesRemovesAndTakesItems()
+        {
+            using var dictionary = new DictionaryOfInteger(("width", 4));
+            using var other = new DictionaryOfInteger(("depth", 2), ("width", 7));
+            int valued = -1;
+
+            Assert.Equal(4, dictionary.NewItem("width", (bool*)&valued, true));
+            Assert.Equal(1, valued);
+            Assert.Equal(0, dictionary.NewItem("height", (bool*)&valued, true));
+            Assert.Equal(0, valued);
+            Assert.True(dictionary.HasItem("height", true));
+            Assert.True(dictionary.RemoveItem("hei", true, false));
+            Assert.False(dictionary.RemoveItem("height", true, true));
+
+            Assert.True(dictionary.Complete(other));
+            Assert.Equal((2, 7), (dictionary.Item("depth", true), dictionary.Item("width", true)));
+            dictionary.Clear();
+            Assert.True(dictionary.IsEmpty());
+            Assert.False(other.IsEmpty());
+        }
+
+        [Fact]
+        public void ListOfSensitiveHoldsItsEntitiesWhereTheIteratorPoints()
+        {
+            using var a = new OCSelectBasics_SensitiveEntity(OCHost.NewHandle<Handle_SelectBasics_SensitiveEntity, SelectBasics_SensitiveEntity>());
+            using var b = new OCSelectBasics_SensitiveEntity(OCHost.NewHandle<Handle_SelectBasics_SensitiveEntity, SelectBasics_SensitiveEntity>());
+            using var c = new OCSelectBasics_SensitiveEntity(OCHost.NewHandle<Handle_SelectBasics_SensitiveEntity, SelectBasics_SensitiveEntity>());
+            var list = new OCSelectBasics_ListOfSensitive(OCHost.New<SelectBasics_ListOfSensitive>());
+            using var other = new OCSelectBasics_ListOfSensitive(OCHost.New<SelectBasics_ListOfSensitive>());
+            using var iterator = new OCSelectBasics_ListIteratorOfListOfSensitive(OCHost.New<SelectBasics_ListIteratorOfListOfSensitive>());
+
+            list.Append(a);
+            list.Append(b, iterator);
+            list.InsertBefore(c, iterator);
+            list.InsertAfter(a, iterator);
+            list.Prepend(a);
+            Assert.Equal((5, 4), (list.Extent(), a.GetRefCount()));
+
+            iterator.Initialize(list);
+            iterator.Next();
+            list.Remove(iterator);
+            list.RemoveFirst();
+            other.Assign(list);
+            Assert.Equal((3, 3, 3), (other.Extent(), c.GetRefCount(), a.GetRefCount()));
+            list.Append(other);
+            Assert.True(other.IsEmpty());
+
+            var count = 0;
+            for (iterator.Initialize(list); iterator.More(); iterator.Next())
+            {
+                count++;
+            }
+            Assert.Equal(6, count);
+            list.Dispose();
+            Assert.Equal((1, 1, 1), (a.GetRefCount(), b.GetRefCount(), c.GetRefCount()));
+        }
+
+        [Fact]
+        public void EmptyListOfSensitiveHasNothingToRemove()
+        {
+            using var list = new OCSelectBasics_ListOfSensitive(OCHost.New<SelectBasics_ListOfSensitive>());
+            using var iterator = new OCSelectBasics_ListIteratorOfListOfSensitive(OCHost.New<SelectBasics_ListIteratorOfListOfSensitive>());
+            using var a = new OCSelectBasics_SensitiveEntity(OCHost.NewHandle<Handle_SelectBasics_SensitiveEntity, SelectBasics_SensitiveEntity>());
+
+            iterator.Initialize(list);
+            Assert.Throws<InvalidOperationException>(() => list.RemoveFirst());
+            Assert.Throws<InvalidOperationException>(() => list.Remove(iterator));
+            Assert.Throws<InvalidOperationException>(() => list.InsertAfter(a, iterator));
+            Assert.Equal(1, a.GetRefCount());
+        }
     }
 }

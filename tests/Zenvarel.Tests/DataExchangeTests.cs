@@ -164,5 +164,195 @@ END-ISO-10303-21;
             binder.Merge(other);
             Assert.Equal(OCTransfer_StatusExec.Transfer_StatusError, binder.StatusExec());
         }
+
+        // J16: writing through XSControl_TransferWriter, the model, graphs and MoniTool signatures.
+        // The writer, model and controller wrappers have protected constructors only: a host wraps
+        // the handles it made this way.
+        private sealed class TransferWriter : OCXSControl_TransferWriter
+        {
+            public TransferWriter() : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_XSControl_TransferWriter, XSControl_TransferWriter>();
+            }
+        }
+
+        private sealed class Model : OCInterface_InterfaceModel
+        {
+            public Model() : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_Interface_InterfaceModel, Interface_InterfaceModel>();
+            }
+        }
+
+        private sealed class Controller : OCXSControl_Controller
+        {
+            public Controller() : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_XSControl_Controller, XSControl_Controller>();
+            }
+        }
+
+        private static OCTopoDS_Shape Vertex()
+        {
+            return new OCTopoDS_Shape((TopoDS_Shape*)OCHost.NewShape<TopoDS_Vertex>());
+        }
+
+        [Fact]
+        public void ShapesWrittenThroughTheWriterAreTheSessionModelsEntities()
+        {
+            using var writer = new TransferWriter();
+            using var controller = new Controller();
+            using var model = new Model();
+            using var session = new OCXSControl_WorkSession(OCHost.NewHandle<Handle_XSControl_WorkSession, XSControl_WorkSession>());
+            using var a = Vertex();
+            using var b = Vertex();
+            using var reversed = new OCTopoDS_Shape((TopoDS_Shape*)OCHost.Oriented(a.Handle, 1));
+
+            writer.SetTransferMode(3);
+            writer.SetController(controller);
+            Assert.Equal(3, writer.TransferMode());
+            Assert.True(writer.RecognizeShape(a));
+            Assert.Equal(OCIFSelect_ReturnStatus.IFSelect_RetDone, writer.TransferWriteShape(model, a));
+            Assert.Equal(OCIFSelect_ReturnStatus.IFSelect_RetDone, writer.TransferWriteShape(model, reversed));
+            Assert.Equal(OCIFSelect_ReturnStatus.IFSelect_RetDone, writer.TransferWriteShape(model, b));
+
+            session.SetModel(model, false);
+            Assert.Equal(2, session.NbStartingEntities());
+            session.SetController(controller);
+            session.SetModeWriteShape(1);
+            Assert.Equal(1, session.ModeWriteShape());
+            using var c = Vertex();
+            Assert.Equal(OCIFSelect_ReturnStatus.IFSelect_RetDone, session.TransferWriteShape(c, false));
+            Assert.Equal(3, session.NbStartingEntities());
+            Assert.Equal(3, writer.TransferMode());
+        }
+
+        [Theory]
+        [InlineData(false, false, OCIFSelect_ReturnStatus.IFSelect_RetError)]
+        [InlineData(true, true, OCIFSelect_ReturnStatus.IFSelect_RetVoid)]
+        public void WriterWithoutControllerOrShapeWritesNothing(bool withController, bool nullShape, OCIFSelect_ReturnStatus status)
+        {
+            using var writer = new TransferWriter();
+            using var controller = new Controller();
+            using var model = new Model();
+            using var session = new OCXSControl_WorkSession(OCHost.NewHandle<Handle_XSControl_WorkSession, XSControl_WorkSession>());
+            using var shape = nullShape ? new OCTopoDS_Shape(OCHost.New<TopoDS_Shape>()) : Vertex();
+            if (withController)
+            {
+                writer.SetController(controller);
+            }
+
+            Assert.Equal(status, writer.TransferWriteShape(model, shape));
+            Assert.False(writer.RecognizeShape(shape));
+            session.SetModel(model, false);
+            Assert.Equal(0, session.NbStartingEntities());
+        }
+
+        [Fact]
+        public void GraphLoadsEntitiesWithWhatTheyShareAndKeepsTheirStatuses()
+        {
+            using var writer = new TransferWriter();
+            using var controller = new Controller();
+            using var model = new Model();
+            using var e1 = new OCTransfer_Binder();
+            using var e2 = new OCTransfer_Binder();
+            using var e3 = new OCTransfer_Binder();
+            using var outside = new OCTransfer_Binder();
+            writer.SetController(controller);
+            writer.TransferWriteTransient(model, e1);
+            writer.TransferWriteTransient(model, e2);
+            writer.TransferWriteTransient(model, e3);
+            using var graph = new OCInterface_Graph(OCHost.NewGraph((Handle_Interface_InterfaceModel*)model.Handle));
+            using var list = new OCInterface_EntityIterator(OCHost.New<Interface_EntityIterator>());
+
+            Assert.Equal(3, graph.Size());
+            Assert.Equal(2, graph.EntityNumber(e2));
+            Assert.Equal(0, graph.EntityNumber(outside));
+            graph.AddShared(e1, e3);
+            graph.GetFromEntity(e1, true, 5);
+            Assert.Equal((true, false, true), (graph.IsPresent(1), graph.IsPresent(2), graph.IsPresent(e3)));
+
+            list.AddItem(e2);
+            list.AddItem(e3);
+            graph.GetFromIter(list, 7);
+            Assert.Equal((7, 5), (graph.Status(2), graph.Status(3)));
+            graph.GetFromIter(list, 7, 1, true);
+            Assert.Equal((7, 6), (graph.Status(2), graph.CStatus(3)));
+            graph.ChangeStatus(6, 9);
+            graph.RemoveStatus(7);
+            Assert.Equal((false, 9), (graph.IsPresent(e2), graph.Status(3)));
+            Assert.Throws<System.ArgumentOutOfRangeException>(() => graph.Status(4));
+            Assert.Throws<System.ArgumentOutOfRangeException>(() => graph.SetStatus(0, 1));
+        }
+
+        [Fact]
+        public void EntityIteratorGoesOverWhatItWasGiven()
+        {
+            using var e1 = new OCTransfer_Binder();
+            using var e2 = new OCTransfer_Binder();
+            using var list = new OCInterface_EntityIterator(OCHost.New<Interface_EntityIterator>());
+
+            list.AddItem(e1);
+            list.AddItem(e2);
+            var count = 0;
+            for (; list.More(); list.Next())
+            {
+                count++;
+            }
+            Assert.Equal((2, 2), (list.NbEntities(), count));
+            list.GetOneItem(e2);
+            Assert.Equal(1, list.NbEntities());
+            Assert.True(list.More());
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void SubPartsIteratorDispatchesEntitiesToParts(bool whole)
+        {
+            using var writer = new TransferWriter();
+            using var controller = new Controller();
+            using var model = new Model();
+            using var e1 = new OCTransfer_Binder();
+            using var e2 = new OCTransfer_Binder();
+            using var e3 = new OCTransfer_Binder();
+            using var left = new OCTransfer_Binder();
+            writer.SetController(controller);
+            foreach (var entity in new[] { e1, e2, e3, left })
+            {
+                writer.TransferWriteTransient(model, entity);
+            }
+            using var graph = new OCInterface_Graph(OCHost.NewGraph((Handle_Interface_InterfaceModel*)model.Handle));
+            graph.AddShared(e1, e3);
+            using var parts = new OCIFGraph_SubPartsIterator(OCHost.NewSubPartsIterator(graph.Handle, whole));
+
+            parts.AddPart();
+            parts.GetFromEntity(e1, true);
+            parts.AddPart();
+            parts.AddPart();
+            parts.GetFromEntity(e2, false);
+
+            Assert.Equal((3, 3), (parts.NbParts(), parts.PartNum()));
+            Assert.Equal((1, 3), (parts.EntityPartNum(e3), parts.EntityPartNum(e2)));
+            Assert.Equal((whole, false, 0), (parts.IsLoaded(left), parts.IsInPart(left), parts.EntityPartNum(left)));
+            var singles = new System.Collections.Generic.List<bool>();
+            for (parts.Start(); parts.More(); parts.Next())
+            {
+                singles.Add(parts.IsSingle());
+            }
+            Assert.Equal(new[] { false, true }, singles);
+            Assert.Throws<System.InvalidOperationException>(() => parts.IsSingle());
+            Assert.Throws<System.ArgumentOutOfRangeException>(() => parts.SetPartNum(4));
+        }
+
+        [Theory]
+        [InlineData("StepShape_VertexPoint", "VertexPoint")]
+        [InlineData("Geom_BSpline_Curve", "BSpline_Curve")]
+        [InlineData("Standalone", "Standalone")]
+        [InlineData("", "")]
+        public void SignTypeNamesAClassWithoutItsPackage(string type, string name)
+        {
+            Assert.Equal(name, OCInterface_SignType.ClassName(type));
+        }
     }
 }

@@ -98,5 +98,72 @@ namespace Zenvarel.Tests
             wrapper.Insert(1, (short)'x');
             Assert.Equal(1, wrapper.Length());
         }
+
+        // J3: wrappers that release their handle through their own destructor entries before the
+        // shared steps. Their constructors are protected: a host wraps the handle it made this way.
+        private sealed class ListNode : OCTColStd_ListNodeOfListOfInteger
+        {
+            public ListNode(void* handle) : base((OCDummy)null) { nativeHandle = (Handle_Standard_Transient*)handle; }
+        }
+
+        private sealed class ShapeNode : OCTopTools_DataMapNodeOfDataMapOfShapeShape
+        {
+            public ShapeNode(void* handle) : base((OCDummy)null) { nativeHandle = (Handle_Standard_Transient*)handle; }
+        }
+
+        private sealed class SignText : OCMoniTool_SignText
+        {
+            public SignText(void* handle) : base((OCDummy)null) { nativeHandle = (Handle_Standard_Transient*)handle; }
+        }
+
+        private sealed class PointGrid : OCTColgp_HArray2OfPnt
+        {
+            public PointGrid(void* handle) : base((OCDummy)null) { nativeHandle = (Handle_Standard_Transient*)handle; }
+        }
+
+        private delegate OCStandard_Transient Wrap(void* handle);
+
+        [Fact]
+        public void ListNodeReadsItsValueAndItsDisposeReleasesTheNodeOnce()
+        {
+            var handle = OCHost.NewListNodeOfListOfInteger(42);
+            using var kept = new ListNode(handle);
+            var node = new ListNode(OCHost.CopyHandle(handle));
+
+            Assert.Equal(42, node.Value());
+            Assert.Equal(2, kept.GetRefCount());
+            node.Dispose();
+            node.Dispose();
+            Assert.Equal(1, kept.GetRefCount());
+            Assert.Equal(42, kept.Value());
+        }
+
+        [Theory]
+        [InlineData("TopTools_DataMapNodeOfDataMapOfShapeShape")]
+        [InlineData("MoniTool_SignText")]
+        [InlineData("TColgp_HArray2OfPnt")]
+        public void OwnCleanupReleasesTheHandleOnce(string kind)
+        {
+            void* handle = kind switch
+            {
+                "TopTools_DataMapNodeOfDataMapOfShapeShape" => OCHost.NewHandle<Handle_TopTools_DataMapNodeOfDataMapOfShapeShape, TopTools_DataMapNodeOfDataMapOfShapeShape>(),
+                "MoniTool_SignText" => OCHost.NewHandle<Handle_MoniTool_SignText, MoniTool_SignText>(),
+                _ => OCHost.NewHandle<Handle_TColgp_HArray2OfPnt, TColgp_HArray2OfPnt>(),
+            };
+            Wrap wrap = kind switch
+            {
+                "TopTools_DataMapNodeOfDataMapOfShapeShape" => h => new ShapeNode(h),
+                "MoniTool_SignText" => h => new SignText(h),
+                _ => h => new PointGrid(h),
+            };
+            using var kept = wrap(handle);
+            var disposed = wrap(OCHost.CopyHandle((Handle_Standard_Transient*)handle));
+
+            disposed.Dispose();
+            disposed.Dispose();
+
+            Assert.Equal(1, kept.GetRefCount());
+            Assert.True(disposed.Handle == null);
+        }
     }
 }

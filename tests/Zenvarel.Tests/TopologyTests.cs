@@ -124,6 +124,109 @@ namespace Zenvarel.Tests
             Assert.Equal(1e-6, sewing.Tolerance());
         }
 
+        private static OCTopTools_IndexedMapOfShape NewMap() => new OCTopTools_IndexedMapOfShape(OCHost.New<TopTools_IndexedMapOfShape>());
+
+        [Theory]
+        [InlineData(null, 6)] // the wire, its 2 edges and 3 vertices: the shared vertex once
+        [InlineData(OCTopAbs_ShapeEnum.TopAbs_EDGE, 2)]
+        [InlineData(OCTopAbs_ShapeEnum.TopAbs_VERTEX, 3)]
+        public void MapShapesIndexesEachSubShapeOnce(OCTopAbs_ShapeEnum? kind, int count)
+        {
+            TopoDS_Vertex* a = Vertex(), b = Vertex(), c = Vertex();
+            var wire = new OCTopoDS_Wire(OCHost.NewShape<TopoDS_Wire>((TopoDS_Shape*)Edge(a, b), (TopoDS_Shape*)Edge(b, c)));
+            var map = NewMap();
+
+            if (kind == null)
+            {
+                OCTopExp.MapShapes(wire, map);
+            }
+            else
+            {
+                OCTopExp.MapShapes(wire, kind.Value, map);
+            }
+
+            Assert.Equal(count, map.Extent());
+            Assert.Equal(kind == null, map.Contains(wire));
+            // depth first: a (under the first edge) comes before c (under the second)
+            var first = kind == null ? 3 : kind == OCTopAbs_ShapeEnum.TopAbs_VERTEX ? 1 : 0;
+            Assert.Equal(first, map.FindIndex(new OCTopoDS_Vertex(a)));
+            Assert.Equal(first == 0 ? 0 : count, map.FindIndex(new OCTopoDS_Vertex(c)));
+        }
+
+        [Fact]
+        public void IndexedMapKeepsIndicesAndRefusesBadChanges()
+        {
+            var a = new OCTopoDS_Vertex(Vertex());
+            var b = new OCTopoDS_Vertex(Vertex());
+            var map = NewMap();
+            Assert.Throws<ArgumentOutOfRangeException>(() => map.RemoveLast());
+
+            Assert.Equal(1, map.Add(a));
+            Assert.Equal(2, map.Add(b));
+            Assert.Equal(1, map.Add(new OCTopoDS_Vertex(OCHost.Oriented((TopoDS_Vertex*)a.Handle, Reversed))));
+            Assert.Throws<InvalidOperationException>(() => map.Substitute(1, b));
+            Assert.Throws<ArgumentOutOfRangeException>(() => map.Substitute(3, b));
+
+            map.RemoveLast();
+            Assert.False(map.Contains(b));
+            map.Substitute(1, b);
+            Assert.Equal(1, map.FindIndex(b));
+            Assert.Equal(0, map.FindIndex(a));
+        }
+
+        /// <summary>A gp_Trsf laid out as the kernel lays it out: scale, form, matrix (identity), translation.</summary>
+        private static gp_Trsf* Trsf(double scale, int form, double tx)
+        {
+            var t = OCHost.New<gp_Trsf>();
+            var d = (double*)t;
+            d[0] = scale;
+            ((int*)t)[2] = form;
+            d[2] = d[6] = d[10] = 1;
+            d[11] = tx;
+            return t;
+        }
+
+        [Theory]
+        [InlineData(false, 1.0, true)]   // a rigid motion moves the shape: same TShape, its location
+        [InlineData(true, 1.0, false)]   // a copy is rebuilt on new TShapes
+        [InlineData(false, 2.0, false)]  // so is a scaling
+        public void TransformMovesTheShapeOrRebuildsIt(bool copy, double scale, bool moved)
+        {
+            TopoDS_Vertex* a = Vertex(), b = Vertex();
+            var edge = Edge(a, b);
+            var transform = new OCBRepBuilderAPI_Transform(OCHost.NewTransform(Trsf(scale, scale == 1 ? 2 : 6, 5)));
+            Assert.Throws<InvalidOperationException>(() => transform.Check());
+
+            transform.Perform(new OCTopoDS_Edge(edge), copy);
+            transform.Check();
+
+            // the kernel's builder holds its result after its vtable and done flag
+            var result = (TopoDS_Shape*)((byte*)transform.Handle + 8);
+            var location = new OCTopLoc_Location((TopLoc_Location*)((int*)result + 1));
+            Assert.Equal(moved, *(int*)result == *(int*)edge);
+            Assert.Equal(moved, !location.IsIdentity());
+            var first = NewVertexOut();
+            var last = NewVertexOut();
+            OCTopExp.Vertices(new OCTopoDS_Edge((TopoDS_Edge*)result), first, last, true);
+            Assert.Equal(moved, SameTShape(first, a));
+            Assert.Equal(*((int*)result + 1), ((int*)first.Handle)[1]); // the vertex carries the edge's location
+            if (moved)
+            {
+                Assert.Equal(1, location.FirstPower());
+            }
+        }
+
+        [Fact]
+        public void BRepAdaptorAnswersTheToleranceOfItsFace()
+        {
+            var surface = new OCBRepAdaptor_Surface(OCHost.New<BRepAdaptor_Surface>());
+            Assert.Throws<InvalidOperationException>(() => surface.Tolerance());
+
+            surface.Initialize(new OCTopoDS_Face(OCHost.NewShape<TopoDS_Face>()), true);
+
+            Assert.Equal(1e-7, surface.Tolerance());
+        }
+
         [Fact]
         public void ModifyingATShapeClearsItsCheckedFlag()
         {
