@@ -6,9 +6,7 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCBRepLib_WireError
 	{
-		BRepLib_WireDone,
-		BRepLib_EmptyWire,
-		BRepLib_DisconnectedWire,
-		BRepLib_NonManifoldWire,
+		BRepLib_EmptyWire = 1,
+		BRepLib_DisconnectedWire = 2
 	}
 }

@@ -6,11 +6,8 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCInterface_CheckStatus
 	{
-		Interface_CheckOK,
-		Interface_CheckWarning,
-		Interface_CheckFail,
-		Interface_CheckAny,
-		Interface_CheckMessage,
-		Interface_CheckNoFail
+		Interface_CheckOK = 0,
+		Interface_CheckWarning = 1,
+		Interface_CheckFail = 2
 	}
 }

@@ -6,10 +6,6 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCMessage_Gravity
 	{
-		Message_Trace,
-		Message_Info,
-		Message_Warning,
-		Message_Alarm,
-		Message_Fail
+		Message_Info = 1
 	}
 }

@@ -6,8 +6,6 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCOSD_FromWhere
 	{
-		OSD_FromBeginning,
-		OSD_FromHere,
-		OSD_FromEnd
+		OSD_FromBeginning = 0
 	}
 }

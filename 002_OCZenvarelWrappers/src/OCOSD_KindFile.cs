@@ -6,10 +6,6 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCOSD_KindFile
 	{
-		OSD_FILE,
-		OSD_DIRECTORY,
-		OSD_LINK,
-		OSD_SOCKET,
-		OSD_UNKNOWN
+		OSD_FILE = 0
 	}
 }

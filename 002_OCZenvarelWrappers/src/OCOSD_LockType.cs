@@ -6,9 +6,6 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCOSD_LockType
 	{
-		OSD_NoLock,
-		OSD_ReadLock,
-		OSD_WriteLock,
-		OSD_ExclusiveLock
+		OSD_WriteLock = 2
 	}
 }

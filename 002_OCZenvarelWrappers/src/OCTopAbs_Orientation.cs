@@ -6,9 +6,5 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTopAbs_Orientation
 	{
-		TopAbs_FORWARD,
-		TopAbs_REVERSED,
-		TopAbs_INTERNAL,
-		TopAbs_EXTERNAL
 	}
 }

@@ -6,9 +6,6 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTopAbs_State
 	{
-		TopAbs_IN,
-		TopAbs_OUT,
-		TopAbs_ON,
-		TopAbs_UNKNOWN
+		TopAbs_OUT = 1
 	}
 }

@@ -6,10 +6,7 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTransfer_StatusExec
 	{
-		Transfer_StatusInitial,
-		Transfer_StatusRun,
-		Transfer_StatusDone,
-		Transfer_StatusError,
-		Transfer_StatusLoop
+		Transfer_StatusDone = 2,
+		Transfer_StatusError = 3
 	}
 }

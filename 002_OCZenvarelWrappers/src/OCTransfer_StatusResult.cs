@@ -6,8 +6,6 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTransfer_StatusResult
 	{
-		Transfer_StatusVoid,
-		Transfer_StatusDefined,
-		Transfer_StatusUsed
+		Transfer_StatusVoid = 0
 	}
 }
