@@ -6,10 +6,11 @@ namespace OCZenvarelWrappers
     /// </summary>
     public enum OCBOP_Operation
     {
-        BOP_COMMON = 0,
-        BOP_FUSE = 1,
-        BOP_CUT = 2,
-        BOP_SECTION = 4,
-        BOP_UNKNOWN = 5
+        BOP_COMMON,
+        BOP_FUSE,
+        BOP_CUT,
+        BOP_CUT21,
+        BOP_SECTION,
+        BOP_UNKNOWN,
     }
 }

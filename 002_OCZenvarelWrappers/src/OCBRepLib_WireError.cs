@@ -6,7 +6,9 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCBRepLib_WireError
 	{
-		BRepLib_EmptyWire = 1,
-		BRepLib_DisconnectedWire = 2
+		BRepLib_WireDone,
+		BRepLib_EmptyWire,
+		BRepLib_DisconnectedWire,
+		BRepLib_NonManifoldWire,
 	}
 }

@@ -6,9 +6,10 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCIFSelect_ReturnStatus
 	{
-		IFSelect_RetVoid = 0,
-		IFSelect_RetDone = 1,
-		IFSelect_RetError = 2,
-		IFSelect_RetFail = 3
+		IFSelect_RetVoid,
+		IFSelect_RetDone,
+		IFSelect_RetError,
+		IFSelect_RetFail,
+		IFSelect_RetStop
 	}
 }

@@ -6,8 +6,11 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCInterface_CheckStatus
 	{
-		Interface_CheckOK = 0,
-		Interface_CheckWarning = 1,
-		Interface_CheckFail = 2
+		Interface_CheckOK,
+		Interface_CheckWarning,
+		Interface_CheckFail,
+		Interface_CheckAny,
+		Interface_CheckMessage,
+		Interface_CheckNoFail
 	}
 }

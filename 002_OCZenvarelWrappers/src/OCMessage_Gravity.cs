@@ -6,6 +6,10 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCMessage_Gravity
 	{
-		Message_Info = 1
+		Message_Trace,
+		Message_Info,
+		Message_Warning,
+		Message_Alarm,
+		Message_Fail
 	}
 }

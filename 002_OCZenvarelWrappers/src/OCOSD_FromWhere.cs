@@ -6,6 +6,8 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCOSD_FromWhere
 	{
-		OSD_FromBeginning = 0
+		OSD_FromBeginning,
+		OSD_FromHere,
+		OSD_FromEnd
 	}
 }

@@ -6,6 +6,10 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCOSD_KindFile
 	{
-		OSD_FILE = 0
+		OSD_FILE,
+		OSD_DIRECTORY,
+		OSD_LINK,
+		OSD_SOCKET,
+		OSD_UNKNOWN
 	}
 }

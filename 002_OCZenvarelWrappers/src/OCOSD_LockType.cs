@@ -6,6 +6,9 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCOSD_LockType
 	{
-		OSD_WriteLock = 2
+		OSD_NoLock,
+		OSD_ReadLock,
+		OSD_WriteLock,
+		OSD_ExclusiveLock
 	}
 }

@@ -6,5 +6,9 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTopAbs_Orientation
 	{
+		TopAbs_FORWARD,
+		TopAbs_REVERSED,
+		TopAbs_INTERNAL,
+		TopAbs_EXTERNAL
 	}
 }

@@ -6,7 +6,14 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTopAbs_ShapeEnum
 	{
-		TopAbs_EDGE = 6,
-		TopAbs_VERTEX = 7
+		TopAbs_COMPOUND,
+		TopAbs_COMPSOLID,
+		TopAbs_SOLID,
+		TopAbs_SHELL,
+		TopAbs_FACE,
+		TopAbs_WIRE,
+		TopAbs_EDGE,
+		TopAbs_VERTEX,
+		TopAbs_SHAPE
 	}
 }

@@ -6,6 +6,9 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTopAbs_State
 	{
-		TopAbs_OUT = 1
+		TopAbs_IN,
+		TopAbs_OUT,
+		TopAbs_ON,
+		TopAbs_UNKNOWN
 	}
 }

@@ -6,7 +6,10 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTransfer_StatusExec
 	{
-		Transfer_StatusDone = 2,
-		Transfer_StatusError = 3
+		Transfer_StatusInitial,
+		Transfer_StatusRun,
+		Transfer_StatusDone,
+		Transfer_StatusError,
+		Transfer_StatusLoop
 	}
 }

@@ -6,6 +6,8 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCTransfer_StatusResult
 	{
-		Transfer_StatusVoid = 0
+		Transfer_StatusVoid,
+		Transfer_StatusDefined,
+		Transfer_StatusUsed
 	}
 }

@@ -7,7 +7,14 @@ namespace OCZenvarelWrappers
 	/// </summary>
 	public enum OCgp_TrsfForm
 	{
-		gp_Rotation = 1,
-		gp_CompoundTrsf = 7
+		gp_Identity,
+		gp_Rotation,
+		gp_Translation,
+		gp_PntMirror,
+		gp_Ax1Mirror,
+		gp_Ax2Mirror,
+		gp_Scale,
+		gp_CompoundTrsf,
+		gp_Other,
 	}
 }
