@@ -76,7 +76,7 @@ namespace OCZenvarelWrappers
 
         internal static void anrm(BRepGProp_Face* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "Bounds", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "Bounds", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void anrn(BRepGProp_Face* a0, double a1, double a2, gp_Pnt* a3, gp_Vec* a4)

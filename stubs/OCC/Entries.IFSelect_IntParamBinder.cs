@@ -11,7 +11,7 @@ namespace OCZenvarelWrappers
 
         internal static void SetStaticName(Handle_IFSelect_IntParam* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "SetStaticName", (nint)a1);
+            Plain.Keep(a0, "SetStaticName", new string(a1));
         }
 
         internal static void SetValue(Handle_IFSelect_IntParam* a0, int a1)

@@ -36,7 +36,7 @@ namespace OCZenvarelWrappers
 
         internal static void AddSentFile(Handle_IFSelect_ModelCopier* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "AddSentFile", (nint)a1);
+            Plain.Keep(a0, "AddSentFile", new string(a1));
         }
 
         internal static void BeginSentFiles(Handle_IFSelect_ModelCopier* a0, Handle_IFSelect_ShareOut* a1, int a2)

@@ -6,12 +6,12 @@ namespace OCZenvarelWrappers
     {
         internal static void Aspect_WNT_GraphicDevice_DisplaySize(Handle_Standard_Transient* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "DisplaySize", (nint)a1, (nint)a2);
+            Plain.Read(a0, "DisplaySize", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void Aspect_WNT_GraphicDevice_DisplaySize(Handle_Standard_Transient* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "DisplaySize", (nint)a1, (nint)a2);
+            Plain.Read(a0, "DisplaySize", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static uint Aspect_WNT_GraphicDevice_HighlightColor(Handle_Standard_Transient* a0)

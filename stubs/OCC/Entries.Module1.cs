@@ -16,7 +16,7 @@ namespace OCZenvarelWrappers
 
         internal static void aacz(Graphic3d_VertexN* a0, double* a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "Normal", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Normal", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static void aadi(HLRAlgo_Projector* a0, int a1)
@@ -301,7 +301,7 @@ namespace OCZenvarelWrappers
 
         internal static void aago(void* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "GetTextureSize", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetTextureSize", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void aahm(void* a0, Quantity_NameOfColor a1, Aspect_TypeOfFacingModel a2)
@@ -541,7 +541,7 @@ namespace OCZenvarelWrappers
 
         internal static void aajv(void* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "MinMax", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "MinMax", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void aajw(void* a0, int a1)
@@ -856,7 +856,7 @@ namespace OCZenvarelWrappers
 
         internal static void aatw(void* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "LastPosition", (nint)a1, (nint)a2);
+            Plain.Read(a0, "LastPosition", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int aatx(void* a0, Handle_SelectMgr_SelectableObject* a1)
@@ -1821,17 +1821,17 @@ namespace OCZenvarelWrappers
 
         internal static void ackq(void* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "HardMargins", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "HardMargins", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void ackr(void* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "Margins", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "Margins", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void acks(void* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "HardMappings", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "HardMappings", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static double ackt(void* a0)
@@ -2426,7 +2426,7 @@ namespace OCZenvarelWrappers
 
         internal static void acqj(void* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "AddValue", (nint)a1);
+            Plain.Keep(a0, "AddValue", new string(a1));
         }
 
         internal static void acqj(void* a0, double a1)
@@ -2471,12 +2471,12 @@ namespace OCZenvarelWrappers
 
         internal static void acqr(void* a0, Handle_MFT_TextManager* a1, char* a2, double a3, double a4, double a5)
         {
-            Plain.Keep(a0, "DrawText", (nint)a1, (nint)a2, a3, a4, a5);
+            Plain.Keep(a0, "DrawText", (nint)a1, new string(a2), a3, a4, a5);
         }
 
         internal static void acqt(void* a0, int a1, int* a2, int* a3, int* a4, int* a5)
         {
-            Plain.Keep(a0, "CharBoundingBox", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
+            Plain.Read(a0, "CharBoundingBox", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5));
         }
 
         internal static int acqu(void* a0)
@@ -2496,22 +2496,22 @@ namespace OCZenvarelWrappers
 
         internal static sbyte* acqx(void* a0, double* a1, double* a2, double* a3, double* a4, double* a5, uint* a6)
         {
-            return (sbyte*)Plain.Answer(a0, "FontAttribs", "sbyte", sizeof(sbyte), (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
+            return (sbyte*)Plain.Answer(a0, "FontAttribs", "sbyte", sizeof(sbyte), Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5), Plain.Out(a6));
         }
 
         internal static void acqy(void* a0, char* a1, double* a2, double* a3, double* a4, double* a5)
         {
-            Plain.Keep(a0, "TextSize", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
+            Plain.Read(a0, "TextSize", new string(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5));
         }
 
         internal static int acqz(void* a0, short a1, double* a2, double* a3, double* a4, double* a5, double* a6)
         {
-            return Plain.Value<int>(a0, "CharSize", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
+            return Plain.Value<int>(a0, "CharSize", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5), Plain.Out(a6));
         }
 
         internal static int acqz(void* a0, sbyte a1, double* a2, double* a3, double* a4, double* a5, double* a6)
         {
-            return Plain.Value<int>(a0, "CharSize", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
+            return Plain.Value<int>(a0, "CharSize", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5), Plain.Out(a6));
         }
 
         internal static int acrb(void* a0)
@@ -2566,12 +2566,12 @@ namespace OCZenvarelWrappers
 
         internal static void acru(void* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "SetName", (nint)a1);
+            Plain.Keep(a0, "SetName", new string(a1));
         }
 
         internal static int acrw(void* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "LoadIcons", (nint)a1);
+            return Plain.Value<int>(a0, "LoadIcons", new string(a1));
         }
 
         internal static void acrx(void* a0)
@@ -2581,12 +2581,12 @@ namespace OCZenvarelWrappers
 
         internal static int acry(void* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "UnloadIcons", (nint)a1);
+            return Plain.Value<int>(a0, "UnloadIcons", new string(a1));
         }
 
         internal static void acrz(void* a0, Handle_WNT_Window* a1, sbyte* a2, int a3, int a4)
         {
-            Plain.Keep(a0, "AddIcon", (nint)a1, (nint)a2, a3, a4);
+            Plain.Keep(a0, "AddIcon", (nint)a1, new string(a2), a3, a4);
         }
 
         internal static int acsa(void* a0)
@@ -2611,17 +2611,17 @@ namespace OCZenvarelWrappers
 
         internal static int acse(void* a0, sbyte* a1, int* a2, int* a3)
         {
-            return Plain.Value<int>(a0, "IconSize", (nint)a1, (nint)a2, (nint)a3);
+            return Plain.Value<int>(a0, "IconSize", new string(a1), Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static void* acsf(void* a0, sbyte* a1, int a2, int a3)
         {
-            return (void*)Plain.Answer(a0, "IconPixmap", null, 0, (nint)a1, a2, a3);
+            return (void*)Plain.Answer(a0, "IconPixmap", null, 0, new string(a1), a2, a3);
         }
 
         internal static void* acsf(void* a0, sbyte* a1)
         {
-            return (void*)Plain.Answer(a0, "IconPixmap", null, 0, (nint)a1);
+            return (void*)Plain.Answer(a0, "IconPixmap", null, 0, new string(a1));
         }
 
         internal static void acsj(void* a0, WNT_TypeOfImage a1)
@@ -2636,17 +2636,17 @@ namespace OCZenvarelWrappers
 
         internal static int acsm(void* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "Load", (nint)a1);
+            return Plain.Value<int>(a0, "Load", new string(a1));
         }
 
         internal static int acsn(void* a0, sbyte* a1, int a2, int a3, int a4, int a5)
         {
-            return Plain.Value<int>(a0, "Save", (nint)a1, a2, a3, a4, a5);
+            return Plain.Value<int>(a0, "Save", new string(a1), a2, a3, a4, a5);
         }
 
         internal static int acso(void* a0, sbyte* a1, int a2, int a3, int a4, int a5)
         {
-            return Plain.Value<int>(a0, "SaveBuffer", (nint)a1, a2, a3, a4, a5);
+            return Plain.Value<int>(a0, "SaveBuffer", new string(a1), a2, a3, a4, a5);
         }
 
         internal static void acsp(void* a0, int a1, int a2, int a3, int a4, int a5, double a6)
@@ -2681,7 +2681,7 @@ namespace OCZenvarelWrappers
 
         internal static void acsv(void* a0, int a1, int* a2, int* a3)
         {
-            Plain.Keep(a0, "Dim", a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Dim", a1, Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static int acsw(void* a0, int a1)
@@ -2696,7 +2696,7 @@ namespace OCZenvarelWrappers
 
         internal static int acsy(void* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "StringHashCode", (nint)a1);
+            return Plain.Value<int>(a0, "StringHashCode", new string(a1));
         }
 
         internal static int acsz(void* a0, void* a1, int a2, int a3, int a4)
@@ -2761,12 +2761,12 @@ namespace OCZenvarelWrappers
 
         internal static void actx(void* a0, void* a1, sbyte* a2)
         {
-            Plain.Keep(a0, "SetIcon", (nint)a1, (nint)a2);
+            Plain.Keep(a0, "SetIcon", (nint)a1, new string(a2));
         }
 
         internal static void acty(void* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "SetIconName", (nint)a1);
+            Plain.Keep(a0, "SetIconName", new string(a1));
         }
 
         internal static void actz(void* a0, int a1)
@@ -2811,7 +2811,7 @@ namespace OCZenvarelWrappers
 
         internal static void acwm(void* a0, double a1, double* a2)
         {
-            Plain.Keep(a0, "Resolution", a1, (nint)a2);
+            Plain.Read(a0, "Resolution", a1, Plain.Out(a2));
         }
 
         internal static void acyj(void* a0, gp_Ax2d* a1)
@@ -3416,7 +3416,7 @@ namespace OCZenvarelWrappers
 
         internal static void adxu(Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "Roots", (nint)a1, (nint)a2);
+            Plain.Read(a0, "Roots", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int adxv(Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter* a0)
@@ -3501,7 +3501,7 @@ namespace OCZenvarelWrappers
 
         internal static void adzi(Geom2dInt_TheIntersectorOfTheIntConicCurveOfGInter* a0, IntCurve_IConicTool* a1, Adaptor2d_Curve2d* a2, IntRes2d_Domain* a3, IntRes2d_Domain* a4, int* a5, TColStd_Array1OfReal* a6, TColStd_Array1OfReal* a7, TColStd_Array1OfReal* a8, TColStd_Array1OfReal* a9, double a10)
         {
-            Plain.Keep(a0, "And_Domaine_Objet1_Intersections", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, a10);
+            Plain.Read(a0, "And_Domaine_Objet1_Intersections", (nint)a1, (nint)a2, (nint)a3, (nint)a4, Plain.Out(a5), (nint)a6, (nint)a7, (nint)a8, (nint)a9, a10);
         }
 
         internal static void adzl(Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter* a0, Adaptor2d_Curve2d* a1, double a2, double a3, double a4)
@@ -3576,7 +3576,7 @@ namespace OCZenvarelWrappers
 
         internal static void aeby(IntCurve_IntImpConicParConic* a0, IntCurve_IConicTool* a1, IntCurve_PConic* a2, IntRes2d_Domain* a3, IntRes2d_Domain* a4, int* a5, TColStd_Array1OfReal* a6, TColStd_Array1OfReal* a7, TColStd_Array1OfReal* a8, TColStd_Array1OfReal* a9, double a10)
         {
-            Plain.Keep(a0, "And_Domaine_Objet1_Intersections", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, a10);
+            Plain.Read(a0, "And_Domaine_Objet1_Intersections", (nint)a1, (nint)a2, (nint)a3, (nint)a4, Plain.Out(a5), (nint)a6, (nint)a7, (nint)a8, (nint)a9, a10);
         }
 
         internal static void aecb(IntCurve_PConic* a0, double a1)
@@ -3731,7 +3731,7 @@ namespace OCZenvarelWrappers
 
         internal static void aeet(IntCurveSurface_ThePolyhedronOfHInter* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "Size", (nint)a1, (nint)a2);
+            Plain.Read(a0, "Size", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int aeeu(IntCurveSurface_ThePolyhedronOfHInter* a0)
@@ -3741,12 +3741,12 @@ namespace OCZenvarelWrappers
 
         internal static void aeev(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, int* a2, int* a3, int* a4)
         {
-            Plain.Keep(a0, "Triangle", a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "Triangle", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static int aeew(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, int a2, int a3, int* a4, int* a5)
         {
-            return Plain.Value<int>(a0, "TriConnex", a1, a2, a3, (nint)a4, (nint)a5);
+            return Plain.Value<int>(a0, "TriConnex", a1, a2, a3, Plain.Out(a4), Plain.Out(a5));
         }
 
         internal static int aeex(IntCurveSurface_ThePolyhedronOfHInter* a0)
@@ -3771,7 +3771,7 @@ namespace OCZenvarelWrappers
 
         internal static void aefc(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, gp_XYZ* a2, double* a3)
         {
-            Plain.Keep(a0, "PlaneEquation", a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "PlaneEquation", a1, (nint)a2, Plain.Out(a3));
         }
 
         internal static int aefd(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, gp_Pnt* a2)
@@ -3781,7 +3781,7 @@ namespace OCZenvarelWrappers
 
         internal static void aefe(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "Parameters", a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Parameters", a1, Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static int aeff(IntCurveSurface_ThePolyhedronOfHInter* a0, int a1, int a2)
@@ -3901,7 +3901,7 @@ namespace OCZenvarelWrappers
 
         internal static void aejr(IntAna_Curve* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "Domain", (nint)a1, (nint)a2);
+            Plain.Read(a0, "Domain", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int aejs(IntAna_Curve* a0)
@@ -3921,7 +3921,7 @@ namespace OCZenvarelWrappers
 
         internal static int aejw(IntAna_Curve* a0, gp_Pnt* a1, double* a2)
         {
-            return Plain.Value<int>(a0, "FindParameter", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "FindParameter", (nint)a1, Plain.Out(a2));
         }
 
         internal static void aejy(IntPatch_TheALineToWLineOfIntersection* a0, double a1)
@@ -4106,7 +4106,7 @@ namespace OCZenvarelWrappers
 
         internal static void aemf(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "Size", (nint)a1, (nint)a2);
+            Plain.Read(a0, "Size", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int aemg(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0)
@@ -4116,12 +4116,12 @@ namespace OCZenvarelWrappers
 
         internal static void aemh(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, int* a2, int* a3, int* a4)
         {
-            Plain.Keep(a0, "Triangle", a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "Triangle", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static int aemi(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, int a2, int a3, int* a4, int* a5)
         {
-            return Plain.Value<int>(a0, "TriConnex", a1, a2, a3, (nint)a4, (nint)a5);
+            return Plain.Value<int>(a0, "TriConnex", a1, a2, a3, Plain.Out(a4), Plain.Out(a5));
         }
 
         internal static int aemj(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0)
@@ -4146,7 +4146,7 @@ namespace OCZenvarelWrappers
 
         internal static void aemo(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, gp_XYZ* a2, double* a3)
         {
-            Plain.Keep(a0, "PlaneEquation", a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "PlaneEquation", a1, (nint)a2, Plain.Out(a3));
         }
 
         internal static int aemp(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, gp_Pnt* a2)
@@ -4156,7 +4156,7 @@ namespace OCZenvarelWrappers
 
         internal static void aemq(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "Parameters", a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Parameters", a1, Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static void aemr(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0)
@@ -4251,7 +4251,7 @@ namespace OCZenvarelWrappers
 
         internal static void aene(IntPatch_ThePWalkingInterOfThePPIntOfIntersection* a0, uint* a1, IntImp_ConstIsoparametric* a2, uint* a3)
         {
-            Plain.Keep(a0, "RepartirOuDiviser", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "RepartirOuDiviser", Plain.Out(a1), (nint)a2, Plain.Out(a3));
         }
 
         internal static void aeng(void* a0, Handle_Adaptor2d_HCurve2d* a1)
@@ -4266,12 +4266,12 @@ namespace OCZenvarelWrappers
 
         internal static void aeni(void* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParamOnS1", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParamOnS1", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void aenj(void* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParamOnS2", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParamOnS2", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void aenk(void* a0, int a1, IntPatch_ThePointOfIntersection* a2)
@@ -4431,7 +4431,7 @@ namespace OCZenvarelWrappers
 
         internal static void aepn(Message_ProgressIndicator* a0, double* a1, double* a2, double* a3, uint* a4)
         {
-            Plain.Keep(a0, "GetScale", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "GetScale", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void aepo(Message_ProgressIndicator* a0, double a1)
@@ -4651,7 +4651,7 @@ namespace OCZenvarelWrappers
 
         internal static void aeyc(TopOpeBRep_FacesIntersector* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "GetTolerances", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetTolerances", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void aeyf(TopOpeBRep_FFDumper* a0, TopOpeBRep_LineInter* a1)
@@ -4721,7 +4721,7 @@ namespace OCZenvarelWrappers
 
         internal static void aeyx(TopOpeBRep_Hctxff2d* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "GetTolerances", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetTolerances", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static double aeyy(TopOpeBRep_Hctxff2d* a0)
@@ -4811,7 +4811,7 @@ namespace OCZenvarelWrappers
 
         internal static void aezu(TopOpeBRep_LineInter* a0, int* a1, int* a2, int* a3)
         {
-            Plain.Keep(a0, "VPBounds", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "VPBounds", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static int aezv(TopOpeBRep_LineInter* a0)
@@ -4826,7 +4826,7 @@ namespace OCZenvarelWrappers
 
         internal static void aezx(TopOpeBRep_LineInter* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "Bounds", (nint)a1, (nint)a2);
+            Plain.Read(a0, "Bounds", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int aezy(TopOpeBRep_LineInter* a0)
@@ -4911,7 +4911,7 @@ namespace OCZenvarelWrappers
 
         internal static void afau(TopOpeBRep_LineInter* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "GetTraceIndex", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetTraceIndex", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static std.ay* afav(TopOpeBRep_LineInter* a0, std.ay* a1)
@@ -4956,7 +4956,7 @@ namespace OCZenvarelWrappers
 
         internal static void afcu(TopOpeBRep_VPointInter* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "GetShapes", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetShapes", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int afcz(TopOpeBRep_VPointInter* a0)
@@ -4971,12 +4971,12 @@ namespace OCZenvarelWrappers
 
         internal static void afdb(TopOpeBRep_VPointInter* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParametersOnS1", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParametersOnS1", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void afdc(TopOpeBRep_VPointInter* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParametersOnS2", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParametersOnS2", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static double afde(TopOpeBRep_VPointInter* a0)
@@ -5081,7 +5081,7 @@ namespace OCZenvarelWrappers
 
         internal static int afed(TopOpeBRep_VPointInter* a0, TopoDS_Edge* a1, double* a2)
         {
-            return Plain.Value<int>(a0, "ParonE", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "ParonE", (nint)a1, Plain.Out(a2));
         }
 
         internal static int afee(TopOpeBRep_VPointInter* a0)
@@ -5311,7 +5311,7 @@ namespace OCZenvarelWrappers
 
         internal static int afqs(void* a0, TopoDS_Shape* a1, TopoDS_Shape* a2, TopoDS_Shape* a3, int* a4)
         {
-            return Plain.Value<int>(a0, "EdgeCurveAncestors", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            return Plain.Value<int>(a0, "EdgeCurveAncestors", (nint)a1, (nint)a2, (nint)a3, Plain.Out(a4));
         }
 
         internal static int afqt(void* a0, TopoDS_Shape* a1, TopTools_ListOfShape* a2, TopTools_ListOfShape* a3, TopTools_ListOfShape* a4, TopTools_ListOfShape* a5)
@@ -5521,7 +5521,7 @@ namespace OCZenvarelWrappers
 
         internal static void agej(void* a0, TopOpeBRepDS_Kind* a1, int* a2, TopOpeBRepDS_Kind* a3, int* a4)
         {
-            Plain.Keep(a0, "GKGSKS", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "GKGSKS", (nint)a1, Plain.Out(a2), (nint)a3, Plain.Out(a4));
         }
 
         internal static void agek(void* a0, TopOpeBRepDS_Kind a1)
@@ -5766,7 +5766,7 @@ namespace OCZenvarelWrappers
 
         internal static void agpn(BRepClass_Intersector* a0, BRepClass_Edge* a1, double a2, gp_Dir2d* a3, gp_Dir2d* a4, double* a5)
         {
-            Plain.Keep(a0, "LocalGeometry", (nint)a1, a2, (nint)a3, (nint)a4, (nint)a5);
+            Plain.Read(a0, "LocalGeometry", (nint)a1, a2, (nint)a3, (nint)a4, Plain.Out(a5));
         }
 
         internal static void agpx(IntAna_Curve* a0, gp_Cylinder* a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, double a12, double a13, double a14, int a15, int a16)
@@ -5801,7 +5801,7 @@ namespace OCZenvarelWrappers
 
         internal static void agqd(IntAna_Curve* a0, double a1, double* a2, double* a3, double* a4, double* a5, double* a6, double* a7, double* a8, double* a9)
         {
-            Plain.Keep(a0, "InternalUVValue", a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9);
+            Plain.Read(a0, "InternalUVValue", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5), Plain.Out(a6), Plain.Out(a7), Plain.Out(a8), Plain.Out(a9));
         }
 
         internal static void agqe(IntAna_Curve* a0, double a1, double a2)
@@ -6021,7 +6021,7 @@ namespace OCZenvarelWrappers
 
         internal static void ahto(BRepFilletAPI_MakeChamfer* a0, int a1, double* a2)
         {
-            Plain.Keep(a0, "GetDist", a1, (nint)a2);
+            Plain.Read(a0, "GetDist", a1, Plain.Out(a2));
         }
 
         internal static void ahtp(BRepFilletAPI_MakeChamfer* a0, double a1, double a2, int a3, TopoDS_Face* a4)
@@ -6031,7 +6031,7 @@ namespace OCZenvarelWrappers
 
         internal static void ahtq(BRepFilletAPI_MakeChamfer* a0, int a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "Dists", a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Dists", a1, Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static void ahtr(BRepFilletAPI_MakeChamfer* a0, double a1, double a2, TopoDS_Edge* a3, TopoDS_Face* a4)
@@ -6046,7 +6046,7 @@ namespace OCZenvarelWrappers
 
         internal static void ahtt(BRepFilletAPI_MakeChamfer* a0, int a1, double* a2, double* a3, uint* a4)
         {
-            Plain.Keep(a0, "GetDistAngle", a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "GetDistAngle", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static uint ahtu(BRepFilletAPI_MakeChamfer* a0, int a1)
@@ -6101,7 +6101,7 @@ namespace OCZenvarelWrappers
 
         internal static uint ahuh(BRepFilletAPI_MakeFillet* a0, int a1, TopoDS_Edge* a2, double* a3, double* a4)
         {
-            return Plain.Value<uint>(a0, "GetBounds", a1, (nint)a2, (nint)a3, (nint)a4);
+            return Plain.Value<uint>(a0, "GetBounds", a1, (nint)a2, Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void ahuj(BRepFilletAPI_MakeFillet* a0, int a1, TopoDS_Edge* a2, Handle_Law_Function* a3)
@@ -6211,7 +6211,7 @@ namespace OCZenvarelWrappers
 
         internal static int ahwx(ChFi3d_Builder* a0, Handle_ChFiDS_SurfData* a1, ChFiDS_SequenceOfSurfData* a2, Handle_ChFiDS_Spine* a3, int a4, Handle_Adaptor3d_HSurface* a5, Handle_Adaptor3d_TopolTool* a6, Handle_Adaptor3d_HSurface* a7, Handle_Adaptor3d_TopolTool* a8, uint* a9, uint* a10)
         {
-            return Plain.Value<int>(a0, "SplitKPart", (nint)a1, (nint)a2, (nint)a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10);
+            return Plain.Value<int>(a0, "SplitKPart", (nint)a1, (nint)a2, (nint)a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, Plain.Out(a9), Plain.Out(a10));
         }
 
         internal static int ahwy(ChFi3d_Builder* a0, int a1)
@@ -6241,7 +6241,7 @@ namespace OCZenvarelWrappers
 
         internal static void ahxc(ChFi3d_ChBuilder* a0, int a1, double* a2)
         {
-            Plain.Keep(a0, "GetDist", a1, (nint)a2);
+            Plain.Read(a0, "GetDist", a1, Plain.Out(a2));
         }
 
         internal static void ahxd(ChFi3d_ChBuilder* a0, double a1, double a2, int a3, TopoDS_Face* a4)
@@ -6251,7 +6251,7 @@ namespace OCZenvarelWrappers
 
         internal static void ahxe(ChFi3d_ChBuilder* a0, int a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "Dists", a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Dists", a1, Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static void ahxf(ChFi3d_ChBuilder* a0, double a1, double a2, TopoDS_Edge* a3, TopoDS_Face* a4)
@@ -6266,7 +6266,7 @@ namespace OCZenvarelWrappers
 
         internal static void ahxh(ChFi3d_ChBuilder* a0, int a1, double* a2, double* a3, uint* a4)
         {
-            Plain.Keep(a0, "GetDistAngle", a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "GetDistAngle", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static int ahxi(ChFi3d_ChBuilder* a0, int a1)
@@ -6326,7 +6326,7 @@ namespace OCZenvarelWrappers
 
         internal static uint ahxx(ChFi3d_FilBuilder* a0, int a1, TopoDS_Edge* a2, double* a3, double* a4)
         {
-            return Plain.Value<uint>(a0, "GetBounds", a1, (nint)a2, (nint)a3, (nint)a4);
+            return Plain.Value<uint>(a0, "GetBounds", a1, (nint)a2, Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void ahxz(ChFi3d_FilBuilder* a0, int a1, TopoDS_Edge* a2, Handle_Law_Function* a3)
@@ -7121,7 +7121,7 @@ namespace OCZenvarelWrappers
 
         internal static void aint(BOPTools_PaveBlock* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2);
+            Plain.Read(a0, "Parameters", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int ainy(BOPTools_PaveBlock* a0)
@@ -7171,7 +7171,7 @@ namespace OCZenvarelWrappers
 
         internal static void aipn(BOPTools_PointBetween* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "UV", (nint)a1, (nint)a2);
+            Plain.Read(a0, "UV", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void aipp(BOPTools_SequenceOfCurves* a0)
@@ -7261,7 +7261,7 @@ namespace OCZenvarelWrappers
 
         internal static void airj(BOPTools_VSInterference* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "UV", (nint)a1, (nint)a2);
+            Plain.Read(a0, "UV", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void airo(BRepFill_DataMapOfOrientedShapeListOfShape* a0, int a1)
@@ -8036,12 +8036,12 @@ namespace OCZenvarelWrappers
 
         internal static void ajfu(void* a0, int a1, double a2, double* a3, int a4)
         {
-            Plain.Keep(a0, "Parameter", a1, a2, (nint)a3, a4);
+            Plain.Read(a0, "Parameter", a1, a2, Plain.Out(a3), a4);
         }
 
         internal static void ajfu(void* a0, double a1, double* a2, int a3)
         {
-            Plain.Keep(a0, "Parameter", a1, (nint)a2, a3);
+            Plain.Read(a0, "Parameter", a1, Plain.Out(a2), a3);
         }
 
         internal static void ajfw(void* a0, double a1, gp_Pnt* a2)
@@ -8246,7 +8246,7 @@ namespace OCZenvarelWrappers
 
         internal static void ajnf(IntTools_CommonPrt* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "Range1", (nint)a1, (nint)a2);
+            Plain.Read(a0, "Range1", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static double ajni(IntTools_CommonPrt* a0)
@@ -8301,12 +8301,12 @@ namespace OCZenvarelWrappers
 
         internal static void ajov(IntTools_Curve* a0, double* a1, double* a2, gp_Pnt* a3, gp_Pnt* a4)
         {
-            Plain.Keep(a0, "Bounds", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "Bounds", Plain.Out(a1), Plain.Out(a2), (nint)a3, (nint)a4);
         }
 
         internal static int ajow(IntTools_Curve* a0, double* a1, gp_Pnt* a2)
         {
-            return Plain.Value<int>(a0, "D0", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "D0", Plain.Out(a1), (nint)a2);
         }
 
         internal static int ajox(IntTools_Curve* a0)
@@ -8521,7 +8521,7 @@ namespace OCZenvarelWrappers
 
         internal static void ajsc(IntTools_PntOnFace* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2);
+            Plain.Read(a0, "Parameters", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void ajsu(IntTools_SequenceOfPntOn2Faces* a0, int a1, IntTools_PntOn2Faces* a2)
@@ -8671,7 +8671,7 @@ namespace OCZenvarelWrappers
 
         internal static int ajuv(TopoDS_Face* a0, double* a1, double* a2)
         {
-            return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "FindAPointInTheFace", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int ajuv(TopoDS_Face* a0, gp_Pnt* a1)
@@ -8681,27 +8681,27 @@ namespace OCZenvarelWrappers
 
         internal static int ajuv(TopoDS_Face* a0, gp_Pnt* a1, double* a2, double* a3)
         {
-            return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, (nint)a2, (nint)a3);
+            return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static int ajuv(TopoDS_Face* a0, gp_Pnt* a1, double* a2, double* a3, double* a4)
         {
-            return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static int ajuv(TopoDS_Face* a0, gp_Pnt* a1, double* a2)
         {
-            return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "FindAPointInTheFace", (nint)a1, Plain.Out(a2));
         }
 
         internal static int ajuw(BRepClass3d_SolidExplorer* a0, TopoDS_Face* a1, gp_Pnt* a2, double* a3, double* a4, double* a5, int* a6, Handle_BRepAdaptor_HSurface* a7, double a8, double a9, double a10, double a11)
         {
-            return Plain.Value<int>(a0, "PointInTheFace", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, a8, a9, a10, a11);
+            return Plain.Value<int>(a0, "PointInTheFace", (nint)a1, (nint)a2, Plain.Out(a3), Plain.Out(a4), Plain.Out(a5), Plain.Out(a6), (nint)a7, a8, a9, a10, a11);
         }
 
         internal static int ajuw(BRepClass3d_SolidExplorer* a0, TopoDS_Face* a1, gp_Pnt* a2, double* a3, double* a4, double* a5, int* a6)
         {
-            return Plain.Value<int>(a0, "PointInTheFace", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
+            return Plain.Value<int>(a0, "PointInTheFace", (nint)a1, (nint)a2, Plain.Out(a3), Plain.Out(a4), Plain.Out(a5), Plain.Out(a6));
         }
 
         internal static void ajux(BRepClass3d_SolidExplorer* a0)
@@ -8736,12 +8736,12 @@ namespace OCZenvarelWrappers
 
         internal static int ajvf(BRepClass3d_SolidExplorer* a0, gp_Pnt* a1, gp_Lin* a2, double* a3)
         {
-            return Plain.Value<int>(a0, "Segment", (nint)a1, (nint)a2, (nint)a3);
+            return Plain.Value<int>(a0, "Segment", (nint)a1, (nint)a2, Plain.Out(a3));
         }
 
         internal static int ajvg(BRepClass3d_SolidExplorer* a0, gp_Pnt* a1, gp_Lin* a2, double* a3)
         {
-            return Plain.Value<int>(a0, "OtherSegment", (nint)a1, (nint)a2, (nint)a3);
+            return Plain.Value<int>(a0, "OtherSegment", (nint)a1, (nint)a2, Plain.Out(a3));
         }
 
         internal static int ajvh(BRepClass3d_SolidExplorer* a0)
@@ -8756,7 +8756,7 @@ namespace OCZenvarelWrappers
 
         internal static void ajwc(void* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "GetInterval", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetInterval", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int ajwf(IntCurvesFace_Intersector* a0)
@@ -8786,7 +8786,7 @@ namespace OCZenvarelWrappers
 
         internal static int ajxb(void* a0, int a1, Handle_IFSelect_GeneralModifier* a2, int* a3)
         {
-            return Plain.Value<int>(a0, "Item", a1, (nint)a2, (nint)a3);
+            return Plain.Value<int>(a0, "Item", a1, (nint)a2, Plain.Out(a3));
         }
 
         internal static int ajxc(void* a0, int a1)
@@ -8866,7 +8866,7 @@ namespace OCZenvarelWrappers
 
         internal static void ajyd(IFSelect_ContextModif* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "Trace", (nint)a1);
+            Plain.Keep(a0, "Trace", new string(a1));
         }
 
         internal static void ajye(IFSelect_ContextModif* a0, Handle_Interface_Check* a1)
@@ -8876,12 +8876,12 @@ namespace OCZenvarelWrappers
 
         internal static void ajyf(IFSelect_ContextModif* a0, Handle_Standard_Transient* a1, sbyte* a2, sbyte* a3)
         {
-            Plain.Keep(a0, "AddWarning", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Keep(a0, "AddWarning", (nint)a1, new string(a2), new string(a3));
         }
 
         internal static void ajyg(IFSelect_ContextModif* a0, Handle_Standard_Transient* a1, sbyte* a2, sbyte* a3)
         {
-            Plain.Keep(a0, "AddFail", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Keep(a0, "AddFail", (nint)a1, new string(a2), new string(a3));
         }
 
         internal static sbyte* ajyp(IFSelect_ContextWrite* a0)
@@ -8936,12 +8936,12 @@ namespace OCZenvarelWrappers
 
         internal static void ajzc(IFSelect_ContextWrite* a0, Handle_Standard_Transient* a1, sbyte* a2, sbyte* a3)
         {
-            Plain.Keep(a0, "AddWarning", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Keep(a0, "AddWarning", (nint)a1, new string(a2), new string(a3));
         }
 
         internal static void ajzd(IFSelect_ContextWrite* a0, Handle_Standard_Transient* a1, sbyte* a2, sbyte* a3)
         {
-            Plain.Keep(a0, "AddFail", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Keep(a0, "AddFail", (nint)a1, new string(a2), new string(a3));
         }
 
         internal static void ajzh(void* a0, Handle_TCollection_HAsciiString* a1)
@@ -9126,7 +9126,7 @@ namespace OCZenvarelWrappers
 
         internal static void akev(IFSelect_ShareOutResult* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "PacketsInDispatch", (nint)a1, (nint)a2);
+            Plain.Read(a0, "PacketsInDispatch", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void akfa(void* a0, int a1, int a2, int a3, int a4)
@@ -9136,12 +9136,12 @@ namespace OCZenvarelWrappers
 
         internal static int akfb(void* a0, uint* a1, int* a2, uint* a3, int* a4)
         {
-            return Plain.Value<int>(a0, "IsIntCase", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            return Plain.Value<int>(a0, "IsIntCase", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void akfc(void* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "AddCase", (nint)a1);
+            Plain.Keep(a0, "AddCase", new string(a1));
         }
 
         internal static int akff(sbyte* a0, TCollection_AsciiString* a1, int a2)
@@ -9166,7 +9166,7 @@ namespace OCZenvarelWrappers
 
         internal static void akfk(void* a0, Handle_Standard_Transient* a1, sbyte* a2)
         {
-            Plain.Keep(a0, "Add", (nint)a1, (nint)a2);
+            Plain.Keep(a0, "Add", (nint)a1, new string(a2));
         }
 
         internal static sbyte* akfl(void* a0)
@@ -9176,7 +9176,7 @@ namespace OCZenvarelWrappers
 
         internal static void akfm(void* a0, sbyte* a1, Handle_Dico_DictionaryOfInteger* a2, Handle_Dico_DictionaryOfTransient* a3, int a4)
         {
-            Plain.Keep(a0, "Init", (nint)a1, (nint)a2, (nint)a3, a4);
+            Plain.Keep(a0, "Init", new string(a1), (nint)a2, (nint)a3, a4);
         }
 
         internal static int akfo(void* a0)
@@ -9191,12 +9191,12 @@ namespace OCZenvarelWrappers
 
         internal static int akfq(void* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "NbTimes", (nint)a1);
+            return Plain.Value<int>(a0, "NbTimes", new string(a1));
         }
 
         internal static void akfs(void* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "SetName", (nint)a1);
+            Plain.Keep(a0, "SetName", new string(a1));
         }
 
         internal static void akfv(void* a0, int a1)
@@ -9276,7 +9276,7 @@ namespace OCZenvarelWrappers
 
         internal static void akgw(void* a0, int a1, sbyte* a2)
         {
-            Plain.Keep(a0, "SetDumpHelp", a1, (nint)a2);
+            Plain.Keep(a0, "SetDumpHelp", a1, new string(a2));
         }
 
         internal static sbyte* akgx(void* a0, int a1)
@@ -9286,7 +9286,7 @@ namespace OCZenvarelWrappers
 
         internal static void aknd(Interface_BitMap* a0, int* a1, int* a2, int* a3, Handle_TColStd_HArray1OfInteger* a4, Handle_TColStd_HSequenceOfAsciiString* a5)
         {
-            Plain.Keep(a0, "Internals", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
+            Plain.Read(a0, "Internals", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), (nint)a4, (nint)a5);
         }
 
         internal static void akne(Interface_BitMap* a0, int a1)
@@ -9301,7 +9301,7 @@ namespace OCZenvarelWrappers
 
         internal static int akng(Interface_BitMap* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "AddFlag", (nint)a1);
+            return Plain.Value<int>(a0, "AddFlag", new string(a1));
         }
 
         internal static int aknh(Interface_BitMap* a0, int a1)
@@ -9316,7 +9316,7 @@ namespace OCZenvarelWrappers
 
         internal static int aknj(Interface_BitMap* a0, int a1, sbyte* a2)
         {
-            return Plain.Value<int>(a0, "SetFlagName", a1, (nint)a2);
+            return Plain.Value<int>(a0, "SetFlagName", a1, new string(a2));
         }
 
         internal static int aknk(Interface_BitMap* a0)
@@ -9336,7 +9336,7 @@ namespace OCZenvarelWrappers
 
         internal static int aknn(Interface_BitMap* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "FlagNumber", (nint)a1);
+            return Plain.Value<int>(a0, "FlagNumber", new string(a1));
         }
 
         internal static int akno(Interface_BitMap* a0, int a1, int a2)
@@ -9446,7 +9446,7 @@ namespace OCZenvarelWrappers
 
         internal static int akoy(void* a0, sbyte* a1, int a2)
         {
-            return Plain.Value<int>(a0, "Mend", (nint)a1, a2);
+            return Plain.Value<int>(a0, "Mend", new string(a1), a2);
         }
 
         internal static void akoz(void* a0, Handle_Standard_Transient* a1)
@@ -9481,7 +9481,7 @@ namespace OCZenvarelWrappers
 
         internal static void akpf(Interface_CheckIterator* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "SetName", (nint)a1);
+            Plain.Keep(a0, "SetName", new string(a1));
         }
 
         internal static sbyte* akpg(Interface_CheckIterator* a0)
@@ -9526,7 +9526,7 @@ namespace OCZenvarelWrappers
 
         internal static int akps(Interface_CheckIterator* a0, sbyte* a1, int a2, Interface_CheckStatus a3)
         {
-            return Plain.Value<int>(a0, "Remove", (nint)a1, a2, a3);
+            return Plain.Value<int>(a0, "Remove", new string(a1), a2, a3);
         }
 
         internal static void akpu(Interface_CheckIterator* a0)
@@ -9641,7 +9641,7 @@ namespace OCZenvarelWrappers
 
         internal static int akso(Interface_GeneralLib* a0, Handle_Standard_Transient* a1, Handle_Interface_GeneralModule* a2, int* a3)
         {
-            return Plain.Value<int>(a0, "Select", (nint)a1, (nint)a2, (nint)a3);
+            return Plain.Value<int>(a0, "Select", (nint)a1, (nint)a2, Plain.Out(a3));
         }
 
         internal static void aksp(Interface_GeneralLib* a0)
@@ -9726,7 +9726,7 @@ namespace OCZenvarelWrappers
 
         internal static void akxh(Interface_IntList* a0, int* a1, Handle_TColStd_HArray1OfInteger* a2, Handle_TColStd_HArray1OfInteger* a3)
         {
-            Plain.Keep(a0, "Internals", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Internals", Plain.Out(a1), (nint)a2, (nint)a3);
         }
 
         internal static int akxi(Interface_IntList* a0)
@@ -9821,7 +9821,7 @@ namespace OCZenvarelWrappers
 
         internal static void akzv(void* a0, sbyte* a1, sbyte* a2)
         {
-            Plain.Keep(a0, "SetNames", (nint)a1, (nint)a2);
+            Plain.Keep(a0, "SetNames", new string(a1), new string(a2));
         }
 
         internal static void akzw(void* a0)
@@ -9831,7 +9831,7 @@ namespace OCZenvarelWrappers
 
         internal static void akzx(void* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "Record", (nint)a1);
+            Plain.Keep(a0, "Record", new string(a1));
         }
 
         internal static sbyte* alaa(void* a0, int a1)
@@ -9841,17 +9841,17 @@ namespace OCZenvarelWrappers
 
         internal static void alab(void* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "DefineProfile", (nint)a1);
+            Plain.Keep(a0, "DefineProfile", new string(a1));
         }
 
         internal static int alac(void* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "SetProfile", (nint)a1);
+            return Plain.Value<int>(a0, "SetProfile", new string(a1));
         }
 
         internal static int alad(void* a0, Handle_XSControl_WorkSession* a1, sbyte* a2)
         {
-            return Plain.Value<int>(a0, "ApplyProfile", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "ApplyProfile", (nint)a1, new string(a2));
         }
 
         internal static void alah(void* a0, int a1, int a2, int a3)
@@ -9861,12 +9861,12 @@ namespace OCZenvarelWrappers
 
         internal static void alai(void* a0, int a1, sbyte* a2, int a3)
         {
-            Plain.Keep(a0, "SetModeWriteHelp", a1, (nint)a2, a3);
+            Plain.Keep(a0, "SetModeWriteHelp", a1, new string(a2), a3);
         }
 
         internal static int alaj(void* a0, int* a1, int* a2, int a3)
         {
-            return Plain.Value<int>(a0, "ModeWriteBounds", (nint)a1, (nint)a2, a3);
+            return Plain.Value<int>(a0, "ModeWriteBounds", Plain.Out(a1), Plain.Out(a2), a3);
         }
 
         internal static int alak(void* a0, int a1, int a2)
@@ -9881,17 +9881,17 @@ namespace OCZenvarelWrappers
 
         internal static void alam(void* a0, Handle_Standard_Transient* a1, sbyte* a2)
         {
-            Plain.Keep(a0, "AddControlItem", (nint)a1, (nint)a2);
+            Plain.Keep(a0, "AddControlItem", (nint)a1, new string(a2));
         }
 
         internal static void alao(void* a0, sbyte* a1, int a2)
         {
-            Plain.Keep(a0, "TraceStatic", (nint)a1, a2);
+            Plain.Keep(a0, "TraceStatic", new string(a1), a2);
         }
 
         internal static void alap(void* a0, Handle_Standard_Transient* a1, sbyte* a2, sbyte* a3)
         {
-            Plain.Keep(a0, "AddSessionItem", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Keep(a0, "AddSessionItem", (nint)a1, new string(a2), new string(a3));
         }
 
         internal static int alar(void* a0, Handle_Standard_Transient* a1)
@@ -9931,7 +9931,7 @@ namespace OCZenvarelWrappers
 
         internal static void albo(XSControl_Reader* a0, Handle_TColStd_HSequenceOfTransient* a1, int* a2, int* a3, int* a4)
         {
-            Plain.Keep(a0, "GetStatsTransfer", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "GetStatsTransfer", (nint)a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void albp(Transfer_ProcessForTransient* a0, int a1)
@@ -9951,12 +9951,12 @@ namespace OCZenvarelWrappers
 
         internal static int alef(XSControl_WorkSession* a0, sbyte* a1, sbyte* a2)
         {
-            return Plain.Value<int>(a0, "SelectNorm", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "SelectNorm", new string(a1), new string(a2));
         }
 
         internal static int aleg(XSControl_WorkSession* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "SelectProfile", (nint)a1);
+            return Plain.Value<int>(a0, "SelectProfile", new string(a1));
         }
 
         internal static sbyte* alei(XSControl_WorkSession* a0, int a1)
@@ -10021,7 +10021,7 @@ namespace OCZenvarelWrappers
 
         internal static int alft(Dico_DictionaryOfTransient* a0, sbyte* a1, int a2)
         {
-            return Plain.Value<int>(a0, "HasItem", (nint)a1, a2);
+            return Plain.Value<int>(a0, "HasItem", new string(a1), a2);
         }
 
         internal static int alfv(Dico_DictionaryOfTransient* a0, TCollection_AsciiString* a1, Handle_Standard_Transient* a2, int a3)
@@ -10031,7 +10031,7 @@ namespace OCZenvarelWrappers
 
         internal static int alfv(Dico_DictionaryOfTransient* a0, sbyte* a1, Handle_Standard_Transient* a2, int a3)
         {
-            return Plain.Value<int>(a0, "GetItem", (nint)a1, (nint)a2, a3);
+            return Plain.Value<int>(a0, "GetItem", new string(a1), (nint)a2, a3);
         }
 
         internal static void alfw(Dico_DictionaryOfTransient* a0, TCollection_AsciiString* a1, Handle_Standard_Transient* a2, int a3)
@@ -10041,7 +10041,7 @@ namespace OCZenvarelWrappers
 
         internal static void alfw(Dico_DictionaryOfTransient* a0, sbyte* a1, Handle_Standard_Transient* a2, int a3)
         {
-            Plain.Keep(a0, "SetItem", (nint)a1, (nint)a2, a3);
+            Plain.Keep(a0, "SetItem", new string(a1), (nint)a2, a3);
         }
 
         internal static int alfy(Dico_DictionaryOfTransient* a0, TCollection_AsciiString* a1, int a2, int a3)
@@ -10051,7 +10051,7 @@ namespace OCZenvarelWrappers
 
         internal static int alfy(Dico_DictionaryOfTransient* a0, sbyte* a1, int a2, int a3)
         {
-            return Plain.Value<int>(a0, "RemoveItem", (nint)a1, a2, a3);
+            return Plain.Value<int>(a0, "RemoveItem", new string(a1), a2, a3);
         }
 
         internal static void alfz(Dico_DictionaryOfTransient* a0)
@@ -10166,7 +10166,7 @@ namespace OCZenvarelWrappers
 
         internal static int aliw(Transfer_FinderProcess* a0, sbyte* a1, int a2)
         {
-            return Plain.Value<int>(a0, "NextMappedWithAttribute", (nint)a1, a2);
+            return Plain.Value<int>(a0, "NextMappedWithAttribute", new string(a1), a2);
         }
 
         internal static void aliy(Transfer_FinderProcess* a0, int a1, Handle_Message_Messenger* a2)
@@ -10396,12 +10396,12 @@ namespace OCZenvarelWrappers
 
         internal static void alli(Transfer_ProcessForFinder* a0, Handle_Transfer_Finder* a1, sbyte* a2, sbyte* a3)
         {
-            Plain.Keep(a0, "AddFail", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Keep(a0, "AddFail", (nint)a1, new string(a2), new string(a3));
         }
 
         internal static void allj(Transfer_ProcessForFinder* a0, Handle_Transfer_Finder* a1, sbyte* a2, sbyte* a3)
         {
-            Plain.Keep(a0, "AddError", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Keep(a0, "AddError", (nint)a1, new string(a2), new string(a3));
         }
 
         internal static void allk(Transfer_ProcessForFinder* a0, Handle_Transfer_Finder* a1, Message_Msg* a2)
@@ -10411,12 +10411,12 @@ namespace OCZenvarelWrappers
 
         internal static void allk(Transfer_ProcessForFinder* a0, Handle_Transfer_Finder* a1, sbyte* a2, sbyte* a3)
         {
-            Plain.Keep(a0, "AddWarning", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Keep(a0, "AddWarning", (nint)a1, new string(a2), new string(a3));
         }
 
         internal static void alll(Transfer_ProcessForFinder* a0, Handle_Transfer_Finder* a1, sbyte* a2)
         {
-            Plain.Keep(a0, "Mend", (nint)a1, (nint)a2);
+            Plain.Keep(a0, "Mend", (nint)a1, new string(a2));
         }
 
         internal static void alln(Transfer_ProcessForFinder* a0, Handle_Transfer_Finder* a1, Handle_Standard_Transient* a2)
@@ -11396,7 +11396,7 @@ namespace OCZenvarelWrappers
 
         internal static void amuu(void* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "RealBounds", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "RealBounds", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void amuv(void* a0, TColgp_SequenceOfXY* a1)
@@ -12076,12 +12076,12 @@ namespace OCZenvarelWrappers
 
         internal static void anvw(BRepExtrema_SolutionElem* a0, double* a1)
         {
-            Plain.Keep(a0, "EdgeParameter", (nint)a1);
+            Plain.Read(a0, "EdgeParameter", Plain.Out(a1));
         }
 
         internal static void anvx(BRepExtrema_SolutionElem* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "FaceParameter", (nint)a1, (nint)a2);
+            Plain.Read(a0, "FaceParameter", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void aqna()
@@ -12371,17 +12371,17 @@ namespace OCZenvarelWrappers
 
         internal static void BRepTools_UVBounds(TopoDS_Face* a0, TopoDS_Edge* a1, double* a2, double* a3, double* a4, double* a5)
         {
-            Plain.Keep(a0, "UVBounds", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
+            Plain.Read(a0, "UVBounds", (nint)a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5));
         }
 
         internal static void BRepTools_UVBounds(TopoDS_Face* a0, TopoDS_Wire* a1, double* a2, double* a3, double* a4, double* a5)
         {
-            Plain.Keep(a0, "UVBounds", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5);
+            Plain.Read(a0, "UVBounds", (nint)a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5));
         }
 
         internal static void BRepTools_UVBounds(TopoDS_Face* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "UVBounds", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "UVBounds", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static void BuildPlateSurfaceInit(GeomPlate_BuildPlateSurface* a0, int a1, int a2, int a3, double a4, double a5, double a6, double a7, uint a8)
@@ -15863,7 +15863,7 @@ namespace OCZenvarelWrappers
 
         internal static void okw(Adaptor2d_Curve2d* a0, int a1, TColStd_Array1OfReal* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "GetInterval", a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "GetInterval", a1, (nint)a2, Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static int okx(Adaptor2d_Curve2d* a0)
@@ -16620,12 +16620,12 @@ namespace OCZenvarelWrappers
 
         internal static double pgi(void* a0, uint* a1)
         {
-            return Plain.Value<double>(a0, "FirstParameter", (nint)a1);
+            return Plain.Value<double>(a0, "FirstParameter", Plain.Out(a1));
         }
 
         internal static double pgj(void* a0, uint* a1)
         {
-            return Plain.Value<double>(a0, "LastParameter", (nint)a1);
+            return Plain.Value<double>(a0, "LastParameter", Plain.Out(a1));
         }
 
         internal static int pgl(void* a0, double a1, gp_Pnt* a2, gp_Vec* a3)
@@ -16635,7 +16635,7 @@ namespace OCZenvarelWrappers
 
         internal static int pgm(void* a0, gp_Pnt* a1, double* a2)
         {
-            return Plain.Value<int>(a0, "FindParameter", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "FindParameter", (nint)a1, Plain.Out(a2));
         }
 
         internal static int pgn(void* a0)
@@ -16770,17 +16770,17 @@ namespace OCZenvarelWrappers
 
         internal static void plr(IntSurf_PntOn2S* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParametersOnS1", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParametersOnS1", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void pls(IntSurf_PntOn2S* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParametersOnS2", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParametersOnS2", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void plt(IntSurf_PntOn2S* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "Parameters", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static double plw(IntPatch_ThePointOfIntersection* a0)
@@ -16800,12 +16800,12 @@ namespace OCZenvarelWrappers
 
         internal static void plz(IntPatch_ThePointOfIntersection* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParametersOnS1", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParametersOnS1", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void pma(IntPatch_ThePointOfIntersection* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParametersOnS2", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParametersOnS2", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int pmb(IntPatch_ThePointOfIntersection* a0)
@@ -16845,7 +16845,7 @@ namespace OCZenvarelWrappers
 
         internal static void pmr(IntPatch_ThePointOfIntersection* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "Parameters", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "Parameters", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static int pmu(IntPatch_ThePPIntOfIntersection* a0)
@@ -16870,7 +16870,7 @@ namespace OCZenvarelWrappers
 
         internal static void pmz(IntPatch_ThePPIntOfIntersection* a0, int a1, int* a2, int* a3, int* a4)
         {
-            Plain.Keep(a0, "IntegerGrille", a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "IntegerGrille", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static int pna(IntPatch_ThePPIntOfIntersection* a0, int a1)
@@ -17015,12 +17015,12 @@ namespace OCZenvarelWrappers
 
         internal static void ppp(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, int* a2, int* a3, int* a4)
         {
-            Plain.Keep(a0, "Triangle", a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "Triangle", a1, Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static int ppr(IntPatch_ThePolyhedronOfThePPIntOfIntersection* a0, int a1, int a2, int a3, int* a4, int* a5)
         {
-            return Plain.Value<int>(a0, "TriConnex", a1, a2, a3, (nint)a4, (nint)a5);
+            return Plain.Value<int>(a0, "TriConnex", a1, a2, a3, Plain.Out(a4), Plain.Out(a5));
         }
 
         internal static void* pps(Handle_IntPatch_TheWLineOfIntersection* a0)
@@ -17095,7 +17095,7 @@ namespace OCZenvarelWrappers
 
         internal static void pqm(IntRes2d_Domain* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "EquivalentParameters", (nint)a1, (nint)a2);
+            Plain.Read(a0, "EquivalentParameters", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static int pqp(IntRes2d_Intersection* a0)
@@ -17225,7 +17225,7 @@ namespace OCZenvarelWrappers
 
         internal static void pts(Message_ProgressScale* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "SetName", (nint)a1);
+            Plain.Keep(a0, "SetName", new string(a1));
         }
 
         internal static void ptx(Message_ProgressIndicator* a0, Handle_TCollection_HAsciiString* a1)
@@ -17235,7 +17235,7 @@ namespace OCZenvarelWrappers
 
         internal static void ptx(Message_ProgressIndicator* a0, sbyte* a1)
         {
-            Plain.Keep(a0, "SetName", (nint)a1);
+            Plain.Keep(a0, "SetName", new string(a1));
         }
 
         internal static void pty(Message_ProgressIndicator* a0, double a1, double a2)
@@ -17260,7 +17260,7 @@ namespace OCZenvarelWrappers
 
         internal static void pub(Message_ProgressIndicator* a0, sbyte* a1, double a2, double a3, double a4, int a5)
         {
-            Plain.Keep(a0, "SetScale", (nint)a1, a2, a3, a4, a5);
+            Plain.Keep(a0, "SetScale", new string(a1), a2, a3, a4, a5);
         }
 
         internal static void puc(Message_ProgressIndicator* a0, double a1)
@@ -17280,7 +17280,7 @@ namespace OCZenvarelWrappers
 
         internal static int pud(Message_ProgressIndicator* a0, double a1, sbyte* a2)
         {
-            return Plain.Value<int>(a0, "NewScope", a1, (nint)a2);
+            return Plain.Value<int>(a0, "NewScope", a1, new string(a2));
         }
 
         internal static int pud(Message_ProgressIndicator* a0, Handle_TCollection_HAsciiString* a1)
@@ -17290,17 +17290,17 @@ namespace OCZenvarelWrappers
 
         internal static int pud(Message_ProgressIndicator* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "NewScope", (nint)a1);
+            return Plain.Value<int>(a0, "NewScope", new string(a1));
         }
 
         internal static int pue(Message_ProgressIndicator* a0, double a1, sbyte* a2)
         {
-            return Plain.Value<int>(a0, "NextScope", a1, (nint)a2);
+            return Plain.Value<int>(a0, "NextScope", a1, new string(a2));
         }
 
         internal static int pue(Message_ProgressIndicator* a0, sbyte* a1)
         {
-            return Plain.Value<int>(a0, "NextScope", (nint)a1);
+            return Plain.Value<int>(a0, "NextScope", new string(a1));
         }
 
         internal static double puf(Message_ProgressIndicator* a0)
@@ -17720,7 +17720,7 @@ namespace OCZenvarelWrappers
 
         internal static int qcp(TopOpeBRep_Point2d* a0, int* a1, int* a2)
         {
-            return Plain.Value<int>(a0, "SegmentAncestors", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "SegmentAncestors", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void qcq(TopOpeBRep_Point2d* a0, TopOpeBRep_P2Dstatus a1)
@@ -19710,12 +19710,12 @@ namespace OCZenvarelWrappers
 
         internal static void tqb(IntTools_SurfaceRangeSample* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "GetIndexes", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetIndexes", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void tqc(IntTools_SurfaceRangeSample* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "GetDepths", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetDepths", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void tqd(IntTools_SurfaceRangeSample* a0, IntTools_CurveRangeSample* a1)
@@ -21146,7 +21146,7 @@ namespace OCZenvarelWrappers
 
         internal static void yyc(void* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "PeriodicNormalization", (nint)a1, (nint)a2);
+            Plain.Read(a0, "PeriodicNormalization", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void yyd(void* a0, int a1)
@@ -21276,12 +21276,12 @@ namespace OCZenvarelWrappers
 
         internal static void yyy(void* a0, double a1, double a2, int* a3, int* a4, int a5)
         {
-            Plain.Keep(a0, "LocateU", a1, a2, (nint)a3, (nint)a4, a5);
+            Plain.Read(a0, "LocateU", a1, a2, Plain.Out(a3), Plain.Out(a4), a5);
         }
 
         internal static void yyz(void* a0, double a1, double a2, int* a3, int* a4, int a5)
         {
-            Plain.Keep(a0, "LocateV", a1, a2, (nint)a3, (nint)a4, a5);
+            Plain.Read(a0, "LocateV", a1, a2, Plain.Out(a3), Plain.Out(a4), a5);
         }
 
         internal static void yza(void* a0, int a1, int a2, gp_Pnt* a3, double a4)
@@ -21331,7 +21331,7 @@ namespace OCZenvarelWrappers
 
         internal static void yzg(void* a0, double a1, double a2, gp_Pnt* a3, int a4, int a5, int a6, int a7, int* a8, int* a9, int* a10, int* a11)
         {
-            Plain.Keep(a0, "MovePoint", a1, a2, (nint)a3, a4, a5, a6, a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11);
+            Plain.Read(a0, "MovePoint", a1, a2, (nint)a3, a4, a5, a6, a7, Plain.Out(a8), Plain.Out(a9), Plain.Out(a10), Plain.Out(a11));
         }
 
         internal static int yzh(void* a0)
@@ -21501,7 +21501,7 @@ namespace OCZenvarelWrappers
 
         internal static void zat(void* a0, double a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "Resolution", a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Resolution", a1, Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static void zav(void* a0, double a1, double a2, double a3)
@@ -21936,7 +21936,7 @@ namespace OCZenvarelWrappers
 
         internal static int zjx(void* a0, float* a1, float* a2, float* a3, float* a4)
         {
-            return Plain.Value<int>(a0, "MinMax", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            return Plain.Value<int>(a0, "MinMax", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
 
         internal static int zjy(void* a0, float a1, float a2, float a3)
@@ -21961,7 +21961,7 @@ namespace OCZenvarelWrappers
 
         internal static void zma(Graphic2d_Vertex* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "Coord", (nint)a1, (nint)a2);
+            Plain.Read(a0, "Coord", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static double zmb(Graphic2d_Vertex* a0)
@@ -22001,7 +22001,7 @@ namespace OCZenvarelWrappers
 
         internal static void zqo(void* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "GetTextureSize", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetTextureSize", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void zqq(void* a0, int a1, int a2, Handle_Graphic3d_HArray1OfBytes* a3)
@@ -22201,12 +22201,12 @@ namespace OCZenvarelWrappers
 
         internal static void zsn(void* a0, sbyte* a1, Graphic3d_Vertex* a2, double a3, int a4)
         {
-            Plain.Keep(a0, "Text", (nint)a1, (nint)a2, a3, a4);
+            Plain.Keep(a0, "Text", new string(a1), (nint)a2, a3, a4);
         }
 
         internal static void zsn(void* a0, sbyte* a1, Graphic3d_Vertex* a2, double a3, double a4, Graphic3d_TextPath a5, Graphic3d_HorizontalTextAlignment a6, Graphic3d_VerticalTextAlignment a7, int a8)
         {
-            Plain.Keep(a0, "Text", (nint)a1, (nint)a2, a3, a4, a5, a6, a7, a8);
+            Plain.Keep(a0, "Text", new string(a1), (nint)a2, a3, a4, a5, a6, a7, a8);
         }
 
         internal static void zso(void* a0, Graphic3d_Array1OfVertexNT* a1, int a2)
@@ -22276,7 +22276,7 @@ namespace OCZenvarelWrappers
 
         internal static void zte(void* a0, double* a1, double* a2, double* a3, double* a4, double* a5, double* a6)
         {
-            Plain.Keep(a0, "MinMaxValues", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
+            Plain.Read(a0, "MinMaxValues", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5), Plain.Out(a6));
         }
 
         internal static void ztg(void* a0)

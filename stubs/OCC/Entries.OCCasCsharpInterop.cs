@@ -127,12 +127,12 @@ namespace OCZenvarelWrappers
 
         internal static void OCZenvarel_OCGProp_PGProps_TColgp_Array1OfPnt_TColStd_Array1OfReal_Real_gp_Pnt_Barycentre(TColgp_Array1OfPnt* a0, TColStd_Array1OfReal* a1, double* a2, gp_Pnt* a3)
         {
-            Plain.Keep(a0, "Barycentre", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Barycentre", (nint)a1, Plain.Out(a2), (nint)a3);
         }
 
         internal static void OCZenvarel_OCGProp_PGProps_TColgp_Array2OfPnt_TColStd_Array2OfReal_Real_gp_Pnt_Barycentre(TColgp_Array2OfPnt* a0, TColStd_Array2OfReal* a1, double* a2, gp_Pnt* a3)
         {
-            Plain.Keep(a0, "Barycentre", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Barycentre", (nint)a1, Plain.Out(a2), (nint)a3);
         }
 
         internal static int OCZenvarel_OCGProp_PrincipalProps_HasSymmetryAxis(GProp_PrincipalProps* a0)
@@ -162,7 +162,7 @@ namespace OCZenvarelWrappers
 
         internal static void OCZenvarel_OCGProp_PrincipalProps_Real_Real_Real_RadiusOfGyration(GProp_PrincipalProps* a0, double* a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "RadiusOfGyration", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "RadiusOfGyration", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static void OCZenvarel_OCGProp_SelGProps_gp_Cone_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, gp_Cone* a1, double a2, double a3, double a4, double a5)

@@ -271,17 +271,17 @@ namespace OCZenvarelWrappers
 
         internal static int ajoe(IntTools_Context* a0, TopoDS_Vertex* a1, double a2, IntTools_Curve* a3, double a4, double* a5)
         {
-            return Plain.Value<int>(a0, "IsVertexOnLine", (nint)a1, a2, (nint)a3, a4, (nint)a5);
+            return Plain.Value<int>(a0, "IsVertexOnLine", (nint)a1, a2, (nint)a3, a4, Plain.Out(a5));
         }
 
         internal static int ajoe(IntTools_Context* a0, TopoDS_Vertex* a1, IntTools_Curve* a2, double a3, double* a4)
         {
-            return Plain.Value<int>(a0, "IsVertexOnLine", (nint)a1, (nint)a2, a3, (nint)a4);
+            return Plain.Value<int>(a0, "IsVertexOnLine", (nint)a1, (nint)a2, a3, Plain.Out(a4));
         }
 
         internal static int ajof(IntTools_Context* a0, gp_Pnt* a1, TopoDS_Edge* a2, double* a3)
         {
-            return Plain.Value<int>(a0, "ProjectPointOnEdge", (nint)a1, (nint)a2, (nint)a3);
+            return Plain.Value<int>(a0, "ProjectPointOnEdge", (nint)a1, (nint)a2, Plain.Out(a3));
         }
 
         internal static void ajps(IntTools_IndexedDataMapOfShapeAddress* a0, int a1)

@@ -171,7 +171,7 @@ namespace OCZenvarelWrappers
 
         internal static int N_TopOpeBRepDS_Curve_Range(TopOpeBRepDS_Curve* a0, double* a1, double* a2)
         {
-            return Plain.Value<int>(a0, "Range", (nint)a1, (nint)a2);
+            return Plain.Value<int>(a0, "Range", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void N_TopOpeBRepDS_Curve_SetRange(TopOpeBRepDS_Curve* a0, double a1, double a2)

@@ -328,7 +328,7 @@ namespace OCZenvarelWrappers
         {
             fixed (BRepFill_LocationLaw* self = &this)
             {
-                Plain.Keep(self, "CurvilinearBounds", a0, (nint)a1, (nint)a2);
+                Plain.Read(self, "CurvilinearBounds", a0, Plain.Out(a1), Plain.Out(a2));
             }
         }
 
@@ -400,7 +400,7 @@ namespace OCZenvarelWrappers
         {
             fixed (BRepFill_LocationLaw* self = &this)
             {
-                Plain.Keep(self, "Parameter", a0, (nint)a1, (nint)a2);
+                Plain.Read(self, "Parameter", a0, Plain.Out(a1), Plain.Out(a2));
             }
         }
 
@@ -473,7 +473,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_Drawer* self = &this)
             {
-                Plain.Keep(self, "ClearImageFile", (nint)a0);
+                Plain.Keep(self, "ClearImageFile", new string(a0));
             }
         }
 
@@ -529,7 +529,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_Drawer* self = &this)
             {
-                Plain.Keep(self, "DrawImageFile", (nint)a0, a1, a2, a3);
+                Plain.Keep(self, "DrawImageFile", new string(a0), a1, a2, a3);
             }
         }
 
@@ -625,7 +625,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_Drawer* self = &this)
             {
-                return Plain.Value<int>(self, "GetFontSize", (nint)a0, (nint)a1, (nint)a2);
+                return Plain.Value<int>(self, "GetFontSize", Plain.Out(a0), Plain.Out(a1), Plain.Out(a2));
             }
         }
 
@@ -633,7 +633,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_Drawer* self = &this)
             {
-                return Plain.Value<int>(self, "GetImageSize", (nint)a0, (nint)a1, (nint)a2);
+                return Plain.Value<int>(self, "GetImageSize", new string(a0), Plain.Out(a1), Plain.Out(a2));
             }
         }
 
@@ -641,7 +641,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_Drawer* self = &this)
             {
-                return Plain.Value<int>(self, "GetImageSize", (nint)a0, (nint)a1, (nint)a2);
+                return Plain.Value<int>(self, "GetImageSize", new string(a0), Plain.Out(a1), Plain.Out(a2));
             }
         }
 
@@ -649,7 +649,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_Drawer* self = &this)
             {
-                Plain.Keep(self, "GetMapFrom", a0, a1, (nint)a2, (nint)a3);
+                Plain.Read(self, "GetMapFrom", a0, a1, Plain.Out(a2), Plain.Out(a3));
             }
         }
 
@@ -657,7 +657,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_Drawer* self = &this)
             {
-                Plain.Keep(self, "GetMapFromTo", a0, a1, (nint)a2, (nint)a3);
+                Plain.Read(self, "GetMapFromTo", a0, a1, Plain.Out(a2), Plain.Out(a3));
             }
         }
 
@@ -665,7 +665,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_Drawer* self = &this)
             {
-                return Plain.Value<int>(self, "GetTextSize", (nint)a0, (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+                return Plain.Value<int>(self, "GetTextSize", (nint)a0, Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
             }
         }
 
@@ -881,7 +881,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_Drawer* self = &this)
             {
-                Plain.Keep(self, "UnMapFromTo", a0, a1, (nint)a2, (nint)a3);
+                Plain.Read(self, "UnMapFromTo", a0, a1, Plain.Out(a2), Plain.Out(a3));
             }
         }
     }
@@ -1044,7 +1044,7 @@ namespace OCZenvarelWrappers
         {
             fixed (Graphic2d_TransientManager* self = &this)
             {
-                return Plain.Value<int>(self, "MinMax", (nint)a0, (nint)a1, (nint)a2, (nint)a3);
+                return Plain.Value<int>(self, "MinMax", Plain.Out(a0), Plain.Out(a1), Plain.Out(a2), Plain.Out(a3));
             }
         }
 
@@ -1309,7 +1309,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return (sbyte*)Plain.Answer(self, "GiveFileComplete", "sbyte", sizeof(sbyte), (nint)a0);
+                return (sbyte*)Plain.Answer(self, "GiveFileComplete", "sbyte", sizeof(sbyte), new string(a0));
             }
         }
 
@@ -1317,7 +1317,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return (sbyte*)Plain.Answer(self, "GiveFileRoot", "sbyte", sizeof(sbyte), (nint)a0);
+                return (sbyte*)Plain.Answer(self, "GiveFileRoot", "sbyte", sizeof(sbyte), new string(a0));
             }
         }
 
@@ -1365,7 +1365,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                Plain.Keep(self, "ListItems", (nint)a0);
+                Plain.Keep(self, "ListItems", new string(a0));
             }
         }
 
@@ -1405,7 +1405,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return Plain.Value<int>(self, "NextIdentForLabel", (nint)a0, a1, a2);
+                return Plain.Value<int>(self, "NextIdentForLabel", new string(a0), a1, a2);
             }
         }
 
@@ -1413,7 +1413,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return Plain.Value<int>(self, "NumberFromLabel", (nint)a0, a1);
+                return Plain.Value<int>(self, "NumberFromLabel", new string(a0), a1);
             }
         }
 
@@ -1509,7 +1509,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return Plain.Value<int>(self, "SendAll", (nint)a0, a1);
+                return Plain.Value<int>(self, "SendAll", new string(a0), a1);
             }
         }
 
@@ -1517,7 +1517,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return Plain.Value<int>(self, "SendSelected", (nint)a0, (nint)a1, a2);
+                return Plain.Value<int>(self, "SendSelected", new string(a0), (nint)a1, a2);
             }
         }
 
@@ -1557,7 +1557,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return Plain.Value<int>(self, "SetDefaultFileRoot", (nint)a0);
+                return Plain.Value<int>(self, "SetDefaultFileRoot", new string(a0));
             }
         }
 
@@ -1573,7 +1573,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                Plain.Keep(self, "SetFileExtension", (nint)a0);
+                Plain.Keep(self, "SetFileExtension", new string(a0));
             }
         }
 
@@ -1581,7 +1581,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                Plain.Keep(self, "SetFilePrefix", (nint)a0);
+                Plain.Keep(self, "SetFilePrefix", new string(a0));
             }
         }
 
@@ -1589,7 +1589,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return Plain.Value<int>(self, "SetFileRoot", (nint)a0, (nint)a1);
+                return Plain.Value<int>(self, "SetFileRoot", (nint)a0, new string(a1));
             }
         }
 
@@ -1629,7 +1629,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                Plain.Keep(self, "SetLoadedFile", (nint)a0);
+                Plain.Keep(self, "SetLoadedFile", new string(a0));
             }
         }
 
@@ -1701,7 +1701,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return Plain.Value<int>(self, "SetTextValue", (nint)a0, (nint)a1);
+                return Plain.Value<int>(self, "SetTextValue", (nint)a0, new string(a1));
             }
         }
 
@@ -1765,7 +1765,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return Plain.Value<int>(self, "WriteFile", (nint)a0, (nint)a1);
+                return Plain.Value<int>(self, "WriteFile", new string(a0), (nint)a1);
             }
         }
 
@@ -1773,7 +1773,7 @@ namespace OCZenvarelWrappers
         {
             fixed (IFSelect_WorkSession* self = &this)
             {
-                return Plain.Value<int>(self, "WriteFile", (nint)a0);
+                return Plain.Value<int>(self, "WriteFile", new string(a0));
             }
         }
     }

@@ -66,7 +66,7 @@ namespace OCZenvarelWrappers
 
         internal static void Index(TopOpeBRepBuild_GTopo* a0, int a1, int* a2, int* a3)
         {
-            Plain.Keep(a0, "Index", a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Index", a1, Plain.Out(a2), Plain.Out(a3));
         }
 
         internal static int IsToReverse1(TopOpeBRepBuild_GTopo* a0)

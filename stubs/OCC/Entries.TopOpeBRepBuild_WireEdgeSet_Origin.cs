@@ -11,7 +11,7 @@ namespace OCZenvarelWrappers
 
         internal static void IsUVISO(TopoDS_Edge* a0, TopoDS_Face* a1, uint* a2, uint* a3)
         {
-            Plain.Keep(a0, "IsUVISO", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "IsUVISO", (nint)a1, Plain.Out(a2), Plain.Out(a3));
         }
     }
 }

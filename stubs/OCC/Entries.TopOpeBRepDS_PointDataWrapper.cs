@@ -6,7 +6,7 @@ namespace OCZenvarelWrappers
     {
         internal static void GetShapes(TopOpeBRepDS_PointData* a0, int* a1, int* a2)
         {
-            Plain.Keep(a0, "GetShapes", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetShapes", Plain.Out(a1), Plain.Out(a2));
         }
 
         internal static void SetShapes(TopOpeBRepDS_PointData* a0, int a1, int a2)

@@ -60,17 +60,17 @@ namespace OCZenvarelWrappers
 
         private static void Blend_Point_ParametersOnS(Blend_Point* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParametersOnS", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParametersOnS", Plain.Out(a1), Plain.Out(a2));
         }
 
         private static void Blend_Point_ParametersOnS1(Blend_Point* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParametersOnS1", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParametersOnS1", Plain.Out(a1), Plain.Out(a2));
         }
 
         private static void Blend_Point_ParametersOnS2(Blend_Point* a0, double* a1, double* a2)
         {
-            Plain.Keep(a0, "ParametersOnS2", (nint)a1, (nint)a2);
+            Plain.Read(a0, "ParametersOnS2", Plain.Out(a1), Plain.Out(a2));
         }
 
         private static void Blend_Point_SetValue(Blend_Point* a0, gp_Pnt* a1, gp_Pnt* a2, double a3, double a4, double a5)
@@ -151,7 +151,7 @@ namespace OCZenvarelWrappers
 
         private static void BooleanOperations_AncestorsAndSuccessors_GetAncestors(BooleanOperations_AncestorsAndSuccessors* a0, void** a1, int* a2)
         {
-            Plain.Keep(a0, "GetAncestors", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetAncestors", (nint)a1, Plain.Out(a2));
         }
 
         private static int BooleanOperations_AncestorsAndSuccessors_GetOrientation(BooleanOperations_AncestorsAndSuccessors* a0, int a1)
@@ -161,7 +161,7 @@ namespace OCZenvarelWrappers
 
         private static void BooleanOperations_AncestorsAndSuccessors_GetOrientations(BooleanOperations_AncestorsAndSuccessors* a0, void** a1, int* a2)
         {
-            Plain.Keep(a0, "GetOrientations", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetOrientations", (nint)a1, Plain.Out(a2));
         }
 
         private static int BooleanOperations_AncestorsAndSuccessors_GetSuccessor(BooleanOperations_AncestorsAndSuccessors* a0, int a1)
@@ -171,7 +171,7 @@ namespace OCZenvarelWrappers
 
         private static void BooleanOperations_AncestorsAndSuccessors_GetSuccessors(BooleanOperations_AncestorsAndSuccessors* a0, void** a1, int* a2)
         {
-            Plain.Keep(a0, "GetSuccessors", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetSuccessors", (nint)a1, Plain.Out(a2));
         }
 
         private static int BooleanOperations_AncestorsAndSuccessors_NumberOfAncestors(BooleanOperations_AncestorsAndSuccessors* a0)
@@ -308,7 +308,7 @@ namespace OCZenvarelWrappers
 
         private static void BooleanOperations_ShapeAndInterferences_GetAncestors(BooleanOperations_ShapeAndInterferences* a0, void** a1, int* a2)
         {
-            Plain.Keep(a0, "GetAncestors", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetAncestors", (nint)a1, Plain.Out(a2));
         }
 
         private static int BooleanOperations_ShapeAndInterferences_GetOrientation(BooleanOperations_ShapeAndInterferences* a0, int a1)
@@ -318,7 +318,7 @@ namespace OCZenvarelWrappers
 
         private static void BooleanOperations_ShapeAndInterferences_GetOrientations(BooleanOperations_ShapeAndInterferences* a0, void** a1, int* a2)
         {
-            Plain.Keep(a0, "GetOrientations", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetOrientations", (nint)a1, Plain.Out(a2));
         }
 
         private static int BooleanOperations_ShapeAndInterferences_GetShapeType(BooleanOperations_ShapeAndInterferences* a0)
@@ -338,7 +338,7 @@ namespace OCZenvarelWrappers
 
         private static void BooleanOperations_ShapeAndInterferences_GetSuccessors(BooleanOperations_ShapeAndInterferences* a0, void** a1, int* a2)
         {
-            Plain.Keep(a0, "GetSuccessors", (nint)a1, (nint)a2);
+            Plain.Read(a0, "GetSuccessors", (nint)a1, Plain.Out(a2));
         }
 
         private static int BooleanOperations_ShapeAndInterferences_NumberOfAncestors(BooleanOperations_ShapeAndInterferences* a0)
@@ -565,7 +565,7 @@ namespace OCZenvarelWrappers
     {
         private static void NativeCoord(Graphic3d_Vector* a0, double* a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "Coord", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Coord", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3));
         }
 
         private static void NativeDelete(Graphic3d_Vector* a0)
@@ -643,7 +643,7 @@ namespace OCZenvarelWrappers
     {
         private static void NativeCoord(Graphic3d_Vertex* a0, double* a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "Coord", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "Coord", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3));
         }
 
         private static void NativeDelete(Graphic3d_Vertex* a0)
@@ -1251,7 +1251,7 @@ namespace OCZenvarelWrappers
 
         private static void NativeWindowLimit(Visual3d_ViewMapping* a0, double* a1, double* a2, double* a3, double* a4)
         {
-            Plain.Keep(a0, "WindowLimit", (nint)a1, (nint)a2, (nint)a3, (nint)a4);
+            Plain.Read(a0, "WindowLimit", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4));
         }
     }
 
@@ -1259,7 +1259,7 @@ namespace OCZenvarelWrappers
     {
         private static void NativeAxialScale(Visual3d_ViewOrientation* a0, double* a1, double* a2, double* a3)
         {
-            Plain.Keep(a0, "AxialScale", (nint)a1, (nint)a2, (nint)a3);
+            Plain.Read(a0, "AxialScale", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3));
         }
 
         private static int NativeIsCustomMatrix(Visual3d_ViewOrientation* a0)

@@ -151,7 +151,7 @@ namespace OCZenvarelWrappers
 
         internal static void __Graphic3d_Structure_MinMaxValues_032(void* a0, double* a1, double* a2, double* a3, double* a4, double* a5, double* a6)
         {
-            Plain.Keep(a0, "MinMaxValues", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6);
+            Plain.Read(a0, "MinMaxValues", Plain.Out(a1), Plain.Out(a2), Plain.Out(a3), Plain.Out(a4), Plain.Out(a5), Plain.Out(a6));
         }
 
         internal static void __Graphic3d_Structure_Network_042(Handle_Graphic3d_Structure* a0, Graphic3d_TypeOfConnection a1, Graphic3d_MapOfStructure* a2)
@@ -276,7 +276,7 @@ namespace OCZenvarelWrappers
 
         internal static void __Graphic3d_Structure_Transforms_061(TColStd_Array2OfReal* a0, double a1, double a2, double a3, double* a4, double* a5, double* a6)
         {
-            Plain.Keep(a0, "Transforms", a1, a2, a3, (nint)a4, (nint)a5, (nint)a6);
+            Plain.Read(a0, "Transforms", a1, a2, a3, Plain.Out(a4), Plain.Out(a5), Plain.Out(a6));
         }
 
         internal static int __Graphic3d_Structure_Type_034(void* a0, int a1)

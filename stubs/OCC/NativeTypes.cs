@@ -14,7 +14,7 @@ namespace OCZenvarelWrappers
     public partial struct AIS_GlobalStatus { }
     public partial struct AIS_SequenceOfInteractive { }
     public enum AIS_TypeOfAxis { }
-    public enum AIS_TypeOfPlane { }
+    public enum AIS_TypeOfPlane { AIS_TOPL_Unknown, AIS_TOPL_XYPlane, AIS_TOPL_XZPlane, AIS_TOPL_YZPlane }
     public partial struct Adaptor2d_Curve2d { }
     public partial struct Adaptor2d_HCurve2d { }
     public partial struct Adaptor2d_HLine2d { }
