@@ -52,6 +52,11 @@ namespace Zenvarel.Tests
 
         // The handle-held wrappers are made by subclassing, as the library's own callers do.
 
+        private sealed class AsDes : OCBRepAlgo_AsDes
+        {
+            public AsDes() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_BRepAlgo_AsDes, BRepAlgo_AsDes>();
+        }
+
         private sealed class FaceCheck : OCBRepCheck_Face
         {
             public FaceCheck() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_BRepCheck_Face, BRepCheck_Face>();
@@ -174,6 +179,27 @@ namespace Zenvarel.Tests
         }
 
         [Fact]
+        public void J8_AsDesLinksEachShapeToItsDescendantsAndCommonPartsKeepTheirRanges()
+        {
+            var asDes = new AsDes();
+            var shape = Solid();
+            var first = Face();
+            var second = Face();
+            Assert.False(asDes.HasDescendant(shape));
+            asDes.Add(shape, first);
+            asDes.Add(shape, second);
+            Assert.True(asDes.HasDescendant(shape));
+            Assert.True(asDes.HasAscendant(second));
+            Assert.False(asDes.HasAscendant(Face()));
+
+            var common = new OCIntTools_CommonPrt(OCHost.New<IntTools_CommonPrt>());
+            common.SetRange1(0.5, 2.5);
+            double from = 0, to = 0;
+            common.Range1(&from, &to);
+            Assert.Equal((0.5, 2.5), (from, to));
+        }
+
+        [Fact]
         public void J9_FilletsKeepTheirContoursRadiiAndSurfaces()
         {
             var fillet = new OCBRepFilletAPI_MakeFillet(OCHost.New<BRepFilletAPI_MakeFillet>());
@@ -249,6 +275,26 @@ namespace Zenvarel.Tests
             var fillet = new OCBRepFilletAPI_MakeFillet2d(OCHost.New<BRepFilletAPI_MakeFillet2d>());
             fillet.Init(face ? Face() : new OCTopoDS_Face(OCHost.New<TopoDS_Face>()));
             Assert.Equal(status, (int)fillet.Status());
+        }
+
+        [Fact]
+        public void J9_BlendPointsAndCommonPointsAnswerFromWhatTheyWereSet()
+        {
+            var point = new OCBlend_Point(OCHost.New<Blend_Point>());
+            point.SetValue(Pnt(0, 0, 0), Pnt(1, 1, 1), 0.3, 1, 2, 3, 4);
+            double u = 0, v = 0;
+            point.ParametersOnS2(&u, &v);
+            Assert.Equal((0.3, 3.0, 4.0), (point.Parameter(), u, v));
+
+            var regul = new OCChFiDS_Regul(OCHost.New<ChFiDS_Regul>());
+            regul.SetS1(3, true);
+            Assert.Equal(3, regul.S1());
+            Assert.True(regul.IsSurface1());
+
+            var common = new OCChFiDS_CommonPoint(OCHost.New<ChFiDS_CommonPoint>());
+            Assert.False(common.IsVertex());
+            common.SetVertex(new OCTopoDS_Vertex(Native<TopoDS_Vertex, TopoDS_TVertex>()));
+            Assert.True(common.IsVertex());
         }
 
         [Fact]
@@ -439,6 +485,29 @@ namespace Zenvarel.Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => intersector.UParameter(1));
             var projector = new OCHLRAlgo_Projector(OCHost.New<HLRAlgo_Projector>());
             Assert.Throws<InvalidOperationException>(() => projector.Set(Translation(0, 0, 0), true, 0.0));
+        }
+
+        [Fact]
+        public void J13_DomainsAndIntersectionPointsAnswerFromWhatTheyWereSet()
+        {
+            var domain = new OCIntRes2d_Domain(OCHost.New<IntRes2d_Domain>());
+            Assert.False(domain.HasFirstPoint());
+            domain.SetValues(new OCgp_Pnt2d(Values<gp_Pnt2d>(0, 0)), 0.5, 1e-3, new OCgp_Pnt2d(Values<gp_Pnt2d>(1, 0)), 2.5, 1e-4);
+            Assert.Equal((0.5, 2.5), (domain.FirstParameter(), domain.LastParameter()));
+            Assert.True(domain.HasFirstPoint());
+
+            var curve = new OCIntAna_Curve(OCHost.New<IntAna_Curve>());
+            curve.SetDomain(0.25, 3);
+            double first = 0, last = 0;
+            curve.Domain(&first, &last);
+            Assert.Equal((0.25, 3.0), (first, last));
+
+            var point = new OCIntPatch_ThePointOfIntersection(OCHost.New<IntPatch_ThePointOfIntersection>());
+            point.SetParameter(1.75);
+            Assert.Equal(1.75, point.ParameterOnLine());
+            var extremum = new OCExtrema_POnCurv2d(OCHost.New<Extrema_POnCurv2d>());
+            extremum.SetValues(0.6, new OCgp_Pnt2d(Values<gp_Pnt2d>(1, 2)));
+            Assert.Equal(0.6, extremum.Parameter());
         }
 
         [Fact]
