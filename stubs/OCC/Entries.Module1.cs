@@ -1494,44 +1494,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void acds(OSD_File* a0, TCollection_AsciiString* a1, int a2)
-        {
-            Plain.Keep(a0, "Read", (nint)a1, a2);
-        }
-
-        internal static void acdt(OSD_File* a0, TCollection_AsciiString* a1, int a2, int* a3)
-        {
-            Plain.Keep(a0, "ReadLine", (nint)a1, a2, (nint)a3);
-        }
-
-        internal static void acdu(OSD_File* a0, TCollection_AsciiString* a1, int a2)
-        {
-            Plain.Keep(a0, "Write", (nint)a1, a2);
-        }
-
         internal static void acef(OSD_File* a0, OSD_Printer* a1)
         {
             Plain.Keep(a0, "Print", (nint)a1);
         }
 
-        internal static int acek(OSD_File* a0, TCollection_AsciiString* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "ReadLastLine", (nint)a1, a2, a3);
-        }
-
         internal static int acel(OSD_File* a0)
         {
             return Plain.Value<int>(a0, "Edit");
-        }
-
-        internal static void acgf(OSD_Printer* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "SetName", (nint)a1);
-        }
-
-        internal static void acgg(OSD_Printer* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "Name", (nint)a1);
         }
 
         internal static int acgh(OSD_Printer* a0)

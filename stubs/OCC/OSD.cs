@@ -1,7 +1,9 @@
 // OpenCascade stand-in: OSD's file on the real file system (build, open, append, read, write,
-// seek, size, lock, close), its node and protection, as the wrappers that own one call them.
+// seek, size, lock, close), its node and protection, and the printer's name, as the wrappers that
+// own one call them.
 using System;
 using System.IO;
+using System.Text;
 
 namespace OCZenvarelWrappers
 {
@@ -131,20 +133,73 @@ namespace OCZenvarelWrappers
             channel.AtEnd = false;
         }
 
-        internal static int Read(void* file, byte* buffer, int nbyte)
+        private static Channel Readable(void* file, string where, int nbyte)
         {
-            var channel = Opened(file, "Read");
+            var channel = Opened(file, where);
             if (channel.Mode == WriteOnly)
             {
-                throw Error("Read : file is Write only");
+                throw Error(where + " : file is Write only");
             }
             if (nbyte <= 0)
             {
-                throw Error("Read : Nbyte is null");
+                throw Error(where + " : Nbyte is null");
             }
+            return channel;
+        }
+
+        internal static int Read(void* file, byte* buffer, int nbyte)
+        {
+            var channel = Readable(file, "Read", nbyte);
             var read = channel.Stream.Read(new Span<byte>(buffer, nbyte));
             channel.AtEnd = read < nbyte;
             return read;
+        }
+
+        /// <summary>At most nbyte bytes, as text of one char a byte.</summary>
+        internal static string Read(void* file, int nbyte)
+        {
+            var bytes = new byte[Math.Max(nbyte, 0)];
+            fixed (byte* buffer = bytes)
+            {
+                return Encoding.Latin1.GetString(bytes, 0, Read(file, buffer, nbyte));
+            }
+        }
+
+        /// <summary>
+        /// The next line, without its newline, of at most nbyte bytes; taken counts the bytes read,
+        /// the newline too, so that an empty line is told from the end of the file.
+        /// </summary>
+        internal static string ReadLine(void* file, int nbyte, out int taken)
+        {
+            var channel = Readable(file, "ReadLine", nbyte);
+            var line = new StringBuilder();
+            for (taken = 0; taken < nbyte; taken++)
+            {
+                var b = channel.Stream.ReadByte();
+                if (b < 0)
+                {
+                    channel.AtEnd = true;
+                    break;
+                }
+                if (b == '\n')
+                {
+                    taken++;
+                    break;
+                }
+                line.Append((char)b);
+            }
+            return line.ToString();
+        }
+
+        /// <summary>The file's last line, read at once (the stand-in's file does not grow while it waits).</summary>
+        internal static bool ReadLastLine(void* file, out string line)
+        {
+            var channel = Opened(file, "ReadLastLine");
+            channel.Stream.Seek(0, SeekOrigin.Begin);
+            var text = Read(file, (int)channel.Stream.Length + 1);
+            var body = text.EndsWith('\n') ? text[..^1] : text;
+            line = body[(body.LastIndexOf('\n') + 1)..];
+            return text.Length > 0;
         }
 
         internal static void Write(void* file, byte* buffer, int nbyte)
@@ -160,6 +215,20 @@ namespace OCZenvarelWrappers
             }
             channel.Stream.Write(new ReadOnlySpan<byte>(buffer, nbyte));
             channel.Stream.Flush();
+        }
+
+        /// <summary>The first nbyte chars of text, one byte each.</summary>
+        internal static void Write(void* file, string text, int nbyte)
+        {
+            var bytes = Encoding.Latin1.GetBytes(text);
+            if (nbyte > bytes.Length)
+            {
+                throw Error("Write : Nbyte is greater than the buffer's length");
+            }
+            fixed (byte* buffer = bytes)
+            {
+                Write(file, buffer, nbyte);
+            }
         }
 
         internal static void Seek(void* file, int offset, int whence)
@@ -286,6 +355,24 @@ namespace OCZenvarelWrappers
             }
             return (File.GetUnixFileMode(path) & (UnixFileMode.UserExecute | UnixFileMode.GroupExecute | UnixFileMode.OtherExecute)) != 0;
         }
+
+        internal static void SetName(void* printer, string name)
+        {
+            var state = Native.State(printer);
+            lock (state)
+            {
+                state["OSD_Printer"] = name;
+            }
+        }
+
+        internal static string Name(void* printer)
+        {
+            var state = Native.State(printer);
+            lock (state)
+            {
+                return state.TryGetValue("OSD_Printer", out var name) ? (string)name : "";
+            }
+        }
     }
 
     internal unsafe partial class Module1
@@ -311,9 +398,26 @@ namespace OCZenvarelWrappers
             *a3 = OSD.Read(a0, (byte*)*a1, a2);
         }
 
+        internal static void acds(OSD_File* a0, TCollection_AsciiString* a1, int a2)
+        {
+            var text = OSD.Read(a0, a2);
+            TCollection.Ascii(a1).Clear().Append(text);
+        }
+
+        internal static void acdt(OSD_File* a0, TCollection_AsciiString* a1, int a2, int* a3)
+        {
+            var line = OSD.ReadLine(a0, a2, out *a3);
+            TCollection.Ascii(a1).Clear().Append(line);
+        }
+
         internal static void acdu(OSD_File* a0, void* a1, int a2)
         {
             OSD.Write(a0, (byte*)a1, a2);
+        }
+
+        internal static void acdu(OSD_File* a0, TCollection_AsciiString* a1, int a2)
+        {
+            OSD.Write(a0, TCollection.Ascii(a1).ToString(), a2);
         }
 
         internal static void acdv(OSD_File* a0, int a1, OSD_FromWhere a2)
@@ -379,6 +483,24 @@ namespace OCZenvarelWrappers
         internal static int acej(OSD_File* a0)
         {
             return OSD.IsExecutable(a0) ? 1 : 0;
+        }
+
+        /// <summary>ReadLastLine: the delay and the number of tries are not needed, the file is read at once.</summary>
+        internal static int acek(OSD_File* a0, TCollection_AsciiString* a1, int a2, int a3)
+        {
+            var read = OSD.ReadLastLine(a0, out var line);
+            TCollection.Ascii(a1).Clear().Append(line);
+            return read ? 1 : 0;
+        }
+
+        internal static void acgf(OSD_Printer* a0, TCollection_AsciiString* a1)
+        {
+            OSD.SetName(a0, TCollection.Ascii(a1).ToString());
+        }
+
+        internal static void acgg(OSD_Printer* a0, TCollection_AsciiString* a1)
+        {
+            TCollection.Ascii(a1).Clear().Append(OSD.Name(a0));
         }
 
         /// <summary>

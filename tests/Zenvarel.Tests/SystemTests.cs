@@ -55,6 +55,39 @@ namespace Zenvarel.Tests
         }
 
         [Fact]
+        public void AsciiStringsAreWrittenToAFileReadBackAndNameAPrinter()
+        {
+            static OCTCollection_AsciiString Ascii(string text)
+            {
+                var s = new OCTCollection_AsciiString(OCHost.New<TCollection_AsciiString>());
+                s.AssignCat(text);
+                return s;
+            }
+
+            using var file = NewFile();
+            using var protection = NewProtection();
+            file.Build(OCOSD_OpenMode.OSD_ReadWrite, protection);
+            file.Write(Ascii("line-one\nsecond line\n"), 21);
+            file.Write(Ascii("tail"), 4);
+            Assert.Equal(25, file.Size());
+
+            using var buffer = Ascii("");
+            int read;
+            file.Seek(0, OCOSD_FromWhere.OSD_FromBeginning);
+            file.ReadLine(buffer, 80, &read);
+            Assert.Equal(("line-one", 9), (buffer.ToCString(), read));
+            file.Read(buffer, 6);
+            Assert.Equal("second", buffer.ToCString());
+            Assert.True(file.ReadLastLine(buffer, 0, 1));
+            Assert.Equal("tail", buffer.ToCString());
+
+            using var printer = new OCOSD_Printer(OCHost.New<OSD_Printer>());
+            printer.SetName(Ascii("laser-3"));
+            printer.Name(buffer);
+            Assert.Equal("laser-3", buffer.ToCString());
+        }
+
+        [Fact]
         public void FileOpenedReadOnlyRefusesWritesAndClosedFileRefusesReads()
         {
             using var file = NewFile();
