@@ -5934,46 +5934,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Remove", a1);
         }
 
-        internal static void ahmf(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10)
-        {
-            Plain.Keep(a2, "ConeD2", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10);
-        }
-
-        internal static void ahmg(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9)
-        {
-            Plain.Keep(a2, "CylinderD2", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9);
-        }
-
-        internal static void ahmh(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9)
-        {
-            Plain.Keep(a2, "SphereD2", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9);
-        }
-
-        internal static void ahmi(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10)
-        {
-            Plain.Keep(a2, "TorusD2", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10);
-        }
-
-        internal static void ahmj(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13, gp_Vec* a14)
-        {
-            Plain.Keep(a2, "ConeD3", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13, (nint)a14);
-        }
-
-        internal static void ahmk(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13)
-        {
-            Plain.Keep(a2, "CylinderD3", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13);
-        }
-
-        internal static void ahml(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13)
-        {
-            Plain.Keep(a2, "SphereD3", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13);
-        }
-
-        internal static void ahmm(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13, gp_Vec* a14)
-        {
-            Plain.Keep(a2, "TorusD3", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13, (nint)a14);
-        }
-
         internal static void ahtm(BRepFilletAPI_MakeChamfer* a0, double a1, double a2, TopoDS_Edge* a3, TopoDS_Face* a4)
         {
             Plain.Keep(a0, "Add", a1, a2, (nint)a3, (nint)a4);
@@ -18226,46 +18186,6 @@ namespace OCZenvarelWrappers
         internal static void rjj(Extrema_SequenceOfPOnSurf* a0, int a1, Extrema_SequenceOfPOnSurf* a2)
         {
             Plain.Keep(a0, "Split", a1, (nint)a2);
-        }
-
-        internal static void rok(double a0, double a1, gp_Torus* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
-        {
-            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
-        }
-
-        internal static void rok(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
-        {
-            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
-        }
-
-        internal static void rok(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
-        {
-            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
-        }
-
-        internal static void rok(double a0, double a1, gp_Cone* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
-        {
-            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
-        }
-
-        internal static void rol(double a0, double a1, gp_Torus* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
-        {
-            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
-        }
-
-        internal static void rol(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
-        {
-            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
-        }
-
-        internal static void rol(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
-        {
-            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
-        }
-
-        internal static void rol(double a0, double a1, gp_Cone* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
-        {
-            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
         }
 
         internal static void rrw(BOPTools_DSFiller* a0, int a1)
