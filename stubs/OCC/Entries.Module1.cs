@@ -11889,11 +11889,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "GaussianCurvature");
         }
 
-        internal static void anqr(BRepGProp_Cinert* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetLocation", (nint)a1);
-        }
-
         internal static void anqs(BRepGProp_Cinert* a0, BRepAdaptor_Curve* a1)
         {
             Plain.Keep(a0, "Perform", (nint)a1);
@@ -20596,11 +20591,6 @@ namespace OCZenvarelWrappers
         internal static void wlz(BRepGProp_UFunctionOfVinertGK* a0, double a1)
         {
             Plain.Keep(a0, "SetVParam", a1);
-        }
-
-        internal static void wme(BRepGProp_VinertGK* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
         internal static double wmf(BRepGProp_VinertGK* a0)

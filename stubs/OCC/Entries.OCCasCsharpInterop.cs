@@ -90,11 +90,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3);
         }
 
-        internal static void OCZenvarel_OCGProp_CelGProps_gp_Pnt_SetLocation(GProp_CelGProps* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetLocation", (nint)a1);
-        }
-
         internal static void OCZenvarel_OCGProp_gp_Pnt_gp_Pnt_Real_gp_Mat_HOperator(gp_Pnt* a0, gp_Pnt* a1, double a2, gp_Mat* a3)
         {
             Plain.Keep(a0, "HOperator", (nint)a1, a2, (nint)a3);
@@ -135,36 +130,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Barycentre", (nint)a1, (nint)a2, (nint)a3);
         }
 
-        internal static int OCZenvarel_OCGProp_PrincipalProps_HasSymmetryAxis(GProp_PrincipalProps* a0)
-        {
-            return Plain.Value<int>(a0, "HasSymmetryAxis");
-        }
-
-        internal static int OCZenvarel_OCGProp_PrincipalProps_HasSymmetryAxis_Real(GProp_PrincipalProps* a0, double a1)
-        {
-            return Plain.Value<int>(a0, "HasSymmetryAxis", a1);
-        }
-
-        internal static int OCZenvarel_OCGProp_PrincipalProps_HasSymmetryPoint(GProp_PrincipalProps* a0)
-        {
-            return Plain.Value<int>(a0, "HasSymmetryPoint");
-        }
-
-        internal static int OCZenvarel_OCGProp_PrincipalProps_HasSymmetryPoint_Real(GProp_PrincipalProps* a0, double a1)
-        {
-            return Plain.Value<int>(a0, "HasSymmetryPoint", a1);
-        }
-
-        internal static void OCZenvarel_OCGProp_PrincipalProps_Real_Real_Real_Moments(GProp_PrincipalProps* a0, double* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "Moments", (nint)a1, (nint)a2, (nint)a3);
-        }
-
-        internal static void OCZenvarel_OCGProp_PrincipalProps_Real_Real_Real_RadiusOfGyration(GProp_PrincipalProps* a0, double* a1, double* a2, double* a3)
-        {
-            Plain.Keep(a0, "RadiusOfGyration", (nint)a1, (nint)a2, (nint)a3);
-        }
-
         internal static void OCZenvarel_OCGProp_SelGProps_gp_Cone_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, gp_Cone* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
@@ -173,11 +138,6 @@ namespace OCZenvarelWrappers
         internal static void OCZenvarel_OCGProp_SelGProps_gp_Cylinder_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, gp_Cylinder* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
-        }
-
-        internal static void OCZenvarel_OCGProp_SelGProps_gp_Pnt_SetLocation(GProp_SelGProps* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
         internal static void OCZenvarel_OCGProp_SelGProps_gp_Sphere_Real_Real_Real_Real_Perform(GProp_SelGProps* a0, gp_Sphere* a1, double a2, double a3, double a4, double a5)
@@ -198,11 +158,6 @@ namespace OCZenvarelWrappers
         internal static void OCZenvarel_OCGProp_VelGProps_gp_Cylinder_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, gp_Cylinder* a1, double a2, double a3, double a4, double a5)
         {
             Plain.Keep(a0, "Perform", (nint)a1, a2, a3, a4, a5);
-        }
-
-        internal static void OCZenvarel_OCGProp_VelGProps_gp_Pnt_SetLocation(GProp_VelGProps* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
         internal static void OCZenvarel_OCGProp_VelGProps_gp_Sphere_Real_Real_Real_Real_Perform(GProp_VelGProps* a0, gp_Sphere* a1, double a2, double a3, double a4, double a5)

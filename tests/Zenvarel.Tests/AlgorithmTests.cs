@@ -383,6 +383,35 @@ namespace Zenvarel.Tests
             Assert.Equal((-2.0, 6.0, 0.0), (ix, iy, iz));
         }
 
+        [Fact]
+        public void J12_CurveAndGaussVolumePropertiesTakeTheirLocationAndPrincipalPropsTheirMoments()
+        {
+            // two unit masses on a line through (1, 2, 3), the centre of mass
+            var points = new OCGProp_PGProps(OCHost.New<GProp_PGProps>());
+            points.AddPoint(Pnt(2, 3, 3));
+            points.AddPoint(Pnt(0, 1, 3));
+            var curve = new OCBRepGProp_Cinert(OCHost.New<BRepGProp_Cinert>());
+            curve.SetLocation(Pnt(1, 2, 3));
+            curve.Add(points, 1.0);
+            var volume = new OCBRepGProp_VinertGK(OCHost.New<BRepGProp_VinertGK>());
+            volume.SetLocation(Pnt(1, 2, 0));
+            volume.Add(points, 2.0);
+            double ix, iy, iz;
+            curve.StaticMoments(&ix, &iy, &iz);
+            Assert.Equal((0.0, 0.0, 0.0), (ix, iy, iz));
+            volume.StaticMoments(&ix, &iy, &iz);
+            Assert.Equal((0.0, 0.0, 12.0), (ix, iy, iz));
+
+            using var principal = new OCGProp_PrincipalProps(OCHost.NewPrincipalProps(points.Handle));
+            double i1 = double.NaN, i2 = double.NaN, i3 = double.NaN;
+            principal.Moments(&i1, &i2, &i3);
+            Assert.Equal(4.0, i1, 9);
+            Assert.Equal(4.0, i2, 9);
+            Assert.Equal(0.0, i3, 9);
+            Assert.True(principal.HasSymmetryAxis());
+            Assert.False(principal.HasSymmetryPoint());
+        }
+
         [Theory]
         [InlineData(0.0)]
         [InlineData(-2.0)]
