@@ -84,5 +84,8 @@ namespace OCZenvarelWrappers
         internal static void amkb(BRepCheck_Edge* a0, int a1) => Algo.Model<Check>(a0).GeometricControls = a1 != 0;
 
         internal static int amkb(BRepCheck_Edge* a0) => Algo.Bool(Algo.Model<Check>(a0).GeometricControls);
+
+        /// <summary>The edge's tolerance: the stand-in's edges have no curves to measure apart.</summary>
+        internal static double amkc(BRepCheck_Edge* a0) => Curves.Tolerance((TopoDS_Shape*)((byte*)a0 + 8));
     }
 }

@@ -10899,11 +10899,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
-        internal static double amkc(BRepCheck_Edge* a0)
-        {
-            return Plain.Value<double>(a0, "Tolerance");
-        }
-
         internal static void amkl(BRepCheck_ListIteratorOfListOfStatus* a0, BRepCheck_ListOfStatus* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
@@ -12212,16 +12207,6 @@ namespace OCZenvarelWrappers
         internal static void BRepTools_Clean(TopoDS_Shape* a0)
         {
             Plain.Keep(a0, "Clean");
-        }
-
-        internal static int BRepTools_Compare(TopoDS_Edge* a0, TopoDS_Edge* a1)
-        {
-            return Plain.Value<int>(a0, "Compare", (nint)a1);
-        }
-
-        internal static int BRepTools_Compare(TopoDS_Vertex* a0, TopoDS_Vertex* a1)
-        {
-            return Plain.Value<int>(a0, "Compare", (nint)a1);
         }
 
         internal static void BRepTools_DataMapIteratorOfMapOfVertexPnt2d_Delete(void* a0)

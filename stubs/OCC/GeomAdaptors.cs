@@ -103,6 +103,21 @@ namespace OCZenvarelWrappers
         /// <summary>The kernel's Precision::Confusion.</summary>
         internal const double Confusion = 1e-7;
 
+        /// <summary>BRep_Tool::Tolerance of a shape: one made without a tolerance has BRep_Builder's, Confusion.</summary>
+        internal static double Tolerance(TopoDS_Shape* shape)
+        {
+            var tshape = shape->TShape();
+            if (tshape == null)
+            {
+                throw new InvalidOperationException("BRep_Tool::Tolerance: Standard_NullObject");
+            }
+            var state = Native.State(tshape);
+            lock (state)
+            {
+                return state.TryGetValue("Tolerance", out var tolerance) ? (double)tolerance : Confusion;
+            }
+        }
+
         /// <summary>A trimmed curve's basis curve, else the curve itself.</summary>
         internal static void* Basis(void* curve)
         {
@@ -343,8 +358,7 @@ namespace OCZenvarelWrappers
             return c != null ? (int)c->myTypeCurve : Plain.Value<int>(a0, "GetType");
         }
 
-        // BRepAdaptor_Surface: the face it is initialized with, and BRep_Tool::Tolerance of it (a
-        // face made without a tolerance has BRep_Builder's, Precision::Confusion).
+        // BRepAdaptor_Surface: the face it is initialized with, and BRep_Tool::Tolerance of it.
         internal static void agol(BRepAdaptor_Surface* a0, TopoDS_Face* a1, int a2)
         {
             a0->myFace.Assign((TopoDS_Shape*)a1);
@@ -353,16 +367,7 @@ namespace OCZenvarelWrappers
 
         internal static double agoq(BRepAdaptor_Surface* a0)
         {
-            var tface = a0->myFace.TShape();
-            if (tface == null)
-            {
-                throw new InvalidOperationException("BRep_Tool::Tolerance: Standard_NullObject");
-            }
-            var state = Native.State(tface);
-            lock (state)
-            {
-                return state.TryGetValue("Tolerance", out var tolerance) ? (double)tolerance : Curves.Confusion;
-            }
+            return Curves.Tolerance(&a0->myFace);
         }
 
         internal static void agok(BRepAdaptor_Surface* a0, BRepAdaptor_Surface* a1)

@@ -57,6 +57,11 @@ namespace Zenvarel.Tests
             public FaceCheck() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_BRepCheck_Face, BRepCheck_Face>();
         }
 
+        private sealed class EdgeCheck : OCBRepCheck_Edge
+        {
+            public EdgeCheck() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_BRepCheck_Edge, BRepCheck_Edge>();
+        }
+
         private sealed class Discret : OCBRepMesh_FastDiscret
         {
             public Discret() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_BRepMesh_FastDiscret, BRepMesh_FastDiscret>();
@@ -505,6 +510,14 @@ namespace Zenvarel.Tests
             Assert.Equal(19, (int)check.OrientationOfWires(true));
             check.Init(Face());
             Assert.False(check.IsUnorientable());
+        }
+
+        [Fact]
+        public void J14_AnEdgeCheckAnswersTheToleranceOfItsEdge()
+        {
+            var check = new EdgeCheck();
+            check.Init(Edge());
+            Assert.Equal(1e-7, check.Tolerance());
         }
 
         [Fact]

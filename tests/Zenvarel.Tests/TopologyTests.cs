@@ -90,6 +90,21 @@ namespace Zenvarel.Tests
         }
 
         [Fact]
+        public void BRepToolsComparesAVertexOrAnEdgeAsTheSameShape()
+        {
+            TopoDS_Vertex* a = Vertex(), b = Vertex();
+            var v = new OCTopoDS_Vertex(a);
+            Assert.True(OCBRepTools.Compare(v, v));
+            Assert.True(OCBRepTools.Compare(v, new OCTopoDS_Vertex(OCHost.Oriented(a, Reversed))));
+            Assert.False(OCBRepTools.Compare(v, new OCTopoDS_Vertex(b)));
+
+            var ab = Edge(a, b);
+            var e = new OCTopoDS_Edge(ab);
+            Assert.True(OCBRepTools.Compare(e, new OCTopoDS_Edge(OCHost.Oriented(ab, Reversed))));
+            Assert.False(OCBRepTools.Compare(e, new OCTopoDS_Edge(Edge(a, b))));
+        }
+
+        [Fact]
         public void BRepLibMakeWireTakesTheEdgesOfAWire()
         {
             TopoDS_Vertex* a = Vertex(), b = Vertex(), c = Vertex();
