@@ -1494,44 +1494,14 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static void acds(OSD_File* a0, TCollection_AsciiString* a1, int a2)
-        {
-            Plain.Keep(a0, "Read", (nint)a1, a2);
-        }
-
-        internal static void acdt(OSD_File* a0, TCollection_AsciiString* a1, int a2, int* a3)
-        {
-            Plain.Keep(a0, "ReadLine", (nint)a1, a2, (nint)a3);
-        }
-
-        internal static void acdu(OSD_File* a0, TCollection_AsciiString* a1, int a2)
-        {
-            Plain.Keep(a0, "Write", (nint)a1, a2);
-        }
-
         internal static void acef(OSD_File* a0, OSD_Printer* a1)
         {
             Plain.Keep(a0, "Print", (nint)a1);
         }
 
-        internal static int acek(OSD_File* a0, TCollection_AsciiString* a1, int a2, int a3)
-        {
-            return Plain.Value<int>(a0, "ReadLastLine", (nint)a1, a2, a3);
-        }
-
         internal static int acel(OSD_File* a0)
         {
             return Plain.Value<int>(a0, "Edit");
-        }
-
-        internal static void acgf(OSD_Printer* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "SetName", (nint)a1);
-        }
-
-        internal static void acgg(OSD_Printer* a0, TCollection_AsciiString* a1)
-        {
-            Plain.Keep(a0, "Name", (nint)a1);
         }
 
         internal static int acgh(OSD_Printer* a0)
@@ -5962,46 +5932,6 @@ namespace OCZenvarelWrappers
         internal static void ahfi(Extrema_SequenceOfPOnSurf* a0, int a1)
         {
             Plain.Keep(a0, "Remove", a1);
-        }
-
-        internal static void ahmf(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10)
-        {
-            Plain.Keep(a2, "ConeD2", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10);
-        }
-
-        internal static void ahmg(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9)
-        {
-            Plain.Keep(a2, "CylinderD2", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9);
-        }
-
-        internal static void ahmh(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9)
-        {
-            Plain.Keep(a2, "SphereD2", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9);
-        }
-
-        internal static void ahmi(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10)
-        {
-            Plain.Keep(a2, "TorusD2", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10);
-        }
-
-        internal static void ahmj(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13, gp_Vec* a14)
-        {
-            Plain.Keep(a2, "ConeD3", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13, (nint)a14);
-        }
-
-        internal static void ahmk(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13)
-        {
-            Plain.Keep(a2, "CylinderD3", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13);
-        }
-
-        internal static void ahml(double a0, double a1, gp_Ax3* a2, double a3, gp_Pnt* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13)
-        {
-            Plain.Keep(a2, "SphereD3", a0, a1, a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13);
-        }
-
-        internal static void ahmm(double a0, double a1, gp_Ax3* a2, double a3, double a4, gp_Pnt* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12, gp_Vec* a13, gp_Vec* a14)
-        {
-            Plain.Keep(a2, "TorusD3", a0, a1, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12, (nint)a13, (nint)a14);
         }
 
         internal static void ahtm(BRepFilletAPI_MakeChamfer* a0, double a1, double a2, TopoDS_Edge* a3, TopoDS_Face* a4)
@@ -10969,11 +10899,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
-        internal static double amkc(BRepCheck_Edge* a0)
-        {
-            return Plain.Value<double>(a0, "Tolerance");
-        }
-
         internal static void amkl(BRepCheck_ListIteratorOfListOfStatus* a0, BRepCheck_ListOfStatus* a1)
         {
             Plain.Keep(a0, "Initialize", (nint)a1);
@@ -11959,11 +11884,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "GaussianCurvature");
         }
 
-        internal static void anqr(BRepGProp_Cinert* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetLocation", (nint)a1);
-        }
-
         internal static void anqs(BRepGProp_Cinert* a0, BRepAdaptor_Curve* a1)
         {
             Plain.Keep(a0, "Perform", (nint)a1);
@@ -12287,16 +12207,6 @@ namespace OCZenvarelWrappers
         internal static void BRepTools_Clean(TopoDS_Shape* a0)
         {
             Plain.Keep(a0, "Clean");
-        }
-
-        internal static int BRepTools_Compare(TopoDS_Edge* a0, TopoDS_Edge* a1)
-        {
-            return Plain.Value<int>(a0, "Compare", (nint)a1);
-        }
-
-        internal static int BRepTools_Compare(TopoDS_Vertex* a0, TopoDS_Vertex* a1)
-        {
-            return Plain.Value<int>(a0, "Compare", (nint)a1);
         }
 
         internal static void BRepTools_DataMapIteratorOfMapOfVertexPnt2d_Delete(void* a0)
@@ -18258,46 +18168,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
-        internal static void rok(double a0, double a1, gp_Torus* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
-        {
-            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
-        }
-
-        internal static void rok(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
-        {
-            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
-        }
-
-        internal static void rok(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
-        {
-            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
-        }
-
-        internal static void rok(double a0, double a1, gp_Cone* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8)
-        {
-            Plain.Keep(a2, "D2", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8);
-        }
-
-        internal static void rol(double a0, double a1, gp_Torus* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
-        {
-            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
-        }
-
-        internal static void rol(double a0, double a1, gp_Sphere* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
-        {
-            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
-        }
-
-        internal static void rol(double a0, double a1, gp_Cylinder* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
-        {
-            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
-        }
-
-        internal static void rol(double a0, double a1, gp_Cone* a2, gp_Pnt* a3, gp_Vec* a4, gp_Vec* a5, gp_Vec* a6, gp_Vec* a7, gp_Vec* a8, gp_Vec* a9, gp_Vec* a10, gp_Vec* a11, gp_Vec* a12)
-        {
-            Plain.Keep(a2, "D3", a0, a1, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8, (nint)a9, (nint)a10, (nint)a11, (nint)a12);
-        }
-
         internal static void rrw(BOPTools_DSFiller* a0, int a1)
         {
             Plain.Delete(a0);
@@ -20706,11 +20576,6 @@ namespace OCZenvarelWrappers
         internal static void wlz(BRepGProp_UFunctionOfVinertGK* a0, double a1)
         {
             Plain.Keep(a0, "SetVParam", a1);
-        }
-
-        internal static void wme(BRepGProp_VinertGK* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "SetLocation", (nint)a1);
         }
 
         internal static double wmf(BRepGProp_VinertGK* a0)
