@@ -1125,14 +1125,6 @@ namespace OCZenvarelWrappers
                 Plain.Delete(self);
             }
         }
-
-        internal void* Delete()
-        {
-            fixed (Handle_Standard_Transient* self = &this)
-            {
-                return (void*)Plain.Answer(self, "Delete", null, 0);
-            }
-        }
     }
 
     public unsafe partial struct IFSelect_WorkSession

@@ -177,6 +177,29 @@ namespace OCZenvarelWrappers
         }
     }
 
+    public unsafe partial struct Handle_Standard_Transient
+    {
+        /// <summary>The deleting destructor that some wrappers call on their handle: as the destructor.</summary>
+        internal void* Delete()
+        {
+            fixed (Handle_Standard_Transient* self = &this)
+            {
+                Native.Release(self);
+                return self;
+            }
+        }
+    }
+
+    internal static unsafe partial class OCHandle
+    {
+        /// <summary>The handle lets go of its object once and is left null.</summary>
+        internal static void DecreaseRef(ref Handle_Standard_Transient* a0)
+        {
+            Native.Release(a0);
+            a0 = null;
+        }
+    }
+
     internal static unsafe partial class ExternMethods
     {
         internal static void Handle_Standard_Transient_Nullify(Handle_Standard_Transient* a0)

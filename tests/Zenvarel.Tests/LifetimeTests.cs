@@ -121,6 +121,16 @@ namespace Zenvarel.Tests
             public PointGrid(void* handle) : base((OCDummy)null) { nativeHandle = (Handle_Standard_Transient*)handle; }
         }
 
+        private sealed class FlagNode : OCExtrema_SequenceNodeOfSequenceOfBoolean
+        {
+            public FlagNode(void* handle) : base((OCDummy)null) { nativeHandle = (Handle_Standard_Transient*)handle; }
+        }
+
+        private sealed class Status : OCAIS_GlobalStatus
+        {
+            public Status(void* handle) : base((OCDummy)null) { nativeHandle = (Handle_Standard_Transient*)handle; }
+        }
+
         private delegate OCStandard_Transient Wrap(void* handle);
 
         [Fact]
@@ -142,18 +152,24 @@ namespace Zenvarel.Tests
         [InlineData("TopTools_DataMapNodeOfDataMapOfShapeShape")]
         [InlineData("MoniTool_SignText")]
         [InlineData("TColgp_HArray2OfPnt")]
+        [InlineData("Extrema_SequenceNodeOfSequenceOfBoolean")]
+        [InlineData("AIS_GlobalStatus")]
         public void OwnCleanupReleasesTheHandleOnce(string kind)
         {
             void* handle = kind switch
             {
                 "TopTools_DataMapNodeOfDataMapOfShapeShape" => OCHost.NewHandle<Handle_TopTools_DataMapNodeOfDataMapOfShapeShape, TopTools_DataMapNodeOfDataMapOfShapeShape>(),
                 "MoniTool_SignText" => OCHost.NewHandle<Handle_MoniTool_SignText, MoniTool_SignText>(),
+                "Extrema_SequenceNodeOfSequenceOfBoolean" => OCHost.NewHandle<Handle_Extrema_SequenceNodeOfSequenceOfBoolean, Extrema_SequenceNodeOfSequenceOfBoolean>(),
+                "AIS_GlobalStatus" => OCHost.NewHandle<Handle_AIS_GlobalStatus, AIS_GlobalStatus>(),
                 _ => OCHost.NewHandle<Handle_TColgp_HArray2OfPnt, TColgp_HArray2OfPnt>(),
             };
             Wrap wrap = kind switch
             {
                 "TopTools_DataMapNodeOfDataMapOfShapeShape" => h => new ShapeNode(h),
                 "MoniTool_SignText" => h => new SignText(h),
+                "Extrema_SequenceNodeOfSequenceOfBoolean" => h => new FlagNode(h),
+                "AIS_GlobalStatus" => h => new Status(h),
                 _ => h => new PointGrid(h),
             };
             using var kept = wrap(handle);
