@@ -1,6 +1,62 @@
-// OpenCascade stand-in: the BOPTools value classes, as the wrappers that own one delete it.
+// OpenCascade stand-in: the BOPTools value classes, as the wrappers that own one delete it; the
+// pave and the list of paves, real (a list of values, TCollectionLists.cs).
 namespace OCZenvarelWrappers
 {
+    /// <summary>A pave: a vertex (its index) at a parameter on an edge, and the interference that made it.</summary>
+    public unsafe partial struct BOPTools_Pave
+    {
+        internal int myInterference;
+        internal double myParam;
+        internal BooleanOperations_KindOfInterference myType;
+        internal int myIndex;
+    }
+
+    internal unsafe partial class Module1
+    {
+        internal static void aimu(BOPTools_Pave* a0, double a1) { a0->myParam = a1; }
+        internal static void aimv(BOPTools_Pave* a0, int a1) { a0->myIndex = a1; }
+        internal static void aimw(BOPTools_Pave* a0, BooleanOperations_KindOfInterference a1) { a0->myType = a1; }
+        internal static void aimx(BOPTools_Pave* a0, int a1) { a0->myInterference = a1; }
+        internal static double aimy(BOPTools_Pave* a0) { return a0->myParam; }
+        internal static int aimz(BOPTools_Pave* a0) { return a0->myIndex; }
+        internal static int aina(BOPTools_Pave* a0) { return (int)a0->myType; }
+        internal static int ainb(BOPTools_Pave* a0) { return a0->myInterference; }
+
+        /// <summary>Two paves are equal on the same vertex index at the same parameter.</summary>
+        internal static int ainc(BOPTools_Pave* a0, BOPTools_Pave* a1)
+        {
+            return Algo.Bool(a0->myIndex == a1->myIndex && System.Math.Abs(a0->myParam - a1->myParam) < 1e-9);
+        }
+
+        // BOPTools_ListOfPave: each node holds a copy of its pave; a list given to Append, Prepend,
+        // InsertBefore/After moves its nodes in and is left empty.
+        private const string PaveNode = "BOPTools_ListNodeOfListOfPave";
+
+        internal static void aidw(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1) { TCollectionList.Assign(a0, a1, PaveNode); }
+        internal static int aimc(BOPTools_ListOfPave* a0) { return TCollectionList.Extent(a0); }
+        internal static byte skg(BOPTools_ListOfPave* a0) { return (byte)(TCollectionList.Extent(a0) == 0 ? 1 : 0); }
+        internal static void aimd(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1) { TCollectionList.Prepend(a0, a1); }
+        internal static void aimd(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2) { TCollectionList.Prepend(a0, TCollectionList.NewNode(PaveNode, a1, sizeof(BOPTools_Pave)), a2); }
+        internal static void aimd(BOPTools_ListOfPave* a0, BOPTools_Pave* a1) { TCollectionList.Prepend(a0, TCollectionList.NewNode(PaveNode, a1, sizeof(BOPTools_Pave)), null); }
+        internal static void aime(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1) { TCollectionList.Append(a0, a1); }
+        internal static void aime(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2) { TCollectionList.Append(a0, TCollectionList.NewNode(PaveNode, a1, sizeof(BOPTools_Pave)), a2); }
+        internal static void aime(BOPTools_ListOfPave* a0, BOPTools_Pave* a1) { TCollectionList.Append(a0, TCollectionList.NewNode(PaveNode, a1, sizeof(BOPTools_Pave)), null); }
+        internal static void aimh(BOPTools_ListOfPave* a0) { TCollectionList.RemoveFirst(a0); }
+        internal static void aimi(BOPTools_ListOfPave* a0, BOPTools_ListIteratorOfListOfPave* a1) { TCollectionList.Remove(a0, a1); }
+        internal static void aimj(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1, BOPTools_ListIteratorOfListOfPave* a2) { TCollectionList.InsertBefore(a0, 0, a1, a2); }
+        internal static void aimj(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2) { TCollectionList.InsertBefore(a0, TCollectionList.NewNode(PaveNode, a1, sizeof(BOPTools_Pave)), null, a2); }
+        internal static void aimk(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1, BOPTools_ListIteratorOfListOfPave* a2) { TCollectionList.InsertAfter(a0, 0, a1, a2); }
+        internal static void aimk(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2) { TCollectionList.InsertAfter(a0, TCollectionList.NewNode(PaveNode, a1, sizeof(BOPTools_Pave)), null, a2); }
+
+        /// <summary>The deleting destructor of a list: its nodes are freed, then it is.</summary>
+        internal static void* sdc(BOPTools_ListOfPave* a0, int a1)
+        {
+            TCollectionList.Clear(a0);
+            Native.Delete(a0);
+            return a0;
+        }
+    }
+
     public unsafe partial struct BOPTools_CoupleOfInteger
     {
         /// <summary>The C++ delete: frees the object.</summary>

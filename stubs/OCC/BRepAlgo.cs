@@ -160,12 +160,5 @@ namespace OCZenvarelWrappers
         {
             return AncestorFace(a0, "Operand2", a2);
         }
-
-        /// <summary>Two paves are equal on the same vertex index at the same parameter.</summary>
-        internal static int ainc(BOPTools_Pave* a0, BOPTools_Pave* a1)
-        {
-            return Algo.Bool(Plain.Value<int>(a0, "Index") == Plain.Value<int>(a1, "Index")
-                && System.Math.Abs(Plain.Value<double>(a0, "Param") - Plain.Value<double>(a1, "Param")) < 1e-9);
-        }
     }
 }

@@ -1,5 +1,5 @@
 // OpenCascade stand-in: sweeps and filling (BRepOffsetAPI_MakePipeShell, BRepOffsetAPI_MakeFilling,
-// BRepFill_Filling) and GeomPlate's H-sequence of point constraints, plain. A pipe shell is ready
+// BRepFill_Filling) and GeomPlate's H-sequences of point and curve constraints, plain. A pipe shell is ready
 // once it has a profile; a filling numbers its constraints by kind and is done with a boundary
 // edge, three points or an initial surface.
 using System.Collections.Generic;
@@ -128,7 +128,8 @@ namespace OCZenvarelWrappers
             return 0;
         }
 
-        // GeomPlate_HSequenceOfPointConstraint: the constraints, by object.
+        // GeomPlate_HSequenceOfPointConstraint and GeomPlate_HSequenceOfCurveConstraint: the
+        // constraints, by object.
 
         private sealed class Sequence
         {
@@ -145,7 +146,7 @@ namespace OCZenvarelWrappers
 
         private static List<nint> Constraints(void* sequence) => Algo.Model<Sequence>(sequence).Items;
 
-        private static IEnumerable<nint> ItemsOf(Handle_GeomPlate_HSequenceOfPointConstraint* other)
+        private static IEnumerable<nint> ItemsOf(void* other)
         {
             return new List<nint>(Constraints(Native.Target(other)));
         }
@@ -172,10 +173,22 @@ namespace OCZenvarelWrappers
             Constraints(a0).Insert(a1 - 1, (nint)Native.Target(a2));
         }
 
+        internal static void amth(void* a0, int a1, Handle_GeomPlate_HSequenceOfPointConstraint* a2)
+        {
+            Algo.Model<Sequence>(a0).Check(a1, Constraints(a0).Count);
+            Constraints(a0).InsertRange(a1 - 1, ItemsOf(a2));
+        }
+
         internal static void amti(void* a0, int a1, Handle_GeomPlate_PointConstraint* a2)
         {
             Algo.Model<Sequence>(a0).Check(a1, Constraints(a0).Count);
             Constraints(a0).Insert(a1, (nint)Native.Target(a2));
+        }
+
+        internal static void amti(void* a0, int a1, Handle_GeomPlate_HSequenceOfPointConstraint* a2)
+        {
+            Algo.Model<Sequence>(a0).Check(a1, Constraints(a0).Count);
+            Constraints(a0).InsertRange(a1, ItemsOf(a2));
         }
 
         internal static void amtj(void* a0, int a1, int a2)
@@ -204,5 +217,22 @@ namespace OCZenvarelWrappers
                 items.RemoveRange(a1 - 1, a2 - a1 + 1);
             }
         }
+
+        internal static int vrz(void* a0) => vsl(a0);
+        internal static int vsa(void* a0) => vsm(a0);
+        internal static void amsp(void* a0) => amtd(a0);
+        internal static void amsq(void* a0, Handle_GeomPlate_HSequenceOfCurveConstraint* a1) => Constraints(a0).AddRange(ItemsOf(a1));
+        internal static void amsq(void* a0, Handle_GeomPlate_CurveConstraint* a1) => amte(a0, (Handle_GeomPlate_PointConstraint*)a1);
+        internal static void amsr(void* a0, Handle_GeomPlate_HSequenceOfCurveConstraint* a1) => Constraints(a0).InsertRange(0, ItemsOf(a1));
+        internal static void amsr(void* a0, Handle_GeomPlate_CurveConstraint* a1) => amtf(a0, (Handle_GeomPlate_PointConstraint*)a1);
+        internal static void amss(void* a0) => amtg(a0);
+        internal static void amst(void* a0, int a1, Handle_GeomPlate_HSequenceOfCurveConstraint* a2) => amth(a0, a1, (Handle_GeomPlate_HSequenceOfPointConstraint*)a2);
+        internal static void amst(void* a0, int a1, Handle_GeomPlate_CurveConstraint* a2) => amth(a0, a1, (Handle_GeomPlate_PointConstraint*)a2);
+        internal static void amsu(void* a0, int a1, Handle_GeomPlate_HSequenceOfCurveConstraint* a2) => amti(a0, a1, (Handle_GeomPlate_HSequenceOfPointConstraint*)a2);
+        internal static void amsu(void* a0, int a1, Handle_GeomPlate_CurveConstraint* a2) => amti(a0, a1, (Handle_GeomPlate_PointConstraint*)a2);
+        internal static void amsv(void* a0, int a1, int a2) => amtj(a0, a1, a2);
+        internal static void amsx(void* a0, int a1, Handle_GeomPlate_CurveConstraint* a2) => amtl(a0, a1, (Handle_GeomPlate_PointConstraint*)a2);
+        internal static void amta(void* a0, int a1, int a2) => amto(a0, a1, a2);
+        internal static void amta(void* a0, int a1) => amto(a0, a1, a1);
     }
 }

@@ -34,11 +34,6 @@ namespace OCZenvarelWrappers
             Plain.Delete(a0);
         }
 
-        internal static void MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger_Initialize(MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger* a0, MAT2d_DataMapOfBiIntSequenceOfInteger* a1)
-        {
-            Plain.Keep(a0, "Initialize", (nint)a1);
-        }
-
         internal static int* MAT2d_DataMapNodeOfDataMapOfBiIntInteger_Value(void* a0)
         {
             return (int*)Plain.Answer(a0, "Value", "int", sizeof(int));
@@ -47,16 +42,6 @@ namespace OCZenvarelWrappers
         internal static void MAT2d_MapBiIntHasher_Delete(MAT2d_MapBiIntHasher* a0)
         {
             Plain.Delete(a0);
-        }
-
-        internal static int MAT2d_MapBiIntHasher_HashCode(MAT2d_BiInt* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "HashCode", a1);
-        }
-
-        internal static int MAT2d_MapBiIntHasher_IsEqual(MAT2d_BiInt* a0, MAT2d_BiInt* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
         }
 
         internal static void MAT2d_MiniPath_Delete(MAT2d_MiniPath* a0)

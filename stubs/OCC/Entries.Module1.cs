@@ -909,36 +909,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Init", (nint)a1);
         }
 
-        internal static void aayk(TColgp_SequenceOfPnt2d* a0, int a1, gp_Pnt2d* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void aaym(TColgp_SequenceOfPnt2d* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void aaym(TColgp_SequenceOfPnt2d* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
-        }
-
-        internal static void aayy(TColgp_SequenceOfXYZ* a0, int a1, gp_XYZ* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void aaza(TColgp_SequenceOfXYZ* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void aaza(TColgp_SequenceOfXYZ* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
-        }
-
         internal static void aazy(TCollection_AsciiString* a0, std.ostream* a1)
         {
             Plain.Keep(a0, "Print", (nint)a1);
@@ -1222,36 +1192,6 @@ namespace OCZenvarelWrappers
         internal static double* abjy(TColStd_IndexedMapOfReal* a0, int a1)
         {
             return (double*)Plain.Answer(a0, "FindKey", "double", sizeof(double), a1);
-        }
-
-        internal static void abkb(TColStd_IndexedMapOfTransient* a0, int a1)
-        {
-            Plain.Keep(a0, "ReSize", a1);
-        }
-
-        internal static int abkc(TColStd_IndexedMapOfTransient* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "Add", (nint)a1);
-        }
-
-        internal static void abkd(TColStd_IndexedMapOfTransient* a0, int a1, Handle_Standard_Transient* a2)
-        {
-            Plain.Keep(a0, "Substitute", a1, (nint)a2);
-        }
-
-        internal static void abke(TColStd_IndexedMapOfTransient* a0)
-        {
-            Plain.Keep(a0, "RemoveLast");
-        }
-
-        internal static int abkf(TColStd_IndexedMapOfTransient* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "Contains", (nint)a1);
-        }
-
-        internal static int abkh(TColStd_IndexedMapOfTransient* a0, Handle_Standard_Transient* a1)
-        {
-            return Plain.Value<int>(a0, "FindIndex", (nint)a1);
         }
 
         internal static void abkj(TColStd_ListIteratorOfListOfInteger* a0, TColStd_ListOfInteger* a1)
@@ -2895,11 +2835,6 @@ namespace OCZenvarelWrappers
         }
 
         internal static void addz(TopTools_HArray1OfListOfShape* a0, TopTools_ListOfShape* a1)
-        {
-            Plain.Keep(a0, "Init", (nint)a1);
-        }
-
-        internal static void adeb(TopTools_HArray1OfShape* a0, TopoDS_Shape* a1)
         {
             Plain.Keep(a0, "Init", (nint)a1);
         }
@@ -6594,11 +6529,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "BlockLength");
         }
 
-        internal static void aidw(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1)
-        {
-            Plain.Keep(a0, "Assign", (nint)a1);
-        }
-
         internal static void aidy(BOPTools_SequenceOfCurves* a0, BOPTools_SequenceOfCurves* a1)
         {
             Plain.Keep(a0, "AppendBOPToolsSequenceOfCurves", (nint)a1);
@@ -6884,71 +6814,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
         }
 
-        internal static int aimc(BOPTools_ListOfPave* a0)
-        {
-            return Plain.Value<int>(a0, "Extent");
-        }
-
-        internal static void aimd(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void aimd(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1, (nint)a2);
-        }
-
-        internal static void aimd(BOPTools_ListOfPave* a0, BOPTools_Pave* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void aime(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void aime(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2)
-        {
-            Plain.Keep(a0, "Append", (nint)a1, (nint)a2);
-        }
-
-        internal static void aime(BOPTools_ListOfPave* a0, BOPTools_Pave* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void aimh(BOPTools_ListOfPave* a0)
-        {
-            Plain.Keep(a0, "RemoveFirst");
-        }
-
-        internal static void aimi(BOPTools_ListOfPave* a0, BOPTools_ListIteratorOfListOfPave* a1)
-        {
-            Plain.Keep(a0, "Remove", (nint)a1);
-        }
-
-        internal static void aimj(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1, BOPTools_ListIteratorOfListOfPave* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
-        }
-
-        internal static void aimj(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", (nint)a1, (nint)a2);
-        }
-
-        internal static void aimk(BOPTools_ListOfPave* a0, BOPTools_ListOfPave* a1, BOPTools_ListIteratorOfListOfPave* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
-        }
-
-        internal static void aimk(BOPTools_ListOfPave* a0, BOPTools_Pave* a1, BOPTools_ListIteratorOfListOfPave* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
-        }
-
         internal static int aiml(BOPTools_ListOfPaveBlock* a0)
         {
             return Plain.Value<int>(a0, "Extent");
@@ -7012,46 +6877,6 @@ namespace OCZenvarelWrappers
         internal static void aimt(BOPTools_ListOfPaveBlock* a0, BOPTools_PaveBlock* a1, BOPTools_ListIteratorOfListOfPaveBlock* a2)
         {
             Plain.Keep(a0, "InsertAfter", (nint)a1, (nint)a2);
-        }
-
-        internal static void aimu(BOPTools_Pave* a0, double a1)
-        {
-            Plain.Keep(a0, "SetParam", a1);
-        }
-
-        internal static void aimv(BOPTools_Pave* a0, int a1)
-        {
-            Plain.Keep(a0, "SetIndex", a1);
-        }
-
-        internal static void aimw(BOPTools_Pave* a0, BooleanOperations_KindOfInterference a1)
-        {
-            Plain.Keep(a0, "SetType", a1);
-        }
-
-        internal static void aimx(BOPTools_Pave* a0, int a1)
-        {
-            Plain.Keep(a0, "SetInterference", a1);
-        }
-
-        internal static double aimy(BOPTools_Pave* a0)
-        {
-            return Plain.Value<double>(a0, "Param");
-        }
-
-        internal static int aimz(BOPTools_Pave* a0)
-        {
-            return Plain.Value<int>(a0, "Index");
-        }
-
-        internal static int aina(BOPTools_Pave* a0)
-        {
-            return Plain.Value<int>(a0, "Type");
-        }
-
-        internal static int ainb(BOPTools_Pave* a0)
-        {
-            return Plain.Value<int>(a0, "Interference");
         }
 
         internal static void aine(BOPTools_PaveBlock* a0, int a1)
@@ -11244,86 +11069,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Init", (nint)a1);
         }
 
-        internal static void amsp(void* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static void amsq(void* a0, Handle_GeomPlate_HSequenceOfCurveConstraint* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void amsq(void* a0, Handle_GeomPlate_CurveConstraint* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void amsr(void* a0, Handle_GeomPlate_HSequenceOfCurveConstraint* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void amsr(void* a0, Handle_GeomPlate_CurveConstraint* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void amss(void* a0)
-        {
-            Plain.Keep(a0, "Reverse");
-        }
-
-        internal static void amst(void* a0, int a1, Handle_GeomPlate_HSequenceOfCurveConstraint* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void amst(void* a0, int a1, Handle_GeomPlate_CurveConstraint* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void amsu(void* a0, int a1, Handle_GeomPlate_HSequenceOfCurveConstraint* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void amsu(void* a0, int a1, Handle_GeomPlate_CurveConstraint* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void amsv(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Exchange", a1, a2);
-        }
-
-        internal static void amsx(void* a0, int a1, Handle_GeomPlate_CurveConstraint* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void amta(void* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void amta(void* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
-        }
-
-        internal static void amth(void* a0, int a1, Handle_GeomPlate_HSequenceOfPointConstraint* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void amti(void* a0, int a1, Handle_GeomPlate_HSequenceOfPointConstraint* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
         internal static void amtr(void* a0, int a1)
         {
             Plain.Keep(a0, "SetOrder", a1);
@@ -11792,51 +11537,6 @@ namespace OCZenvarelWrappers
         internal static void amzj(Bisector_Bisec* a0, Handle_Geom2d_Curve* a1, Handle_Geom2d_Curve* a2, gp_Pnt2d* a3, gp_Vec2d* a4, gp_Vec2d* a5, double a6, double a7, int a8)
         {
             Plain.Keep(a0, "Perform", (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, a6, a7, a8);
-        }
-
-        internal static void amzn(MAT2d_BiInt* a0, int a1)
-        {
-            Plain.Keep(a0, "FirstIndex", a1);
-        }
-
-        internal static int amzn(MAT2d_BiInt* a0)
-        {
-            return Plain.Value<int>(a0, "FirstIndex");
-        }
-
-        internal static void amzo(MAT2d_BiInt* a0, int a1)
-        {
-            Plain.Keep(a0, "SecondIndex", a1);
-        }
-
-        internal static int amzo(MAT2d_BiInt* a0)
-        {
-            return Plain.Value<int>(a0, "SecondIndex");
-        }
-
-        internal static int amzp(MAT2d_BiInt* a0, MAT2d_BiInt* a1)
-        {
-            return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-
-        internal static void ancb(MAT2d_DataMapOfBiIntSequenceOfInteger* a0, int a1)
-        {
-            Plain.Keep(a0, "ReSize", a1);
-        }
-
-        internal static int ancc(MAT2d_DataMapOfBiIntSequenceOfInteger* a0, MAT2d_BiInt* a1, TColStd_SequenceOfInteger* a2)
-        {
-            return Plain.Value<int>(a0, "Bind", (nint)a1, (nint)a2);
-        }
-
-        internal static int ancd(MAT2d_DataMapOfBiIntSequenceOfInteger* a0, MAT2d_BiInt* a1)
-        {
-            return Plain.Value<int>(a0, "IsBound", (nint)a1);
-        }
-
-        internal static int ance(MAT2d_DataMapOfBiIntSequenceOfInteger* a0, MAT2d_BiInt* a1)
-        {
-            return Plain.Value<int>(a0, "UnBind", (nint)a1);
         }
 
         internal static void anco(MAT2d_DataMapOfIntegerConnexion* a0, int a1)
@@ -14066,96 +13766,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "pdq");
         }
 
-        internal static void lrm(TColgp_SequenceOfPnt2d* a0, TColgp_SequenceOfPnt2d* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void lrm(TColgp_SequenceOfPnt2d* a0, gp_Pnt2d* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void lrn(TColgp_SequenceOfPnt2d* a0, TColgp_SequenceOfPnt2d* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void lrn(TColgp_SequenceOfPnt2d* a0, gp_Pnt2d* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void lro(TColgp_SequenceOfPnt2d* a0, int a1, TColgp_SequenceOfPnt2d* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void lro(TColgp_SequenceOfPnt2d* a0, int a1, gp_Pnt2d* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void lrp(TColgp_SequenceOfPnt2d* a0, int a1, TColgp_SequenceOfPnt2d* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void lrp(TColgp_SequenceOfPnt2d* a0, int a1, gp_Pnt2d* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void lrq(TColgp_SequenceOfPnt2d* a0, int a1, TColgp_SequenceOfPnt2d* a2)
-        {
-            Plain.Keep(a0, "Split", a1, (nint)a2);
-        }
-
-        internal static void lsa(TColgp_SequenceOfXYZ* a0, TColgp_SequenceOfXYZ* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void lsa(TColgp_SequenceOfXYZ* a0, gp_XYZ* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void lsb(TColgp_SequenceOfXYZ* a0, TColgp_SequenceOfXYZ* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void lsb(TColgp_SequenceOfXYZ* a0, gp_XYZ* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void lsc(TColgp_SequenceOfXYZ* a0, int a1, TColgp_SequenceOfXYZ* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void lsc(TColgp_SequenceOfXYZ* a0, int a1, gp_XYZ* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void lsd(TColgp_SequenceOfXYZ* a0, int a1, TColgp_SequenceOfXYZ* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void lsd(TColgp_SequenceOfXYZ* a0, int a1, gp_XYZ* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void lse(TColgp_SequenceOfXYZ* a0, int a1, TColgp_SequenceOfXYZ* a2)
-        {
-            Plain.Keep(a0, "Split", a1, (nint)a2);
-        }
-
         internal static void* lsr(Handle_TCollection_HAsciiString* a0)
         {
             return (void*)Native.Target(a0);
@@ -14289,11 +13899,6 @@ namespace OCZenvarelWrappers
         internal static void* mcl(Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient* a0)
         {
             return (void*)Native.Target(a0);
-        }
-
-        internal static int* mcq(void* a0)
-        {
-            return (int*)Plain.Answer(a0, "Key2", "int", sizeof(int));
         }
 
         internal static TCollection_MapNode** mcr(void* a0)
@@ -15033,36 +14638,6 @@ namespace OCZenvarelWrappers
         internal static TopTools_ListOfShape* nbr(TopTools_Array1OfListOfShape* a0, int a1)
         {
             return (TopTools_ListOfShape*)Plain.Answer(a0, "arci", "TopTools_ListOfShape", sizeof(TopTools_ListOfShape), a1);
-        }
-
-        internal static int nby(TopTools_Array1OfShape* a0)
-        {
-            return Plain.Value<int>(a0, "ngy");
-        }
-
-        internal static int nbz(TopTools_Array1OfShape* a0)
-        {
-            return Plain.Value<int>(a0, "ngz");
-        }
-
-        internal static int nca(TopTools_Array1OfShape* a0)
-        {
-            return Plain.Value<int>(a0, "nha");
-        }
-
-        internal static TopoDS_Shape* ncc(TopTools_Array1OfShape* a0, int a1)
-        {
-            return (TopoDS_Shape*)Plain.Answer(a0, "ngx", "TopoDS_Shape", sizeof(TopoDS_Shape), a1);
-        }
-
-        internal static void ncd(TopTools_Array1OfShape* a0, int a1, TopoDS_Shape* a2)
-        {
-            Plain.Keep(a0, "nhb", a1, (nint)a2);
-        }
-
-        internal static TopoDS_Shape* nce(TopTools_Array1OfShape* a0, int a1)
-        {
-            return (TopoDS_Shape*)Plain.Answer(a0, "arcj", "TopoDS_Shape", sizeof(TopoDS_Shape), a1);
         }
 
         internal static int nck(TopTools_Array2OfShape* a0)
@@ -15964,11 +15539,6 @@ namespace OCZenvarelWrappers
         }
 
         internal static void OperatorDelete(void* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static void OperatorDelete(TCollection_BaseSequence* a0)
         {
             Plain.Delete(a0);
         }
@@ -18488,12 +18058,6 @@ namespace OCZenvarelWrappers
             return a0;
         }
 
-        internal static void* sdc(BOPTools_ListOfPave* a0, int a1)
-        {
-            Plain.Delete(a0);
-            return a0;
-        }
-
         internal static void* sdd(BOPTools_PaveSet* a0, int a1)
         {
             Plain.Delete(a0);
@@ -18621,11 +18185,6 @@ namespace OCZenvarelWrappers
         }
 
         internal static byte ske(BOPTools_ListOfInterference* a0)
-        {
-            return Plain.Value<byte>(a0, "IsEmpty");
-        }
-
-        internal static byte skg(BOPTools_ListOfPave* a0)
         {
             return Plain.Value<byte>(a0, "IsEmpty");
         }
@@ -19193,126 +18752,6 @@ namespace OCZenvarelWrappers
         internal static void TColgp_HSequenceOfXY_SetValue(void* a0, int a1, gp_XY* a2)
         {
             Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfPnt_Append(TColgp_SequenceOfPnt* a0, TColgp_SequenceOfPnt* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void TColgp_SequenceOfPnt_Append(TColgp_SequenceOfPnt* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void TColgp_SequenceOfPnt_InsertAfter(TColgp_SequenceOfPnt* a0, int a1, TColgp_SequenceOfPnt* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfPnt_InsertAfter(TColgp_SequenceOfPnt* a0, int a1, gp_Pnt* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfPnt_InsertBefore(TColgp_SequenceOfPnt* a0, int a1, TColgp_SequenceOfPnt* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfPnt_InsertBefore(TColgp_SequenceOfPnt* a0, int a1, gp_Pnt* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfPnt_Prepend(TColgp_SequenceOfPnt* a0, TColgp_SequenceOfPnt* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void TColgp_SequenceOfPnt_Prepend(TColgp_SequenceOfPnt* a0, gp_Pnt* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void TColgp_SequenceOfPnt_Remove(TColgp_SequenceOfPnt* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void TColgp_SequenceOfPnt_Remove(TColgp_SequenceOfPnt* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
-        }
-
-        internal static void TColgp_SequenceOfPnt_SetValue(TColgp_SequenceOfPnt* a0, int a1, gp_Pnt* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfPnt_Split(TColgp_SequenceOfPnt* a0, int a1, TColgp_SequenceOfPnt* a2)
-        {
-            Plain.Keep(a0, "Split", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfXY_Append(TColgp_SequenceOfXY* a0, TColgp_SequenceOfXY* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void TColgp_SequenceOfXY_Append(TColgp_SequenceOfXY* a0, gp_XY* a1)
-        {
-            Plain.Keep(a0, "Append", (nint)a1);
-        }
-
-        internal static void TColgp_SequenceOfXY_InsertAfter(TColgp_SequenceOfXY* a0, int a1, TColgp_SequenceOfXY* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfXY_InsertAfter(TColgp_SequenceOfXY* a0, int a1, gp_XY* a2)
-        {
-            Plain.Keep(a0, "InsertAfter", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfXY_InsertBefore(TColgp_SequenceOfXY* a0, int a1, TColgp_SequenceOfXY* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfXY_InsertBefore(TColgp_SequenceOfXY* a0, int a1, gp_XY* a2)
-        {
-            Plain.Keep(a0, "InsertBefore", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfXY_Prepend(TColgp_SequenceOfXY* a0, TColgp_SequenceOfXY* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void TColgp_SequenceOfXY_Prepend(TColgp_SequenceOfXY* a0, gp_XY* a1)
-        {
-            Plain.Keep(a0, "Prepend", (nint)a1);
-        }
-
-        internal static void TColgp_SequenceOfXY_Remove(TColgp_SequenceOfXY* a0, int a1, int a2)
-        {
-            Plain.Keep(a0, "Remove", a1, a2);
-        }
-
-        internal static void TColgp_SequenceOfXY_Remove(TColgp_SequenceOfXY* a0, int a1)
-        {
-            Plain.Keep(a0, "Remove", a1);
-        }
-
-        internal static void TColgp_SequenceOfXY_SetValue(TColgp_SequenceOfXY* a0, int a1, gp_XY* a2)
-        {
-            Plain.Keep(a0, "SetValue", a1, (nint)a2);
-        }
-
-        internal static void TColgp_SequenceOfXY_Split(TColgp_SequenceOfXY* a0, int a1, TColgp_SequenceOfXY* a2)
-        {
-            Plain.Keep(a0, "Split", a1, (nint)a2);
         }
 
         internal static int* TColStd_IndexedDataMapNodeOfIndexedDataMapOfTransientTransient_Key2(void* a0)
@@ -20500,16 +19939,6 @@ namespace OCZenvarelWrappers
         internal static void* vrq(Handle_GeomPlate_HSequenceOfCurveConstraint* a0)
         {
             return (void*)Native.Target(a0);
-        }
-
-        internal static int vrz(void* a0)
-        {
-            return Plain.Value<int>(a0, "IsEmpty");
-        }
-
-        internal static int vsa(void* a0)
-        {
-            return Plain.Value<int>(a0, "Length");
         }
 
         internal static void* vsd(Handle_GeomPlate_HSequenceOfPointConstraint* a0)

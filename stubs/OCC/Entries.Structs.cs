@@ -1970,29 +1970,6 @@ namespace OCZenvarelWrappers
         }
     }
 
-    public unsafe partial struct TopTools_ListIteratorOfListOfShape
-    {
-        internal static void adgo(TopTools_ListIteratorOfListOfShape* a0, TopTools_ListOfShape* a1)
-        {
-            Plain.Keep(a0, "Initialize", (nint)a1);
-        }
-
-        internal static void adgp(TopTools_ListIteratorOfListOfShape* a0)
-        {
-            Plain.Keep(a0, "Next");
-        }
-
-        internal static void nkg(void* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static int nkh(TopTools_ListIteratorOfListOfShape* a0)
-        {
-            return Plain.Value<int>(a0, "More");
-        }
-    }
-
     public unsafe partial struct TopTools_LocationSet
     {
         internal static void adhb(TopTools_LocationSet* a0)

@@ -1,5 +1,6 @@
 // OpenCascade stand-in: TColStd's value collections, real: sequences, arrays and maps of
-// integers and booleans on TCollection's base (TCollectionBase.cs), and the wrappers' deletes.
+// integers and booleans, and the indexed map of transients, on TCollection's base
+// (TCollectionBase.cs), and the wrappers' deletes.
 using System;
 
 namespace OCZenvarelWrappers
@@ -224,8 +225,99 @@ namespace OCZenvarelWrappers
         }
     }
 
+    /// <summary>
+    /// A node of an indexed map of transients: its key at +12, held as a handle holds its object
+    /// (the object's id, counted), its index at +16.
+    /// </summary>
+    public unsafe partial struct TColStd_IndexedMapNodeOfIndexedMapOfTransient
+    {
+        internal TCollection_MapNode Header;
+        internal int myKey1;
+        internal int myKey2;
+        internal int myNext2;
+    }
+
+    /// <summary>An indexed map of transients: each distinct object gets the next index from 1.</summary>
+    public unsafe partial struct TColStd_IndexedMapOfTransient
+    {
+        internal TCollection_BasicMap Base;
+
+        internal const string NodeType = "TColStd_IndexedMapNodeOfIndexedMapOfTransient";
+
+        internal TColStd_IndexedMapNodeOfIndexedMapOfTransient* Find(Handle_Standard_Transient* key)
+        {
+            var id = Native.Id(Native.Target(key));
+            return (TColStd_IndexedMapNodeOfIndexedMapOfTransient*)Base.Find(
+                node => ((TColStd_IndexedMapNodeOfIndexedMapOfTransient*)node)->myKey1 == id);
+        }
+
+        internal TColStd_IndexedMapNodeOfIndexedMapOfTransient* Find(int index, string where)
+        {
+            if (index < 1 || index > Base.mySize)
+            {
+                throw new ArgumentOutOfRangeException(nameof(index), where + ": Standard_OutOfRange");
+            }
+            return (TColStd_IndexedMapNodeOfIndexedMapOfTransient*)Base.Find(
+                node => ((TColStd_IndexedMapNodeOfIndexedMapOfTransient*)node)->myKey2 == index);
+        }
+    }
+
     internal unsafe partial class Module1
     {
+        // TColStd_IndexedMapOfTransient: an object already there keeps its index.
+        internal static void abkb(TColStd_IndexedMapOfTransient* a0, int a1)
+        {
+            a0->Base.ReSize(a1);
+        }
+
+        internal static int abkc(TColStd_IndexedMapOfTransient* a0, Handle_Standard_Transient* a1)
+        {
+            var node = a0->Find(a1);
+            if (node == null)
+            {
+                node = (TColStd_IndexedMapNodeOfIndexedMapOfTransient*)TCollection_BasicMap.NewNode(
+                    TColStd_IndexedMapOfTransient.NodeType, sizeof(TColStd_IndexedMapNodeOfIndexedMapOfTransient));
+                Native.Assign(&node->myKey1, Native.Target(a1));
+                node->myKey2 = a0->Base.mySize + 1;
+                a0->Base.Add(node);
+            }
+            return node->myKey2;
+        }
+
+        /// <summary>Substitute: the key at index a1 becomes a2, which must not be at another index.</summary>
+        internal static void abkd(TColStd_IndexedMapOfTransient* a0, int a1, Handle_Standard_Transient* a2)
+        {
+            var node = a0->Find(a1, "TColStd_IndexedMapOfTransient::Substitute");
+            var other = a0->Find(a2);
+            if (other != null && other != node)
+            {
+                throw new InvalidOperationException("TColStd_IndexedMapOfTransient::Substitute: Standard_DomainError");
+            }
+            Native.Assign(&node->myKey1, Native.Target(a2));
+        }
+
+        internal static void abke(TColStd_IndexedMapOfTransient* a0)
+        {
+            a0->Base.Remove(a0->Find(a0->Base.mySize, "TColStd_IndexedMapOfTransient::RemoveLast"));
+        }
+
+        internal static int abkf(TColStd_IndexedMapOfTransient* a0, Handle_Standard_Transient* a1)
+        {
+            return a0->Find(a1) != null ? 1 : 0;
+        }
+
+        internal static int abkh(TColStd_IndexedMapOfTransient* a0, Handle_Standard_Transient* a1)
+        {
+            var node = a0->Find(a1);
+            return node == null ? 0 : node->myKey2;
+        }
+
+        /// <summary>TColStd_IndexedMapNodeOfIndexedMapOfTransient::Key2: the node's index, at +16.</summary>
+        internal static int* mcq(void* a0)
+        {
+            return &((TColStd_IndexedMapNodeOfIndexedMapOfTransient*)a0)->myKey2;
+        }
+
         // TColStd_SequenceOfInteger: a sequence given to Append, Prepend, InsertBefore/After
         // moves its items in and is left empty.
         internal static int* abnr(TColStd_SequenceOfInteger* a0)

@@ -1,19 +1,39 @@
-// OpenCascade stand-in: TColgp's shared sequence of points, real, on TCollection's sequence
-// (TCollectionBase.cs): each node holds a copy of its gp_Pnt at +16. A sequence given to another
-// is copied (the one given keeps its points).
+// OpenCascade stand-in: TColgp's sequences of points and coordinates, real, on TCollection's
+// sequence (TCollectionBase.cs): each node holds a copy of its value at +16. A sequence given to
+// a sequence moves its items in and is left empty; one given to a shared sequence is copied (the
+// one given keeps its points).
 namespace OCZenvarelWrappers
 {
+    /// <summary>The nodes of TColgp's sequence of T (gp_Pnt, gp_Pnt2d, gp_XY, gp_XYZ), each holding a copy of its value.</summary>
+    internal static unsafe class TColgpSequence<T> where T : unmanaged
+    {
+        private static readonly string NodeType = "TColgp_SequenceNodeOfSequenceOf" + typeof(T).Name.Substring("gp_".Length);
+
+        static TColgpSequence()
+        {
+            TCollection_BasicMap.ValueSizes[NodeType] = sizeof(T);
+        }
+
+        internal static int NewNode(T* value)
+        {
+            var id = TCollection_BaseSequence.NewNode(NodeType, sizeof(T));
+            *(T*)TCollection_BaseSequence.ValueOf(id) = *value;
+            return id;
+        }
+
+        internal static void SetValue(TCollection_BaseSequence* sequence, int index, T* value)
+        {
+            *(T*)TCollection_BaseSequence.ValueOf(sequence->Find(index, "TCollection_Sequence::SetValue")) = *value;
+        }
+    }
+
     public unsafe partial struct TColgp_SequenceOfPnt
     {
         internal TCollection_BaseSequence Base;
 
-        internal const string NodeType = "TColgp_SequenceNodeOfSequenceOfPnt";
-
         internal static int NewNode(gp_Pnt* value)
         {
-            var id = TCollection_BaseSequence.NewNode(NodeType, sizeof(gp_Pnt));
-            *(gp_Pnt*)TCollection_BaseSequence.ValueOf(id) = *value;
-            return id;
+            return TColgpSequence<gp_Pnt>.NewNode(value);
         }
 
         /// <summary>The points of the sequence, copied out, so that a sequence can be given to itself.</summary>
@@ -26,6 +46,21 @@ namespace OCZenvarelWrappers
             }
             return values;
         }
+    }
+
+    public unsafe partial struct TColgp_SequenceOfPnt2d
+    {
+        internal TCollection_BaseSequence Base;
+    }
+
+    public unsafe partial struct TColgp_SequenceOfXY
+    {
+        internal TCollection_BaseSequence Base;
+    }
+
+    public unsafe partial struct TColgp_SequenceOfXYZ
+    {
+        internal TCollection_BaseSequence Base;
     }
 
     public partial struct TColgp_HArray2OfPnt { }
@@ -134,5 +169,59 @@ namespace OCZenvarelWrappers
         internal static void TColgp_HSequenceOfPnt_Clear(void* a0) { TColgp_HSequenceOfPnt.Of(a0)->Clear(); }
         internal static int TColgp_HSequenceOfPnt_IsEmpty(void* a0) { return TColgp_HSequenceOfPnt.Of(a0)->Size == 0 ? 1 : 0; }
         internal static int TColgp_HSequenceOfPnt_Length(void* a0) { return TColgp_HSequenceOfPnt.Of(a0)->Size; }
+
+        // TColgp's sequences: a sequence given to Append, Prepend, InsertBefore/After moves its
+        // items in and is left empty.
+        internal static void TColgp_SequenceOfPnt_Append(TColgp_SequenceOfPnt* a0, TColgp_SequenceOfPnt* a1) { a0->Base.InsertAfter(a0->Base.Size, &a1->Base); }
+        internal static void TColgp_SequenceOfPnt_Append(TColgp_SequenceOfPnt* a0, gp_Pnt* a1) { a0->Base.Append(TColgpSequence<gp_Pnt>.NewNode(a1)); }
+        internal static void TColgp_SequenceOfPnt_Prepend(TColgp_SequenceOfPnt* a0, TColgp_SequenceOfPnt* a1) { a0->Base.InsertAfter(0, &a1->Base); }
+        internal static void TColgp_SequenceOfPnt_Prepend(TColgp_SequenceOfPnt* a0, gp_Pnt* a1) { a0->Base.Prepend(TColgpSequence<gp_Pnt>.NewNode(a1)); }
+        internal static void TColgp_SequenceOfPnt_InsertBefore(TColgp_SequenceOfPnt* a0, int a1, TColgp_SequenceOfPnt* a2) { a0->Base.InsertBefore(a1, &a2->Base); }
+        internal static void TColgp_SequenceOfPnt_InsertBefore(TColgp_SequenceOfPnt* a0, int a1, gp_Pnt* a2) { a0->Base.InsertBefore(a1, TColgpSequence<gp_Pnt>.NewNode(a2)); }
+        internal static void TColgp_SequenceOfPnt_InsertAfter(TColgp_SequenceOfPnt* a0, int a1, TColgp_SequenceOfPnt* a2) { a0->Base.InsertAfter(a1, &a2->Base); }
+        internal static void TColgp_SequenceOfPnt_InsertAfter(TColgp_SequenceOfPnt* a0, int a1, gp_Pnt* a2) { a0->Base.InsertAfter(a1, TColgpSequence<gp_Pnt>.NewNode(a2)); }
+        internal static void TColgp_SequenceOfPnt_Split(TColgp_SequenceOfPnt* a0, int a1, TColgp_SequenceOfPnt* a2) { a0->Base.Split(a1, &a2->Base); }
+        internal static void TColgp_SequenceOfPnt_SetValue(TColgp_SequenceOfPnt* a0, int a1, gp_Pnt* a2) { TColgpSequence<gp_Pnt>.SetValue(&a0->Base, a1, a2); }
+        internal static void TColgp_SequenceOfPnt_Remove(TColgp_SequenceOfPnt* a0, int a1, int a2) { a0->Base.Remove(a1, a2); }
+        internal static void TColgp_SequenceOfPnt_Remove(TColgp_SequenceOfPnt* a0, int a1) { a0->Base.Remove(a1, a1); }
+
+        internal static void TColgp_SequenceOfXY_Append(TColgp_SequenceOfXY* a0, TColgp_SequenceOfXY* a1) { a0->Base.InsertAfter(a0->Base.Size, &a1->Base); }
+        internal static void TColgp_SequenceOfXY_Append(TColgp_SequenceOfXY* a0, gp_XY* a1) { a0->Base.Append(TColgpSequence<gp_XY>.NewNode(a1)); }
+        internal static void TColgp_SequenceOfXY_Prepend(TColgp_SequenceOfXY* a0, TColgp_SequenceOfXY* a1) { a0->Base.InsertAfter(0, &a1->Base); }
+        internal static void TColgp_SequenceOfXY_Prepend(TColgp_SequenceOfXY* a0, gp_XY* a1) { a0->Base.Prepend(TColgpSequence<gp_XY>.NewNode(a1)); }
+        internal static void TColgp_SequenceOfXY_InsertBefore(TColgp_SequenceOfXY* a0, int a1, TColgp_SequenceOfXY* a2) { a0->Base.InsertBefore(a1, &a2->Base); }
+        internal static void TColgp_SequenceOfXY_InsertBefore(TColgp_SequenceOfXY* a0, int a1, gp_XY* a2) { a0->Base.InsertBefore(a1, TColgpSequence<gp_XY>.NewNode(a2)); }
+        internal static void TColgp_SequenceOfXY_InsertAfter(TColgp_SequenceOfXY* a0, int a1, TColgp_SequenceOfXY* a2) { a0->Base.InsertAfter(a1, &a2->Base); }
+        internal static void TColgp_SequenceOfXY_InsertAfter(TColgp_SequenceOfXY* a0, int a1, gp_XY* a2) { a0->Base.InsertAfter(a1, TColgpSequence<gp_XY>.NewNode(a2)); }
+        internal static void TColgp_SequenceOfXY_Split(TColgp_SequenceOfXY* a0, int a1, TColgp_SequenceOfXY* a2) { a0->Base.Split(a1, &a2->Base); }
+        internal static void TColgp_SequenceOfXY_SetValue(TColgp_SequenceOfXY* a0, int a1, gp_XY* a2) { TColgpSequence<gp_XY>.SetValue(&a0->Base, a1, a2); }
+        internal static void TColgp_SequenceOfXY_Remove(TColgp_SequenceOfXY* a0, int a1, int a2) { a0->Base.Remove(a1, a2); }
+        internal static void TColgp_SequenceOfXY_Remove(TColgp_SequenceOfXY* a0, int a1) { a0->Base.Remove(a1, a1); }
+
+        internal static void lrm(TColgp_SequenceOfPnt2d* a0, TColgp_SequenceOfPnt2d* a1) { a0->Base.InsertAfter(a0->Base.Size, &a1->Base); }
+        internal static void lrm(TColgp_SequenceOfPnt2d* a0, gp_Pnt2d* a1) { a0->Base.Append(TColgpSequence<gp_Pnt2d>.NewNode(a1)); }
+        internal static void lrn(TColgp_SequenceOfPnt2d* a0, TColgp_SequenceOfPnt2d* a1) { a0->Base.InsertAfter(0, &a1->Base); }
+        internal static void lrn(TColgp_SequenceOfPnt2d* a0, gp_Pnt2d* a1) { a0->Base.Prepend(TColgpSequence<gp_Pnt2d>.NewNode(a1)); }
+        internal static void lro(TColgp_SequenceOfPnt2d* a0, int a1, TColgp_SequenceOfPnt2d* a2) { a0->Base.InsertBefore(a1, &a2->Base); }
+        internal static void lro(TColgp_SequenceOfPnt2d* a0, int a1, gp_Pnt2d* a2) { a0->Base.InsertBefore(a1, TColgpSequence<gp_Pnt2d>.NewNode(a2)); }
+        internal static void lrp(TColgp_SequenceOfPnt2d* a0, int a1, TColgp_SequenceOfPnt2d* a2) { a0->Base.InsertAfter(a1, &a2->Base); }
+        internal static void lrp(TColgp_SequenceOfPnt2d* a0, int a1, gp_Pnt2d* a2) { a0->Base.InsertAfter(a1, TColgpSequence<gp_Pnt2d>.NewNode(a2)); }
+        internal static void lrq(TColgp_SequenceOfPnt2d* a0, int a1, TColgp_SequenceOfPnt2d* a2) { a0->Base.Split(a1, &a2->Base); }
+        internal static void aayk(TColgp_SequenceOfPnt2d* a0, int a1, gp_Pnt2d* a2) { TColgpSequence<gp_Pnt2d>.SetValue(&a0->Base, a1, a2); }
+        internal static void aaym(TColgp_SequenceOfPnt2d* a0, int a1, int a2) { a0->Base.Remove(a1, a2); }
+        internal static void aaym(TColgp_SequenceOfPnt2d* a0, int a1) { a0->Base.Remove(a1, a1); }
+
+        internal static void lsa(TColgp_SequenceOfXYZ* a0, TColgp_SequenceOfXYZ* a1) { a0->Base.InsertAfter(a0->Base.Size, &a1->Base); }
+        internal static void lsa(TColgp_SequenceOfXYZ* a0, gp_XYZ* a1) { a0->Base.Append(TColgpSequence<gp_XYZ>.NewNode(a1)); }
+        internal static void lsb(TColgp_SequenceOfXYZ* a0, TColgp_SequenceOfXYZ* a1) { a0->Base.InsertAfter(0, &a1->Base); }
+        internal static void lsb(TColgp_SequenceOfXYZ* a0, gp_XYZ* a1) { a0->Base.Prepend(TColgpSequence<gp_XYZ>.NewNode(a1)); }
+        internal static void lsc(TColgp_SequenceOfXYZ* a0, int a1, TColgp_SequenceOfXYZ* a2) { a0->Base.InsertBefore(a1, &a2->Base); }
+        internal static void lsc(TColgp_SequenceOfXYZ* a0, int a1, gp_XYZ* a2) { a0->Base.InsertBefore(a1, TColgpSequence<gp_XYZ>.NewNode(a2)); }
+        internal static void lsd(TColgp_SequenceOfXYZ* a0, int a1, TColgp_SequenceOfXYZ* a2) { a0->Base.InsertAfter(a1, &a2->Base); }
+        internal static void lsd(TColgp_SequenceOfXYZ* a0, int a1, gp_XYZ* a2) { a0->Base.InsertAfter(a1, TColgpSequence<gp_XYZ>.NewNode(a2)); }
+        internal static void lse(TColgp_SequenceOfXYZ* a0, int a1, TColgp_SequenceOfXYZ* a2) { a0->Base.Split(a1, &a2->Base); }
+        internal static void aayy(TColgp_SequenceOfXYZ* a0, int a1, gp_XYZ* a2) { TColgpSequence<gp_XYZ>.SetValue(&a0->Base, a1, a2); }
+        internal static void aaza(TColgp_SequenceOfXYZ* a0, int a1, int a2) { a0->Base.Remove(a1, a2); }
+        internal static void aaza(TColgp_SequenceOfXYZ* a0, int a1) { a0->Base.Remove(a1, a1); }
     }
 }

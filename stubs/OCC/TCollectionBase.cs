@@ -103,6 +103,17 @@ namespace OCZenvarelWrappers
             Link(index, node, node, 1);
         }
 
+        /// <summary>Inserts a node before the item at index; out of 1..Length the node is freed and Standard_OutOfRange raised.</summary>
+        internal void InsertBefore(int index, int node)
+        {
+            if (index < 1 || index > Size)
+            {
+                Free(node);
+                OutOfRange("TCollection_Sequence::InsertBefore");
+            }
+            Link(index - 1, node, node, 1);
+        }
+
         internal void Append(int node)
         {
             Link(Size, node, node, 1);
@@ -129,6 +140,15 @@ namespace OCZenvarelWrappers
             }
             Link(index, other->FirstItem, other->LastItem, other->Size);
             other->Forget();
+        }
+
+        internal void InsertBefore(int index, TCollection_BaseSequence* other)
+        {
+            if (index < 1 || index > Size)
+            {
+                OutOfRange("TCollection_Sequence::InsertBefore");
+            }
+            InsertAfter(index - 1, other);
         }
 
         /// <summary>Moves the items from index to the end into sub, which is emptied first.</summary>
@@ -289,6 +309,8 @@ namespace OCZenvarelWrappers
             ["TopTools_IndexedDataMapNodeOfIndexedDataMapOfShapeShape"] = Module1.ReleaseIndexedDataMapNodeOfShapeShape,
             ["TopTools_DataMapNodeOfDataMapOfShapeShape"] = Module1.ReleaseDataMapNodeOfShapeShape,
             ["TopTools_SequenceNodeOfSequenceOfShape"] = Module1.ReleaseSequenceNodeOfShape,
+            [MAT2d_DataMapNodeOfDataMapOfBiIntSequenceOfInteger.NodeType] = node => ((MAT2d_DataMapNodeOfDataMapOfBiIntSequenceOfInteger*)node)->myValue.Base.Clear(),
+            [TColStd_IndexedMapOfTransient.NodeType] = node => Native.Release(&((TColStd_IndexedMapNodeOfIndexedMapOfTransient*)node)->myKey1),
         };
 
         /// <summary>The size of a sequence node's value, by node type (4 when not listed).</summary>
@@ -525,6 +547,12 @@ namespace OCZenvarelWrappers
         internal static void iua(void* a0)
         {
             iua((TCollection_BaseSequence*)a0);
+        }
+
+        /// <summary>The C++ delete of a sequence, as the wrappers of TColgp's sequences call it.</summary>
+        internal static void OperatorDelete(TCollection_BaseSequence* a0)
+        {
+            iua(a0);
         }
 
         internal static void iua(TCollection_BaseSequence* a0)

@@ -1,9 +1,10 @@
-// OpenCascade stand-in: TCollection's lists, real, as TColStd and SelectBasics instantiate them.
-// A list holds the ids of its first and last nodes; an iterator the ids of its current and
-// previous nodes; a list node is a map node (next node's id at +8) with its value at +12. A node
-// of a list of handles holds its object's id there as a handle does, so the object's count
-// covers the list's hold.
+// OpenCascade stand-in: TCollection's lists, real, as TColStd, SelectBasics and BOPTools
+// instantiate them. A list holds the ids of its first and last nodes; an iterator the ids of its
+// current and previous nodes; a list node is a map node (next node's id at +8) with its value at
+// +12. A node of a list of handles holds its object's id there as a handle does, so the object's
+// count covers the list's hold; a node of a list of values holds a copy of its value.
 using System;
+using System.Collections.Generic;
 
 namespace OCZenvarelWrappers
 {
@@ -37,6 +38,9 @@ namespace OCZenvarelWrappers
         private static int* Current(void* it) { return (int*)it; }
         private static int* Previous(void* it) { return (int*)it + 1; }
 
+        /// <summary>The size of the value that a node of a list of values holds, by node type.</summary>
+        private static readonly Dictionary<string, int> ValueSizes = new Dictionary<string, int>();
+
         /// <summary>A new node of a list of handles, holding obj.</summary>
         internal static int NewNode(string type, void* obj)
         {
@@ -45,10 +49,29 @@ namespace OCZenvarelWrappers
             return Native.Id(node);
         }
 
+        /// <summary>A new node of a list of values, holding a copy of the size bytes at value.</summary>
+        internal static int NewNode(string type, void* value, int size)
+        {
+            var node = Native.New(type, ValueOffset + size);
+            Buffer.MemoryCopy(value, (byte*)node + ValueOffset, size, size);
+            ValueSizes[type] = size;
+            return Native.Id(node);
+        }
+
+        /// <summary>A copy of a node, of the given type: the same object, or a copy of the value.</summary>
+        private static int Copy(int id, string type)
+        {
+            var value = (byte*)Node(id) + ValueOffset;
+            return ValueSizes.TryGetValue(type, out var size) ? NewNode(type, value, size) : NewNode(type, Native.Target(value));
+        }
+
         private static void Free(int id)
         {
             var node = Node(id);
-            Native.Release((byte*)node + ValueOffset);
+            if (!ValueSizes.ContainsKey(Native.TypeName(node) ?? ""))
+            {
+                Native.Release((byte*)node + ValueOffset);
+            }
             Native.Delete(node);
         }
 
@@ -145,7 +168,7 @@ namespace OCZenvarelWrappers
             Clear(list);
             for (var id = *First(other); id != 0; id = Node(id)->myNext)
             {
-                Append(list, NewNode(nodeType, Native.Target((byte*)Node(id) + ValueOffset)), null);
+                Append(list, Copy(id, nodeType), null);
             }
         }
 
@@ -195,6 +218,10 @@ namespace OCZenvarelWrappers
         {
             if (*Current(it) == 0)
             {
+                if (node != 0)
+                {
+                    Free(node);
+                }
                 NoSuchObject("InsertBefore");
             }
             var alone = stackalloc int[2];
@@ -207,6 +234,10 @@ namespace OCZenvarelWrappers
         {
             if (*Current(it) == 0)
             {
+                if (node != 0)
+                {
+                    Free(node);
+                }
                 NoSuchObject("InsertAfter");
             }
             var alone = stackalloc int[2];

@@ -145,6 +145,26 @@ namespace Zenvarel.Tests
             Assert.False(image.IsImage(second));
         }
 
+        [Fact]
+        public void J8_TheLastImagesAreTheEndsOfTheChains()
+        {
+            var image = new OCBRepAlgo_Image(OCHost.New<BRepAlgo_Image>());
+            OCTopoDS_Shape old = Solid(), a = Solid(), b = Solid(), a2 = Solid();
+            using var last = new OCTopTools_ListOfShape(OCHost.New<TopTools_ListOfShape>());
+            using var iterator = new OCTopTools_ListIteratorOfListOfShape(OCHost.New<TopTools_ListIteratorOfListOfShape>());
+            image.Bind(old, a);
+            image.Add(old, b);
+            image.Bind(a, a2);
+
+            image.LastImage(old, last);
+            var count = 0;
+            for (iterator.Initialize(last); iterator.More(); iterator.Next())
+            {
+                count++;
+            }
+            Assert.Equal(2, count);
+        }
+
         [Theory]
         [InlineData(3, 0.25, true)]
         [InlineData(4, 0.25, false)]

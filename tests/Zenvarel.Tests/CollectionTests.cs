@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Zenvarel.Tests
 {
-    /// <summary>J5: sequences, arrays and maps of TColStd and TopTools, through the wrappers.</summary>
+    /// <summary>J5: sequences, lists, arrays and maps of the kernel's packages, through the wrappers.</summary>
     public unsafe class CollectionTests
     {
         /// <summary>The wrapper's constructor is protected: a host wraps a handle it made this way.</summary>
@@ -354,6 +354,124 @@ namespace Zenvarel.Tests
             Assert.Equal(6, count);
             list.Dispose();
             Assert.Equal((1, 1, 1), (a.GetRefCount(), b.GetRefCount(), c.GetRefCount()));
+        }
+
+        // TColStd's indexed map, TColgp's sequences, TopTools' shared array, MAT2d's map, BOPTools'
+        // list of paves and GeomPlate's H-sequence of curve constraints.
+        private sealed class HArray1OfShape : OCTopTools_HArray1OfShape
+        {
+            public HArray1OfShape(int lower, int upper) : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHArray1OfShape(lower, upper);
+        }
+
+        private sealed class CurveConstraints : OCGeomPlate_HSequenceOfCurveConstraint
+        {
+            public CurveConstraints() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_GeomPlate_HSequenceOfCurveConstraint, GeomPlate_HSequenceOfCurveConstraint>();
+        }
+
+        private sealed class CurveConstraint : OCGeomPlate_CurveConstraint
+        {
+            public CurveConstraint() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_GeomPlate_CurveConstraint, GeomPlate_CurveConstraint>();
+        }
+
+        private static OCMAT2d_BiInt BiInt(int first, int second)
+        {
+            var pair = new OCMAT2d_BiInt(OCHost.New<MAT2d_BiInt>());
+            pair.FirstIndex(first);
+            pair.SecondIndex(second);
+            return pair;
+        }
+
+        [Fact]
+        public void IndexedMapOfTransientNumbersDistinctObjects()
+        {
+            var map = new OCTColStd_IndexedMapOfTransient(OCHost.New<TColStd_IndexedMapOfTransient>());
+            using var a = new OCTCollection_HAsciiString(OCHost.NewHandle<Handle_TCollection_HAsciiString, TCollection_HAsciiString>());
+            using var b = new OCTCollection_HAsciiString(OCHost.NewHandle<Handle_TCollection_HAsciiString, TCollection_HAsciiString>());
+
+            Assert.Equal((1, 2, 1), (map.Add(a), map.Add(b), map.Add(a)));
+            Assert.Equal((2, 2, true), (map.Extent(), map.FindIndex(b), map.Contains(a)));
+            Assert.Equal(2, a.GetRefCount());
+            map.RemoveLast();
+            Assert.Equal((false, 1), (map.Contains(b), b.GetRefCount()));
+            map.Dispose();
+            Assert.Equal(1, a.GetRefCount());
+        }
+
+        [Fact]
+        public void SequenceOfPntTakesPointsAndSequences()
+        {
+            using var sequence = new OCTColgp_SequenceOfPnt(OCHost.New<TColgp_SequenceOfPnt>());
+            using var other = new OCTColgp_SequenceOfPnt(OCHost.New<TColgp_SequenceOfPnt>());
+            using var point = new OCgp_Pnt(OCHost.New<gp_Pnt>());
+
+            sequence.Append(point);
+            sequence.Append(point);
+            Assert.Equal(2, sequence.Length());
+            other.Prepend(point);
+            sequence.InsertBefore(2, other);
+            Assert.Equal((3, true), (sequence.Length(), other.IsEmpty()));
+            sequence.Split(2, other);
+            Assert.Equal((1, 2), (sequence.Length(), other.Length()));
+            Assert.Throws<ArgumentOutOfRangeException>(() => sequence.SetValue(2, point));
+        }
+
+        [Fact]
+        public void HArray1OfShapeHoldsItsBounds()
+        {
+            using var array = new HArray1OfShape(-1, 2);
+            using var vertex = Vertex();
+
+            array.Init(vertex);
+            array.SetValue(2, vertex);
+            Assert.Equal((-1, 2, 4), (array.Lower(), array.Upper(), array.Length()));
+            Assert.Throws<ArgumentOutOfRangeException>(() => array.SetValue(3, vertex));
+        }
+
+        [Fact]
+        public void DataMapOfBiIntSequenceOfIntegerBindsEqualPairsOnce()
+        {
+            var map = new OCMAT2d_DataMapOfBiIntSequenceOfInteger(OCHost.New<MAT2d_DataMapOfBiIntSequenceOfInteger>());
+            using OCMAT2d_BiInt key = BiInt(4, 7), same = BiInt(4, 7), other = BiInt(4, 8);
+            using var values = Sequence(1, 2);
+
+            Assert.Equal((true, false), (key.IsEqual(same), key.IsEqual(other)));
+            Assert.True(map.Bind(key, values));
+            Assert.False(map.Bind(same, values));
+            Assert.Equal((true, false, 1), (map.IsBound(same), map.IsBound(other), map.Extent()));
+            Assert.True(map.UnBind(same));
+            Assert.False(map.IsBound(key));
+            map.Dispose();
+        }
+
+        [Fact]
+        public void ListOfPaveAddsCopiesAndRemovesPaves()
+        {
+            using var list = new OCBOPTools_ListOfPave(OCHost.New<BOPTools_ListOfPave>());
+            using var copy = new OCBOPTools_ListOfPave(OCHost.New<BOPTools_ListOfPave>());
+            using var pave = new OCBOPTools_Pave(OCHost.New<BOPTools_Pave>());
+
+            Assert.True(list.IsEmpty());
+            list.Append(pave);
+            list.Append(pave);
+            list.Prepend(pave);
+            list.RemoveFirst();
+            copy.Assign(list);
+            Assert.Equal((2, 2), (list.Extent(), copy.Extent()));
+            list.Append(copy);
+            Assert.Equal((4, true), (list.Extent(), copy.IsEmpty()));
+        }
+
+        [Fact]
+        public void HSequenceOfCurveConstraintStartsEmptyAndCopiesWhatItIsGiven()
+        {
+            using var sequence = new CurveConstraints();
+            using var other = new CurveConstraints();
+
+            Assert.True(sequence.IsEmpty());
+            other.Append(new CurveConstraint());
+            sequence.Append(other);
+            sequence.InsertBefore(1, other);
+            Assert.Equal((2, false, 1), (sequence.Length(), sequence.IsEmpty(), other.Length()));
         }
 
         [Fact]
