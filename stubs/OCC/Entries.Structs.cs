@@ -1125,14 +1125,6 @@ namespace OCZenvarelWrappers
                 Plain.Delete(self);
             }
         }
-
-        internal void* Delete()
-        {
-            fixed (Handle_Standard_Transient* self = &this)
-            {
-                return (void*)Plain.Answer(self, "Delete", null, 0);
-            }
-        }
     }
 
     public unsafe partial struct IFSelect_WorkSession
@@ -1975,29 +1967,6 @@ namespace OCZenvarelWrappers
         internal static int IsEqual(Handle_Standard_Transient* a0, Handle_Standard_Transient* a1)
         {
             return Plain.Value<int>(a0, "IsEqual", (nint)a1);
-        }
-    }
-
-    public unsafe partial struct TopTools_ListIteratorOfListOfShape
-    {
-        internal static void adgo(TopTools_ListIteratorOfListOfShape* a0, TopTools_ListOfShape* a1)
-        {
-            Plain.Keep(a0, "Initialize", (nint)a1);
-        }
-
-        internal static void adgp(TopTools_ListIteratorOfListOfShape* a0)
-        {
-            Plain.Keep(a0, "Next");
-        }
-
-        internal static void nkg(void* a0)
-        {
-            Plain.Delete(a0);
-        }
-
-        internal static int nkh(TopTools_ListIteratorOfListOfShape* a0)
-        {
-            return Plain.Value<int>(a0, "More");
         }
     }
 
