@@ -158,6 +158,40 @@ namespace OCZenvarelWrappers
             return StartsWithWord(key, "Nb") || key is "Length" or "Extent" or "Size";
         }
 
+        private static bool IsRemover(string key)
+        {
+            return StartsWithWord(key, "Remove") || key is "Remove" or "UnBind" or "Clear";
+        }
+
+        /// <summary>
+        /// What a remover takes out of the added items: the first or the last, all of them, those at
+        /// the index or range that a sequence's Remove names, else those that hold what it names.
+        /// </summary>
+        private static bool Remove(List<object> items, string key, object[] values)
+        {
+            var count = items.Count;
+            if (key is "Clear" or "RemoveAll")
+            {
+                items.Clear();
+            }
+            else if (key is "RemoveFirst" or "RemoveLast")
+            {
+                if (count > 0)
+                {
+                    items.RemoveAt(key == "RemoveFirst" ? 0 : count - 1);
+                }
+            }
+            else if (key == "Remove" && values.Length is 1 or 2 && values.All(value => value is int) && (int)values[0] >= 1 && (int)values[0] <= (int)values[values.Length - 1] && (int)values[values.Length - 1] <= count)
+            {
+                items.RemoveRange((int)values[0] - 1, (int)values[values.Length - 1] - (int)values[0] + 1);
+            }
+            else
+            {
+                items.RemoveAll(item => Holds(item, values));
+            }
+            return items.Count < count;
+        }
+
         /// <summary>A delete or destructor entry: a handle lets go of its object, an object is freed.</summary>
         internal static void Delete(void* pointer)
         {
@@ -176,6 +210,11 @@ namespace OCZenvarelWrappers
             var state = StateOf(self);
             lock (state)
             {
+                if (IsRemover(key))
+                {
+                    Remove(Items(state, false), key, values);
+                    return;
+                }
                 var name = Name(key);
                 if (IsAdder(key))
                 {
@@ -207,6 +246,14 @@ namespace OCZenvarelWrappers
                 lock (state)
                 {
                     return Converted<T>(IsAdder(key) ? Items(state, true).Count : 1);
+                }
+            }
+            if (IsRemover(key))
+            {
+                var state = StateOf(self);
+                lock (state)
+                {
+                    return Converted<T>(Remove(Items(state, false), key, values) ? 1 : 0);
                 }
             }
             var found = Find(self, key, values);
@@ -313,6 +360,10 @@ namespace OCZenvarelWrappers
                 if (state.TryGetValue(name, out var exact))
                 {
                     return Values(exact);
+                }
+                if (name == "Empty")
+                {
+                    return new object[] { Items(state, false).Count == 0 };
                 }
                 if (IsCount(key) && outputs == 0)
                 {

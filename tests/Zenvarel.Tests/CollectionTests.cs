@@ -487,5 +487,16 @@ namespace Zenvarel.Tests
             Assert.Throws<InvalidOperationException>(() => list.InsertAfter(a, iterator));
             Assert.Equal(1, a.GetRefCount());
         }
+
+        [Fact]
+        public void PlainListCountsWhatIsAddedAndRemoved()
+        {
+            var list = new OCBRepOffset_ListOfInterval(OCHost.New<BRepOffset_ListOfInterval>());
+            Assert.True(list.IsEmpty());
+            list.Append(new OCBRepOffset_Interval(OCHost.New<BRepOffset_Interval>()));
+            list.Prepend(new OCBRepOffset_Interval(OCHost.New<BRepOffset_Interval>()));
+            list.RemoveFirst();
+            Assert.Equal((1, false), (list.Extent(), list.IsEmpty()));
+        }
     }
 }
