@@ -1,5 +1,6 @@
-// OpenCascade stand-in: BRepAlgo's Section and Image, plain. An image keeps, for each shape, the
-// shapes that replaced it; a section edge has its ancestor face on an operand that is a face.
+// OpenCascade stand-in: BRepAlgo's Section, Image and FaceRestrictor, plain. An image keeps, for
+// each shape, the shapes that replaced it; a section edge has its ancestor face on an operand that
+// is a face; a face restrictor makes a face for each wire added to its face.
 using System.Collections.Generic;
 
 namespace OCZenvarelWrappers
@@ -41,6 +42,61 @@ namespace OCZenvarelWrappers
                 items.Add((nint)(&((TopTools_ListNodeOfListOfShape*)Native.Object(id))->myValue));
             }
             return items;
+        }
+
+        private sealed class Restrictor
+        {
+            public bool Face;
+            public int Wires;
+            public int Faces;
+            public int Current;
+            public bool Done;
+        }
+
+        internal static void BRepAlgo_FaceRestrictor_Init(BRepAlgo_FaceRestrictor* a0, TopoDS_Face* a1, int a2, int a3)
+        {
+            var restrictor = Algo.Model<Restrictor>(a0);
+            restrictor.Face = !Algo.IsNull(a1);
+            restrictor.Done = false;
+        }
+
+        internal static void BRepAlgo_FaceRestrictor_Add(BRepAlgo_FaceRestrictor* a0, TopoDS_Wire* a1)
+        {
+            var restrictor = Algo.Model<Restrictor>(a0);
+            restrictor.Wires++;
+            restrictor.Done = false;
+        }
+
+        internal static void BRepAlgo_FaceRestrictor_Clear(BRepAlgo_FaceRestrictor* a0)
+        {
+            var restrictor = Algo.Model<Restrictor>(a0);
+            restrictor.Wires = restrictor.Faces = 0;
+            restrictor.Done = false;
+        }
+
+        /// <summary>Done on a face with wires: one face a wire, walked from the first.</summary>
+        internal static void BRepAlgo_FaceRestrictor_Perform(BRepAlgo_FaceRestrictor* a0)
+        {
+            var restrictor = Algo.Model<Restrictor>(a0);
+            restrictor.Done = restrictor.Face && restrictor.Wires > 0;
+            restrictor.Faces = restrictor.Done ? restrictor.Wires : 0;
+            restrictor.Current = 1;
+        }
+
+        internal static int BRepAlgo_FaceRestrictor_IsDone(BRepAlgo_FaceRestrictor* a0)
+        {
+            return Algo.Bool(Algo.Model<Restrictor>(a0).Done);
+        }
+
+        internal static int BRepAlgo_FaceRestrictor_More(BRepAlgo_FaceRestrictor* a0)
+        {
+            var restrictor = Algo.Model<Restrictor>(a0);
+            return Algo.Bool(restrictor.Current <= restrictor.Faces);
+        }
+
+        internal static void BRepAlgo_FaceRestrictor_Next(BRepAlgo_FaceRestrictor* a0)
+        {
+            Algo.Model<Restrictor>(a0).Current++;
         }
 
         internal static void BRepAlgo_Image_SetRoot(BRepAlgo_Image* a0, TopoDS_Shape* a1)

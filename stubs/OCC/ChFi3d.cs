@@ -1,6 +1,7 @@
 // OpenCascade stand-in: fillets (BRepFilletAPI_MakeFillet, ChFi3d_FilBuilder and its builder,
-// BRepFilletAPI_MakeFillet2d), plain. A contour is the edges added with one radius (constant, or
-// evolving from R1 to R2); a fillet's surfaces are one per edge of a contour with a radius.
+// BRepFilletAPI_MakeFillet2d, ChFi2d_Builder), plain. A contour is the edges added with one radius
+// (constant, or evolving from R1 to R2); a fillet's surfaces are one per edge of a contour with a
+// radius.
 using System.Collections.Generic;
 
 namespace OCZenvarelWrappers
@@ -277,22 +278,47 @@ namespace OCZenvarelWrappers
             return Algo.Bool(fillet.Computed && fillet.Surfaces() > 0);
         }
 
-        // BRepFilletAPI_MakeFillet2d: ChFi2d_ConstructionError, NoFace (1) for a null face, Ready
-        // (4) once a face is given, InitialisationError (2) before.
+        // BRepFilletAPI_MakeFillet2d and ChFi2d_Builder: ChFi2d_ConstructionError, NoFace (1) for a
+        // null face, Ready (4) once a face is given, InitialisationError (2) before.
+
+        private static void Init2d(void* self, TopoDS_Face* F, TopoDS_Face* other)
+        {
+            Native.State(self)["Status"] = Algo.IsNull(F) || Algo.IsNull(other) ? 1 : 4;
+        }
+
+        private static int Status2d(void* self)
+        {
+            return Native.State(self).TryGetValue("Status", out var status) ? (int)status : 2;
+        }
 
         internal static void ahuz(BRepFilletAPI_MakeFillet2d* a0, TopoDS_Face* a1)
         {
-            Native.State(a0)["Status"] = Algo.IsNull(a1) ? 1 : 4;
+            Init2d(a0, a1, a1);
         }
 
         internal static void ahuz(BRepFilletAPI_MakeFillet2d* a0, TopoDS_Face* a1, TopoDS_Face* a2)
         {
-            Native.State(a0)["Status"] = Algo.IsNull(a1) || Algo.IsNull(a2) ? 1 : 4;
+            Init2d(a0, a1, a2);
         }
 
         internal static int ruj(BRepFilletAPI_MakeFillet2d* a0)
         {
-            return Native.State(a0).TryGetValue("Status", out var status) ? (int)status : 2;
+            return Status2d(a0);
+        }
+
+        internal static void ahvk(ChFi2d_Builder* a0, TopoDS_Face* a1)
+        {
+            Init2d(a0, a1, a1);
+        }
+
+        internal static void ahvk(ChFi2d_Builder* a0, TopoDS_Face* a1, TopoDS_Face* a2)
+        {
+            Init2d(a0, a1, a2);
+        }
+
+        internal static int rtz(ChFi2d_Builder* a0)
+        {
+            return Status2d(a0);
         }
     }
 }

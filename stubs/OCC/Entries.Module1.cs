@@ -6144,16 +6144,6 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbCurves");
         }
 
-        internal static void ahvk(ChFi2d_Builder* a0, TopoDS_Face* a1, TopoDS_Face* a2)
-        {
-            Plain.Keep(a0, "Init", (nint)a1, (nint)a2);
-        }
-
-        internal static void ahvk(ChFi2d_Builder* a0, TopoDS_Face* a1)
-        {
-            Plain.Keep(a0, "Init", (nint)a1);
-        }
-
         internal static void ahvv(ChFi3d_Builder* a0, double a1, double a2, double a3, double a4, double a5, double a6)
         {
             Plain.Keep(a0, "SetParams", a1, a2, a3, a4, a5, a6);
@@ -6724,34 +6714,9 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "BlockLength");
         }
 
-        internal static void aihq(BOPTools_DSFiller* a0, TopoDS_Shape* a1, TopoDS_Shape* a2)
-        {
-            Plain.Keep(a0, "SetShapes", (nint)a1, (nint)a2);
-        }
-
-        internal static void aiht(BOPTools_DSFiller* a0, BOPTools_SSIntersectionAttribute* a1)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1);
-        }
-
-        internal static void aiht(BOPTools_DSFiller* a0)
-        {
-            Plain.Keep(a0, "Perform");
-        }
-
         internal static void aihu(BOPTools_DSFiller* a0)
         {
             Plain.Keep(a0, "InitFillersAndPools");
-        }
-
-        internal static void aihv(BOPTools_DSFiller* a0, TColStd_SetOfInteger* a1, TColStd_SetOfInteger* a2)
-        {
-            Plain.Keep(a0, "PartialPerform", (nint)a1, (nint)a2);
-        }
-
-        internal static void aihw(BOPTools_DSFiller* a0)
-        {
-            Plain.Keep(a0, "ToCompletePerform");
         }
 
         internal static int aihx(BOPTools_DSFiller* a0)
@@ -6762,11 +6727,6 @@ namespace OCZenvarelWrappers
         internal static void aihy(BOPTools_DSFiller* a0, int a1)
         {
             Plain.Keep(a0, "SetNewFiller", a1);
-        }
-
-        internal static int aihz(BOPTools_DSFiller* a0)
-        {
-            return Plain.Value<int>(a0, "IsDone");
         }
 
         internal static int aiia(TopoDS_Shape* a0, TopoDS_Shape* a1)
@@ -18346,11 +18306,6 @@ namespace OCZenvarelWrappers
         internal static int rtx(ChFi2d_Builder* a0, TopoDS_Edge* a1)
         {
             return Plain.Value<int>(a0, "HasDescendant", (nint)a1);
-        }
-
-        internal static int rtz(ChFi2d_Builder* a0)
-        {
-            return Plain.Value<int>(a0, "Status");
         }
 
         internal static int ruc(BRepFilletAPI_MakeFillet2d* a0, TopoDS_Edge* a1)

@@ -4,44 +4,9 @@ namespace OCZenvarelWrappers
 {
     internal static unsafe partial class OCVectorOStringWrapper
     {
-        internal static void BRepAlgo_FaceRestrictor_Add(BRepAlgo_FaceRestrictor* a0, TopoDS_Wire* a1)
-        {
-            Plain.Keep(a0, "Add", (nint)a1);
-        }
-
-        internal static void BRepAlgo_FaceRestrictor_Clear(BRepAlgo_FaceRestrictor* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
         internal static void BRepAlgo_FaceRestrictor_DeleteForeignHandle(BRepAlgo_FaceRestrictor* a0, uint a1)
         {
             Plain.Delete(a0);
-        }
-
-        internal static void BRepAlgo_FaceRestrictor_Init(BRepAlgo_FaceRestrictor* a0, TopoDS_Face* a1, int a2, int a3)
-        {
-            Plain.Keep(a0, "Init", (nint)a1, a2, a3);
-        }
-
-        internal static int BRepAlgo_FaceRestrictor_IsDone(BRepAlgo_FaceRestrictor* a0)
-        {
-            return Plain.Value<int>(a0, "IsDone");
-        }
-
-        internal static int BRepAlgo_FaceRestrictor_More(BRepAlgo_FaceRestrictor* a0)
-        {
-            return Plain.Value<int>(a0, "More");
-        }
-
-        internal static void BRepAlgo_FaceRestrictor_Next(BRepAlgo_FaceRestrictor* a0)
-        {
-            Plain.Keep(a0, "Next");
-        }
-
-        internal static void BRepAlgo_FaceRestrictor_Perform(BRepAlgo_FaceRestrictor* a0)
-        {
-            Plain.Keep(a0, "Perform");
         }
 
         internal static void BRepAlgo_Image_Compact(BRepAlgo_Image* a0)

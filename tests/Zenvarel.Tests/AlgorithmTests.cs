@@ -174,6 +174,32 @@ namespace Zenvarel.Tests
         }
 
         [Fact]
+        public void J8_FillersAndRestrictorsAreDoneOncePerformedOnTheirInput()
+        {
+            var filler = new OCBOPTools_DSFiller(OCHost.New<BOPTools_DSFiller>());
+            filler.Perform();
+            Assert.False(filler.IsDone());
+            filler.SetShapes(Solid(), Solid());
+            filler.Perform();
+            Assert.True(filler.IsDone());
+
+            var restrictor = new OCBRepAlgo_FaceRestrictor(OCHost.New<BRepAlgo_FaceRestrictor>());
+            restrictor.Init(Face(), true, true);
+            restrictor.Perform();
+            Assert.False(restrictor.IsDone());
+            restrictor.Add(new OCTopoDS_Wire(OCHost.NewShape<TopoDS_Wire>()));
+            restrictor.Add(new OCTopoDS_Wire(OCHost.NewShape<TopoDS_Wire>()));
+            restrictor.Perform();
+            Assert.True(restrictor.IsDone());
+            var faces = 0;
+            for (; restrictor.More(); restrictor.Next())
+            {
+                faces++;
+            }
+            Assert.Equal(2, faces);
+        }
+
+        [Fact]
         public void J9_FilletsKeepTheirContoursRadiiAndSurfaces()
         {
             var fillet = new OCBRepFilletAPI_MakeFillet(OCHost.New<BRepFilletAPI_MakeFillet>());
@@ -249,6 +275,9 @@ namespace Zenvarel.Tests
             var fillet = new OCBRepFilletAPI_MakeFillet2d(OCHost.New<BRepFilletAPI_MakeFillet2d>());
             fillet.Init(face ? Face() : new OCTopoDS_Face(OCHost.New<TopoDS_Face>()));
             Assert.Equal(status, (int)fillet.Status());
+            var builder = new OCChFi2d_Builder(OCHost.New<ChFi2d_Builder>());
+            builder.Init(face ? Face() : new OCTopoDS_Face(OCHost.New<TopoDS_Face>()));
+            Assert.Equal(status, (int)builder.Status());
         }
 
         [Fact]
