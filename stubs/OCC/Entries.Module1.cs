@@ -11809,41 +11809,6 @@ namespace OCZenvarelWrappers
             Plain.Keep(a0, "Initialize", (nint)a1);
         }
 
-        internal static void anmx(BRepMAT2d_Explorer* a0)
-        {
-            Plain.Keep(a0, "Clear");
-        }
-
-        internal static void anmy(BRepMAT2d_Explorer* a0, TopoDS_Face* a1)
-        {
-            Plain.Keep(a0, "Perform", (nint)a1);
-        }
-
-        internal static int anmz(BRepMAT2d_Explorer* a0)
-        {
-            return Plain.Value<int>(a0, "NumberOfContours");
-        }
-
-        internal static int anna(BRepMAT2d_Explorer* a0, int a1)
-        {
-            return Plain.Value<int>(a0, "NumberOfCurves", a1);
-        }
-
-        internal static void annb(BRepMAT2d_Explorer* a0, int a1)
-        {
-            Plain.Keep(a0, "Init", a1);
-        }
-
-        internal static int annc(BRepMAT2d_Explorer* a0)
-        {
-            return Plain.Value<int>(a0, "More");
-        }
-
-        internal static void annd(BRepMAT2d_Explorer* a0)
-        {
-            Plain.Keep(a0, "Next");
-        }
-
         internal static int annh(BRepMAT2d_Explorer* a0, TopoDS_Shape* a1)
         {
             return Plain.Value<int>(a0, "IsModified", (nint)a1);

@@ -522,6 +522,31 @@ namespace Zenvarel.Tests
         }
 
         [Fact]
+        public void J15_TheExplorerWalksTheWiresOfItsFaceAndTheirEdges()
+        {
+            TopoDS_Shape* Wire(int edges)
+            {
+                var subs = new TopoDS_Shape*[edges];
+                for (var i = 0; i < edges; i++)
+                {
+                    subs[i] = (TopoDS_Shape*)OCHost.NewShape<TopoDS_Edge>();
+                }
+                return (TopoDS_Shape*)OCHost.NewShape<TopoDS_Wire>(subs);
+            }
+            var explorer = new OCBRepMAT2d_Explorer(OCHost.New<BRepMAT2d_Explorer>());
+            explorer.Perform(new OCTopoDS_Face(OCHost.NewShape<TopoDS_Face>(Wire(3), Wire(2))));
+            Assert.Equal(2, explorer.NumberOfContours());
+            Assert.Equal(3, explorer.NumberOfCurves(1));
+            explorer.Init(2);
+            var curves = 0;
+            for (; explorer.More(); explorer.Next())
+            {
+                curves++;
+            }
+            Assert.Equal(2, curves);
+        }
+
+        [Fact]
         public void J15_ACircuitAnswersOnlyOnceComputedAndInRange()
         {
             var circuit = new Circuit();
