@@ -1,11 +1,53 @@
 // OpenCascade stand-in: the 2D medial axis (MAT2d_Circuit, MAT2d_MiniPath, BRepMAT2d_Explorer),
-// plain, from the lines of the figure it is given: a circuit has one item a line element and a
-// connexion between consecutive lines; a mini path is rooted at the line it starts from and runs
-// on to the others; the explorer's contours are the wires of its face, their curves the edges.
+// plain, from the lines of the figure it is given: a circuit has an item for each curve of a line
+// and a connexion between consecutive lines; a mini path is rooted at the line it starts from and
+// runs on to the others; the explorer's contours are the wires of its face, their curves the
+// edges. A figure is a sequence of lines, each node holding its line (a sequence of handles to
+// Geom2d curves) at +16.
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 namespace OCZenvarelWrappers
 {
+    public unsafe partial struct MAT2d_SequenceOfSequenceOfGeometry
+    {
+        internal TCollection_BaseSequence Base;
+
+        internal const string NodeType = "MAT2d_SequenceNodeOfSequenceOfSequenceOfGeometry";
+    }
+
+    public unsafe partial struct TColGeom2d_SequenceOfGeometry
+    {
+        internal TCollection_BaseSequence Base;
+
+        internal const string NodeType = "TColGeom2d_SequenceNodeOfSequenceOfGeometry";
+    }
+
+    public static unsafe partial class OCHost
+    {
+        /// <summary>
+        /// The host's part for the medial axis: a figure whose lines hold the given 2d curves, in
+        /// order; each node of a line holds its curve as a handle does.
+        /// </summary>
+        public static MAT2d_SequenceOfSequenceOfGeometry* NewSequenceOfSequenceOfGeometry(params Handle_Geom2d_Curve*[][] lines)
+        {
+            var figure = New<MAT2d_SequenceOfSequenceOfGeometry>();
+            foreach (var curves in lines)
+            {
+                var node = TCollection_BaseSequence.NewNode(MAT2d_SequenceOfSequenceOfGeometry.NodeType, sizeof(TColGeom2d_SequenceOfGeometry));
+                var line = (TColGeom2d_SequenceOfGeometry*)TCollection_BaseSequence.ValueOf(node);
+                foreach (var curve in curves)
+                {
+                    var item = TCollection_BaseSequence.NewNode(TColGeom2d_SequenceOfGeometry.NodeType, sizeof(int));
+                    Native.Assign(TCollection_BaseSequence.ValueOf(item), Native.Target(curve));
+                    line->Base.Append(item);
+                }
+                figure->Base.Append(node);
+            }
+            return figure;
+        }
+    }
+
     internal unsafe partial class Module1
     {
         private sealed class Contours
@@ -89,19 +131,35 @@ namespace OCZenvarelWrappers
         private sealed class Figure
         {
             public bool Done;
-            public int Lines;
+            public readonly List<int> Curves = new List<int>();
             public int Start;
+
+            public int Lines => Curves.Count;
+
+            /// <summary>Reads the number of curves of each line of the figure.</summary>
+            public void Read(MAT2d_SequenceOfSequenceOfGeometry* figure)
+            {
+                Curves.Clear();
+                for (var id = figure->Base.FirstItem; id != 0; id = TCollection_BaseSequence.Node(id)->myNext)
+                {
+                    Curves.Add(((TColGeom2d_SequenceOfGeometry*)TCollection_BaseSequence.ValueOf(id))->Base.Size);
+                }
+            }
         }
 
-        private static int LinesOf(MAT2d_SequenceOfSequenceOfGeometry* figure)
+        /// <summary>A figure's line is 20 bytes, which Exchange swaps (TCollection_BasicMap.ValueSizes).</summary>
+#pragma warning disable CA2255 // the stand-in is compiled into the library it stands under
+        [ModuleInitializer]
+#pragma warning restore CA2255
+        internal static void RegisterSequenceNodeOfSequenceOfGeometry()
         {
-            return NativeMethods.TCollection_BaseSequence_Length((TCollection_BaseSequence*)figure);
+            TCollection_BasicMap.ValueSizes[MAT2d_SequenceOfSequenceOfGeometry.NodeType] = sizeof(TColGeom2d_SequenceOfGeometry);
         }
 
         internal static void MAT2d_Circuit_Perform(void* a0, MAT2d_SequenceOfSequenceOfGeometry* a1, MAT2d_SequenceOfBoolean* a2, int a3, int a4)
         {
             var circuit = Algo.Model<Figure>(a0);
-            circuit.Lines = LinesOf(a1);
+            circuit.Read(a1);
             circuit.Start = a3;
             circuit.Done = true;
         }
@@ -116,11 +174,13 @@ namespace OCZenvarelWrappers
             return figure;
         }
 
-        /// <summary>A line element a line, and a connexion between each two consecutive lines.</summary>
+        /// <summary>The curves of the lines, and a connexion between each two consecutive lines.</summary>
         internal static int MAT2d_Circuit_NumberOfItems(void* a0)
         {
             var circuit = Done(a0, "MAT2d_Circuit::NumberOfItems");
-            return circuit.Lines + System.Math.Max(0, circuit.Lines - 1);
+            var items = System.Math.Max(0, circuit.Lines - 1);
+            circuit.Curves.ForEach(curves => items += curves);
+            return items;
         }
 
         internal static int MAT2d_Circuit_LineLength(void* a0, int a1)
@@ -130,10 +190,10 @@ namespace OCZenvarelWrappers
             {
                 throw Algo.OutOfRange("MAT2d_Circuit::LineLength", a1);
             }
-            return 1;
+            return circuit.Curves[a1 - 1];
         }
 
-        /// <summary>Items alternate: line elements at odd places, connexions at even ones.</summary>
+        /// <summary>The items of each line come in order, a connexion after each line but the last.</summary>
         internal static int MAT2d_Circuit_ConnexionOn(void* a0, int a1)
         {
             var items = MAT2d_Circuit_NumberOfItems(a0);
@@ -141,13 +201,22 @@ namespace OCZenvarelWrappers
             {
                 throw Algo.OutOfRange("MAT2d_Circuit::ConnexionOn", a1);
             }
-            return Algo.Bool(a1 % 2 == 0);
+            var place = 0;
+            foreach (var curves in Algo.Model<Figure>(a0).Curves)
+            {
+                place += curves + 1;
+                if (place == a1)
+                {
+                    return 1;
+                }
+            }
+            return 0;
         }
 
         internal static void MAT2d_MiniPath_Perform(MAT2d_MiniPath* a0, MAT2d_SequenceOfSequenceOfGeometry* a1, int a2, int a3)
         {
             var path = Algo.Model<Figure>(a0);
-            path.Lines = LinesOf(a1);
+            path.Read(a1);
             path.Start = a2;
             path.Done = true;
         }

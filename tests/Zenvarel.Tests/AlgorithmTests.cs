@@ -77,7 +77,20 @@ namespace Zenvarel.Tests
             public Circuit() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_MAT2d_Circuit, MAT2d_Circuit>();
         }
 
-        private static OCMAT2d_SequenceOfSequenceOfGeometry Figure() => new OCMAT2d_SequenceOfSequenceOfGeometry(OCHost.New<MAT2d_SequenceOfSequenceOfGeometry>());
+        /// <summary>A figure whose lines hold as many 2d curves as given.</summary>
+        private static OCMAT2d_SequenceOfSequenceOfGeometry Figure(params int[] lines)
+        {
+            var curves = new Handle_Geom2d_Curve*[lines.Length][];
+            for (var i = 0; i < lines.Length; i++)
+            {
+                curves[i] = new Handle_Geom2d_Curve*[lines[i]];
+                for (var j = 0; j < lines[i]; j++)
+                {
+                    curves[i][j] = (Handle_Geom2d_Curve*)OCHost.NewHandle<Handle_Geom2d_BezierCurve, Geom2d_BezierCurve>();
+                }
+            }
+            return new OCMAT2d_SequenceOfSequenceOfGeometry(OCHost.NewSequenceOfSequenceOfGeometry(curves));
+        }
 
         [Fact]
         public void J8_BooleanOperationsAreSetUpAndBuiltFromTheirShapes()
@@ -511,14 +524,18 @@ namespace Zenvarel.Tests
         public void J15_MedialAxisPathsAndCircuitsFollowTheirFigure()
         {
             var path = new OCMAT2d_MiniPath(OCHost.New<MAT2d_MiniPath>());
-            path.Perform(Figure(), 2, true);
+            path.Perform(Figure(3, 2), 2, true);
             Assert.True(path.IsRoot(2));
             Assert.False(path.IsRoot(1));
-            Assert.False(path.IsConnexionsFrom(2));
+            Assert.True(path.IsConnexionsFrom(2));
+            Assert.False(path.IsConnexionsFrom(1));
 
             var circuit = new Circuit();
-            circuit.Perform(Figure(), new OCMAT2d_SequenceOfBoolean(OCHost.New<MAT2d_SequenceOfBoolean>()), 1, true);
-            Assert.Equal(0, circuit.NumberOfItems());
+            circuit.Perform(Figure(3, 2), new OCMAT2d_SequenceOfBoolean(OCHost.New<MAT2d_SequenceOfBoolean>()), 1, true);
+            Assert.Equal(6, circuit.NumberOfItems());
+            Assert.Equal(2, circuit.LineLength(2));
+            Assert.True(circuit.ConnexionOn(4));
+            Assert.False(circuit.ConnexionOn(3));
         }
 
         [Fact]
