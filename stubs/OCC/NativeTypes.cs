@@ -10,8 +10,13 @@ namespace OCZenvarelWrappers
     public partial struct AIS_DataMapOfILC { }
     public partial struct AIS_DataMapOfIOStatus { }
     public partial struct AIS_DataMapOfSelStat { }
+    public partial struct AIS_DiameterDimension { }
+    public partial struct AIS_DimensionOwner { }
     public enum AIS_DisplayStatus { }
+    public partial struct AIS_EllipseRadiusDimension { }
     public partial struct AIS_GlobalStatus { }
+    public partial struct AIS_InteractiveObject { }
+    public partial struct AIS_LocalStatus { }
     public partial struct AIS_SequenceOfInteractive { }
     public enum AIS_TypeOfAxis { }
     public enum AIS_TypeOfPlane { }
@@ -21,12 +26,21 @@ namespace OCZenvarelWrappers
     public partial struct Adaptor2d_Line2d { }
     public partial struct Adaptor3d_Curve { }
     public partial struct Adaptor3d_CurveOnSurface { }
+    public partial struct Adaptor3d_HCurve { }
+    public partial struct Adaptor3d_HCurveOnSurface { }
+    public partial struct Adaptor3d_HSurface { }
+    public partial struct Adaptor3d_HVertex { }
     public partial struct Adaptor3d_Surface { }
+    public partial struct Adaptor3d_TopolTool { }
+    public partial struct Aspect_ColorMap { }
+    public partial struct Aspect_FontMap { }
     public partial struct Aspect_GenId { }
     public enum Aspect_GridDrawMode { }
+    public partial struct Aspect_MarkMap { }
     public partial struct Aspect_SequenceOfFontMapEntry { }
     public partial struct Aspect_SequenceOfMarkMapEntry { }
     public partial struct Aspect_SequenceOfWidthMapEntry { }
+    public partial struct Aspect_TypeMap { }
     public enum Aspect_TypeOfDeflection { }
     public enum Aspect_TypeOfDrawMode { }
     public enum Aspect_TypeOfFacingModel { }
@@ -34,7 +48,9 @@ namespace OCZenvarelWrappers
     public enum Aspect_TypeOfMarker { }
     public enum Aspect_TypeOfPrimitive { }
     public enum Aspect_TypeOfText { }
+    public partial struct Aspect_WidthMap { }
     public enum Aspect_WidthOfLine { }
+    public partial struct Aspect_WindowDriver { }
     public partial struct BOPTools_Array2OfIntersectionStatus { }
     public partial struct BOPTools_CArray1OfEEInterference { }
     public partial struct BOPTools_CArray1OfESInterference { }
@@ -47,6 +63,8 @@ namespace OCZenvarelWrappers
     public partial struct BOPTools_DSFiller { }
     public partial struct BOPTools_EEInterference { }
     public partial struct BOPTools_ESInterference { }
+    public partial struct BOPTools_HArray2OfIntersectionStatus { }
+    public partial struct BOPTools_IndexedDataMapNodeOfIndexedDataMapOfIntegerState { }
     public partial struct BOPTools_IndexedDataMapOfIntegerState { }
     public partial struct BOPTools_Interference { }
     public partial struct BOPTools_InterferenceLine { }
@@ -54,6 +72,9 @@ namespace OCZenvarelWrappers
     public enum BOPTools_IntersectionStatus { }
     public partial struct BOPTools_IteratorOfCoupleOfShape { }
     public partial struct BOPTools_ListIteratorOfListOfCoupleOfInteger { }
+    public partial struct BOPTools_ListNodeOfListOfInterference { }
+    public partial struct BOPTools_ListNodeOfListOfPave { }
+    public partial struct BOPTools_ListNodeOfListOfPaveBlock { }
     public partial struct BOPTools_ListOfCoupleOfInteger { }
     public partial struct BOPTools_ListOfInterference { }
     public partial struct BOPTools_ListOfPave { }
@@ -71,8 +92,10 @@ namespace OCZenvarelWrappers
     public partial struct BOPTools_VEInterference { }
     public partial struct BOPTools_VSInterference { }
     public partial struct BOPTools_VVInterference { }
+    public partial struct BOP_HistoryCollector { }
     public enum BOP_Operation { }
     public partial struct BRepAdaptor_Curve { }
+    public partial struct BRepAdaptor_HSurface { }
     public partial struct BRepAdaptor_Surface { }
     public partial struct BRepAlgoAPI_BooleanOperation { }
     public partial struct BRepAlgoAPI_Common { }
@@ -129,6 +152,7 @@ namespace OCZenvarelWrappers
     public partial struct BRepCheck_Vertex { }
     public partial struct BRepCheck_Wire { }
     public partial struct BRepClass3d_DataMapIteratorOfMapOfInter { }
+    public partial struct BRepClass3d_DataMapNodeOfMapOfInter { }
     public partial struct BRepClass3d_MapOfInter { }
     public partial struct BRepClass3d_SClassifier { }
     public partial struct BRepClass3d_SolidClassifier { }
@@ -164,6 +188,9 @@ namespace OCZenvarelWrappers
     public partial struct BRepFill_PipeShell { }
     public partial struct BRepFill_Section { }
     public partial struct BRepFill_SectionLaw { }
+    public partial struct BRepFill_SequenceNodeOfSequenceOfEdgeFaceAndOrder { }
+    public partial struct BRepFill_SequenceNodeOfSequenceOfFaceAndOrder { }
+    public partial struct BRepFill_SequenceNodeOfSequenceOfSection { }
     public partial struct BRepFill_SequenceOfEdgeFaceAndOrder { }
     public partial struct BRepFill_SequenceOfFaceAndOrder { }
     public partial struct BRepFill_SequenceOfSection { }
@@ -188,10 +215,13 @@ namespace OCZenvarelWrappers
     public partial struct BRepMAT2d_BisectingLocus { }
     public partial struct BRepMAT2d_DataMapIteratorOfDataMapOfBasicEltShape { }
     public partial struct BRepMAT2d_DataMapIteratorOfDataMapOfShapeSequenceOfBasicElt { }
+    public partial struct BRepMAT2d_DataMapNodeOfDataMapOfBasicEltShape { }
+    public partial struct BRepMAT2d_DataMapNodeOfDataMapOfShapeSequenceOfBasicElt { }
     public partial struct BRepMAT2d_DataMapOfBasicEltShape { }
     public partial struct BRepMAT2d_DataMapOfShapeSequenceOfBasicElt { }
     public partial struct BRepMAT2d_Explorer { }
     public partial struct BRepMAT2d_LinkTopoBilo { }
+    public partial struct BRepMAT2d_SequenceNodeOfSequenceOfBasicElt { }
     public partial struct BRepMAT2d_SequenceOfBasicElt { }
     public partial struct BRepMesh_DataMapIteratorOfDataMapOfCouplePnt { }
     public partial struct BRepMesh_DataMapIteratorOfDataMapOfIntegerFace { }
@@ -201,6 +231,10 @@ namespace OCZenvarelWrappers
     public partial struct BRepMesh_DataMapIteratorOfDataMapOfShapeReal { }
     public partial struct BRepMesh_DataMapIteratorOfDataMapOfShapeSurfaceGrid { }
     public partial struct BRepMesh_DataMapIteratorOfDataMapOfVertexInteger { }
+    public partial struct BRepMesh_DataMapNodeOfDataMapOfIntegerFace { }
+    public partial struct BRepMesh_DataMapNodeOfDataMapOfIntegerListOfXY { }
+    public partial struct BRepMesh_DataMapNodeOfDataMapOfMeshVertexInteger { }
+    public partial struct BRepMesh_DataMapNodeOfDataMapOfShapeReal { }
     public partial struct BRepMesh_DataMapOfCouplePnt { }
     public partial struct BRepMesh_DataMapOfIntegerFace { }
     public partial struct BRepMesh_DataMapOfIntegerListOfXY { }
@@ -211,6 +245,10 @@ namespace OCZenvarelWrappers
     public partial struct BRepMesh_DataMapOfVertexInteger { }
     public partial struct BRepMesh_IDMapOfLinkOfDataStructureOfDelaun { }
     public partial struct BRepMesh_IDMapOfNodeOfDataStructureOfDelaun { }
+    public partial struct BRepMesh_IndexedDataMapNodeOfIDMapOfLinkOfDataStructureOfDelaun { }
+    public partial struct BRepMesh_IndexedDataMapNodeOfIDMapOfNodeOfDataStructureOfDelaun { }
+    public partial struct BRepMesh_IndexedMapNodeOfIMapOfElementOfDataStructureOfDelaun { }
+    public partial struct BRepMesh_IndexedMapNodeOfIndexedMapOfVertex { }
     public partial struct BRepMesh_ListIteratorOfListOfSurfaceGrid { }
     public partial struct BRepMesh_ListIteratorOfListOfVertex { }
     public partial struct BRepMesh_ListIteratorOfListOfXY { }
@@ -225,6 +263,8 @@ namespace OCZenvarelWrappers
     public partial struct BRepOffset_DataMapIteratorOfDataMapOfShapeListOfInterval { }
     public partial struct BRepOffset_DataMapIteratorOfDataMapOfShapeOffset { }
     public partial struct BRepOffset_DataMapIteratorOfDataMapOfShapeReal { }
+    public partial struct BRepOffset_DataMapNodeOfDataMapOfShapeListOfInterval { }
+    public partial struct BRepOffset_DataMapNodeOfDataMapOfShapeReal { }
     public partial struct BRepOffset_DataMapOfShapeListOfInterval { }
     public partial struct BRepOffset_DataMapOfShapeOffset { }
     public partial struct BRepOffset_DataMapOfShapeReal { }
@@ -249,13 +289,18 @@ namespace OCZenvarelWrappers
     public partial struct BRepSweep_Translation { }
     public partial struct BRepTools_DataMapIteratorOfMapOfVertexPnt2d { }
     public partial struct BRepTools_MapOfVertexPnt2d { }
+    public partial struct BRepTools_Modification { }
+    public partial struct BRepTopAdaptor_TopolTool { }
+    public partial struct BRep_CurveRepresentation { }
     public partial struct Bisector_Bisec { }
     public partial struct Blend_Point { }
     public partial struct Blend_SequenceOfPoint { }
     public partial struct Bnd_Box { }
+    public partial struct Bnd_HArray1OfBox { }
     public partial struct BooleanOperations_AncestorsAndSuccessors { }
     public partial struct BooleanOperations_AncestorsSeqAndSuccessorsSeq { }
     public partial struct BooleanOperations_Explorer { }
+    public partial struct BooleanOperations_IndexedDataMapNodeOfIndexedDataMapOfShapeInteger { }
     public partial struct BooleanOperations_IndexedDataMapOfShapeAncestorsSuccessors { }
     public enum BooleanOperations_KindOfInterference { }
     public partial struct BooleanOperations_OnceExplorer { }
@@ -273,6 +318,7 @@ namespace OCZenvarelWrappers
     public partial struct ChFiDS_ElSpine { }
     public enum ChFiDS_ErrorStatus { }
     public partial struct ChFiDS_FaceInterference { }
+    public partial struct ChFiDS_HElSpine { }
     public partial struct ChFiDS_IndexedDataMapOfVertexListOfStripe { }
     public partial struct ChFiDS_ListOfHElSpine { }
     public partial struct ChFiDS_ListOfStripe { }
@@ -280,9 +326,13 @@ namespace OCZenvarelWrappers
     public partial struct ChFiDS_Regul { }
     public partial struct ChFiDS_Regularities { }
     public partial struct ChFiDS_SecArray1 { }
+    public partial struct ChFiDS_SecHArray1 { }
     public partial struct ChFiDS_SequenceOfSurfData { }
+    public partial struct ChFiDS_Spine { }
     public enum ChFiDS_State { }
+    public partial struct ChFiDS_Stripe { }
     public partial struct ChFiDS_StripeMap { }
+    public partial struct ChFiDS_SurfData { }
     public partial struct Dico_DictionaryOfInteger { }
     public partial struct Dico_DictionaryOfTransient { }
     public partial struct Dico_IteratorOfDictionaryOfInteger { }
@@ -323,6 +373,11 @@ namespace OCZenvarelWrappers
     public partial struct Geom2dInt_TheIntPCurvePCurveOfGInter { }
     public partial struct Geom2dInt_TheIntersectorOfTheIntConicCurveOfGInter { }
     public partial struct Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter { }
+    public partial struct Geom2d_BSplineCurve { }
+    public partial struct Geom2d_BoundedCurve { }
+    public partial struct Geom2d_Curve { }
+    public partial struct Geom2d_Geometry { }
+    public partial struct Geom2d_Point { }
     public enum GeomAbs_BSplKnotDistribution { }
     public enum GeomAbs_CurveType { }
     public enum GeomAbs_IsoType { }
@@ -332,24 +387,59 @@ namespace OCZenvarelWrappers
     public partial struct GeomAdaptor_Curve { }
     public partial struct GeomAdaptor_Surface { }
     public partial struct GeomFill_Array1OfLocationLaw { }
+    public partial struct GeomFill_DraftTrihedron { }
+    public partial struct GeomFill_HArray1OfLocationLaw { }
+    public partial struct GeomFill_HArray1OfSectionLaw { }
+    public partial struct GeomFill_LocationDraft { }
     public partial struct GeomFill_LocationLaw { }
     public enum GeomFill_PipeError { }
+    public partial struct GeomFill_SectionLaw { }
+    public partial struct GeomFill_TrihedronLaw { }
     public partial struct GeomLProp_SLProps { }
     public partial struct GeomLProp_SurfaceTool { }
     public partial struct GeomPlate_Array1OfHCurveOnSurface { }
     public partial struct GeomPlate_Array1OfSequenceOfReal { }
     public partial struct GeomPlate_BuildPlateSurface { }
+    public partial struct GeomPlate_CurveConstraint { }
+    public partial struct GeomPlate_HArray1OfHCurveOnSurface { }
+    public partial struct GeomPlate_HArray1OfSequenceOfReal { }
+    public partial struct GeomPlate_HSequenceOfCurveConstraint { }
+    public partial struct GeomPlate_SequenceNodeOfSequenceOfPointConstraint { }
     public partial struct GeomPlate_SequenceOfCurveConstraint { }
     public partial struct GeomPlate_SequenceOfPointConstraint { }
+    public partial struct GeomPlate_Surface { }
+    public partial struct Geom_Axis1Placement { }
+    public partial struct Geom_Axis2Placement { }
+    public partial struct Geom_BSplineSurface { }
+    public partial struct Geom_BezierCurve { }
+    public partial struct Geom_BoundedCurve { }
+    public partial struct Geom_Conic { }
+    public partial struct Geom_Curve { }
+    public partial struct Geom_Ellipse { }
+    public partial struct Geom_OffsetCurve { }
+    public partial struct Geom_Point { }
+    public partial struct Geom_Surface { }
+    public partial struct Graphic2d_Buffer { }
+    public partial struct Graphic2d_DisplayList { }
     public partial struct Graphic2d_Drawer { }
+    public partial struct Graphic2d_GraphicObject { }
+    public partial struct Graphic2d_Primitive { }
     public partial struct Graphic2d_TransientManager { }
     public enum Graphic2d_TypeOfAlignment { }
     public enum Graphic2d_TypeOfComposition { }
     public partial struct Graphic2d_Vertex { }
+    public partial struct Graphic2d_View { }
+    public partial struct Graphic2d_ViewMapping { }
     public partial struct Graphic3d_Array1OfBytes { }
     public partial struct Graphic3d_Array1OfVertex { }
     public partial struct Graphic3d_Array1OfVertexC { }
     public partial struct Graphic3d_Array1OfVertexN { }
+    public partial struct Graphic3d_AspectFillArea3d { }
+    public partial struct Graphic3d_AspectLine3d { }
+    public partial struct Graphic3d_AspectMarker3d { }
+    public partial struct Graphic3d_AspectText3d { }
+    public partial struct Graphic3d_DataStructureManager { }
+    public partial struct Graphic3d_HArray1OfBytes { }
     public enum Graphic3d_HorizontalTextAlignment { }
     public partial struct Graphic3d_ListIteratorOfListOfPArray { }
     public partial struct Graphic3d_ListOfPArray { }
@@ -358,6 +448,7 @@ namespace OCZenvarelWrappers
     public enum Graphic3d_NameOfMaterial { }
     public partial struct Graphic3d_SequenceOfAddress { }
     public partial struct Graphic3d_SequenceOfGroup { }
+    public partial struct Graphic3d_StructureManager { }
     public enum Graphic3d_TextPath { }
     public enum Graphic3d_TypeOfComposition { }
     public enum Graphic3d_TypeOfConnection { }
@@ -732,18 +823,32 @@ namespace OCZenvarelWrappers
     public partial struct Handle_XSControl_Vars { }
     public partial struct Handle_XSControl_WorkSession { }
     public partial struct IFGraph_SubPartsIterator { }
+    public partial struct IFSelect_AppliedModifiers { }
     public partial struct IFSelect_ContextModif { }
     public partial struct IFSelect_ContextWrite { }
+    public partial struct IFSelect_Dispatch { }
+    public partial struct IFSelect_GeneralModifier { }
+    public partial struct IFSelect_HSeqOfSelection { }
+    public partial struct IFSelect_IntParam { }
+    public partial struct IFSelect_ModelCopier { }
+    public partial struct IFSelect_Modifier { }
     public enum IFSelect_PrintCount { }
     public enum IFSelect_RemainMode { }
     public enum IFSelect_ReturnStatus { }
     public partial struct IFSelect_SelectionIterator { }
     public partial struct IFSelect_SequenceOfAppliedModifiers { }
     public partial struct IFSelect_SequenceOfInterfaceModel { }
+    public partial struct IFSelect_ShareOut { }
     public partial struct IFSelect_ShareOutResult { }
+    public partial struct IFSelect_SignCounter { }
+    public partial struct IFSelect_Signature { }
+    public partial struct IFSelect_SignatureList { }
     public partial struct IFSelect_TSeqOfDispatch { }
     public partial struct IFSelect_TSeqOfSelection { }
+    public partial struct IFSelect_Transformer { }
+    public partial struct IFSelect_WorkLibrary { }
     public partial struct IFSelect_WorkSession { }
+    public partial struct Image_Image { }
     public partial struct IntAna_Curve { }
     public partial struct IntCurveSurface_HInter { }
     public partial struct IntCurveSurface_Intersection { }
@@ -778,11 +883,14 @@ namespace OCZenvarelWrappers
     public partial struct IntPatch_SequenceOfPathPointOfTheSOnBoundsOfIntersection { }
     public partial struct IntPatch_SequenceOfPointOfIntersection { }
     public partial struct IntPatch_SequenceOfSegmentOfTheSOnBoundsOfIntersection { }
+    public partial struct IntPatch_TheALineOfIntersection { }
     public partial struct IntPatch_TheALineToWLineOfIntersection { }
     public partial struct IntPatch_TheArcFunctionOfIntersection { }
     public partial struct IntPatch_TheFunctionOfTheInt2SOfThePWalkingInterOfThePPIntOfIntersection { }
+    public partial struct IntPatch_TheGLineOfIntersection { }
     public partial struct IntPatch_TheIIIntOfIntersection { }
     public partial struct IntPatch_TheIPIntOfIntersection { }
+    public partial struct IntPatch_TheIWLineOfTheIWalkingOfTheIPIntOfIntersection { }
     public partial struct IntPatch_TheIWalkingOfTheIPIntOfIntersection { }
     public partial struct IntPatch_TheInt2SOfThePWalkingInterOfThePPIntOfIntersection { }
     public partial struct IntPatch_TheInterfPolyhedronOfThePPIntOfIntersection { }
@@ -792,19 +900,27 @@ namespace OCZenvarelWrappers
     public partial struct IntPatch_ThePathPointOfTheSOnBoundsOfIntersection { }
     public partial struct IntPatch_ThePointOfIntersection { }
     public partial struct IntPatch_ThePolyhedronOfThePPIntOfIntersection { }
+    public partial struct IntPatch_TheRLineOfIntersection { }
     public partial struct IntPatch_TheSOnBoundsOfIntersection { }
     public partial struct IntPatch_TheSearchInsideOfTheIPIntOfIntersection { }
     public partial struct IntPatch_TheSegmentOfTheSOnBoundsOfIntersection { }
     public partial struct IntPatch_TheSurfFunctionOfTheIPIntOfIntersection { }
     public partial struct IntPatch_TheToolPolyhOfThePPIntOfIntersection { }
+    public partial struct IntPatch_TheWLineOfIntersection { }
     public partial struct IntRes2d_Domain { }
     public partial struct IntRes2d_Intersection { }
     public enum IntRes2d_Position { }
     public partial struct IntRes2d_SequenceOfIntersectionPoint { }
     public partial struct IntRes2d_SequenceOfIntersectionSegment { }
+    public partial struct IntSurf_LineOn2S { }
+    public partial struct IntSurf_ListNodeOfListOfPntOn2S { }
     public partial struct IntSurf_ListOfPntOn2S { }
     public partial struct IntSurf_PathPoint { }
     public partial struct IntSurf_PntOn2S { }
+    public partial struct IntSurf_SequenceNodeOfSequenceOfCouple { }
+    public partial struct IntSurf_SequenceNodeOfSequenceOfInteriorPoint { }
+    public partial struct IntSurf_SequenceNodeOfSequenceOfPathPoint { }
+    public partial struct IntSurf_SequenceNodeOfSequenceOfPntOn2S { }
     public partial struct IntSurf_SequenceOfInteriorPoint { }
     public partial struct IntSurf_SequenceOfPathPoint { }
     public enum IntSurf_Situation { }
@@ -818,6 +934,8 @@ namespace OCZenvarelWrappers
     public partial struct IntTools_DataMapIteratorOfDataMapOfSurfaceSampleBox { }
     public partial struct IntTools_DataMapOfSurfaceSampleBox { }
     public partial struct IntTools_FClass2d { }
+    public partial struct IntTools_IndexedDataMapNodeOfIndexedDataMapOfShapeAddress { }
+    public partial struct IntTools_IndexedDataMapNodeOfIndexedDataMapOfTransientAddress { }
     public partial struct IntTools_IndexedDataMapOfShapeAddress { }
     public partial struct IntTools_IndexedDataMapOfTransientAddress { }
     public partial struct IntTools_ListIteratorOfListOfSurfaceRangeSample { }
@@ -827,6 +945,8 @@ namespace OCZenvarelWrappers
     public partial struct IntTools_PntOn2Faces { }
     public partial struct IntTools_PntOnFace { }
     public partial struct IntTools_Range { }
+    public partial struct IntTools_SequenceNodeOfSequenceOfCurves { }
+    public partial struct IntTools_SequenceNodeOfSequenceOfRanges { }
     public partial struct IntTools_SequenceOfCurves { }
     public partial struct IntTools_SequenceOfPntOn2Faces { }
     public partial struct IntTools_SequenceOfRanges { }
@@ -838,16 +958,24 @@ namespace OCZenvarelWrappers
     public partial struct Interface_BitMap { }
     public partial struct Interface_CheckIterator { }
     public enum Interface_CheckStatus { }
+    public partial struct Interface_CopyControl { }
     public partial struct Interface_CopyTool { }
     public partial struct Interface_DataMapOfIntegerTransient { }
     public partial struct Interface_EntityIterator { }
     public partial struct Interface_GeneralLib { }
+    public partial struct Interface_GeneralModule { }
     public partial struct Interface_Graph { }
     public partial struct Interface_IntList { }
+    public partial struct Interface_Protocol { }
     public partial struct Intf_Interference { }
+    public partial struct Law_Function { }
     public partial struct MAT2d_BiInt { }
     public partial struct MAT2d_DataMapIteratorOfDataMapOfBiIntInteger { }
     public partial struct MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger { }
+    public partial struct MAT2d_DataMapNodeOfDataMapOfBiIntInteger { }
+    public partial struct MAT2d_DataMapNodeOfDataMapOfIntegerBisec { }
+    public partial struct MAT2d_DataMapNodeOfDataMapOfIntegerPnt2d { }
+    public partial struct MAT2d_DataMapNodeOfDataMapOfIntegerVec2d { }
     public partial struct MAT2d_DataMapOfBiIntInteger { }
     public partial struct MAT2d_DataMapOfBiIntSequenceOfInteger { }
     public partial struct MAT2d_DataMapOfIntegerBisec { }
@@ -859,6 +987,12 @@ namespace OCZenvarelWrappers
     public partial struct MAT2d_SequenceOfBoolean { }
     public partial struct MAT2d_SequenceOfSequenceOfGeometry { }
     public partial struct MAT2d_Tool2d { }
+    public partial struct MAT_Arc { }
+    public partial struct MAT_BasicElt { }
+    public partial struct MAT_Bisector { }
+    public partial struct MAT_Graph { }
+    public partial struct MAT_Node { }
+    public partial struct MFT_TextManager { }
     public enum MFT_TypeOfCommand { }
     public partial struct MMgt_TShared { }
     public enum MeshDS_DegreeOfFreedom { }
@@ -881,6 +1015,7 @@ namespace OCZenvarelWrappers
     public partial struct Message_Msg { }
     public partial struct Message_ProgressIndicator { }
     public partial struct Message_ProgressScale { }
+    public partial struct Message_SequenceNodeOfSequenceOfProgressScale { }
     public partial struct Message_SequenceOfPrinters { }
     public partial struct Message_SequenceOfProgressScale { }
     public partial struct MoniTool_SignText { }
@@ -906,22 +1041,43 @@ namespace OCZenvarelWrappers
     public partial struct Plate_PlaneConstraint { }
     public partial struct Plate_Plate { }
     public partial struct Plate_SampledCurveConstraint { }
+    public partial struct Plate_SequenceNodeOfSequenceOfLinearScalarConstraint { }
+    public partial struct Plate_SequenceNodeOfSequenceOfLinearXYZConstraint { }
+    public partial struct Plate_SequenceNodeOfSequenceOfPinpointConstraint { }
     public partial struct Plate_SequenceOfLinearScalarConstraint { }
     public partial struct Plate_SequenceOfLinearXYZConstraint { }
     public partial struct Plate_SequenceOfPinpointConstraint { }
+    public partial struct PlotMgt_HListOfMFTFonts { }
+    public partial struct PlotMgt_HListOfMFTSizes { }
+    public partial struct PlotMgt_HListOfPlotterParameter { }
     public enum PlotMgt_ImageFormat { }
     public partial struct PlotMgt_ListOfMFTFonts { }
     public partial struct PlotMgt_ListOfMFTSizes { }
     public partial struct PlotMgt_ListOfPlotterParameter { }
     public enum PlotMgt_PaperFormat { }
+    public partial struct PlotMgt_PlotterParameter { }
     public enum PlotMgt_PlottingType { }
     public enum PlotMgt_TypeOfOrigin { }
     public enum PlotMgt_TypeOfPlotterParameter { }
     public enum PlotMgt_TypeOfQuality { }
     public partial struct Poly_Array1OfTriangle { }
+    public partial struct Poly_Polygon2D { }
     public partial struct ProjLib_ProjectOnPlane { }
+    public partial struct Prs3d_AngleAspect { }
+    public partial struct Prs3d_ArrowAspect { }
+    public partial struct Prs3d_DatumAspect { }
+    public partial struct Prs3d_IsoAspect { }
+    public partial struct Prs3d_LengthAspect { }
+    public partial struct Prs3d_LineAspect { }
+    public partial struct Prs3d_PlaneAspect { }
+    public partial struct Prs3d_PointAspect { }
+    public partial struct Prs3d_Presentation { }
     public partial struct Prs3d_Root { }
     public partial struct PrsMgr_ModedPresentation { }
+    public partial struct PrsMgr_PresentableObject { }
+    public partial struct PrsMgr_Presentation { }
+    public partial struct PrsMgr_PresentationManager { }
+    public partial struct PrsMgr_PresentationManager2d { }
     public partial struct PrsMgr_Presentations { }
     public partial struct PrsMgr_SequenceNodeOfPresentations { }
     public enum PrsMgr_TypeOfPresentation3d { }
@@ -939,39 +1095,62 @@ namespace OCZenvarelWrappers
     public partial struct SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive { }
     public partial struct SelectMgr_DataMapIteratorOfDataMapOfObjectSelectors { }
     public partial struct SelectMgr_DataMapIteratorOfDataMapOfSelectionActivation { }
+    public partial struct SelectMgr_DataMapNodeOfDataMapOfIntegerSensitive { }
+    public partial struct SelectMgr_DataMapNodeOfDataMapOfSelectionActivation { }
     public partial struct SelectMgr_DataMapOfIntegerSensitive { }
     public partial struct SelectMgr_DataMapOfObjectSelectors { }
     public partial struct SelectMgr_DataMapOfSelectionActivation { }
+    public partial struct SelectMgr_EntityOwner { }
     public partial struct SelectMgr_ListOfFilter { }
+    public partial struct SelectMgr_SelectableObject { }
+    public partial struct SelectMgr_SelectionManager { }
     public partial struct SelectMgr_SequenceOfOwner { }
     public partial struct SelectMgr_SequenceOfSelection { }
     public partial struct SelectMgr_SequenceOfSelector { }
     public enum SelectMgr_StateOfSelection { }
     public enum SelectMgr_TypeOfUpdate { }
+    public partial struct SelectMgr_ViewerSelector { }
     public partial struct Standard_DomainError { }
     public partial struct Standard_Transient { }
+    public partial struct Standard_Type { }
     public partial struct StdFail_UndefinedDerivative { }
     public partial struct TColGeom2d_Array1OfCurve { }
+    public partial struct TColGeom2d_HArray1OfCurve { }
     public partial struct TColStd_Array1OfReal { }
     public partial struct TColStd_Array2OfBoolean { }
     public partial struct TColStd_Array2OfReal { }
     public partial struct TColStd_DataMapIteratorOfDataMapOfIntegerInteger { }
     public partial struct TColStd_DataMapIteratorOfDataMapOfIntegerListOfInteger { }
+    public partial struct TColStd_DataMapNodeOfDataMapOfIntegerListOfInteger { }
     public partial struct TColStd_DataMapOfIntegerInteger { }
     public partial struct TColStd_DataMapOfIntegerListOfInteger { }
+    public partial struct TColStd_HArray1OfInteger { }
+    public partial struct TColStd_HArray1OfReal { }
+    public partial struct TColStd_HArray2OfReal { }
+    public partial struct TColStd_HSequenceOfHAsciiString { }
+    public partial struct TColStd_HSequenceOfTransient { }
+    public partial struct TColStd_IndexedDataMapNodeOfIndexedDataMapOfTransientTransient { }
     public partial struct TColStd_IndexedDataMapOfTransientTransient { }
+    public partial struct TColStd_IndexedMapNodeOfIndexedMapOfInteger { }
+    public partial struct TColStd_IndexedMapNodeOfIndexedMapOfReal { }
+    public partial struct TColStd_IndexedMapNodeOfIndexedMapOfTransient { }
     public partial struct TColStd_IndexedMapOfInteger { }
     public partial struct TColStd_IndexedMapOfReal { }
     public partial struct TColStd_IndexedMapOfTransient { }
     public partial struct TColStd_ListIteratorOfListOfInteger { }
     public partial struct TColStd_ListIteratorOfListOfReal { }
     public partial struct TColStd_ListIteratorOfSetListOfSetOfInteger { }
+    public partial struct TColStd_ListNodeOfListOfReal { }
+    public partial struct TColStd_ListNodeOfSetListOfSetOfInteger { }
     public partial struct TColStd_ListOfInteger { }
     public partial struct TColStd_ListOfReal { }
     public partial struct TColStd_ListOfTransient { }
+    public partial struct TColStd_MapIntegerHasher { }
     public partial struct TColStd_MapOfTransient { }
     public partial struct TColStd_MapRealHasher { }
     public partial struct TColStd_MapTransientHasher { }
+    public partial struct TColStd_SequenceNodeOfSequenceOfInteger { }
+    public partial struct TColStd_SequenceNodeOfSequenceOfReal { }
     public partial struct TColStd_SequenceOfAsciiString { }
     public partial struct TColStd_SequenceOfHAsciiString { }
     public partial struct TColStd_SequenceOfInteger { }
@@ -979,8 +1158,12 @@ namespace OCZenvarelWrappers
     public partial struct TColStd_SequenceOfTransient { }
     public partial struct TColStd_SetListOfSetOfInteger { }
     public partial struct TColStd_SetOfInteger { }
+    public partial struct TColStd_StdMapNodeOfMapOfInteger { }
     public partial struct TColgp_Array1OfPnt2d { }
     public partial struct TColgp_Array2OfXYZ { }
+    public partial struct TColgp_HArray1OfPnt2d { }
+    public partial struct TColgp_HArray2OfXYZ { }
+    public partial struct TColgp_HSequenceOfXY { }
     public partial struct TColgp_SequenceOfPnt { }
     public partial struct TColgp_SequenceOfPnt2d { }
     public partial struct TColgp_SequenceOfXY { }
@@ -990,8 +1173,10 @@ namespace OCZenvarelWrappers
     public partial struct TCollection_BasicMap { }
     public partial struct TCollection_BasicMapIterator { }
     public partial struct TCollection_ExtendedString { }
+    public partial struct TCollection_HExtendedString { }
     public partial struct TCollection_MapNode { }
     public partial struct TCollection_SeqNode { }
+    public partial struct TShort_HArray1OfShortReal { }
     public enum TopAbs_Orientation { }
     public enum TopAbs_ShapeEnum { }
     public enum TopAbs_State { }
@@ -1015,11 +1200,16 @@ namespace OCZenvarelWrappers
     public partial struct TopOpeBRepBuild_FaceAreaBuilder { }
     public partial struct TopOpeBRepBuild_FaceBuilder { }
     public partial struct TopOpeBRepBuild_GTopo { }
+    public partial struct TopOpeBRepBuild_HBuilder { }
     public partial struct TopOpeBRepBuild_ListIteratorOfListOfListOfLoop { }
     public partial struct TopOpeBRepBuild_ListIteratorOfListOfLoop { }
+    public partial struct TopOpeBRepBuild_ListNodeOfListOfListOfLoop { }
+    public partial struct TopOpeBRepBuild_ListNodeOfListOfLoop { }
+    public partial struct TopOpeBRepBuild_ListNodeOfListOfPave { }
     public partial struct TopOpeBRepBuild_ListOfListOfLoop { }
     public partial struct TopOpeBRepBuild_ListOfLoop { }
     public partial struct TopOpeBRepBuild_ListOfPave { }
+    public partial struct TopOpeBRepBuild_Loop { }
     public partial struct TopOpeBRepBuild_LoopSet { }
     public partial struct TopOpeBRepBuild_Pave { }
     public partial struct TopOpeBRepBuild_ShapeSet { }
@@ -1038,13 +1228,21 @@ namespace OCZenvarelWrappers
     public partial struct TopOpeBRepDS_DataMapIteratorOfMapOfPoint { }
     public partial struct TopOpeBRepDS_DataMapIteratorOfMapOfSurface { }
     public partial struct TopOpeBRepDS_DataMapIteratorOfShapeSurface { }
+    public partial struct TopOpeBRepDS_DataMapNodeOfDataMapOfShapeListOfShapeOn1State { }
+    public partial struct TopOpeBRepDS_DataMapNodeOfDataMapOfShapeState { }
     public partial struct TopOpeBRepDS_DataMapNodeOfMapOfCurve { }
     public partial struct TopOpeBRepDS_DataMapNodeOfMapOfPoint { }
+    public partial struct TopOpeBRepDS_DataMapNodeOfMapOfSurface { }
+    public partial struct TopOpeBRepDS_DataMapNodeOfShapeSurface { }
     public partial struct TopOpeBRepDS_DataMapOfShapeListOfShapeOn1State { }
     public partial struct TopOpeBRepDS_DataMapOfShapeState { }
     public partial struct TopOpeBRepDS_DataStructure { }
     public partial struct TopOpeBRepDS_GeometryData { }
+    public partial struct TopOpeBRepDS_HDataStructure { }
+    public partial struct TopOpeBRepDS_IndexedDataMapNodeOfIndexedDataMapOfShapeWithState { }
+    public partial struct TopOpeBRepDS_IndexedDataMapNodeOfMapOfShapeData { }
     public partial struct TopOpeBRepDS_IndexedDataMapOfShapeWithState { }
+    public partial struct TopOpeBRepDS_Interference { }
     public partial struct TopOpeBRepDS_InterferenceIterator { }
     public enum TopOpeBRepDS_Kind { }
     public partial struct TopOpeBRepDS_ListIteratorOfListOfInterference { }
@@ -1066,6 +1264,9 @@ namespace OCZenvarelWrappers
     public partial struct TopOpeBRepDS_SurfaceIterator { }
     public partial struct TopOpeBRepTool_BoxSort { }
     public partial struct TopOpeBRepTool_GeomTool { }
+    public partial struct TopOpeBRepTool_HBoxTool { }
+    public partial struct TopOpeBRepTool_IndexedDataMapNodeOfIndexedDataMapOfShapeAddress { }
+    public partial struct TopOpeBRepTool_IndexedDataMapNodeOfIndexedDataMapOfShapeBox { }
     public partial struct TopOpeBRepTool_IndexedDataMapOfShapeAddress { }
     public partial struct TopOpeBRepTool_IndexedDataMapOfShapeBox { }
     public enum TopOpeBRepTool_OutCurveType { TopOpeBRepTool_BSPLINE1, TopOpeBRepTool_APPROX, TopOpeBRepTool_INTERPOL }
@@ -1078,6 +1279,7 @@ namespace OCZenvarelWrappers
     public partial struct TopOpeBRep_DSFiller { }
     public partial struct TopOpeBRep_DataMapIteratorOfDataMapOfShapeInteger { }
     public partial struct TopOpeBRep_DataMapIteratorOfDataMapOfTopolTool { }
+    public partial struct TopOpeBRep_DataMapNodeOfDataMapOfShapeInteger { }
     public partial struct TopOpeBRep_DataMapOfShapeInteger { }
     public partial struct TopOpeBRep_DataMapOfTopolTool { }
     public partial struct TopOpeBRep_EdgesFiller { }
@@ -1137,6 +1339,7 @@ namespace OCZenvarelWrappers
     public partial struct TopTools_MapIteratorOfMapOfShape { }
     public partial struct TopTools_MapOfShape { }
     public partial struct TopTools_OrientedShapeMapHasher { }
+    public partial struct TopTools_SequenceNodeOfSequenceOfShape { }
     public partial struct TopTools_SequenceOfShape { }
     public partial struct TopTools_ShapeMapHasher { }
     public partial struct TopTools_ShapeSet { }
@@ -1145,6 +1348,7 @@ namespace OCZenvarelWrappers
     public partial struct TopoDS_Compound { }
     public partial struct TopoDS_Edge { }
     public partial struct TopoDS_Face { }
+    public partial struct TopoDS_HShape { }
     public partial struct TopoDS_Iterator { }
     public partial struct TopoDS_Shape { }
     public partial struct TopoDS_Shell { }
@@ -1170,15 +1374,20 @@ namespace OCZenvarelWrappers
     public partial struct Transfer_ProcessForTransient { }
     public partial struct Transfer_ResultFromModel { }
     public partial struct Transfer_ResultFromTransient { }
+    public partial struct Transfer_SequenceNodeOfSequenceOfBinder { }
+    public partial struct Transfer_SequenceNodeOfSequenceOfFinder { }
     public partial struct Transfer_SequenceOfBinder { }
     public partial struct Transfer_SequenceOfFinder { }
+    public partial struct Transfer_SimpleBinderOfTransient { }
     public enum Transfer_StatusExec { }
     public enum Transfer_StatusResult { }
     public partial struct Transfer_TransferIterator { }
     public partial struct Transfer_TransferMapOfProcessForFinder { }
     public partial struct Transfer_TransferMapOfProcessForTransient { }
+    public partial struct Transfer_TransientMapper { }
     public partial struct Transfer_TransientProcess { }
     public enum V3d_TypeOfPickLight { }
+    public partial struct V3d_View { }
     public partial struct Visual3d_ContextView { }
     public enum Visual3d_TypeOfModel { }
     public enum Visual3d_TypeOfProjection { }
@@ -1187,8 +1396,15 @@ namespace OCZenvarelWrappers
     public partial struct Visual3d_ViewMapping { }
     public partial struct Visual3d_ViewOrientation { }
     public partial struct WNT_ColorTable { }
+    public partial struct WNT_HColorTable { }
+    public partial struct WNT_Icon { }
+    public partial struct WNT_IconBox { }
+    public partial struct WNT_Image { }
+    public partial struct WNT_ImageManager { }
     public partial struct WNT_SequenceOfImage { }
+    public partial struct WNT_TextManager { }
     public enum WNT_TypeOfImage { }
+    public partial struct WNT_WClass { }
     public partial struct XSControl_Reader { }
     public partial struct XSControl_TransferReader { }
     public partial struct XSControl_TransferWriter { }
