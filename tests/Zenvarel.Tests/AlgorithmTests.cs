@@ -87,7 +87,20 @@ namespace Zenvarel.Tests
             public Circuit() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_MAT2d_Circuit, MAT2d_Circuit>();
         }
 
-        private static OCMAT2d_SequenceOfSequenceOfGeometry Figure() => new OCMAT2d_SequenceOfSequenceOfGeometry(OCHost.New<MAT2d_SequenceOfSequenceOfGeometry>());
+        /// <summary>A figure whose lines hold as many 2d curves as given.</summary>
+        private static OCMAT2d_SequenceOfSequenceOfGeometry Figure(params int[] lines)
+        {
+            var curves = new Handle_Geom2d_Curve*[lines.Length][];
+            for (var i = 0; i < lines.Length; i++)
+            {
+                curves[i] = new Handle_Geom2d_Curve*[lines[i]];
+                for (var j = 0; j < lines[i]; j++)
+                {
+                    curves[i][j] = (Handle_Geom2d_Curve*)OCHost.NewHandle<Handle_Geom2d_BezierCurve, Geom2d_BezierCurve>();
+                }
+            }
+            return new OCMAT2d_SequenceOfSequenceOfGeometry(OCHost.NewSequenceOfSequenceOfGeometry(curves));
+        }
 
         [Fact]
         public void J8_BooleanOperationsAreSetUpAndBuiltFromTheirShapes()
@@ -225,6 +238,32 @@ namespace Zenvarel.Tests
         }
 
         [Fact]
+        public void J8_FillersAndRestrictorsAreDoneOncePerformedOnTheirInput()
+        {
+            var filler = new OCBOPTools_DSFiller(OCHost.New<BOPTools_DSFiller>());
+            filler.Perform();
+            Assert.False(filler.IsDone());
+            filler.SetShapes(Solid(), Solid());
+            filler.Perform();
+            Assert.True(filler.IsDone());
+
+            var restrictor = new OCBRepAlgo_FaceRestrictor(OCHost.New<BRepAlgo_FaceRestrictor>());
+            restrictor.Init(Face(), true, true);
+            restrictor.Perform();
+            Assert.False(restrictor.IsDone());
+            restrictor.Add(new OCTopoDS_Wire(OCHost.NewShape<TopoDS_Wire>()));
+            restrictor.Add(new OCTopoDS_Wire(OCHost.NewShape<TopoDS_Wire>()));
+            restrictor.Perform();
+            Assert.True(restrictor.IsDone());
+            var faces = 0;
+            for (; restrictor.More(); restrictor.Next())
+            {
+                faces++;
+            }
+            Assert.Equal(2, faces);
+        }
+
+        [Fact]
         public void J9_FilletsKeepTheirContoursRadiiAndSurfaces()
         {
             var fillet = new OCBRepFilletAPI_MakeFillet(OCHost.New<BRepFilletAPI_MakeFillet>());
@@ -300,6 +339,9 @@ namespace Zenvarel.Tests
             var fillet = new OCBRepFilletAPI_MakeFillet2d(OCHost.New<BRepFilletAPI_MakeFillet2d>());
             fillet.Init(face ? Face() : new OCTopoDS_Face(OCHost.New<TopoDS_Face>()));
             Assert.Equal(status, (int)fillet.Status());
+            var builder = new OCChFi2d_Builder(OCHost.New<ChFi2d_Builder>());
+            builder.Init(face ? Face() : new OCTopoDS_Face(OCHost.New<TopoDS_Face>()));
+            Assert.Equal(status, (int)builder.Status());
         }
 
         [Fact]
@@ -613,14 +655,43 @@ namespace Zenvarel.Tests
         public void J15_MedialAxisPathsAndCircuitsFollowTheirFigure()
         {
             var path = new OCMAT2d_MiniPath(OCHost.New<MAT2d_MiniPath>());
-            path.Perform(Figure(), 2, true);
+            path.Perform(Figure(3, 2), 2, true);
             Assert.True(path.IsRoot(2));
             Assert.False(path.IsRoot(1));
-            Assert.False(path.IsConnexionsFrom(2));
+            Assert.True(path.IsConnexionsFrom(2));
+            Assert.False(path.IsConnexionsFrom(1));
 
             var circuit = new Circuit();
-            circuit.Perform(Figure(), new OCMAT2d_SequenceOfBoolean(OCHost.New<MAT2d_SequenceOfBoolean>()), 1, true);
-            Assert.Equal(0, circuit.NumberOfItems());
+            circuit.Perform(Figure(3, 2), new OCMAT2d_SequenceOfBoolean(OCHost.New<MAT2d_SequenceOfBoolean>()), 1, true);
+            Assert.Equal(6, circuit.NumberOfItems());
+            Assert.Equal(2, circuit.LineLength(2));
+            Assert.True(circuit.ConnexionOn(4));
+            Assert.False(circuit.ConnexionOn(3));
+        }
+
+        [Fact]
+        public void J15_TheExplorerWalksTheWiresOfItsFaceAndTheirEdges()
+        {
+            TopoDS_Shape* Wire(int edges)
+            {
+                var subs = new TopoDS_Shape*[edges];
+                for (var i = 0; i < edges; i++)
+                {
+                    subs[i] = (TopoDS_Shape*)OCHost.NewShape<TopoDS_Edge>();
+                }
+                return (TopoDS_Shape*)OCHost.NewShape<TopoDS_Wire>(subs);
+            }
+            var explorer = new OCBRepMAT2d_Explorer(OCHost.New<BRepMAT2d_Explorer>());
+            explorer.Perform(new OCTopoDS_Face(OCHost.NewShape<TopoDS_Face>(Wire(3), Wire(2))));
+            Assert.Equal(2, explorer.NumberOfContours());
+            Assert.Equal(3, explorer.NumberOfCurves(1));
+            explorer.Init(2);
+            var curves = 0;
+            for (; explorer.More(); explorer.Next())
+            {
+                curves++;
+            }
+            Assert.Equal(2, curves);
         }
 
         [Fact]
