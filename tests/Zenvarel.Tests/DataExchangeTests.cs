@@ -192,6 +192,77 @@ END-ISO-10303-21;
             }
         }
 
+        private sealed class SignatureList : OCIFSelect_SignatureList
+        {
+            public SignatureList() : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_IFSelect_SignatureList, IFSelect_SignatureList>();
+            }
+        }
+
+        private sealed class Signature : OCIFSelect_Signature
+        {
+            public Signature() : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_IFSelect_Signature, IFSelect_Signature>();
+            }
+        }
+
+        private sealed class ShareOut : OCIFSelect_ShareOut
+        {
+            public ShareOut() : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_IFSelect_ShareOut, IFSelect_ShareOut>();
+            }
+        }
+
+        private sealed class Modifier : OCIFSelect_GeneralModifier
+        {
+            public Modifier() : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_IFSelect_GeneralModifier, IFSelect_GeneralModifier>();
+            }
+        }
+
+        private sealed class IntParam : OCIFSelect_IntParam
+        {
+            public IntParam() : base((OCDummy)null)
+            {
+                nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_IFSelect_IntParam, IFSelect_IntParam>();
+            }
+        }
+
+        [Fact]
+        public void SignaturesModifiersAndParametersAreCountedFoundAndReadBack()
+        {
+            using var list = new SignatureList();
+            using var entity = new Model();
+            list.Add(entity, "PLANE");
+            list.Add(entity, "PLANE");
+            list.Add(entity, "CYLINDER");
+            Assert.Equal((2, 1, 0), (list.NbTimes("PLANE"), list.NbTimes("CYLINDER"), list.NbTimes("CONE")));
+            Assert.Equal("CYLINDER", list.LastValue());
+
+            using var signature = new Signature();
+            signature.SetIntCase(true, 3, true, 9);
+            bool hasMin = false, hasMax = false;
+            int min = 0, max = 0;
+            Assert.True(signature.IsIntCase(&hasMin, &min, &hasMax, &max));
+            Assert.Equal((true, 3, true, 9), (hasMin, min, hasMax, max));
+
+            using var shareOut = new ShareOut();
+            using var first = new Modifier();
+            using var second = new Modifier();
+            shareOut.AddModifier(first, 0);
+            shareOut.AddModifier(second, 0);
+            Assert.Equal((2, 0), (shareOut.ModifierRank(second), shareOut.ModifierRank(new Modifier())));
+
+            using var session = new OCIFSelect_WorkSession(OCHost.NewHandle<Handle_IFSelect_WorkSession, IFSelect_WorkSession>());
+            using var param = new IntParam();
+            Assert.True(session.SetIntValue(param, 40));
+            Assert.Equal((40, 0), (session.IntValue(param), session.IntValue(new IntParam())));
+        }
+
         private static OCTopoDS_Shape Vertex()
         {
             return new OCTopoDS_Shape((TopoDS_Shape*)OCHost.NewShape<TopoDS_Vertex>());

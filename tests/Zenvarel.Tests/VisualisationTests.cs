@@ -99,6 +99,39 @@ namespace Zenvarel.Tests
             Assert.False(axis.IsXYZAxis());
         }
 
+        private sealed class Placement : OCGeom_Axis2Placement
+        {
+            public Placement() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_Geom_Axis2Placement, Geom_Axis2Placement>();
+        }
+
+        private sealed class PlaneAspect : OCPrs3d_PlaneAspect
+        {
+            public PlaneAspect() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_Prs3d_PlaneAspect, Prs3d_PlaneAspect>();
+        }
+
+        private sealed class GlobalStatus : OCAIS_GlobalStatus
+        {
+            public GlobalStatus() : base(null) => nativeHandle = (Handle_Standard_Transient*)OCHost.NewHandle<Handle_AIS_GlobalStatus, AIS_GlobalStatus>();
+        }
+
+        [Fact]
+        public void PlanesAspectsAndStatusesAnswerFromWhatTheyWereSet()
+        {
+            using var plane = new OCAIS_Plane(OCHost.NewHandle<Handle_AIS_Plane, AIS_Plane>());
+            Assert.False(plane.IsXYZPlane());
+            plane.SetAxis2Placement(new Placement(), (OCAIS_TypeOfPlane)2);
+            Assert.Equal(2, (int)plane.TypeOfPlane());
+            Assert.True(plane.IsXYZPlane());
+
+            using var aspect = new PlaneAspect();
+            aspect.SetPlaneLength(100, 60);
+            Assert.Equal((100.0, 60.0), (aspect.PlaneXLength(), aspect.PlaneYLength()));
+
+            using var status = new GlobalStatus();
+            status.AddDisplayMode(3);
+            Assert.Equal((true, false), (status.IsDModeIn(3), status.IsDModeIn(4)));
+        }
+
         [Fact]
         public void SelectionIteratesOverWhatWasAdded()
         {
