@@ -44,6 +44,9 @@ namespace Zenvarel.Tests
             var read = Read(file, tail);
             Assert.Equal("step data", System.Text.Encoding.ASCII.GetString(tail, 0, read));
             Assert.True(file.IsAtEnd());
+            file.Seek(-4, OCOSD_FromWhere.OSD_FromEnd);
+            read = Read(file, tail);
+            Assert.Equal("data", System.Text.Encoding.ASCII.GetString(tail, 0, read));
 
             file.SetLock(OCOSD_LockType.OSD_WriteLock);
             Assert.True(file.IsLocked());
