@@ -27,10 +27,6 @@ namespace OCZenvarelWrappers
 
     public partial struct GeomPlate_PointConstraint { }
 
-    public partial struct GeomPlate_HSequenceOfCurveConstraint { }
-
-    public partial struct GeomPlate_CurveConstraint { }
-
     public partial struct MAT2d_Circuit { }
 
     internal static unsafe class Algo

@@ -1133,7 +1133,6 @@ namespace OCZenvarelWrappers
     public partial struct TColStd_IndexedDataMapOfTransientTransient { }
     public partial struct TColStd_IndexedMapNodeOfIndexedMapOfInteger { }
     public partial struct TColStd_IndexedMapNodeOfIndexedMapOfReal { }
-    public partial struct TColStd_IndexedMapNodeOfIndexedMapOfTransient { }
     public partial struct TColStd_IndexedMapOfInteger { }
     public partial struct TColStd_IndexedMapOfReal { }
     public partial struct TColStd_IndexedMapOfTransient { }

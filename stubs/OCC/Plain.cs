@@ -2,9 +2,9 @@
 // its object under the name of the wrapper call that reached it; one that answers reads back
 // what was kept: under its own name (by its leading index arguments when it takes them), or
 // from a setter whose name it shares, or from the one value of its kind that was given, picked
-// by position where the name says which (First, Last, X, Y, U, V, 1, 2); it counts what was
-// added, finds an item among them, or makes a new native object of its declared type and keeps
-// it, so that the same question gets the same object.
+// by position where the name says which (First, Last, X, Y, U, V, 1, 2); it is done once it
+// performed or built; it counts what was added, finds an item among them, or makes a new native
+// object of its declared type and keeps it, so that the same question gets the same object.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -42,10 +42,6 @@ namespace OCZenvarelWrappers
                 {
                     *(float*)Address = Convert.ToSingle(value);
                 }
-                else if (Type == typeof(short))
-                {
-                    *(short*)Address = Convert.ToInt16(value);
-                }
                 else if (Type == typeof(uint))
                 {
                     *(uint*)Address = Convert.ToUInt32(value);
@@ -70,9 +66,7 @@ namespace OCZenvarelWrappers
         /// <summary>The words of a getter's name that say which of several values it answers.</summary>
         private static readonly Dictionary<string, int> Positions = new Dictionary<string, int>
         {
-            ["First"] = 0, ["Lower"] = 0, ["Min"] = 0, ["Start"] = 0, ["X"] = 0, ["U"] = 0,
-            ["Y"] = 1, ["V"] = 1, ["Z"] = 2, ["W"] = 2,
-            ["Last"] = Last, ["Upper"] = Last, ["Max"] = Last, ["End"] = Last,
+            ["First"] = 0, ["X"] = 0, ["U"] = 0, ["Y"] = 1, ["V"] = 1, ["Last"] = Last,
         };
 
         private static readonly Dictionary<nint, nint> Views = new Dictionary<nint, nint>();
@@ -95,11 +89,6 @@ namespace OCZenvarelWrappers
         internal static Output Out(uint* address)
         {
             return new Output((nint)address, typeof(uint));
-        }
-
-        internal static Output Out(short* address)
-        {
-            return new Output((nint)address, typeof(short));
         }
 
         /// <summary>
@@ -364,6 +353,10 @@ namespace OCZenvarelWrappers
                 if (name == "Empty")
                 {
                     return new object[] { Items(state, false).Count == 0 };
+                }
+                if (name == "Done")
+                {
+                    return new object[] { state.ContainsKey("Perform") || state.ContainsKey("Build") };
                 }
                 if (IsCount(key) && outputs == 0)
                 {

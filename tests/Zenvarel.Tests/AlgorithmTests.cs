@@ -261,6 +261,11 @@ namespace Zenvarel.Tests
                 faces++;
             }
             Assert.Equal(2, faces);
+
+            var intersector = new OCTopOpeBRep_FacesIntersector(OCHost.New<TopOpeBRep_FacesIntersector>());
+            Assert.False(intersector.IsDone());
+            intersector.Perform(Face(), Face());
+            Assert.True(intersector.IsDone());
         }
 
         [Fact]
