@@ -42,8 +42,8 @@ namespace OCZenvarelWrappers
         }
         
         /// <summary>
-        /// The handle is not cleared afterwards, so the wrapper must not be used or disposed again
-        /// once this has run.
+        /// The handle is cleared afterwards, so a second dispose does nothing, but the wrapper must
+        /// not be used once this has run.
         /// </summary>
         private void DeleteNativeHandle()
         {
@@ -57,6 +57,7 @@ namespace OCZenvarelWrappers
                 {
                     ;
                     nh2 = Module1.sdd(nh1, 1);
+                    nativeHandle = null;
                     ;
                 }
             }
