@@ -48,7 +48,9 @@ public   unsafe double  ParameterOnArc()
 private unsafe void finalizeInterop()
 {
   // Frees the native point. The wrapper must not be used after this.
+  if (nativeHandle == null) return;
   BRepBlend_PointOnRst_Delete((void*)nativeHandle);
+  nativeHandle = null;
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize
