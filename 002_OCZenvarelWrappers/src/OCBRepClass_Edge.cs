@@ -41,6 +41,7 @@ namespace OCZenvarelWrappers
 
 			// A null handle skips the call, and the returned pointer is discarded.
 			int* ___retval = (int*)(__native != null ? Module1.qav(__native, 1u) : null);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
