@@ -59,6 +59,7 @@ namespace OCZenvarelWrappers
 			// Releases the handle through Module1.qax, the same routine the base class uses. A
 			// null handle skips the call.
 			int* ___retval = (int*)(__native != null ? Module1.qax(__native, 1u) : null);
+			nativeHandle = null;
 		}
 
 		/// <summary>
