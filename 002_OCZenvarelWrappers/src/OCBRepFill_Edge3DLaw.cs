@@ -12,7 +12,10 @@ namespace OCZenvarelWrappers
             // The handle is read once, so the check and the delete act on the same pointer.
             Handle_Standard_Transient* _temp = nativeHandle;
             if (_temp != null)
+            {
                 _temp->delete();
+                nativeHandle = null;
+            }
         }
         
         protected override void Dispose(bool disposing)
