@@ -103,8 +103,9 @@ namespace OCZenvarelWrappers {
 #region IDisposable Support
         unsafe private void SafeCleanup () {
             var ptr = nativeHandle;
-            // The pointer is null only when the OCDummy constructor was used and nothing was
-            // assigned. In that case nothing is released.
+            // The pointer is null when the OCDummy constructor was used and nothing was
+            // assigned, or when it was already released. In that case nothing is released.
+            nativeHandle = null;
             if (ptr != null)
                 Module1.ryg(ptr, 1);
         }
