@@ -139,8 +139,9 @@ namespace OCZenvarelWrappers
 			int IC__ = ((Int32)IC);
 			double* Dis__ = ((Double*)Dis);
 			double* Angle__ = ((Double*)Angle);
-			uint* DisOnFace1__ = ((uint*)DisOnFace1);
-			Module1.ahtt(__this__, IC__, Dis__, Angle__, DisOnFace1__);
+			uint DisOnFace1__ = (*DisOnFace1) ? 1u : 0u;
+			Module1.ahtt(__this__, IC__, Dis__, Angle__, &DisOnFace1__);
+			*DisOnFace1 = (Boolean)OCConverter.StandardBooleanToBoolean(DisOnFace1__);
 			
 		}
 
