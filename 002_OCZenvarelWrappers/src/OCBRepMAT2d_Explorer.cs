@@ -90,6 +90,7 @@ namespace OCZenvarelWrappers
             if (__ptr != null)
             {
                 Module1.wil((BRepMAT2d_Explorer*)__ptr, (uint)1);
+                nativeHandle = null;
             }
         }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
