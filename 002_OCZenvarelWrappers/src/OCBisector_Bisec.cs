@@ -47,7 +47,11 @@ namespace OCZenvarelWrappers
 		{
 			// Wrappers built through the OCDummy constructor keep a null handle, so no native call
 			// is made for them.
-			if (nativeHandle != ((void*)0)) Module1.vya(nativeHandle, 1);
+			if (nativeHandle != ((void*)0))
+			{
+				Module1.vya(nativeHandle, 1);
+				nativeHandle = null;
+			}
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
