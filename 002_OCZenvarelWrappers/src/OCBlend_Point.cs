@@ -149,7 +149,9 @@ public   unsafe double  ParameterOnC2()
 private unsafe void finalizeInterop()
 {
   // Frees the native point. Handle must not be used after this.
+  if (nativeHandle == null) return;
   Blend_Point_Delete((void*)nativeHandle);
+  nativeHandle = null;
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize
