@@ -118,7 +118,9 @@ public   unsafe int  NumberOfSuccessors()
 private unsafe void finalizeInterop()
 {
   // Frees the native record. The wrapper must not be used after this.
+  if (nativeHandle == null) return;
   BooleanOperations_AncestorsAndSuccessors_Delete((void*)nativeHandle);
+  nativeHandle = null;
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize
