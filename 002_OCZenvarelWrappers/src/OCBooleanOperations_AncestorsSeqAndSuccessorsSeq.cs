@@ -93,7 +93,9 @@ public   unsafe void  SetNewOrientation( OCTopAbs_Orientation theOrientation)
 private unsafe void finalizeInterop()
 {
   // Frees the native object. Handle must not be used afterwards.
+  if (nativeHandle == null) return;
   BooleanOperations_AncestorsSeqAndSuccessorsSeq_Delete((void*)nativeHandle);
+  nativeHandle = null;
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize
