@@ -42,7 +42,9 @@ public   unsafe bool  More()
 private unsafe void finalizeInterop()
 {
   // Frees the native explorer. Handle must not be used after this.
+  if (nativeHandle == null) return;
   BooleanOperations_Explorer_Delete((void*)nativeHandle);
+  nativeHandle = null;
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize
