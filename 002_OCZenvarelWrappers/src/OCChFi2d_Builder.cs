@@ -91,6 +91,7 @@ public unsafe class OCChFi2d_Builder : IDisposable
 	    if (this.nativeHandle != null)
 	    {
 	        Module1.ruk((this.nativeHandle), 1);
+	        this.nativeHandle = null;
 	    }
 	}
 
