@@ -92,6 +92,7 @@ namespace OCZenvarelWrappers
 		private unsafe void RealDispose()
 		{
 			ChFiDS_ListOfStripe* pHandle = nativeHandle;
+			nativeHandle = null;
 			// Only a non-null pointer reaches Module1.rth.
 			if (pHandle != null) Module1.rth(pHandle, 1);
 		}
