@@ -94,7 +94,11 @@ public   unsafe int  S2()
 private unsafe void finalizeInterop()
 {
   // Frees the native object. The wrapper and its Handle must not be used afterwards.
-  ChFiDS_Regul_Delete((void*)nativeHandle);
+  if (nativeHandle != null)
+  {
+    ChFiDS_Regul_Delete((void*)nativeHandle);
+    nativeHandle = null;
+  }
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize
