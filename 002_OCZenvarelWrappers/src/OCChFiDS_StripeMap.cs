@@ -35,6 +35,7 @@ namespace OCZenvarelWrappers
 		private unsafe void RealDispose()
 		{
 			ChFiDS_StripeMap* pHandle = nativeHandle;
+			nativeHandle = null;
 			if (pHandle != null) Module1.rti(pHandle, 1);
 		}
 
