@@ -44,6 +44,7 @@ public class OCDico_IteratorOfDictionaryOfInteger : System.IDisposable {
 			// The release is skipped when no native iterator was attached, as after the OCDummy
 			// constructor.
 			void* dummy = this.nativeHandle!=null ? Module1.uiq(__torelease_0, (uint)0x1) : null;
+			this.nativeHandle = null;
 		}
 	
 	protected virtual void Dispose (bool A_0)
