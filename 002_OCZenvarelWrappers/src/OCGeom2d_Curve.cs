@@ -22,12 +22,13 @@ namespace OCZenvarelWrappers
             {
                 void* ret_val = Module1.ivs(nativeHandle, 1)
     ;
+                nativeHandle = null;
             }
         }
 
         /// <summary>
-        /// Each class in this chain runs its own CPPDestroy and then the base Dispose, so that
-        /// release runs once per level.
+        /// Each class in this chain runs its own CPPDestroy and then the base Dispose; the first
+        /// level that releases the handle clears it, so it is released once.
         /// </summary>
         protected override unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
