@@ -94,6 +94,7 @@ namespace OCZenvarelWrappers
 			if (nativeHandle != null)
 			{
 				NativeMethods._GeomPlate_Array1OfSequenceOfReal__DEFAULT_DELETING(_this, 0x01);
+				nativeHandle = null;
 			}
 		}
 		
