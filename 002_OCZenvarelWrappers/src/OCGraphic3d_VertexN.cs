@@ -51,6 +51,7 @@ namespace OCZenvarelWrappers
         private unsafe void ReleaseNative()
         {
             Module1.jhb((void *)nativeHandle);
+            nativeHandle = null;
         }
 
         /// <summary>
