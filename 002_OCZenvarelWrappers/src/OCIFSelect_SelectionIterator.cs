@@ -75,6 +75,7 @@ namespace OCZenvarelWrappers {
         private void ReleaseNativeHandle()
         {
             IFSelect_SelectionIterator* ignored = nativeHandle;
+            nativeHandle = null;
             // Null-guarded, so a wrapper built with the protected constructor does not call tyh.
             void* ignoredThis = (ignored != null) ? Module1.tyh(ignored, 1U) : null;
         }
