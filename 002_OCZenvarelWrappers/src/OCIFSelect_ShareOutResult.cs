@@ -121,6 +121,7 @@ namespace OCZenvarelWrappers
             if (nativePointer != null)
             {
                 Module1.tzl(nativePointer, 1); 
+                this.nativeHandle = null;
             }
         }
 
