@@ -39,9 +39,13 @@ namespace OCZenvarelWrappers {
     /// </summary>
     public unsafe System.Boolean IsIntCase(System.Boolean* hasmin, System.Int32* valmin, System.Boolean* hasmax, System.Int32* valmax) { 
       unsafe {
-        // Out parameters: the caller must pass valid pointers. The boolean pointers are cast to
-        // UInt32 pointers, so each target must hold four bytes.
-        System.Boolean rtnBooleanValue = OCConverter.StandardBooleanToBoolean(OCC.Module1.akfb(OCC.Module1.ubz((Handle_IFSelect_Signature*)nativeHandle), (System.UInt32*)hasmin, valmin, (System.UInt32*)hasmax, valmax));
+        // Out parameters: the caller must pass valid pointers. The boolean flags are read into
+        // four-byte locals and then copied to the caller's booleans.
+        System.UInt32 lHasmin = 0;
+        System.UInt32 lHasmax = 0;
+        System.Boolean rtnBooleanValue = OCConverter.StandardBooleanToBoolean(OCC.Module1.akfb(OCC.Module1.ubz((Handle_IFSelect_Signature*)nativeHandle), &lHasmin, valmin, &lHasmax, valmax));
+        *hasmin = lHasmin != 0;
+        *hasmax = lHasmax != 0;
         return rtnBooleanValue;
       }
     }
