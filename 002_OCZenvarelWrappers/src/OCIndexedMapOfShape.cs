@@ -562,8 +562,10 @@ namespace OCZenvarelWrappers
       /// </summary>
       public unsafe void GetScale(double* min, double* max, double* step, bool* isInf)
       {
-         // isInf is passed to the native call as a uint pointer.
-         Module1.aepn(Module1.pto((Handle_Message_ProgressIndicator*)this.nativeHandle), min, max, step, (uint*)isInf);
+         // The native call writes isInf into a uint local, which is then copied to the bool.
+         uint nativeIsInf = *isInf ? 1U : 0U;
+         Module1.aepn(Module1.pto((Handle_Message_ProgressIndicator*)this.nativeHandle), min, max, step, &nativeIsInf);
+         *isInf = nativeIsInf != 0;
       }
 
       public unsafe void SetValue(double val)
