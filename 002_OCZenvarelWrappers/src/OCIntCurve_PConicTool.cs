@@ -43,7 +43,7 @@ namespace OCZenvarelWrappers
         }
         public static unsafe int NbSamples(OCIntCurve_PConic C)
         {
-            int res = Module1.aece(C.Handle);
+            int res = Module1.aecf(C.Handle);
             return res;
         }
         /// <summary>

@@ -3504,7 +3504,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "NbSamples", a1, a2);
         }
 
-        internal static int aece(IntCurve_PConic* a0)
+        internal static int aecf(IntCurve_PConic* a0)
         {
             return Plain.Value<int>(a0, "NbSamples");
         }
