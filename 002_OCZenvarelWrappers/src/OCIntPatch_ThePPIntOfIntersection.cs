@@ -163,6 +163,7 @@ namespace OCZenvarelWrappers {
         voidPointer = null;
       } else {
         voidPointer = Module1.pbm((native), 1);
+        this.nativeHandle = null;
       }
     }
 
