@@ -182,6 +182,7 @@ namespace OCZenvarelWrappers
 			if(del != null)
 			{
 					ptr=OCZenvarelWrappers.Module1.twu(del, (uint)1);
+					this.nativeHandle = null;
 
 			}
 		}
