@@ -233,6 +233,7 @@ namespace OCZenvarelWrappers
             // A null handle skips the release, so a dummy-built wrapper disposes cleanly.
             if (unmanagedObject != null) __stdRetval = Module1.tvn(unmanagedObject, 1);
             else __stdRetval = null;
+            this.nativeHandle = null;
         }
 
         /// <summary>
