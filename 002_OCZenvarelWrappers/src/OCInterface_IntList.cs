@@ -153,6 +153,7 @@ namespace OCZenvarelWrappers
 			if(del != null)
 			{
 					ptr=OCZenvarelWrappers.Module1.twf(del, (uint)1);
+					this.nativeHandle = null;
 
 			}
 		}
