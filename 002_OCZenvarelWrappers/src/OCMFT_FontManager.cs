@@ -92,12 +92,14 @@ namespace OCZenvarelWrappers
         }
         /// <summary>
         /// Each pointer must point to caller-owned writable storage that stays valid for the whole
-        /// call. aCapsHeight is passed on as uint*, not as a single bool. The returned native C
-        /// string is converted into a managed string.
+        /// call. The caps-height value is received in a four-byte local and then stored into
+        /// aCapsHeight as a bool. The returned native C string is converted into a managed string.
         /// </summary>
         public unsafe string FontAttribs(double* aWidth, double* aHeight, double* aDescent, double* aSlant, double* aPrecision, bool* aCapsHeight)
         {
-            string result = OCConverter.StandardCStringToString(Module1.acqx(Module1.mvg((Handle_MFT_FontManager*)nativeHandle), aWidth, aHeight, aDescent, aSlant, aPrecision, (uint*)aCapsHeight));
+            uint capsHeight = *aCapsHeight ? 1u : 0u;
+            string result = OCConverter.StandardCStringToString(Module1.acqx(Module1.mvg((Handle_MFT_FontManager*)nativeHandle), aWidth, aHeight, aDescent, aSlant, aPrecision, &capsHeight));
+            *aCapsHeight = capsHeight != 0;
             return result;
         }
         /// <summary>
