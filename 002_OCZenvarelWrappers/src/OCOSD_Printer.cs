@@ -62,6 +62,7 @@ namespace OCZenvarelWrappers
 			void* released;
 			if (handle != null)
 			{
+				nativeHandle = null;
 				released = Module1.mrf(handle, 1u);
 			}
 			else
