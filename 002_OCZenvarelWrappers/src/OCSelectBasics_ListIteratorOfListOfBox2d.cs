@@ -58,7 +58,12 @@ namespace OCZenvarelWrappers
         //C++ signature : void ~SelectBasics_ListIteratorOfListOfBox2d()
         private unsafe void EnsureDisposeCleanup()
         {
+            if (nativeHandle == null)
+            {
+                return;
+            }
             Methods.Selectmgr_ListIteratorOfListOfBox2d_delete(nativeHandle);
+            nativeHandle = null;
         }
 
         /// <summary>
