@@ -59,7 +59,10 @@ namespace OCZenvarelWrappers
         /// </summary>
         unsafe void ReleaseNative ()
         {
+            if (nativeHandle == null)
+                return;
             Module1.ixr(nativeHandle);
+            nativeHandle = null;
         }
         
         ~OCSelectBasics_ListIteratorOfListOfSensitive ()
