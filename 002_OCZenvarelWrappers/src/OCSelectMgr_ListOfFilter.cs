@@ -100,6 +100,7 @@ namespace OCZenvarelWrappers
             if (tmpThis != null)
             {
                 OCEngine.deleteHandle(tmpThis, true);
+                this.nativeHandle = null;
             }
         }
         /// <summary>
