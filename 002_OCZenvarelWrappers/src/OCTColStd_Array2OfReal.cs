@@ -67,6 +67,7 @@ namespace OCZenvarelWrappers
             TColStd_Array2OfReal* tmpThis = this.nativeHandle;
             if (tmpThis != null)
             {
+                this.nativeHandle = null;
                 OCEngine.deleteHandle(tmpThis, true);
             }
         }
