@@ -141,9 +141,11 @@ namespace OCZenvarelWrappers
     /// </summary>
     public unsafe void PerformPieceIn2D(OCTopoDS_Edge aPieceToPerform, OCTopoDS_Edge aOriginalEdge, OCTopoDS_Face edgeFace, OCTopoDS_Face toFace, OCTopOpeBRepBuild_GTopo G, bool* keep)
     {
-      // keep goes to native code as a raw pointer. It must point to writable storage that stays in
+      // keep is copied to a native-sized flag and the result is written back. It must point to writable storage that stays in
       // place for the whole call, because the routine reports through it.
-      OCZenvarelWrappersStatic.N_TopOpeBRepBuild_Builder1_PerformPieceIn2D((TopOpeBRepBuild_Builder1*)nativeHandle,(TopoDS_Edge*)aPieceToPerform.Handle, (TopoDS_Edge*)aOriginalEdge.Handle, (TopoDS_Face*)edgeFace.Handle, (TopoDS_Face*)toFace.Handle, G.Handle, (uint*)keep);
+      uint keepValue = *keep ? 1u : 0u;
+      OCZenvarelWrappersStatic.N_TopOpeBRepBuild_Builder1_PerformPieceIn2D((TopOpeBRepBuild_Builder1*)nativeHandle,(TopoDS_Edge*)aPieceToPerform.Handle, (TopoDS_Edge*)aOriginalEdge.Handle, (TopoDS_Face*)edgeFace.Handle, (TopoDS_Face*)toFace.Handle, G.Handle, &keepValue);
+      *keep = keepValue != 0;
       
     }
     
