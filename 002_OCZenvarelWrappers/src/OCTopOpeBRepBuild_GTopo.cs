@@ -218,7 +218,7 @@ namespace OCZenvarelWrappers
 
         private void ReleaseNativeHandle()
         {
-            // nativeHandle is not cleared after Delete, so the wrapper must not be used after
+            // nativeHandle is cleared by Dispose after Delete, so the wrapper must not be used after
             // Dispose.
             TopOpeBRepBuild_GTopo_Origin.Delete((void*)nativeHandle);
         }
@@ -230,8 +230,10 @@ namespace OCZenvarelWrappers
         {
             if (disposing)
             {
+                if (nativeHandle != null)
                 {
                     ReleaseNativeHandle();
+                    nativeHandle = null;
                 }
             }
         }
