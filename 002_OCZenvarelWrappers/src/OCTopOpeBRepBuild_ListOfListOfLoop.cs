@@ -97,6 +97,7 @@ namespace OCZenvarelWrappers {
         TopOpeBRepBuild_ListOfListOfLoop* __ptr3 = (nativeHandle);
         if (__ptr3 != null)
         {
+            nativeHandle = null;
             Module1.qek(__ptr3, 0x1);
         }
     }
