@@ -99,6 +99,7 @@ namespace OCZenvarelWrappers {
         if (__ptr3 != null)
         {
             Module1.qew(__ptr3, 0x1);
+            nativeHandle = null;
         }
     }
     
