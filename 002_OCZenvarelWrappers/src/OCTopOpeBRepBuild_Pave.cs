@@ -70,7 +70,6 @@ namespace OCZenvarelWrappers
         private unsafe void ReleaseNativeHandle()
         {
             {
-                Handle_Standard_Transient_Origin.Destructor((Handle_Standard_Transient*)(nativeHandle));
                 void* native = nativeHandle;
                 if (native != null)
                 {
