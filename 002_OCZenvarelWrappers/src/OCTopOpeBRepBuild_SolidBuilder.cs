@@ -132,6 +132,7 @@ namespace OCZenvarelWrappers
             // A wrapper over a null pointer disposes without any native call.
             if (native != null)
             {
+                nativeHandle = null;
                 TopOpeBRepBuild_SolidBuilder_Origin.DestructorIndirect(native, 1);
             }
 
