@@ -49,7 +49,11 @@ namespace OCZenvarelWrappers
 
             // Static, so no instance handle is used. E and F must not be null, and uiso and viso
             // must point to writable memory for the whole call.
-            TopOpeBRepBuild_WireEdgeSet_Origin.IsUVISO((TopoDS_Edge*)((OCTopoDS_Edge)E).Handle, (TopoDS_Face*)((OCTopoDS_Face)F).Handle, (uint*)uiso, (uint*)viso);
+            uint __uiso = *uiso ? 1u : 0u;
+            uint __viso = *viso ? 1u : 0u;
+            TopOpeBRepBuild_WireEdgeSet_Origin.IsUVISO((TopoDS_Edge*)((OCTopoDS_Edge)E).Handle, (TopoDS_Face*)((OCTopoDS_Face)F).Handle, &__uiso, &__viso);
+            *uiso = __uiso != 0;
+            *viso = __viso != 0;
 
         }
 
