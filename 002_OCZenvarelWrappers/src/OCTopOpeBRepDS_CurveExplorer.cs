@@ -105,7 +105,11 @@ public class OCTopOpeBRepDS_CurveExplorer : IDisposable
     private unsafe void _Dispose()
     {
         // The pointer goes to the native dispose entry point as an untyped pointer.
-        NativeMethods.TopOpeBRepDS_CurveExplorer_Dispose( (void*)nativeHandle);
+        if (nativeHandle != null)
+        {
+            NativeMethods.TopOpeBRepDS_CurveExplorer_Dispose( (void*)nativeHandle);
+            nativeHandle = null;
+        }
     }
 
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
