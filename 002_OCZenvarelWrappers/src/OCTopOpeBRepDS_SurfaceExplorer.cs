@@ -104,7 +104,11 @@ public class OCTopOpeBRepDS_SurfaceExplorer : IDisposable
     private unsafe void _Dispose()
     {
         // When no handle is held, the null check skips the native delete.
-        if ((TopOpeBRepDS_SurfaceExplorer*) nativeHandle != null) NativeMethods.TopOpeBRepDS_SurfaceExplorer_Delete(nativeHandle, 1);
+        if ((TopOpeBRepDS_SurfaceExplorer*) nativeHandle != null)
+        {
+            NativeMethods.TopOpeBRepDS_SurfaceExplorer_Delete(nativeHandle, 1);
+            nativeHandle = null;
+        }
     }
 
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
