@@ -142,6 +142,7 @@ namespace OCZenvarelWrappers
       TopOpeBRep_FacesIntersector* nativeHandleCopy = this.nativeHandle;
       // A null field skips the native call, so disposing an empty wrapper does nothing.
       if (nativeHandleCopy != null) {
+        this.nativeHandle = null;
         Module1.nue(nativeHandleCopy, ((int)1));
       }
     }
