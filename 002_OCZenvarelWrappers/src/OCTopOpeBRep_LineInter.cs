@@ -28,7 +28,7 @@ namespace OCZenvarelWrappers
     {
       get
       {
-        // Returns the stored pointer as it is. Dispose does not change this field.
+        // Returns the stored pointer as it is. Dispose sets this field to null.
         return nativeHandle;
       }
     }
@@ -287,6 +287,7 @@ namespace OCZenvarelWrappers
       TopOpeBRep_LineInter* nativeHandleCopy = this.nativeHandle;
       if (nativeHandleCopy != null) {
         Module1.nud(nativeHandleCopy, ((int)1));
+        this.nativeHandle = null;
       }
     }
 
