@@ -261,6 +261,7 @@ namespace OCZenvarelWrappers
 
 			// A null handle skips the native call, and the returned pointer is discarded.
 			int* ___retval = (int*)(__native != null ? Module1.pzk(__native, 1u) : null);
+			nativeHandle = null;
 		}
 
 		/// <summary>
