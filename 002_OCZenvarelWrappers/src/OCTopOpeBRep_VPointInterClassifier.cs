@@ -60,6 +60,7 @@ namespace OCZenvarelWrappers
 			TopOpeBRep_VPointInterClassifier* __native = (TopOpeBRep_VPointInterClassifier*)nativeHandle;
 
 			int* ___retval = (int*)(__native != null ? Module1.qaz(__native, 1u) : null);
+			nativeHandle = null;
 		}
 
 		/// <summary>
