@@ -95,8 +95,11 @@ namespace OCZenvarelWrappers
 			
 			TopOpeBRep_VPointInterIterator* __native = (TopOpeBRep_VPointInterIterator*)nativeHandle;
 
-			// No null check happens before Module1.qbc.
+			// Module1.qbc runs only while a handle is held.
+			if (__native == null)
+				return;
 			Module1.qbc(__native);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
