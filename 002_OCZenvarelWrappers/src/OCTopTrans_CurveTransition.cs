@@ -85,8 +85,12 @@ namespace OCZenvarelWrappers
 			
 			TopTrans_CurveTransition* __native = (TopTrans_CurveTransition*)nativeHandle;
 
-			// No null check happens before Module1.qam, unlike the other wrappers here.
-			Module1.qam(__native);
+			// Module1.qam runs only while the handle is still set.
+			if (__native != null)
+			{
+				Module1.qam(__native);
+				nativeHandle = null;
+			}
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
