@@ -68,7 +68,9 @@ namespace OCZenvarelWrappers
         /// </summary>
         private unsafe void DestroyNative()
         {
+            if (nativeHandle == null) return;
             Module1.ujr(nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// Dispose method frees native resources.
