@@ -32,7 +32,11 @@ public class OCTransfer_FindHasher : System.IDisposable {
 	
 	private unsafe void _Dispose()
 		{
-			Module1.ujg ((void*)this.nativeHandle);
+			if (this.nativeHandle != null)
+			{
+				Module1.ujg ((void*)this.nativeHandle);
+				this.nativeHandle = null;
+			}
 		}
 	
 	protected virtual void Dispose (bool A_0)
