@@ -217,6 +217,7 @@ namespace OCZenvarelWrappers
             {
                 // The value returned by the native call is not used.
                 result = Module1.ujk(native,1);
+                nativeHandle = null;
             }
             else
             {
