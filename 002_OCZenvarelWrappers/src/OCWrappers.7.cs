@@ -143,7 +143,7 @@ namespace OCZenvarelWrappers
     {
       OCCasCsharpInterop.OCZenvarel_OCGeomLProp_SurfaceTool_Handle_Geom_Surface_Real_Real_Real_Real_Bounds((Handle_Geom_Surface*)S.Handle, U1, V1, U2, V2);
     }
-    private unsafe void InstanceCleanup() { OCCasCsharpInterop.dtor_GeomLProp_SurfaceTool(nativeHandle); }
+    private unsafe void InstanceCleanup() { var oldHandle = nativeHandle; if (oldHandle != null) { OCCasCsharpInterop.dtor_GeomLProp_SurfaceTool(oldHandle); nativeHandle = null; } }
     /// <summary>
     /// This class has no finalizer, so the native tool is released only by an explicit Dispose.
     /// Dispose(false) does nothing.
