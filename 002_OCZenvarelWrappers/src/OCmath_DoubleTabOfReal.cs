@@ -59,6 +59,7 @@ namespace OCZenvarelWrappers
             if (ptr != null)
             {
                 ptr2 = Module1.omw(ptr, 1u);
+                this.nativeHandle = null;
             }
             else
             {
