@@ -191,7 +191,11 @@ public unsafe partial class OCChFi3d_Builder : IDisposable
 	/// <include file="NAXXXXXXXOC/OCChFi3d_Builder.xdoc" path="doc/class[@name='OCChFi3d_Builder']/member[@name='M:OCZenvarelWrappers.OCChFi3d_Builder.SplitKPart(OCZenvarelWrappers.OCChFiDS_SurfData,OCZenvarelWrappers.OCChFiDS_SequenceOfSurfData,OCZenvarelWrappers.OCChFiDS_Spine,System.Int32,OCZenvarelWrappers.OCAdaptor3d_HSurface,OCZenvarelWrappers.OCAdaptor3d_TopolTool,OCZenvarelWrappers.OCAdaptor3d_HSurface,OCZenvarelWrappers.OCAdaptor3d_TopolTool,System.Boolean*,System.Boolean*)']/*" />
 	public bool SplitKPart(OCChFiDS_SurfData Data, OCChFiDS_SequenceOfSurfData SetData, OCChFiDS_Spine Spine, int Iedge, OCAdaptor3d_HSurface S1, OCAdaptor3d_TopolTool I1, OCAdaptor3d_HSurface S2, OCAdaptor3d_TopolTool I2, bool* Intf, bool* Intl)
 	{
-		bool __result0 = OCConverter.StandardBooleanToBoolean(Module1.ahwx(nativeHandle, (Handle_ChFiDS_SurfData*)Data.Handle, (ChFiDS_SequenceOfSurfData*)SetData.Handle, (Handle_ChFiDS_Spine*)Spine.Handle, Iedge, (Handle_Adaptor3d_HSurface*)S1.Handle, (Handle_Adaptor3d_TopolTool*)I1.Handle, (Handle_Adaptor3d_HSurface*)S2.Handle, (Handle_Adaptor3d_TopolTool*)I2.Handle, (uint*)Intf, (uint*)Intl));
+		uint __intf = *Intf ? 1u : 0u;
+		uint __intl = *Intl ? 1u : 0u;
+		bool __result0 = OCConverter.StandardBooleanToBoolean(Module1.ahwx(nativeHandle, (Handle_ChFiDS_SurfData*)Data.Handle, (ChFiDS_SequenceOfSurfData*)SetData.Handle, (Handle_ChFiDS_Spine*)Spine.Handle, Iedge, (Handle_Adaptor3d_HSurface*)S1.Handle, (Handle_Adaptor3d_TopolTool*)I1.Handle, (Handle_Adaptor3d_HSurface*)S2.Handle, (Handle_Adaptor3d_TopolTool*)I2.Handle, &__intf, &__intl));
+		*Intf = __intf != 0;
+		*Intl = __intl != 0;
 		return __result0;
 	}
 	

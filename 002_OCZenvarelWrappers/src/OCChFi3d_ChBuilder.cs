@@ -94,7 +94,9 @@ public unsafe partial class OCChFi3d_ChBuilder : OCChFi3d_Builder
 	/// <include file="NAXXXXXXXOC/OCChFi3d_ChBuilder.xdoc" path="doc/class[@name='OCChFi3d_ChBuilder']/member[@name='M:OCZenvarelWrappers.OCChFi3d_ChBuilder.GetDistAngle(System.Int32,System.Double*,System.Double*,System.Boolean*)']/*" />
 	public void GetDistAngle(int IC, double* Dis, double* Angle, bool* DisOnFace1)
 	{
-	    Module1.ahxh(((ChFi3d_ChBuilder*)nativeHandle), IC, Dis, Angle, (uint*)DisOnFace1);}
+	    uint disOnFace1 = *DisOnFace1 ? 1u : 0u;
+	    Module1.ahxh(((ChFi3d_ChBuilder*)nativeHandle), IC, Dis, Angle, &disOnFace1);
+	    *DisOnFace1 = disOnFace1 != 0;}
 
 
 	/// <include file="NAXXXXXXXOC/OCChFi3d_ChBuilder.xdoc" path="doc/class[@name='OCChFi3d_ChBuilder']/member[@name='M:OCZenvarelWrappers.OCChFi3d_ChBuilder.IsChamfer(System.Int32)']/*" />

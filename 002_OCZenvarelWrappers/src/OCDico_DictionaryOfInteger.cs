@@ -93,10 +93,12 @@ namespace OCZenvarelWrappers {
     /// isvalued (optional) tells a new item has been created if False
     /// </summary>
     public unsafe System.Int32 NewItem(OCTCollection_AsciiString name,  System.Boolean* isvalued, System.Boolean exact) { 
-      // isvalued is cast to a UInt32 pointer, so it must point to four bytes. The value is read
-      // from the native slot of the new or existing item.
+      // isvalued is received in a UInt32 local and then copied to the caller's bool. The value is
+      // read from the native slot of the new or existing item.
       unsafe {
-        System.Int32 rtnIntValue = *OCC.Module1.alfl(OCC.Module1.uio((Handle_Dico_DictionaryOfInteger*)nativeHandle), name.Handle, (System.UInt32*)isvalued, OCConverter.BooleanToStandardBoolean(exact));
+        System.UInt32 lIsvalued = *isvalued ? 1u : 0u;
+        System.Int32 rtnIntValue = *OCC.Module1.alfl(OCC.Module1.uio((Handle_Dico_DictionaryOfInteger*)nativeHandle), name.Handle, &lIsvalued, OCConverter.BooleanToStandardBoolean(exact));
+        *isvalued = lIsvalued != 0;
         return rtnIntValue;
       }
     }
@@ -105,7 +107,9 @@ namespace OCZenvarelWrappers {
       unsafe {
         // Same as the overload above; the native slot of the new or existing item is read and its
         // value is copied out.
-        System.Int32 rtnIntValue = *OCC.Module1.alfl(OCC.Module1.uio((Handle_Dico_DictionaryOfInteger*)nativeHandle), OCConverter.StringToStandardCString(name), (System.UInt32*)isvalued, OCConverter.BooleanToStandardBoolean(exact));
+        System.UInt32 lIsvalued = *isvalued ? 1u : 0u;
+        System.Int32 rtnIntValue = *OCC.Module1.alfl(OCC.Module1.uio((Handle_Dico_DictionaryOfInteger*)nativeHandle), OCConverter.StringToStandardCString(name), &lIsvalued, OCConverter.BooleanToStandardBoolean(exact));
+        *isvalued = lIsvalued != 0;
         return rtnIntValue;
       }
     }

@@ -108,7 +108,11 @@ namespace OCZenvarelWrappers {
     }
 
     public unsafe void RepartirOuDiviser(bool* DejaReparti, OCIntImp_ConstIsoparametric* ChoixIso, bool* Arrive) {
-      Module1.aene(this.nativeHandle, (uint*)DejaReparti, (IntImp_ConstIsoparametric*)ChoixIso, (uint*)Arrive);
+      uint dejaReparti = *DejaReparti ? 1u : 0u;
+      uint arrive = *Arrive ? 1u : 0u;
+      Module1.aene(this.nativeHandle, &dejaReparti, (IntImp_ConstIsoparametric*)ChoixIso, &arrive);
+      *DejaReparti = dejaReparti != 0;
+      *Arrive = arrive != 0;
     }
 
     /// <summary>

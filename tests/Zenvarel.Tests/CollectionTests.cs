@@ -303,12 +303,13 @@ namespace Zenvarel.Tests
         {
             using var dictionary = new DictionaryOfInteger(("width", 4));
             using var other = new DictionaryOfInteger(("depth", 2), ("width", 7));
-            int valued = -1;
+            // The flag is one byte: what lies beside it stays as it was.
+            bool* valued = stackalloc bool[] { false, true };
 
-            Assert.Equal(4, dictionary.NewItem("width", (bool*)&valued, true));
-            Assert.Equal(1, valued);
-            Assert.Equal(0, dictionary.NewItem("height", (bool*)&valued, true));
-            Assert.Equal(0, valued);
+            Assert.Equal(4, dictionary.NewItem("width", valued, true));
+            Assert.True(valued[0]);
+            Assert.Equal(0, dictionary.NewItem("height", valued, true));
+            Assert.Equal((false, true), (valued[0], valued[1]));
             Assert.True(dictionary.HasItem("height", true));
             Assert.True(dictionary.RemoveItem("hei", true, false));
             Assert.False(dictionary.RemoveItem("height", true, true));
