@@ -9,11 +9,12 @@ namespace OCZenvarelWrappers
 
         private unsafe void EnsureDisposeCleanup()
         {
-            Methods.Handle_Standard_Transient_Destroy(nativeHandle);
             Handle_Standard_Transient* arg0 = nativeHandle;
             if (arg0 != null)
             {
                 Methods.Standard_Transient_DecrementRefCounter(arg0, 1);
+                Methods.Handle_Standard_Transient_Destroy(arg0);
+                nativeHandle = null;
             }
         }
 

@@ -19,11 +19,11 @@ namespace OCZenvarelWrappers
         private unsafe void ReleaseNativeHandle()
         {
             {
-                Handle_Standard_Transient_Origin.Destructor((Handle_Standard_Transient*)(nativeHandle));
                 void* native = nativeHandle;
                 if (native != null)
                 {
                     Handle_Standard_Transient_Origin.DestructorIndirect((Handle_Standard_Transient*)(native), 1);
+                    nativeHandle = null;
                 }
 
             }
