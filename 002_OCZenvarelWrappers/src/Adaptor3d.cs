@@ -178,6 +178,7 @@ namespace OCZenvarelWrappers
             if (intPtr != null)
             {
                 result = Module1.ivs(intPtr, (uint)1);
+                this.nativeHandle = null;
             }
             else
             {

@@ -87,13 +87,15 @@ namespace OCZenvarelWrappers {
         }
 #region IDisposable Support
         /// <summary>
-        /// The pointer is null only for instances built through the OCDummy constructor and never
-        /// assigned.
+        /// The pointer is null for instances built through the OCDummy constructor and never
+        /// assigned, and after SafeCleanup has run.
         /// </summary>
         unsafe private void SafeCleanup () {
             var ptr = nativeHandle;
-            if (ptr != null)
+            if (ptr != null) {
                 Module1.ryn(ptr, 1);
+                nativeHandle = null;
+            }
         }
         /// <summary>
         /// With _DISPOSING_ false nothing is released, and no finalizer is declared. An undisposed
@@ -247,7 +249,9 @@ namespace OCZenvarelWrappers {
         unsafe private void SafeCleanup () {
             // Uses the base's field, typed TCollection_BasicMap*, without a cast back to the map
             // type.
+            if (nativeHandle == null) return;
             Module1.ixi(nativeHandle);
+            nativeHandle = null;
         }
         #endregion
     }
@@ -313,7 +317,9 @@ namespace OCZenvarelWrappers {
             }
         }
         unsafe private void SafeCleanup () {
+            if (nativeHandle == null) return;
             Module1.ixi(nativeHandle);
+            nativeHandle = null;
         }
         #endregion
     }
@@ -472,8 +478,10 @@ namespace OCZenvarelWrappers {
 #region IDisposable Support
         unsafe private void SafeCleanup () {
             var ptr = nativeHandle;
-            if (ptr != null)
+            if (ptr != null) {
                 Module1.rzd(ptr, 1);
+                nativeHandle = null;
+            }
         }
         protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool _DISPOSING_) {
             if (_DISPOSING_) {
@@ -524,13 +532,15 @@ namespace OCZenvarelWrappers {
         }
 #region IDisposable Support
         /// <summary>
-        /// The pointer is null only for instances built through the OCDummy constructor and never
-        /// assigned.
+        /// The pointer is null for instances built through the OCDummy constructor and never
+        /// assigned, and after SafeCleanup has run.
         /// </summary>
         unsafe private void SafeCleanup () {
             var ptr = nativeHandle;
-            if (ptr != null)
+            if (ptr != null) {
                 Module1.rzf(ptr, 1);
+                nativeHandle = null;
+            }
         }
         protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool _DISPOSING_) {
             if (_DISPOSING_) {
@@ -715,13 +725,15 @@ namespace OCZenvarelWrappers {
         }
 #region IDisposable Support
         /// <summary>
-        /// The pointer is null only for instances built through the OCDummy constructor and never
-        /// assigned.
+        /// The pointer is null for instances built through the OCDummy constructor and never
+        /// assigned, and after SafeCleanup has run.
         /// </summary>
         unsafe private void SafeCleanup () {
             var ptr = nativeHandle;
-            if (ptr != null)
+            if (ptr != null) {
                 Module1.rzh(ptr, 1);
+                nativeHandle = null;
+            }
         }
         protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool _DISPOSING_) {
             if (_DISPOSING_) {
@@ -823,13 +835,15 @@ namespace OCZenvarelWrappers {
         }
 #region IDisposable Support
         /// <summary>
-        /// The pointer is null only for instances built through the OCDummy constructor and never
-        /// assigned.
+        /// The pointer is null for instances built through the OCDummy constructor and never
+        /// assigned, and after SafeCleanup has run.
         /// </summary>
         unsafe private void SafeCleanup () {
             var ptr = nativeHandle;
-            if (ptr != null)
+            if (ptr != null) {
                 Module1.rzu(ptr, 1);
+                nativeHandle = null;
+            }
         }
         protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool _DISPOSING_) {
             if (_DISPOSING_) {

@@ -42,8 +42,10 @@ namespace OCZenvarelWrappers
 
         private unsafe void Dispose_00()
         {
+            if (nativeHandle == null) return;
             NativeMethods.Narrow_Destroy_01(
                 (void*)nativeHandle);
+            nativeHandle = null;
         }
 
         protected override void Dispose(bool disposing)
@@ -145,8 +147,10 @@ namespace OCZenvarelWrappers
 
         private unsafe void Dispose_00()
         {
+            if (nativeHandle == null) return;
             NativeMethods.Narrow_Destroy_01(
                 (void*)nativeHandle);
+            nativeHandle = null;
         }
 
         protected override void Dispose(bool disposing)

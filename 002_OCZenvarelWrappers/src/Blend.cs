@@ -159,7 +159,9 @@ namespace OCZenvarelWrappers
         {
             // The handle goes out as an untyped pointer. The same call also serves the
             // restriction-point sequence below.
+            if (this.nativeHandle == null) return;
             Module1.iua((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -330,7 +332,9 @@ namespace OCZenvarelWrappers
         private void DestroyNative()
         {
             // The same untyped release call is used for the blend point sequence above.
+            if (this.nativeHandle == null) return;
             Module1.iua((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -44,11 +44,15 @@ namespace OCZenvarelWrappers
         // Destructor
         void DestructNativeObject()
         {
+            if (nativeHandle == null) return;
             Module1.vfz(nativeHandle);
+            nativeHandle = null;
         }
         void FreeNativeObject()
         {
+            if (nativeHandle == null) return;
             Module1.vfz(nativeHandle);
+            nativeHandle = null;
         }
 
         /// <summary>

@@ -33,7 +33,9 @@ namespace OCZenvarelWrappers
         // Destructor
         void DestructNativeObject()
         {
+            if (nativeHandle == null) return;
             Module1.vjo(nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// The native object is released only when disposing is true. With false, nothing native is

@@ -44,6 +44,7 @@ namespace OCZenvarelWrappers
             {
                 IncrementSharedCount((MeshShape_ListNodeOfListOfSurfacePoint*)nativeHandle);
             }
+            nativeHandle = null;
         }
         /// <summary>
         /// Native cleanup runs first, and the finally still disposes the base class if that cleanup

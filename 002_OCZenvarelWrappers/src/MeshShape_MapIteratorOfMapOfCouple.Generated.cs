@@ -35,7 +35,9 @@ namespace OCZenvarelWrappers
         {
             // Releases the native object through the base iterator's destructor call, with no call
             // specific to the map type.
+            if (nativeHandle == null) return;
             Module1.iym(nativeHandle); // Call base class destructor.
+            nativeHandle = null;
         }
         /// <summary>
         /// Native cleanup runs before the base Dispose, and the finally ensures the base Dispose

@@ -39,6 +39,7 @@ namespace OCZenvarelWrappers
             {
                 IncrementSharedCount((MeshShape_StdMapNodeOfMapOfCouple*)nativeHandle);
             }
+            nativeHandle = null;
         }
         /// <summary>
         /// Base disposal runs in a finally, so it happens even when the native teardown throws.

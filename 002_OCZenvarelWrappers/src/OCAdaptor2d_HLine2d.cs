@@ -37,6 +37,7 @@ namespace OCZenvarelWrappers
             void* __return__;
             // ivs runs only for a non-null handle pointer, after isa.
             __return__ = (__ref != null) ? __CLRN__.Module1.ivs(__ref, 1u) : null;
+            this.nativeHandle = null;
         }
 
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

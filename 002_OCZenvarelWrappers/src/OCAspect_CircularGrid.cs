@@ -42,6 +42,7 @@ namespace OCZenvarelWrappers {
             Module1.isa(nativeHandle);
             Handle_Standard_Transient* handle = nativeHandle;
             void* ptr = null != handle ? Module1.ivs(handle, 1u) : null;
+            nativeHandle = null;
         }
 
         /// <summary>

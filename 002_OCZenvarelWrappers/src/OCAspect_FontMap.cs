@@ -42,6 +42,7 @@ namespace OCZenvarelWrappers {
             void* v;
             if (i != null) {
                 v = Module1.ivs(i, 1u);
+                nativeHandle = null;
             } else {
                 v = null;
             }

@@ -90,6 +90,7 @@ namespace OCZenvarelWrappers
 			if (nativeHandle != null)
 			{
 				Module1.iwv(nativeHandle, 1u);
+				nativeHandle = null;
 			}
 		}
 

@@ -88,7 +88,9 @@ namespace OCZenvarelWrappers {
         }
 
         private unsafe void DeleteNative() {
+            if (nativeHandle == null) return;
             Module1.iua((void*)nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// On Dispose the native object is deleted first, and the finally still runs base cleanup

@@ -23,6 +23,7 @@ namespace OCZenvarelWrappers
             if (_pinst !=  null)
             {
                 _delVar = Module1.ivs(_pinst,1u);
+                nativeHandle = null;
             }
             else
             {

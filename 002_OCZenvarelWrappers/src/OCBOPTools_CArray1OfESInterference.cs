@@ -78,8 +78,8 @@ namespace OCZenvarelWrappers
         }
         
         /// <summary>
-        /// The handle is not cleared afterwards, so the wrapper must not be used or disposed again
-        /// once this has run.
+        /// The handle is cleared afterwards, so the wrapper must not be used once this has run, and
+        /// disposing it again frees nothing.
         /// </summary>
         private void DeleteNativeHandle()
         {
@@ -93,6 +93,7 @@ namespace OCZenvarelWrappers
                 {
                     ;
                     nh2 = Module1.sbl(nh1, 1);
+                    nativeHandle = null;
                     ;
                 }
             }

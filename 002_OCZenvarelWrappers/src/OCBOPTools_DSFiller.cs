@@ -73,7 +73,7 @@ namespace OCZenvarelWrappers
 		{
 			BOPTools_DSFiller* pHandle = nativeHandle;
 			// Only a non-null pointer reaches Module1.rrw. The 1 is passed as given.
-			if (pHandle != null) Module1.rrw(pHandle, 1);
+			if (pHandle != null) { Module1.rrw(pHandle, 1); nativeHandle = null; }
 		}
 
         protected virtual void Dispose(bool disposing)

@@ -35,7 +35,9 @@ namespace OCZenvarelWrappers
         
         private void DestroyNative()
         {
+            if ((nativeHandle == null)) return;
             Module1.sbb((((BOPTools_EEInterference*)(nativeHandle))));
+            nativeHandle = null;
             return;
         }
         /// <summary>

@@ -35,7 +35,9 @@ namespace OCZenvarelWrappers
         
         private void DestroyNative()
         {
+            if ((nativeHandle == null)) return;
             Module1.sbb((((BOPTools_ESInterference*)(nativeHandle))));
+            nativeHandle = null;
             return;
         }
         /// <summary>

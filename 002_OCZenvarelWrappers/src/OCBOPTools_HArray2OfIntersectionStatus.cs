@@ -67,7 +67,10 @@ namespace OCZenvarelWrappers
             OCToolkit.isa(nativeHandle);
             var __native = nativeHandle;
             if (__native != null)
+            {
                 OCToolkit.ivs(__native, 1u);
+                nativeHandle = null;
+            }
         }
         /// <summary>
         /// The native release runs only when disposing is true, and the base Dispose follows it in

@@ -43,7 +43,10 @@ namespace OCZenvarelWrappers
             OCToolkit.isa(nativeHandle);
             var __native = nativeHandle;
             if (__native != null)
+            {
                 OCToolkit.ivs(__native, 1u);
+                nativeHandle = null;
+            }
         }
         /// <summary>
         /// The native release runs only on the disposing path. The finalizer path goes to the base

@@ -54,12 +54,14 @@ namespace OCZenvarelWrappers
             return __ret_1;
         }
         /// <summary>
-        /// sig receives the pointer without a null test, so a wrapper built by the protected
-        /// constructor passes null to it.
+        /// sig receives the pointer after a null test, so a wrapper built by the protected
+        /// constructor, or already disposed, never passes null to it.
         /// </summary>
         private unsafe void __DestroyOCBOPTools_Interference()
         {
+            if (nativeHandle == null) return;
             OCToolkit.sig((void*)nativeHandle);
+            nativeHandle = null;
         }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

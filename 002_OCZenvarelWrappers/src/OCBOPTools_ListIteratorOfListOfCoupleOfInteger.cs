@@ -42,12 +42,14 @@ namespace OCZenvarelWrappers
             OCToolkit.aikl(nativeHandle);
         }
         /// <summary>
-        /// No null test is made here, so a wrapper built through the protected constructor passes
-        /// null to sgr.
+        /// A null test is made here, so a wrapper built through the protected constructor, or
+        /// already disposed, never passes null to sgr.
         /// </summary>
         private unsafe void __DestroyOCBOPTools_ListIteratorOfListOfCoupleOfInteger()
         {
+            if (nativeHandle == null) return;
             OCToolkit.sgr((void*)nativeHandle);
+            nativeHandle = null;
         }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

@@ -109,13 +109,16 @@ namespace OCZenvarelWrappers
         /// <summary>
         /// The field is copied to a local once, so the null test and the release call see the same
         /// pointer. A null handle, as left by the protected constructor, skips the call. The field
-        /// is not cleared afterwards, so Dispose must be called only once.
+        /// is cleared afterwards, so a second Dispose releases nothing.
         /// </summary>
         private unsafe void __DestroyOCBOPTools_ListOfCoupleOfInteger()
         {
             var __native = nativeHandle;
             if (__native != null)
+            {
                 OCToolkit.shh(__native, 1u);
+                nativeHandle = null;
+            }
         }
         /// <summary>
         /// Native memory is released only on the explicit path. With disposing false nothing is

@@ -132,8 +132,8 @@ namespace OCZenvarelWrappers
         }
         
         /// <summary>
-        /// The handle is not cleared afterwards, so the wrapper must not be used or disposed again
-        /// once this has run.
+        /// The handle is cleared afterwards, so the wrapper must not be used once this has run, and
+        /// disposing it again frees nothing.
         /// </summary>
         private void DeleteNativeHandle()
         {
@@ -147,6 +147,7 @@ namespace OCZenvarelWrappers
                 {
                     ;
                     nh2 = Module1.sdb(nh1, 1);
+                    nativeHandle = null;
                     ;
                 }
             }

@@ -14,7 +14,10 @@ namespace OCZenvarelWrappers
             // same pointer.
             Handle_Standard_Transient* _temp = nativeHandle;
             if (_temp != null)
+            {
                 _temp->delete();
+                nativeHandle = null;
+            }
         }
         
         protected override void Dispose(bool disposing)

@@ -132,7 +132,9 @@ namespace OCZenvarelWrappers
         
         private void DestroyNative()
         {
+            if ((nativeHandle == null)) return;
             Module1.iua((((BOPTools_SequenceOfCurves*)(nativeHandle))));
+            nativeHandle = null;
             return;
         }
         /// <summary>

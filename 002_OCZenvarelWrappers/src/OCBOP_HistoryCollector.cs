@@ -41,6 +41,7 @@ namespace OCZenvarelWrappers
             void* __return__;
             // ivs runs only for a non-null handle pointer. isa above runs in either case.
             __return__ = (__ref != null) ? __CLRN__.Module1.ivs(__ref, 1u) : null;
+            this.nativeHandle = null;
         }
 
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -20,6 +20,7 @@ public partial class OCBRepBlend_SequenceNodeOfSequenceOfPointOnRst:OCTCollectio
         /// </summary>
         private unsafe void finalizeInterop()
 {
+  if (nativeHandle == null) return;
   BRepBlend_SequenceNodeOfSequenceOfPointOnRst_Delete(nativeHandle);
   Handle_Standard_Transient * h=nativeHandle;
   void *p;
@@ -28,6 +29,7 @@ public partial class OCBRepBlend_SequenceNodeOfSequenceOfPointOnRst:OCTCollectio
       p=Handle_Standard_Transient_DownCast(h,1);
   else
   p=null;
+  nativeHandle = null;
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize

@@ -94,6 +94,7 @@ namespace OCZenvarelWrappers
 			// A null handle, as left by the dummy constructor, skips the call. The returned
 			// pointer is discarded.
 			int* ___retval = (int*)(__native != null ? Module1.qar(__native, 1u) : null);
+			nativeHandle = null;
 		}
 
 		/// <summary>

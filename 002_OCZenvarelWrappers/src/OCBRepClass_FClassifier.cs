@@ -95,6 +95,7 @@ namespace OCZenvarelWrappers
 
 			// A null handle skips the call, and the returned pointer is discarded.
 			int* ___retval = (int*)(__native != null ? Module1.qax(__native, 1u) : null);
+			nativeHandle = null;
 		}
 
 		/// <summary>

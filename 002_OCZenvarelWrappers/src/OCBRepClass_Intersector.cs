@@ -60,6 +60,7 @@ namespace OCZenvarelWrappers
 			// Releases the handle as an IntRes2d_Intersection, the type it is stored as. A null
 			// handle skips the call.
 			uint* ___retval = (uint*)(__native != null ? Module1.nuf(__native, 1u) : null);
+			nativeHandle = null;
 		}
 
 		/// <summary>

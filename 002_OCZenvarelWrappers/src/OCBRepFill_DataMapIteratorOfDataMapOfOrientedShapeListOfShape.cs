@@ -41,6 +41,7 @@ namespace OCZenvarelWrappers
                     // Only explicit disposal deletes the native iterator. Finalisation goes
                     // straight to the base.
                     nativeHandle->delete();
+                    nativeHandle = null;
                 }
                 finally
                 {

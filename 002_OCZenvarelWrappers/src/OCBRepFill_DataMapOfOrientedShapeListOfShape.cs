@@ -67,6 +67,7 @@ namespace OCZenvarelWrappers
                     // Only explicit disposal deletes the native map. Finalisation goes straight to
                     // the base.
                     nativeHandle->delete();
+                    nativeHandle = null;
                 }
                 finally
                 {

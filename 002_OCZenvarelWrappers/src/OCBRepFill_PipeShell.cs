@@ -183,6 +183,7 @@ namespace OCZenvarelWrappers
 			var pObj = nativeHandle;
 			{
 				var pTempRetVal = (pObj != null) ? Module1.ivs((Handle_Standard_Transient*)pObj, 1U) : null;
+				nativeHandle = null;
 			}
 		}
 		#endregion

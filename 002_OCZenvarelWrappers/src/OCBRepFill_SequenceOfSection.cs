@@ -140,7 +140,9 @@ namespace OCZenvarelWrappers
 		}
 		unsafe void InstanceCleanup()
 		{
+			if (nativeHandle == null) return;
 			Module1.iua((void*)nativeHandle);
+			nativeHandle = null;
 		}
 		#endregion
 

@@ -38,7 +38,9 @@ namespace OCZenvarelWrappers
 
         private unsafe void Dispose0()
         {
+            if (nativeHandle == null) return;
             Module1.iym((void*)nativeHandle);
+            nativeHandle = null;
         }
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {

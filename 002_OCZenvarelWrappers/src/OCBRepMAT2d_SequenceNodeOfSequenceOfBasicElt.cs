@@ -7,7 +7,9 @@ namespace OCZenvarelWrappers {
 
 		private void Dispose0() {
 			// Deletes the native handle object; the trailing 1 is passed through unchanged.
+			if (this.nativeHandle == null) return;
 			ExternOCWrapper.Delete_Handle_BRepMAT2d_SequenceNodeOfSequenceOfBasicElt((Handle_BRepMAT2d_SequenceNodeOfSequenceOfBasicElt*)this.nativeHandle, 1);
+			this.nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {

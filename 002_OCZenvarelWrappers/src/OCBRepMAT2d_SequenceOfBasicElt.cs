@@ -79,7 +79,9 @@ namespace OCZenvarelWrappers {
 
 		private void Dispose0() {
 			// Casts to void* because the native delete takes an untyped pointer.
+			if (this.nativeHandle == null) return;
 			ExternOCWrapper.OCBRepMAT2d_SequenceOfBasicElt_Delete((void *) this.nativeHandle);
+			this.nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {

@@ -42,7 +42,9 @@ public class OCBRepMesh_DataMapIteratorOfDataMapOfIntegerFace : OCTCollection_Ba
 
 	private unsafe void __dtor()
 	{
+		if (nativeHandle == null) return;
 		Module1.iym((void*)nativeHandle);
+		nativeHandle = null;
 	}
 
 	/// <summary>

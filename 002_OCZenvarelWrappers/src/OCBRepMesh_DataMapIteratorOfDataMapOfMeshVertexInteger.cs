@@ -41,7 +41,9 @@ public class OCBRepMesh_DataMapIteratorOfDataMapOfMeshVertexInteger : OCTCollect
 
 	private unsafe void __dtor()
 	{
+		if (nativeHandle == null) return;
 		Module1.iym((void*)nativeHandle);
+		nativeHandle = null;
 	}
 
 	/// <summary>

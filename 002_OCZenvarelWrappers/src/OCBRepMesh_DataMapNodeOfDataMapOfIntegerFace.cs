@@ -21,6 +21,7 @@ public class OCBRepMesh_DataMapNodeOfDataMapOfIntegerFace : OCTCollection_MapNod
 		if (ptr != null)
 		{
 			Module1.ivs(ptr, 1u);
+			nativeHandle = null;
 		}
 	}
 

@@ -23,6 +23,7 @@ namespace OCZenvarelWrappers
       Handle_Standard_Transient* handle_Standard_Transient = this.nativeHandle;
       // A null handle is skipped, so no native call is made.
       void* pVoid = (IntPtr) handle_Standard_Transient != IntPtr.Zero ? Module1.ivs(handle_Standard_Transient, 1U) : (void*) 0;
+      this.nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

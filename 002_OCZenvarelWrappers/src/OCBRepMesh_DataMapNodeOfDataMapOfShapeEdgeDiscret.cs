@@ -18,6 +18,7 @@ namespace OCZenvarelWrappers
       Handle_Standard_Transient* handle_Standard_Transient = this.nativeHandle;
       // With a null handle no native call is made.
       void* pVoid = (IntPtr) handle_Standard_Transient != IntPtr.Zero ? Module1.ivs(handle_Standard_Transient, 1U) : (void*) 0;
+      this.nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

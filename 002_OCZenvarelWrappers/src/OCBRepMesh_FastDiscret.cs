@@ -124,6 +124,7 @@ namespace OCZenvarelWrappers {
       Handle_Standard_Transient* temp = nativeHandle;
       if (temp != null) {
        Module1.ivs(temp, 1u);
+       nativeHandle = null;
       }
     }
     /// <summary>

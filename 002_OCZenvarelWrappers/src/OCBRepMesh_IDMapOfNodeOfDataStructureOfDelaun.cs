@@ -67,7 +67,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void _destructor()
 		{
+			if (this.nativeHandle == null) return;
 			Module1.ixi((void*)this.nativeHandle);
+			this.nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

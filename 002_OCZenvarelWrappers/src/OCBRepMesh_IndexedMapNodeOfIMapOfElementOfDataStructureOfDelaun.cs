@@ -28,6 +28,7 @@ namespace OCZenvarelWrappers
 			if (ptr != null)
 			{
 				Module1.ivs((void*)ptr, 1u);
+				this.nativeHandle = null;
 			}
 		}
 

@@ -53,7 +53,9 @@ namespace OCZenvarelWrappers
 
     private unsafe void DeleteNative()
     {
+      if (this.nativeHandle == null) return;
       Module1.usb((void*) this.nativeHandle);
+      this.nativeHandle = null;
     }
 
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

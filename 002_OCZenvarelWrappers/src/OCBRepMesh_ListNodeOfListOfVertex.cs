@@ -15,6 +15,7 @@ public class OCBRepMesh_ListNodeOfListOfVertex : OCTCollection_MapNode
 		if (ptr != null)
 		{
 			Module1.ivs(ptr, 1u);
+			nativeHandle = null;
 		}
 	}
 

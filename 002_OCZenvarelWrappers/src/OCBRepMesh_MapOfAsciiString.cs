@@ -94,7 +94,9 @@ namespace OCZenvarelWrappers
         /// </summary>
         private unsafe void DestroyNative()
         {
+            if (nativeHandle == null) return;
             Module1.ixi(nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// Dispose method frees native resources.

@@ -120,7 +120,9 @@ namespace OCZenvarelWrappers
         /// </summary>
         private unsafe void DestroyNative()
         {
+            if (nativeHandle == null) return;
             Module1.unp(nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// Dispose method frees native resources.

@@ -39,6 +39,7 @@ public   unsafe TCollection_MapNode** Next2()
 /// </summary>
 private unsafe void finalizeInterop()
 {
+  if (nativeHandle == null) return;
   BooleanOperations_IndexedDataMapNodeOfIndexedDataMapOfShapeAncestorsSuccessors_Delete(nativeHandle);
   Handle_Standard_Transient * h=nativeHandle;
   void *p;
@@ -47,6 +48,7 @@ private unsafe void finalizeInterop()
       p=Handle_Standard_Transient_DownCast(h,1);
   else
   p=null;
+  nativeHandle = null;
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize

@@ -42,6 +42,7 @@ namespace OCZenvarelWrappers
             if (ptr != null)
             {
                 Module1.ivs(ptr, 1u);
+                nativeHandle = null;
             }
         }
 

@@ -71,7 +71,9 @@ namespace OCZenvarelWrappers
 
         private unsafe void DisposeUnManaged()
         {
+            if (this.nativeHandle == null) return;
             Module1.ixi((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
 
         /// <summary>

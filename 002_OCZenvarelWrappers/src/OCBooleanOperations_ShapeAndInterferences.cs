@@ -107,7 +107,9 @@ public   unsafe void  GetOrientations(void ** theArrayOfOrientations, int * Orie
 private unsafe void finalizeInterop()
 {
   // Frees the native object. Handle must not be used afterwards.
+  if (nativeHandle == null) return;
   BooleanOperations_ShapeAndInterferences_Delete((void*)nativeHandle);
+  nativeHandle = null;
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize

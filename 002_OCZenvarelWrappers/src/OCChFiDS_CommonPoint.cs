@@ -149,8 +149,9 @@ namespace OCZenvarelWrappers
         private unsafe void DeleteNativeHandle()
         {
             ChFiDS_CommonPoint* __to_delete__ = this.nativeHandle;
-            // nativeHandle is not cleared after ruv, so Dispose must run only once per wrapper.
+            // nativeHandle is cleared after ruv, so Dispose may run more than once per wrapper.
             void* __ptr1 = __to_delete__ != null ? Module1.ruv(__to_delete__, 1) : null;
+            this.nativeHandle = null;
         }
         
         protected virtual void Dispose(bool isDisposing)

@@ -128,9 +128,10 @@ namespace OCZenvarelWrappers
         private unsafe void DeleteNativeHandle()
         {
             ChFiDS_FaceInterference* __to_delete__ = this.nativeHandle;
-            // Only a non-null pointer reaches rux. The field keeps its value, so Dispose must run
-            // only once.
+            // Only a non-null pointer reaches rux. The field is cleared, so Dispose may run more
+            // than once.
             void* __ptr1 = __to_delete__ != null ? Module1.rux(__to_delete__, 1) : null;
+            this.nativeHandle = null;
         }
         
         protected virtual void Dispose(bool isDisposing)

@@ -56,9 +56,11 @@ namespace OCZenvarelWrappers
 		}
 		private unsafe void RealDispose()
 		{
-			// There is no null check here. The finally in Dispose still runs the base dispose if
+			// A null handle is skipped. The finally in Dispose still runs the base dispose if
 			// this throws.
+			if (nativeHandle == null) return;
 			Module1.ixi(nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose(bool disposing)

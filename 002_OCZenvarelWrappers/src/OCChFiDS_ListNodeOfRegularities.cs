@@ -20,6 +20,7 @@ public partial class OCChFiDS_ListNodeOfRegularities:OCTCollection_MapNode{
         /// </summary>
         private unsafe void finalizeInterop()
 {
+  if (nativeHandle == null) return;
   ChFiDS_ListNodeOfRegularities_Delete(nativeHandle);
   Handle_Standard_Transient * h=nativeHandle;
   void *p;
@@ -28,6 +29,7 @@ public partial class OCChFiDS_ListNodeOfRegularities:OCTCollection_MapNode{
       p=Handle_Standard_Transient_DownCast(h,1);
   else
   p=null;
+  nativeHandle = null;
 
 }
 		///this protected method will be used by a normal, destructor-based disposal and a nondeterministic Finalize

@@ -156,9 +156,10 @@ namespace OCZenvarelWrappers
         private unsafe void DeleteNativeHandle()
         {
             ChFiDS_ListOfHElSpine* __to_delete__ = this.nativeHandle;
-            // Only a non-null pointer reaches rus. nativeHandle is not cleared afterwards, so
-            // Dispose must run only once per wrapper.
+            // Only a non-null pointer reaches rus. nativeHandle is cleared afterwards, so
+            // Dispose may run more than once per wrapper.
             void* __ptr1 = __to_delete__ != null ? Module1.rus(__to_delete__, 1) : null;
+            this.nativeHandle = null;
         }
         
         protected virtual void Dispose(bool isDisposing)

@@ -34,7 +34,7 @@ namespace OCZenvarelWrappers
 		private unsafe void RealDispose()
 		{
 			ChFiDS_Map* pHandle = nativeHandle;
-			if (pHandle != null) Module1.rtg(pHandle, 1);
+			if (pHandle != null) { Module1.rtg(pHandle, 1); nativeHandle = null; }
 		}
 
         protected virtual void Dispose(bool disposing)

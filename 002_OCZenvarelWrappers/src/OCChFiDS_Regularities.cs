@@ -90,7 +90,7 @@ namespace OCZenvarelWrappers
 			ChFiDS_Regularities* pHandle = nativeHandle;
 			// Only a non-null pointer reaches Module1.rtj. With disposing false this step is
 			// skipped entirely.
-			if (pHandle != null) Module1.rtj(pHandle, 1);
+			if (pHandle != null) { Module1.rtj(pHandle, 1); nativeHandle = null; }
 		}
 
         protected virtual void Dispose(bool disposing)

@@ -53,7 +53,7 @@ namespace OCZenvarelWrappers
 		{
 			ChFiDS_SecArray1* pHandle = nativeHandle;
 			// Only a non-null pointer reaches Module1.rsh.
-			if (pHandle != null) Module1.rsh(pHandle, 1);
+			if (pHandle != null) { Module1.rsh(pHandle, 1); nativeHandle = null; }
 		}
 
         protected virtual void Dispose(bool disposing)

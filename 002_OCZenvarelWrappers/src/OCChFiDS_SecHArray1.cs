@@ -40,7 +40,7 @@ namespace OCZenvarelWrappers
 			Module1.isa(nativeHandle);
 
 			Handle_Standard_Transient* pHandle = nativeHandle;
-			if (pHandle != null) Module1.ivs(pHandle, 1);
+			if (pHandle != null) { Module1.ivs(pHandle, 1); nativeHandle = null; }
 		}
 
 		protected override void Dispose(bool disposing)

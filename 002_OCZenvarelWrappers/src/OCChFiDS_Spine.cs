@@ -426,6 +426,7 @@ namespace OCZenvarelWrappers
             // as Handle_ChFiDS_Spine*, so it must hold a spine handle.
             Handle_Standard_Transient* __to_delete__ = this.nativeHandle;
             void* __ptr1 = __to_delete__ != null ? Module1.ivs(__to_delete__, 1) : null;
+            this.nativeHandle = null;
         }
         
         /// <summary>

@@ -202,6 +202,7 @@ namespace OCZenvarelWrappers {
       Handle_Standard_Transient* lResult = this.nativeHandle;
       if (lResult != null) {
         void* voidPtr = OCC.Module1.ivs(lResult, (uint)1);
+        this.nativeHandle = null;
       }
     }
 

@@ -37,6 +37,7 @@ public class OCDico_IteratorOfDictionaryOfTransient : System.IDisposable {
 			// The release is skipped when no native iterator was attached, as after the OCDummy
 			// constructor.
 			void* dummy = this.nativeHandle!=null ? Module1.uiw(__torelease_0, (uint)0x1) : null;
+			this.nativeHandle = null;
 		}
 	
 	/// <summary>

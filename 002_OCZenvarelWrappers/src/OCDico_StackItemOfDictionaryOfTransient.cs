@@ -18,6 +18,7 @@ public class OCDico_StackItemOfDictionaryOfTransient : OCMMgt_TShared {
 		{
 			Module1.isa (this.nativeHandle);
 			void* dummy = this.nativeHandle!=null ? Module1.ivs (this.nativeHandle, (uint)0x1) : null;
+			this.nativeHandle = null;
 		}
 	
 	/// <summary>

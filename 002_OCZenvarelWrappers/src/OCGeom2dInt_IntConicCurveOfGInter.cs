@@ -63,6 +63,7 @@ namespace OCZenvarelWrappers
             if (ptr != null)
             {
                 ptr2 = Module1.nuf(ptr, 1u);
+                this.nativeHandle = null;
             }
             else
             {

@@ -34,7 +34,9 @@ namespace OCZenvarelWrappers
         }
         unsafe void Disposer0()
         {
+            if (this.nativeHandle == null) return;
             Module1.olj((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         /// <summary>
         /// Releases the native object, then the base even if that throws. The finalizer path does

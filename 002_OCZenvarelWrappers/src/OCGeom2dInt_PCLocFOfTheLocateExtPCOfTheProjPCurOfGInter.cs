@@ -62,7 +62,9 @@ namespace OCZenvarelWrappers
         }
         unsafe void Disposer0()
         {
+            if (this.nativeHandle == null) return;
             Module1.olj((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         /// <summary>
         /// Explicit disposal releases the native object before the base, and the finally runs the

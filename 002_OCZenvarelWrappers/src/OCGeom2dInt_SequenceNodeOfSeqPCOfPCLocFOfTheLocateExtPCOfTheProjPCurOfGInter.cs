@@ -26,6 +26,7 @@ namespace OCZenvarelWrappers
             if (ptr != null)
             {
                 ptr2 = Module1.ivs(ptr, 1u);
+                this.nativeHandle = null;
             }
             else
             {

@@ -75,6 +75,7 @@ namespace OCZenvarelWrappers
             if (ptr != null)
             {
                 ptr2 = Module1.olo(ptr, 1u);
+                this.nativeHandle = null;
             }
             else
             {

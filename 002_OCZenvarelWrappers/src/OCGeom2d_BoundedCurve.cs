@@ -19,6 +19,7 @@ namespace OCZenvarelWrappers
             {
                 void* ret_val = Module1.ivs(nativeHandle, 1)
     ;
+                nativeHandle = null;
             }
         }
 

@@ -43,7 +43,7 @@ namespace OCZenvarelWrappers
             Module1.isa(nativeHandle);
             var unmanagedObject = (Handle_Standard_Transient*)nativeHandle;
             void* __stdRetval;
-            if (unmanagedObject != null) __stdRetval = Module1.ivs(unmanagedObject, 1);
+            if (unmanagedObject != null) { __stdRetval = Module1.ivs(unmanagedObject, 1); nativeHandle = null; }
             else __stdRetval = null;
         }
 

@@ -21,6 +21,7 @@ namespace OCZenvarelWrappers
                     // Only explicit disposal deletes the native law. Finalisation goes straight to
                     // the base.
                     nativeHandle->delete();
+                    nativeHandle = null;
                 }
                 finally
                 {

@@ -43,6 +43,7 @@ public class OCGeomPlate_HArray1OfSequenceOfReal : OCMMgt_TShared {
         OCZenvarelWrappers.Handle_Standard_Transient * native1000 = (OCZenvarelWrappers.Handle_Standard_Transient *) nativeHandle;
         // Zero nativeHandle skips the deleting call; its result is discarded.
         void * nativeDeletingB1 = (native1000 == null) ? null : Module1.ivs(native1000, (uint)1);
+        nativeHandle = null;
     }
 	/// <summary>
 	/// Only an explicit Dispose frees native memory; the finalizer path leaves it to the base

@@ -159,7 +159,9 @@ namespace OCZenvarelWrappers
 		{
 			// Frees through the native operator delete, unlike the typed deleting helpers used by
 			// the other wrappers.
+			if (nativeHandle == null) return;
 			NativeMethods._operator_delete((void*) nativeHandle);
+			nativeHandle = null;
 		}
 		
 		// Clean up the allocated class instance

@@ -25,7 +25,7 @@ namespace OCZenvarelWrappers{
 		{
 			Module1.isa(nativeHandle);
 			var hdl =nativeHandle;
-			void*b;if(hdl!=null){b=Module1.ivs(hdl,1u);}else{b=null;}
+			void*b;if(hdl!=null){b=Module1.ivs(hdl,1u);nativeHandle=null;}else{b=null;}
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -398,7 +398,7 @@ namespace OCZenvarelWrappers
         }
         /// <summary>
         /// Runs only from Dispose(true). isa is called even when nativeHandle is null, since only
-        /// the ivs call is guarded. The result of ivs is discarded, and nativeHandle is not cleared
+        /// the ivs call is guarded. The result of ivs is discarded, and nativeHandle is cleared
         /// here.
         /// </summary>
         unsafe void RemoveTransientReference()
@@ -407,6 +407,7 @@ namespace OCZenvarelWrappers
                 Module1.isa(nativeHandle);
                 Handle_Standard_Transient* ptr = nativeHandle;
                 void* ret = ptr != null ? Module1.ivs(ptr, 1) : null;
+                nativeHandle = null;
             }
         }
         /// <summary>

@@ -48,6 +48,7 @@ namespace OCZenvarelWrappers
       Handle_Standard_Transient* __this__ = this.nativeHandle;
       // The native release runs only when the handle is non-null.
       void* __ptrRetVal__ = __this__ != null ? Module1.ivs(__this__, 1u) : null;
+      this.nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)

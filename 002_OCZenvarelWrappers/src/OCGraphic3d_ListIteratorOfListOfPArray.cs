@@ -69,7 +69,9 @@ namespace OCZenvarelWrappers
         {
             unsafe
             {
+                if (nativeHandle == null) return;
                 Module1.jsn((void*)nativeHandle);
+                nativeHandle = null;
             }
         }
 

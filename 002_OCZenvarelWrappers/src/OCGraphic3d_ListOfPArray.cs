@@ -243,7 +243,10 @@ namespace OCZenvarelWrappers
                 // A wrapper built with the dummy constructor has a null handle and skips the
                 // native release.
                 if (self != null)
+                {
                     ptr = Module1.jso(self, 1);
+                    nativeHandle = null;
+                }
                 else
                     ptr = null;
             }

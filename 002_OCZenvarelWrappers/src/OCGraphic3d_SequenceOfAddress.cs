@@ -142,7 +142,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void ReleaseNative()
 		{
+			if (nativeHandle == null) return;
 			Module1.iua((void*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		/// <summary>

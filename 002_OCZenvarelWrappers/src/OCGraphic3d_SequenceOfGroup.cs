@@ -158,7 +158,9 @@ namespace OCZenvarelWrappers
         {
             // Runs before base.Dispose, so nativeHandle still holds the sequence pointer when it
             // is passed here.
+            if (this.nativeHandle == null) return;
             Module1.iua((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
 
         #endregion

@@ -347,7 +347,7 @@ return __ret;
 private unsafe void ReleaseNativeHandle()
 {
 __CliWrapper__1.___OCGraphic3d_Structure_delete_063(nativeHandle);
-if (nativeHandle != null) __CliWrapper__1.___OCGraphic3d_Structure_delete_064(nativeHandle, 1u);
+if (nativeHandle != null) { __CliWrapper__1.___OCGraphic3d_Structure_delete_064(nativeHandle, 1u); nativeHandle = null; }
 }
 /// <summary>
 /// Native release happens only on the disposing path. A finalizer-driven call skips

@@ -94,11 +94,13 @@ namespace OCZenvarelWrappers
         }
         
         /// <summary>
-        /// Released through NativeDelete with no null check on the handle.
+        /// Released through NativeDelete after a null check on the handle.
         /// </summary>
         private unsafe void DisposeUnmanaged()
         {
+            if (this.nativeHandle == null) return;
             OCGraphic3d_Vector.NativeDelete(this.nativeHandle);
+            this.nativeHandle = null;
         }
         protected virtual void Dispose(Boolean disposing)
         {

@@ -68,11 +68,13 @@ namespace OCZenvarelWrappers
         
         /// <summary>
         /// Release goes through NativeDelete rather than OCEngine.deleteHandle, and the handle is
-        /// passed without a null check.
+        /// passed only after a null check.
         /// </summary>
         private unsafe void DisposeUnmanaged()
         {
+            if (this.nativeHandle == null) return;
             OCGraphic3d_Vertex.NativeDelete(this.nativeHandle);
+            this.nativeHandle = null;
         }
         protected virtual void Dispose(Boolean disposing)
         {

@@ -94,7 +94,9 @@ namespace OCZenvarelWrappers
 
         private unsafe void DestroyNative()
         {
+            if (this.nativeHandle == null) return;
             Module1.iww((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
 
         /// <summary>

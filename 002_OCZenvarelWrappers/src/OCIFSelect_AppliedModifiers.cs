@@ -81,6 +81,7 @@ namespace OCZenvarelWrappers
 			if(del != null)
 			{
 					ptr=OCZenvarelWrappers.Module1.ivs(del, (uint)1);
+					this.nativeHandle = null;
 
 			}
 		}

@@ -170,6 +170,7 @@ namespace OCZenvarelWrappers
 			if(del != null)
 			{
 					ptr=OCZenvarelWrappers.Module1.twy(del, (uint)1);
+					this.nativeHandle = null;
 
 			}
 		}

@@ -144,6 +144,7 @@ namespace OCZenvarelWrappers {
         {
             IFSelect_ContextWrite* ignored = nativeHandle;
             void* ignoredThis = (ignored != null) ? Module1.txy(ignored, 1U) : null;
+            nativeHandle = null;
         }
         
         /// <summary>

@@ -106,7 +106,7 @@ namespace OCZenvarelWrappers
         }
 
         /// <summary>
-        /// Must run at most once per instance. Dispose calls it only when disposing is true, and
+        /// Can run more than once per instance. Dispose calls it only when disposing is true, and
         /// nativeHandle may be null, in which case the second native call is skipped.
         /// </summary>
         private unsafe void ReleaseNativeHandle()
@@ -117,6 +117,7 @@ namespace OCZenvarelWrappers
             if (ptr != null)
             {
                 ptr2 = Module1.ivs(ptr, 1u);
+                nativeHandle = null;
             }
             else
             {

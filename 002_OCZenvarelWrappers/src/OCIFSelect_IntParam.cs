@@ -37,6 +37,7 @@ namespace OCZenvarelWrappers
             OCLib.SyncWrappers.ProcessFinalize(this.nativeHandle);
             Handle_Standard_Transient* nativeHandle = this.nativeHandle;
             void* val = (nativeHandle != null) ? Handle_Standard_TransientBinder.@DownCast(nativeHandle, 1U) : null;
+            this.nativeHandle = null;
         }
         /// <summary>
         /// A true flag releases the native side first, and base.Dispose sits in finally so it still

@@ -91,6 +91,7 @@ namespace OCZenvarelWrappers
             OCLib.SyncWrappers.ProcessFinalize(this.nativeHandle);
             Handle_Standard_Transient* nativeHandle = this.nativeHandle;
             void* val = (nativeHandle != null) ? Handle_Standard_TransientBinder.@DownCast(nativeHandle, 1U) : null;
+            this.nativeHandle = null;
         }
         /// <summary>
         /// Dispose(true) releases the handle and then runs base.Dispose from finally, so base

@@ -33,6 +33,7 @@ namespace OCZenvarelWrappers
             if (nativePointer != null)
             {
                 Module1.ivs(nativePointer, 1); 
+                this.nativeHandle = null;
             }
         }
 

@@ -98,7 +98,9 @@ namespace OCZenvarelWrappers
         // Destructors from here.
         unsafe private void Finalize()
         {
+            if (this.nativeHandle == null) return;
             TCollection_BaseSequenceBinder.Finalize((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         /// <summary>
         /// On true, the native sequence is released and then base.Dispose runs from finally, even

@@ -98,7 +98,9 @@ namespace OCZenvarelWrappers
         {
             // Sequences are freed directly through the base-sequence binder, without the
             // SyncWrappers step that the handle-based classes use.
+            if (this.nativeHandle == null) return;
             TCollection_BaseSequenceBinder.Finalize((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         /// <summary>
         /// The native release runs before base.Dispose, which the finally still reaches if the

@@ -154,6 +154,7 @@ namespace OCZenvarelWrappers
             OCLib.SyncWrappers.ProcessFinalize(this.nativeHandle);
             Handle_Standard_Transient* nativeHandle = this.nativeHandle;
             void* val = (nativeHandle != null) ? Handle_Standard_TransientBinder.@DownCast(nativeHandle, 1U) : null;
+            this.nativeHandle = null;
         }
         /// <summary>
         /// A true flag releases the handle first, and base.Dispose still runs from finally if that

@@ -95,7 +95,9 @@ namespace OCZenvarelWrappers
         // Destructors from here.
         unsafe private void Finalize()
         {
+            if (this.nativeHandle == null) return;
             TCollection_BaseSequenceBinder.Finalize((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         /// <summary>
         /// Explicit disposal frees the native sequence before base.Dispose, which the finally still

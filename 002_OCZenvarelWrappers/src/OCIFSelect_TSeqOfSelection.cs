@@ -132,12 +132,14 @@ namespace OCZenvarelWrappers {
         }
         
         /// <summary>
-        /// Unlike the handle wrappers, release is a single iua call on the pointer with no null
+        /// Unlike the handle wrappers, release is a single iua call on the pointer after a null
         /// test.
         /// </summary>
         private void ReleaseNativeHandle()
         {
+            if (nativeHandle == null) return;
             Module1.iua ((void*)nativeHandle);
+            nativeHandle = null;
         }
         
         /// <summary>

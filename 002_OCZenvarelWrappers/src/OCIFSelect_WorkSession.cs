@@ -1030,7 +1030,10 @@ namespace OCZenvarelWrappers
          // Read once into a local so the null test and the release act on the same pointer value.
          Handle_Standard_Transient* handle = nativeHandle;
          if (handle != null)
+         {
             Module1.ivs(handle, 1);
+            nativeHandle = null;
+         }
       }
 
       /// <summary>

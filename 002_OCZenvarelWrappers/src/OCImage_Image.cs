@@ -36,6 +36,7 @@ namespace OCZenvarelWrappers {
 			// Skips Module1.ivs when the wrapper holds no native object.
 			if ((anOld != null)) {
 				result = Module1.ivs(anOld, 1u);
+				this.nativeHandle = null;
 			}
 			else {
 				result = (null);

@@ -477,7 +477,9 @@ namespace OCZenvarelWrappers
 
       private unsafe void DestructorImpl()
       {
+         if (this.nativeHandle == null) return;
          Module1.iua((void*)this.nativeHandle);
+         this.nativeHandle = null;
       }
 
       /// <summary>
@@ -663,6 +665,7 @@ namespace OCZenvarelWrappers
          if (nativeHandle != null)
          {
             Module1.ivs(nativeHandle, 1U);
+            this.nativeHandle = null;
          }
       }
 

@@ -63,6 +63,7 @@ namespace OCZenvarelWrappers
 			if (intPtr != null)
 			{
 				Module1.opn(intPtr, 1u);
+				nativeHandle = null;
 			}
 		}
 

@@ -104,7 +104,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void localFinalizer()
 		{
+			if (nativeHandle == null) return;
 			Module1.iua(nativeHandle);
+			nativeHandle = null;
 		}
 
 		/// <summary>

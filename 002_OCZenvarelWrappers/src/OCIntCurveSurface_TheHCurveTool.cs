@@ -139,7 +139,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void localFinalizer()
 		{
+			if (nativeHandle == null) return;
 			Module1.opp(nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool alsoDisposeManagedObjects)

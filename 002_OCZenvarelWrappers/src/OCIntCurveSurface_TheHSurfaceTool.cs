@@ -205,7 +205,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void localFinalizer()
 		{
+			if (nativeHandle == null) return;
 			Module1.opq(nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool alsoDisposeManagedObjects)

@@ -93,6 +93,7 @@ namespace OCZenvarelWrappers
 			if (intPtr != null)
 			{
 				Module1.ops(intPtr, 1u);
+				nativeHandle = null;
 			}
 		}
 

@@ -142,6 +142,7 @@ namespace OCZenvarelWrappers
 			if (intPtr != null)
 			{
 				Module1.opx(intPtr, 1u);
+				nativeHandle = null;
 			}
 		}
 

@@ -76,6 +76,7 @@ namespace OCZenvarelWrappers
       IntRes2d_Intersection* nativeHandleCopy = (IntRes2d_Intersection*) this.nativeHandle;
       if (nativeHandleCopy != null) {
         Module1.nuf(nativeHandleCopy, ((int)1));
+        this.nativeHandle = null;
       }
     }
 

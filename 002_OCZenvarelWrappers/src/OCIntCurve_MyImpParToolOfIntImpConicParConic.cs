@@ -32,7 +32,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void localFinalizer()
 		{
+			if (nativeHandle == null) return;
 			Module1.olj(nativeHandle);
+			nativeHandle = null;
 		}
 
 		/// <summary>

@@ -71,7 +71,9 @@ namespace OCZenvarelWrappers
         }
         unsafe void Disposer0()
         {
+            if (this.nativeHandle == null) return;
             Module1.oow((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         /// <summary>
         /// Only explicit disposal releases the native object. There is no finalizer, so call

@@ -63,7 +63,9 @@ namespace OCZenvarelWrappers
         }
         unsafe void Disposer0()
         {
+            if (this.nativeHandle == null) return;
             Module1.oox((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         /// <summary>
         /// Only explicit disposal releases the native object, so call Dispose.

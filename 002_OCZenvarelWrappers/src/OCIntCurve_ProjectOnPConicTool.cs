@@ -44,7 +44,9 @@ namespace OCZenvarelWrappers
         /// </summary>
         unsafe void Disposer0()
         {
+            if (this.nativeHandle == null) return;
             Module1.ooy((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         /// <summary>
         /// No finalizer exists, so only an explicit Dispose releases the native object.

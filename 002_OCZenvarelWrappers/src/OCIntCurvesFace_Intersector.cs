@@ -206,7 +206,7 @@ namespace OCZenvarelWrappers
             void* __stdRetval;
             // A null handle skips the release, so a wrapper built with the dummy constructor
             // disposes without a native call.
-            if (unmanagedObject != null) __stdRetval = Module1.tri(unmanagedObject, 1);
+            if (unmanagedObject != null) { __stdRetval = Module1.tri(unmanagedObject, 1); this.nativeHandle = null; }
             else __stdRetval = null;
         }
 

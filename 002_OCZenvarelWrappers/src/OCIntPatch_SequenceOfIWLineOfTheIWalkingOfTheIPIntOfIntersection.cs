@@ -105,7 +105,9 @@ namespace OCZenvarelWrappers
 
         private unsafe void ReleaseNative()
         {
+            if (this.nativeHandle == null) return;
             Module1.iua((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
 
         /// <summary>

@@ -106,7 +106,9 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		private unsafe void DeleteNative()
 		{
+			if (nativeHandle == null) return;
 			Module1.iua((void*) nativeHandle);
+			nativeHandle = null;
 		}
 
 

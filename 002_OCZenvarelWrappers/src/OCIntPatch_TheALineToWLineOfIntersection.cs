@@ -91,7 +91,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void DeleteNative()
 		{
+			if (nativeHandle == null) return;
 			Module1.ozv((void*) nativeHandle);
+			nativeHandle = null;
 		}
 
 

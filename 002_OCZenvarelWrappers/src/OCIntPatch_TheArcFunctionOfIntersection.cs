@@ -55,7 +55,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void DeleteNative()
 		{
+			if (nativeHandle == null) return;
 			Module1.olj((void*) nativeHandle);
+			nativeHandle = null;
 		}
 
 

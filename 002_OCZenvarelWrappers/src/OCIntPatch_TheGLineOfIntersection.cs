@@ -90,6 +90,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				Module1.ivs(handle, 1u);
+				this.nativeHandle = null;
 			}
 		}
 		/// <summary>

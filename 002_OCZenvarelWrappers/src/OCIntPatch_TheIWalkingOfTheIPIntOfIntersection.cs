@@ -79,6 +79,7 @@ namespace OCZenvarelWrappers {
         voidPointer = null;
       } else {
         voidPointer = Module1.pbi((native), 1);
+        this.nativeHandle = null;
       }
     }
 

@@ -87,6 +87,7 @@ namespace OCZenvarelWrappers {
         voidPointer = null;
       } else {
         voidPointer = Module1.pbu((native), 1);
+        this.nativeHandle = null;
       }
     }
 

@@ -44,6 +44,7 @@ namespace OCZenvarelWrappers {
         voidPointer = null;
       } else {
         voidPointer = Module1.okg((native), 1);
+        this.nativeHandle = null;
       }
     }
 

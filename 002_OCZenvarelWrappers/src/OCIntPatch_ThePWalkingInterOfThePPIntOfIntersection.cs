@@ -134,6 +134,7 @@ namespace OCZenvarelWrappers {
         voidPointer = null;
       } else {
         voidPointer = Module1.pbx((native), 1);
+        this.nativeHandle = null;
       }
     }
 

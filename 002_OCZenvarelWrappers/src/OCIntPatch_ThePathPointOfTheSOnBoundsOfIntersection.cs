@@ -58,6 +58,7 @@ namespace OCZenvarelWrappers
 			// A null handle skips the release call, so disposing a dummy-constructed wrapper makes
 			// no native call.
 			void* ptr2 = ((ptr != null) ? Module1.pae(ptr, 1u) : null);
+			nativeHandle = null;
 		}
 
 

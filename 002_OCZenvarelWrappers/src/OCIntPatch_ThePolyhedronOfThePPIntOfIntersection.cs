@@ -121,6 +121,7 @@ namespace OCZenvarelWrappers {
         voidPointer = null;
       } else {
         voidPointer = Module1.pbq((native), 1);
+        this.nativeHandle = null;
       }
     }
 

@@ -59,6 +59,7 @@ namespace OCZenvarelWrappers
 			// A null handle skips the native call, so disposing a wrapper built with the dummy
 			// constructor touches no native code.
 			void* ptr2 = ((ptr != null) ? Module1.pab(ptr, 1u) : null);
+			nativeHandle = null;
 		}
 
 

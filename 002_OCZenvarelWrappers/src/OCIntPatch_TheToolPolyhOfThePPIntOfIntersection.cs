@@ -51,7 +51,9 @@ namespace OCZenvarelWrappers {
     /// set.
     /// </summary>
     private unsafe void ReleaseNative() {
+      if (this.nativeHandle == null) return;
       Module1.pbr((void*)this.nativeHandle);
+      this.nativeHandle = null;
     }
 
     /// <summary>

@@ -124,7 +124,9 @@ namespace OCZenvarelWrappers
     {
       // Runs only from Dispose(true) and passes the stored pointer untyped. The pointer must still
       // be the one given at construction.
+      if (this.nativeHandle == null) return;
       Module1.nrc((void*)this.nativeHandle);
+      this.nativeHandle = null;
     }
 
     /// <summary>

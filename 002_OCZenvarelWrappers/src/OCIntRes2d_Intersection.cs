@@ -74,6 +74,7 @@ namespace OCZenvarelWrappers
       IntRes2d_Intersection* nativeHandleCopy = this.nativeHandle;
       if (nativeHandleCopy != null) {
         Module1.nuf(nativeHandleCopy, ((int)1));
+        this.nativeHandle = null;
       }
     }
 

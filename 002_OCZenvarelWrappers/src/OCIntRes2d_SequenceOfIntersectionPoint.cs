@@ -117,7 +117,9 @@ namespace OCZenvarelWrappers
     {
       // Goes through the same native release call as the segment sequence and gets an untyped
       // pointer.
+      if (this.nativeHandle == null) return;
       Module1.iua((void*) this.nativeHandle);
+      this.nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] System.Boolean disposing)

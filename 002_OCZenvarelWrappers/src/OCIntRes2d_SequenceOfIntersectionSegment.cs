@@ -115,7 +115,9 @@ namespace OCZenvarelWrappers
     private unsafe void DestroyNative()
     {
       // Shares its native release call with the point sequence and receives an untyped pointer.
+      if (this.nativeHandle == null) return;
       Module1.iua((void*) this.nativeHandle);
+      this.nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] System.Boolean disposing)

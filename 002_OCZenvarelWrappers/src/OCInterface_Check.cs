@@ -346,6 +346,7 @@ namespace OCZenvarelWrappers {
             Module1.isa (nativeHandle);
             Handle_Standard_Transient* ignored = nativeHandle;
             void* ignoredThis = (ignored != null) ? Module1.ivs(ignored, 1U) : null;
+            nativeHandle = null;
         }
         
         /// <summary>

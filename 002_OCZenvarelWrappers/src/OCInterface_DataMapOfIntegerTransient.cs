@@ -45,8 +45,10 @@ namespace OCZenvarelWrappers
         #region IDisposable Implementation
         unsafe void intDispose()
         {
-            // Called without a null check on nativeHandle.
+            // Called with a null check on nativeHandle.
+            if (nativeHandle == null) return;
             Module1.ixi((void*)nativeHandle);
+            nativeHandle = null;
         }
 
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)

@@ -98,6 +98,7 @@ namespace OCZenvarelWrappers
 			if(del != null)
 			{
 					ptr=OCZenvarelWrappers.Module1.txo(del, (uint)1);
+					this.nativeHandle = null;
 
 			}
 		}

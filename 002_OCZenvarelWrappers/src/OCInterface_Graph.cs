@@ -238,6 +238,7 @@ namespace OCZenvarelWrappers
 			if(del != null)
 			{
 					ptr=OCZenvarelWrappers.Module1.tww(del, (uint)1);
+					this.nativeHandle = null;
 
 			}
 		}

@@ -22,6 +22,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* __ptr__ = nativeHandle;
 			if (__ptr__ != null) {
 				Module1.ivs((Handle_Standard_Transient*)__ptr__, 1u);
+				nativeHandle = null;
 			}
 		}
 		

@@ -25,6 +25,7 @@ namespace OCZenvarelWrappers {
                 if (nativeHandle != null)
                 {
                     ExternMethods.Handle_Standard_Transient_Delete(nativeHandle);
+                    nativeHandle = null;
                 }
 
             }

@@ -27,6 +27,7 @@ namespace OCZenvarelWrappers {
                 if ((MAT2d_DataMapIteratorOfDataMapOfBiIntInteger*)Handle != null)
                 {
                     ExternMethods.MAT2d_DataMapIteratorOfDataMapOfBiIntInteger_Delete((MAT2d_DataMapIteratorOfDataMapOfBiIntInteger*)Handle);
+                    nativeHandle = null;
                 }
 
             }

@@ -26,6 +26,7 @@ namespace OCZenvarelWrappers {
                 if ((MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger*)Handle != null)
                 {
                     ExternMethods.MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger_Delete((MAT2d_DataMapIteratorOfDataMapOfBiIntSequenceOfInteger*)Handle);
+                    nativeHandle = null;
                 }
 
             }

@@ -19,6 +19,7 @@ namespace OCZenvarelWrappers {
                 if (nativeHandle != null)
                 {
                     ExternMethods.Handle_Standard_Transient_Delete(nativeHandle);
+                    nativeHandle = null;
                 }
 
             }

@@ -29,7 +29,9 @@ namespace OCZenvarelWrappers {
         #endregion
         private void dispose() {
             unsafe {
+                if (nativeHandle == null) return;
                 ExternMethods.MAT2d_MapBiIntHasher_Delete((MAT2d_MapBiIntHasher*)Handle);
+                nativeHandle = null;
             }
         }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_1) {

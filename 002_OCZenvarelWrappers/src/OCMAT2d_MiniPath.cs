@@ -38,6 +38,7 @@ namespace OCZenvarelWrappers {
                 if ((MAT2d_MiniPath*)Handle != null)
                 {
                     ExternMethods.MAT2d_MiniPath_Delete((MAT2d_MiniPath*)Handle);
+                    nativeHandle = null;
                 }
 
             }

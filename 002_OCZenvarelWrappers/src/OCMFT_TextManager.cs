@@ -24,6 +24,7 @@ namespace OCZenvarelWrappers {
 			// A null handle skips the Module1.ivs call.
 			if ((anOld != null)) {
 				result = Module1.ivs(anOld, 1u);
+				this.nativeHandle = null;
 			}
 			else {
 				result = (null);

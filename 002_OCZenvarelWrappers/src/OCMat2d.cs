@@ -54,7 +54,9 @@ namespace OCZenvarelWrappers
 
 		private void __DisposeActual()
 		{
+			if (nativeHandle == null) return;
 			Module1.vye((void*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -113,7 +115,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void __DisposeActual()
 		{
+			if (nativeHandle == null) return;
 			Module1.ixi((TopTools_DataMapOfShapeShape*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -187,7 +191,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void __DisposeActual()
 		{
+			if (nativeHandle == null) return;
 			Module1.ixi((void*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		/// <summary>

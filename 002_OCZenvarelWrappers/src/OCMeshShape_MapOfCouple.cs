@@ -49,7 +49,9 @@ namespace OCZenvarelWrappers
         }
         unsafe void Destroy ()
         {
+            if (nativeHandle == null) return;
             NativeMethods.MeshShape_MapOfCouple_Destroy ((void*) nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// The native map is destroyed only on explicit disposal. The finalizer path (disposing

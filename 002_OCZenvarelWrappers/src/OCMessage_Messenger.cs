@@ -72,6 +72,7 @@ namespace OCZenvarelWrappers
             if (ptr != null)
             {
                 Module1.ivs(ptr, 1U);
+                this.nativeHandle = null;
             }
         }
 

@@ -19,6 +19,7 @@ namespace OCZenvarelWrappers
             Module1.isa(nativeHandle);
             var class_handle = nativeHandle;
             void* first_parent_handle = (class_handle != null) ? Module1.ivs(class_handle, 1) : null;
+            nativeHandle = null;
         }
 
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -108,7 +108,9 @@ namespace OCZenvarelWrappers
 
         private unsafe void DestroyNativeSequence()
         {
+            if (this.nativeHandle == null) return;
             Module1.iua((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
 
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -171,6 +171,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				released = Module1.mqu(handle, 1u);
+				nativeHandle = null;
 			}
 			else
 			{

@@ -28,6 +28,7 @@ namespace OCZenvarelWrappers
 			Module1.isa((Handle_TColStd_MapIntegerHasher*)nativeHandle);
 			Handle_Standard_Transient* __dummyValue1 = (Handle_Standard_Transient*)nativeHandle;
 			if (__dummyValue1 != null) Module1.ivs(__dummyValue1, 1);
+			nativeHandle = null;
 		}
 
 		/// <summary>
@@ -101,7 +102,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void __DisposeActual()
 		{
+			if (nativeHandle == null) return;
 			Module1.iym(nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -202,6 +205,7 @@ namespace OCZenvarelWrappers
 			// The null check covers wrappers made through the OCDummy constructor, which never set
 			// the handle.
 			if (nativeHandle != ((void*)0)) Module1.vvz(nativeHandle, 1);
+			nativeHandle = null;
 		}
 
 		/// <summary>
@@ -277,7 +281,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void __DisposeActual()
 		{
+			if (nativeHandle == null) return;
 			Module1.ixi((TopTools_DataMapOfShapeShape*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -321,6 +327,7 @@ namespace OCZenvarelWrappers
 			Module1.isa((Handle_TColStd_MapIntegerHasher*)nativeHandle);
 			Handle_Standard_Transient* __dummyValue1 = (Handle_Standard_Transient*)nativeHandle;
 			if (__dummyValue1 != null) Module1.ivs(__dummyValue1, 1);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -385,7 +392,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void __DisposeActual()
 		{
+			if (nativeHandle == null) return;
 			Module1.iym(nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -435,6 +444,7 @@ namespace OCZenvarelWrappers
 			Module1.isa((Handle_TColStd_MapIntegerHasher*)nativeHandle);
 			Handle_Standard_Transient* __dummyValue1 = (Handle_Standard_Transient*)nativeHandle;
 			if (__dummyValue1 != null) Module1.ivs(__dummyValue1, 1);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -522,6 +532,7 @@ namespace OCZenvarelWrappers
 			// Same guard as OCBRepOffset_Offset: wrappers built through OCDummy have no handle, so
 			// no native call is made.
 			if (nativeHandle != ((void*)0)) Module1.vxg(nativeHandle, 1);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -600,7 +611,9 @@ namespace OCZenvarelWrappers
 
 		private void __DisposeActual()
 		{
+			if (nativeHandle == null) return;
 			Module1.vxj((void*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -661,7 +674,9 @@ namespace OCZenvarelWrappers
 
 		private void __DisposeActual()
 		{
+			if (nativeHandle == null) return;
 			Module1.vxo((void*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)
@@ -698,6 +713,7 @@ namespace OCZenvarelWrappers
 			Module1.isa((Handle_TColStd_MapIntegerHasher*)nativeHandle);
 			Handle_Standard_Transient* __dummyValue1 = (Handle_Standard_Transient*)nativeHandle;
 			if (__dummyValue1 != null) Module1.ivs(__dummyValue1, 1);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool aBool)

@@ -36,6 +36,7 @@ namespace OCZenvarelWrappers
 			if (nativeHandle != null)
 			{
 				NativeMethods._Plate_LineConstraint__DEFAULT_DELETING(_this, 0x01);
+				nativeHandle = null;
 			}
 		}
 		

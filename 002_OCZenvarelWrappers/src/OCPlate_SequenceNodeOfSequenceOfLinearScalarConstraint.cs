@@ -22,6 +22,7 @@ namespace OCZenvarelWrappers
 			if (nativeHandle != null)
 			{
 				NativeMethods._Handle_Standard_Transient__DEFAULT_DELETING(_this, 0x01);
+				nativeHandle = null;
 			}
 		}
 		

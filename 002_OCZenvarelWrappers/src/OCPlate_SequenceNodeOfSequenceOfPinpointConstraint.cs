@@ -21,6 +21,7 @@ namespace OCZenvarelWrappers
 			if (nativeHandle != null)
 			{
 				NativeMethods._Handle_Standard_Transient__DEFAULT_DELETING(_this, 0x01);
+				nativeHandle = null;
 			}
 		}
 		

@@ -45,6 +45,7 @@ namespace OCZenvarelWrappers
 				if (handle != null)
 				{
 					released = Module1.ivs(handle, 1u);
+					nativeHandle = null;
 				}
 				else
 				{

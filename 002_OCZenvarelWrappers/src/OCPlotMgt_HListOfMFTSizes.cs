@@ -48,6 +48,7 @@ namespace OCZenvarelWrappers
 				if (handle != null)
 				{
 					released = Module1.ivs(handle, 1u);
+					nativeHandle = null;
 				}
 				else
 				{

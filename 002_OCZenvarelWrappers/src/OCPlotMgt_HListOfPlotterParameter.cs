@@ -110,6 +110,7 @@ namespace OCZenvarelWrappers
             if (handlePtr!=null) {
                 // The result is stored only in a local and never read.
                 voidPtr = Module1.ivs(handlePtr, 1);
+                nativeHandle = null;
             } else {
                 voidPtr = null;
             }

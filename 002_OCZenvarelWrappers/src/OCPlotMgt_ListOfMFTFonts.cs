@@ -67,6 +67,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				released = Module1.msi(handle, 1u);
+				nativeHandle = null;
 			}
 			else
 			{

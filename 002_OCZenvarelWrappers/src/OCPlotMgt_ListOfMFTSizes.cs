@@ -68,6 +68,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				released = Module1.mte(handle, 1u);
+				nativeHandle = null;
 			}
 			else
 			{

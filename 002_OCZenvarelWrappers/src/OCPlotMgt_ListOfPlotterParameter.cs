@@ -89,9 +89,11 @@ namespace OCZenvarelWrappers
 		}
 		private unsafe void DisposeNative()
 		{
-			// Unlike the other wrappers, this has no null check, so a handle left null by the
-			// protected constructor is still passed on.
+			// Like the other wrappers, this has a null check, so a handle left null by the
+			// protected constructor is not passed on.
+			if (nativeHandle == null) return;
 			Module1.iua((void*)nativeHandle);
+			nativeHandle = null;
 		}
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

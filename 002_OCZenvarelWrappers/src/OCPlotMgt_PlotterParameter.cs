@@ -106,6 +106,7 @@ namespace OCZenvarelWrappers
             void *voidPtr;
             if (handlePtr!=null) {
                 voidPtr = Module1.ivs(handlePtr, 1);
+                nativeHandle = null;
             } else {
                 voidPtr = null;
             }

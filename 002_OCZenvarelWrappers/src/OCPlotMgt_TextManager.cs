@@ -21,6 +21,7 @@ namespace OCZenvarelWrappers {
 			// With a null handle, Module1.ivs is not called.
 			if ((anOld != null)) {
 				result = Module1.ivs(anOld, 1u);
+				this.nativeHandle = null;
 			}
 			else {
 				result = (null);
@@ -29,7 +30,7 @@ namespace OCZenvarelWrappers {
 		
 		/// <summary>
 		/// This level releases first. base.Dispose(true) then runs OCMFT_TextManager.Dispose on the
-		/// same nativeHandle.
+		/// cleared nativeHandle.
 		/// </summary>
 		protected override void Dispose(System.Boolean disposing) {
 			if (disposing) {

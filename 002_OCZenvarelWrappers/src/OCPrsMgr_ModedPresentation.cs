@@ -47,6 +47,7 @@ namespace OCZenvarelWrappers
                 // Reached only from Dispose(true). This class declares no finalizer, so an
                 // undisposed wrapper's native object is not deleted here.
                 Methods.PrsMgr_ModedPresentation_delete(arg0, 1);
+                nativeHandle = null;
             }
         }
 

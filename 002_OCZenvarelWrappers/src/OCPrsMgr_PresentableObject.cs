@@ -104,6 +104,7 @@ namespace OCZenvarelWrappers
   		Handle_Standard_Transient* ohFree = nativeHandle;
   		if (ohFree != null) {
   			Module1.ivs(ohFree,1);
+  			nativeHandle = null;
   		 }
 			}
 		/// <summary>

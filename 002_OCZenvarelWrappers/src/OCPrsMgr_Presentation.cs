@@ -43,6 +43,7 @@ namespace OCZenvarelWrappers
   		Handle_Standard_Transient* ohFree = nativeHandle;
   		if (ohFree != null) {
   			Module1.ivs(ohFree,1);
+  			nativeHandle = null;
   		 }
 			}
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

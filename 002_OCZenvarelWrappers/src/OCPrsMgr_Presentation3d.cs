@@ -16,11 +16,12 @@ namespace OCZenvarelWrappers
   		Handle_Standard_Transient* ohFree = nativeHandle;
   		if (ohFree != null) {
   			Module1.ivs(ohFree,1);
+  			nativeHandle = null;
   		 }
 			}
 		/// <summary>
-		/// base.Dispose(true) runs OCPrsMgr_Presentation.Dispose, whose own release step follows
-		/// this one.
+		/// base.Dispose(true) runs OCPrsMgr_Presentation.Dispose, whose own release step then finds
+		/// the handle cleared.
 		/// </summary>
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

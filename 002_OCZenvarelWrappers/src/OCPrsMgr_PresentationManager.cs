@@ -152,6 +152,7 @@ namespace OCZenvarelWrappers
 			if (nativeHandle != null)
 			{
 				Module1.ivs(nativeHandle, 1u);
+				nativeHandle = null;
 			}
 		}
 

@@ -95,6 +95,7 @@ namespace OCZenvarelWrappers
             if (transient != null)
             {
                 Module1.ivs(transient, 1u);
+                this.nativeHandle = null;
             }
         }
 

@@ -100,7 +100,9 @@ namespace OCZenvarelWrappers
 
 		unsafe void DisposeInstance()
 		{
+			if (nativeHandle == null) return;
 			NativeMethods.Delete((void*)nativeHandle);
+			nativeHandle = null;
 		}
 		
 		/// <summary>

@@ -43,6 +43,7 @@ base.Dispose(false);
 /// </summary>
 private unsafe void Destructor ()
 {
+if (nativeHandle == null) return;
 PrsMgr_ModedPresentation.Delete (nativeHandle);
 PrsMgr_ModedPresentation* managedHandle;
 if (nativeHandle != null) {
@@ -51,6 +52,7 @@ managedHandle = ((PrsMgr_ModedPresentation*) ((PrsMgr_ModedPresentation*) native
 else {
 managedHandle = null;
 }
+nativeHandle = null;
 }
 	}
 }

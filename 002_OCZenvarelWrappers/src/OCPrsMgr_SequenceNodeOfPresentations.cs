@@ -43,6 +43,7 @@ base.Dispose(false);
 /// </summary>
 private unsafe void Destructor ()
 {
+if (nativeHandle == null) return;
 PrsMgr_SequenceNodeOfPresentations.Delete (nativeHandle);
 PrsMgr_SequenceNodeOfPresentations* managedHandle;
 if (nativeHandle != null) {
@@ -51,6 +52,7 @@ managedHandle = ((PrsMgr_SequenceNodeOfPresentations*) ((PrsMgr_SequenceNodeOfPr
 else {
 managedHandle = null;
 }
+nativeHandle = null;
 }
 	}
 }

@@ -16,14 +16,15 @@ namespace OCZenvarelWrappers {
             return result;
         }
         /// <summary>
-        /// The handle is neither nulled nor finalization suppressed here, so a second call would
-        /// pass the same pointer to ivs again.
+        /// The handle is nulled, though finalization is not suppressed here, so a second call does
+        /// not pass the same pointer to ivs again.
         /// </summary>
         private unsafe void ReleaseManaged() {
             Module1.isa(nativeHandle);
             Handle_Standard_Transient* handle = nativeHandle;
             if (handle != null) {
                 Module1.ivs(handle, 1u);
+                nativeHandle = null;
             }
         }
         /// <summary>

@@ -14,6 +14,7 @@ namespace OCZenvarelWrappers
             {
                 Methods.Standard_Transient_DecrementRefCounter(arg0, 1);
                 Methods.Handle_Standard_Transient_Destroy(arg0);
+                nativeHandle = null;
             }
         }
 

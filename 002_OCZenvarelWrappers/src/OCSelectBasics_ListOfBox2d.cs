@@ -167,6 +167,7 @@ namespace OCZenvarelWrappers
             if (arg0 != null)
             {
                 Methods.Selectmgr_ListOfBox2d_delete(arg0, 1);
+                nativeHandle = null;
             }
         }
 

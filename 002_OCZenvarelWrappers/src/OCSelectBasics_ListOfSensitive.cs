@@ -138,6 +138,7 @@ namespace OCZenvarelWrappers
             if ( handle != null )
             {
                 Module1.ixt(handle, 1);
+                nativeHandle = null;
             }
         }
         

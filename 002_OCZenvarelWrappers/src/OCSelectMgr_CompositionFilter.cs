@@ -43,6 +43,7 @@ namespace OCZenvarelWrappers
             if (tmpThis != null)
             {
                 OCEngine.deleteHandle(tmpThis, true);
+                this.nativeHandle = null;
             }
         }
         /// <summary>

@@ -84,7 +84,9 @@ base.Dispose(false);
 /// </summary>
 private unsafe void Destructor ()
 {
+if (nativeHandle == null) return;
 OCZenvarelWrappers.Module1.iym((void*) nativeHandle);
+nativeHandle = null;
 }
 	}
 }

@@ -36,7 +36,9 @@ namespace OCZenvarelWrappers
 		
 		private unsafe void OCWrapperDestructor_()
 		{
+			if (this.nativeHandle == null) return;
 			Module1.iym((void*)this.nativeHandle);
+			this.nativeHandle = null;
 		}
 		
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -24,14 +24,15 @@ namespace OCZenvarelWrappers {
             Module1.lga(Module1.lfz((Handle_SelectMgr_EntityOwner*)nativeHandle), aStatus);
         }
         /// <summary>
-        /// Same release as the base owner: the pointer stays set afterwards, so calling this again
-        /// would repeat the release.
+        /// Same release as the base owner: the pointer is cleared afterwards, so calling this again
+        /// does not repeat the release.
         /// </summary>
         private unsafe void ReleaseManaged() {
             Module1.isa(nativeHandle);
             Handle_Standard_Transient* handle = nativeHandle;
             if (handle != null) {
                 Module1.ivs(handle, 1u);
+                nativeHandle = null;
             }
         }
         /// <summary>

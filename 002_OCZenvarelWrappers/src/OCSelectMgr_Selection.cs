@@ -96,6 +96,7 @@ namespace OCZenvarelWrappers
             if ( handle != null )
             {
                 Module1.ivs(handle, 1);
+                nativeHandle = null;
             }
         }
         

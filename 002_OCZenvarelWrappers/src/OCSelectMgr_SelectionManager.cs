@@ -406,6 +406,7 @@ namespace OCZenvarelWrappers
             {
                 // The 1u argument is passed as a fixed value and has no caller input.
                 Module1.ivs(handle, 1u);
+                nativeHandle = null;
             }
         }
         /// <summary>

@@ -18,7 +18,10 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* OCWrapper_ = this.nativeHandle;
 			void* OCWrapperResult_;
 			if ((ulong)OCWrapper_ != 0uL)
+			{
 				OCWrapperResult_ = Module1.ivs(OCWrapper_, 1u);
+				this.nativeHandle = null;
+			}
 			else
 				OCWrapperResult_ = (void*)0u;
 		}

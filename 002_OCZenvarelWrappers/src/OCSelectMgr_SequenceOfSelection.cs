@@ -168,10 +168,12 @@ namespace OCZenvarelWrappers
 		}
 
 		/// <summary>
-		/// Unlike the presentation wrappers, the handle is released without a null check.
+		/// Like the presentation wrappers, the handle is released after a null check.
 		/// </summary>
 		private unsafe void anzSelfDelete() {
+  		if (nativeHandle == null) return;
   		Module1.iua(nativeHandle);
+  		nativeHandle = null;
 			}
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

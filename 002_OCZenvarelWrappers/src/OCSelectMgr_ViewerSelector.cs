@@ -149,7 +149,7 @@ using System.Runtime.InteropServices;
 	// The handle pointer is re-read after the first call and checked for null, so the second call
 	// never receives a null handle.
 	Handle_Standard_Transient* __tmpthis = (Handle_Standard_Transient*)this.nativeHandle;
-	if (__tmpthis != null) Module1.ivs(__tmpthis, 1);
+	if (__tmpthis != null) { Module1.ivs(__tmpthis, 1); this.nativeHandle = null; }
 	}
 	
 	/// <summary>

@@ -72,7 +72,10 @@ namespace OCZenvarelWrappers
 		{
 			var local_CS_this = nativeHandle;
 			if ((local_CS_this != null))
+			{
 				NativeMethods.TColStd_Array1OfReal_Destructor(local_CS_this);
+				nativeHandle = null;
+			}
 		}
 		
 		protected virtual void Dispose(bool isDisposing)

@@ -117,7 +117,10 @@ namespace OCZenvarelWrappers
       void* AResult = default(void*);
       // A wrapper built around a null pointer disposes without any native call.
       if (A != null)
+      {
         AResult = Module1.lvm(A, 1u);
+        nativeHandle = null;
+      }
     }
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_1)
     {

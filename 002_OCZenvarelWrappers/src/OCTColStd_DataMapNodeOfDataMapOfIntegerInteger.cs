@@ -45,7 +45,10 @@ namespace OCZenvarelWrappers
       Handle_Standard_Transient* A = ((Handle_Standard_Transient*)nativeHandle);
       void* AResult = default(void*);
       if (A != null)
+      {
         AResult = Module1.ivs(A, 1u);
+        nativeHandle = null;
+      }
     }
     protected override void Dispose([MarshalAs(UnmanagedType.U1)]bool A_1)
     {

@@ -21,7 +21,10 @@ namespace OCZenvarelWrappers
       Module1.isa(this.nativeHandle);
       Handle_Standard_Transient * nthVar = this.nativeHandle;
       if (nthVar != null)
+      {
         Module1.ivs(nthVar, 1u);
+        this.nativeHandle = null;
+      }
     }
 
     // if disposing is true, managed objects will also be disposed,

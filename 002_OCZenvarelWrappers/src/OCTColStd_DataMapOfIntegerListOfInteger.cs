@@ -54,7 +54,9 @@ namespace OCZenvarelWrappers
     }
     private unsafe void DeleteUnmanaged()
     {
+      if (nativeHandle == null) return;
       Module1.ixi((void*)nativeHandle);
+      nativeHandle = null;
     }
     protected override void Dispose([MarshalAs(UnmanagedType.U1)]bool A_1)
     {

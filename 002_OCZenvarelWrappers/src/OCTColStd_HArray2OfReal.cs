@@ -101,6 +101,7 @@ namespace OCZenvarelWrappers
             // A zero handle skips the release call.
             if (b != null) {
                 Module1.ivs(b, 1);
+                nativeHandle = null;
             }
         }
 

@@ -117,7 +117,9 @@ namespace OCZenvarelWrappers
     }
     private unsafe void DisposeInternal()
     {
+      if (this.nativeHandle == null) return;
       Module1.iua((void *)this.nativeHandle);
+      this.nativeHandle = null;
     }
 
     // if disposing is true, managed objects will also be disposed,
@@ -260,7 +262,10 @@ namespace OCZenvarelWrappers
       Module1.isa(this.nativeHandle);
       Handle_Standard_Transient * nthVar = this.nativeHandle;
       if (nthVar != null)
+      {
         Module1.ivs(nthVar, 1u);
+        this.nativeHandle = null;
+      }
     }
 
     // if disposing is true, managed objects will also be disposed,
@@ -387,7 +392,9 @@ namespace OCZenvarelWrappers
     }
     private unsafe void DisposeInternal()
     {
+      if (this.nativeHandle == null) return;
       Module1.iua((void *)this.nativeHandle);
+      this.nativeHandle = null;
     }
 
     // if disposing is true, managed objects will also be disposed,
@@ -514,7 +521,10 @@ namespace OCZenvarelWrappers
       Module1.isa(this.nativeHandle);
       Handle_Standard_Transient * nthVar = this.nativeHandle;
       if (nthVar != null)
+      {
         Module1.ivs(nthVar, 1u);
+        this.nativeHandle = null;
+      }
     }
 
     // if disposing is true, managed objects will also be disposed,
@@ -638,7 +648,9 @@ namespace OCZenvarelWrappers
     }
     private unsafe void DisposeInternal()
     {
+      if (this.nativeHandle == null) return;
       Module1.iua((void *)this.nativeHandle);
+      this.nativeHandle = null;
     }
 
     // if disposing is true, managed objects will also be disposed,

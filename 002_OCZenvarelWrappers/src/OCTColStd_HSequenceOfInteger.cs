@@ -94,8 +94,8 @@ namespace OCZenvarelWrappers
             Module1.abic(Module1.maa((Handle_TColStd_HSequenceOfInteger*)nativeHandle), anIndex);
         }
         /// <summary>
-        /// This runs on every Dispose(true). nativeHandle is left unchanged, so each call hands the
-        /// same handle to both native calls again.
+        /// This runs on every Dispose(true). nativeHandle is cleared, so a later call does not hand
+        /// the same handle to both native calls again.
         /// </summary>
         private unsafe void ReleaseOnDispose()
         {
@@ -106,6 +106,7 @@ namespace OCZenvarelWrappers
             if (h != null)
             {
                 hh = Module1.ivs((Handle_Standard_Transient*)h, 1);
+                nativeHandle = null;
             }
             else
             {

@@ -129,6 +129,7 @@ namespace OCZenvarelWrappers
             if(handleToDelete!=null)
             {
                 Module1.FreeHandle(handleToDelete, 1u);
+                nativeHandle = null;
             }
         }
 

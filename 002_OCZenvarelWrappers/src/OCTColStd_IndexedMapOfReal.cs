@@ -54,7 +54,9 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		private unsafe void DestroyNativeHandle()
 		{
+			if (nativeHandle == null) return;
 			Module1.ixi(nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -71,7 +71,9 @@ namespace OCZenvarelWrappers
         #region Dispose Methods
         private unsafe void Delete()
         {
+            if ( nativeHandle == null ) return;
             Module1.ixi( (void*)nativeHandle );
+            nativeHandle = null;
         }
 
         /// <summary>

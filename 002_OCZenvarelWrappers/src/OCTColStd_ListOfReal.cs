@@ -108,7 +108,10 @@ namespace OCZenvarelWrappers
 			// calls no native code.
 			TColStd_ListOfReal* temp0 = nativeHandle;
 			if(temp0 != null)
+			{
 				Module1.mdk(temp0, 1);
+				nativeHandle = null;
+			}
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -127,7 +127,10 @@ namespace OCZenvarelWrappers
 			// The null check skips the destructor for wrappers built with the dummy constructor,
 			// which never get a handle.
 			if ((local_CS_this != null))
+			{
 				NativeMethods.TColStd_ListOfTransient_Destructor(local_CS_this);
+				nativeHandle = null;
+			}
 		}
 		
 		protected virtual void Dispose(bool isDisposing)

@@ -34,7 +34,9 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		private unsafe void DestroyNativeHandle()
 		{
+			if (nativeHandle == null) return;
 			Module1.mcj(nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -51,7 +51,9 @@ namespace OCZenvarelWrappers
 
     private void IDispose()
     {
+      if (nativeHandle == null) return;
       ((TColStd_MapTransientHasher*)nativeHandle)->Delete();
+      nativeHandle = null;
     }
 
     /// <summary>

@@ -105,7 +105,9 @@ namespace OCZenvarelWrappers
 
         private unsafe void DestroyNative()
         {
+            if (this.nativeHandle == null) return;
             Module1.iua((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
 
         /// <summary>

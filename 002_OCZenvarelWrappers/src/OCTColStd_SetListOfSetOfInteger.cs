@@ -116,7 +116,10 @@ namespace OCZenvarelWrappers
 			// calls no native code.
 			TColStd_SetListOfSetOfInteger* temp0 = nativeHandle;
 			if(temp0 != null)
+			{
 				Module1.mdt(temp0, 1);
+				nativeHandle = null;
+			}
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -29,7 +29,10 @@ namespace OCZenvarelWrappers
 			Module1.isa(nativeHandle);
 			Handle_Standard_Transient* temp0 = nativeHandle;
 			if(temp0 != null)
+			{
 				Module1.ivs(temp0, 1);
+				nativeHandle = null;
+			}
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -99,7 +99,9 @@ namespace OCZenvarelWrappers
     
     private unsafe void DeleteNativeObject()
     {
+      if (nativeHandle == null) return;
       NSatelliteClass_OCTopOpeBRepBuild_DataMapOfShapeInteger.DeleteNativeObject(nativeHandle);
+      nativeHandle = null;
     }
     
     

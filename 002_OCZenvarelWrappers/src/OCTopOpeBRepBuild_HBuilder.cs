@@ -155,6 +155,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 Module1.ivs(handle, 1u);
+                nativeHandle = null;
             }
         }
         /// <summary>

@@ -35,7 +35,9 @@ namespace OCZenvarelWrappers {
     }
     
     private unsafe void InternalDispose() {
+        if (nativeHandle == null) return;
         Module1.qeb((nativeHandle));
+        nativeHandle = null;
     }
     
     /// <summary>

@@ -36,7 +36,9 @@ namespace OCZenvarelWrappers {
     }
     
     private unsafe void InternalDispose() {
+        if (nativeHandle == null) return;
         Module1.qee((nativeHandle));
+        nativeHandle = null;
     }
     
     /// <summary>

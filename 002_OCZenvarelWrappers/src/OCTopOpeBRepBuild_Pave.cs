@@ -74,6 +74,7 @@ namespace OCZenvarelWrappers
                 if (native != null)
                 {
                     Handle_Standard_Transient_Origin.DestructorIndirect((Handle_Standard_Transient*)(native), 1);
+                    nativeHandle = null;
                 }
 
             }

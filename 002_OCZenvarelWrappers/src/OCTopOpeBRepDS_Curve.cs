@@ -261,7 +261,10 @@ namespace OCZenvarelWrappers
     {
       // Skips the deleter when no handle was ever stored, as with the OCDummy constructor.
       if (nativeHandle != null)
+      {
         NSatelliteClass_OCTopOpeBRepDS_Curve.DeleteNativeObject(nativeHandle);
+        nativeHandle = null;
+      }
     }
     
     

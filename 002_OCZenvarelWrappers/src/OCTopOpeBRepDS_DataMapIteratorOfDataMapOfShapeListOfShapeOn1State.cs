@@ -58,9 +58,11 @@ NativeMethods.TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeListOfShapeOn1State_In
   
     private unsafe void _Dispose()
     {
+        if (nativeHandle == null) return;
         // The iterator is destroyed through its own typed entry point, not through the base
         // iterator.
         NativeMethods.TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeListOfShapeOn1State_Destroy( (void*)nativeHandle);
+        nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool b)

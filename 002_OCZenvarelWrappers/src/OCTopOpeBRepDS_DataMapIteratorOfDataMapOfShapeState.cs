@@ -65,8 +65,10 @@ NativeMethods.TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeState_Initialize((OCZe
   
     private unsafe void _Dispose()
     {
+        if (nativeHandle == null) return;
         // The iterator is destroyed through its own typed entry point.
         NativeMethods.TopOpeBRepDS_DataMapIteratorOfDataMapOfShapeState_Destroy( (void*)nativeHandle);
+        nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool b)

@@ -39,7 +39,9 @@ public unsafe class OCTopOpeBRepDS_DataMapIteratorOfMapOfCurve : OCTCollection_B
 
     private void __Dispose()
     {
+        if (nativeHandle == null) return;
         Natives.TCollection_BasicMapIterator_Delete((void*) nativeHandle);
+        nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

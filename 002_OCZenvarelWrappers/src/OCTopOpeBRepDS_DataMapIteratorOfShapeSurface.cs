@@ -57,8 +57,10 @@ NativeMethods.TopOpeBRepDS_DataMapIteratorOfShapeSurface_Initialize((OCZenvarelW
   
     private unsafe void _Dispose()
     {
+        if (nativeHandle == null) return;
         // The iterator is destroyed through its own typed entry point.
         NativeMethods.TopOpeBRepDS_DataMapIteratorOfShapeSurface_Destroy( (void*)nativeHandle);
+        nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool b)

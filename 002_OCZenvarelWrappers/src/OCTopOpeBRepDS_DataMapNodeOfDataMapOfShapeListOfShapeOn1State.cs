@@ -28,6 +28,7 @@ public class OCTopOpeBRepDS_DataMapNodeOfDataMapOfShapeListOfShapeOn1State : OCT
         // The node is freed as a generic Standard_Transient handle; the null check skips deletion
         // when no handle is held.
         if (((Handle_Standard_Transient*) nativeHandle) != null) NativeMethods.Handle_Standard_Transient_Delete(nativeHandle, 1);
+        nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool b)

@@ -36,6 +36,7 @@ public class OCTopOpeBRepDS_DataMapNodeOfMapOfSurface : OCTCollection_MapNode
         NativeMethods.Handle_Standard_Transient_DownCast((Handle_Standard_Transient*)nativeHandle);
         // The node is freed as a Standard_Transient handle; a null handle skips the delete.
         if (((Handle_Standard_Transient*) nativeHandle) != null) NativeMethods.Handle_Standard_Transient_Delete(nativeHandle, 1);
+        nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool b)

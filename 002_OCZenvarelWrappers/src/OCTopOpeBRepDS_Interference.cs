@@ -152,6 +152,7 @@ namespace OCZenvarelWrappers
             // isa always runs. ivs is called only when the handle pointer is non-null, and its
             // result is discarded.
             __return__ = (__ref != null) ? __CLRN__.Module1.ivs(__ref, 1u) : null;
+            this.nativeHandle = null;
         }
 
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

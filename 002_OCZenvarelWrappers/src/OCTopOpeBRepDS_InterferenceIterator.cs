@@ -93,9 +93,11 @@ namespace OCZenvarelWrappers
 
         private void ReleaseNativeHandle()
         {
-            // nativeHandle is not cleared after Delete, so the wrapper must not be used after
+            // nativeHandle is cleared after Delete, so the wrapper must not be used after
             // Dispose.
+            if (nativeHandle == null) return;
             TopOpeBRepDS_InterferenceIterator_Origin.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
 
         /// <summary>

@@ -70,7 +70,9 @@ namespace OCZenvarelWrappers
 			
 			TopOpeBRepDS_ListIteratorOfListOfInterference* __native = (TopOpeBRepDS_ListIteratorOfListOfInterference*)nativeHandle;
 
+			if (__native == null) return;
 			Module1.pyz(__native);
+			nativeHandle = null;
 		}
 
 		/// <summary>

@@ -75,6 +75,7 @@ public class OCTopOpeBRepDS_ListOfShapeOn1State : IDisposable
     {
         // When no handle is held, the null check skips the native delete.
         if ((TopOpeBRepDS_ListOfShapeOn1State*) nativeHandle != null) NativeMethods.TopOpeBRepDS_ListOfShapeOn1State_Delete(nativeHandle, 1);
+        nativeHandle = null;
     }
 
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool b)

@@ -34,7 +34,9 @@ namespace OCZenvarelWrappers
         }
         private unsafe void ReleaseNative()
         {
+            if (nativeHandle == null) return;
             Module1.ixi(nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// Native release happens only on an explicit Dispose, never on the finalizer path.

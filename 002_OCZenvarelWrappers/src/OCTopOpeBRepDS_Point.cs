@@ -94,7 +94,9 @@ namespace OCZenvarelWrappers
     
     private unsafe void DeleteNativeObject()
     {
+      if (nativeHandle == null) return;
       NSatelliteClass_OCTopOpeBRepDS_Point.DeleteNativeObject(nativeHandle);
+      nativeHandle = null;
     }
     
     

@@ -41,10 +41,11 @@ public unsafe class OCTopOpeBRepDS_PointData : OCTopOpeBRepDS_GeometryData
     private void __Dispose()
     {
         TopOpeBRepDS_GeometryData* __stack0 = nativeHandle;
-        // The delete is skipped when no native object is attached; the field itself is not
+        // The delete is skipped when no native object is attached; the field itself is
         // cleared.
         if (__stack0 != null)
         Natives.TopOpeBRepDS_GeometryData_Delete(__stack0);
+        nativeHandle = null;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -105,7 +105,9 @@ public class OCTopOpeBRepDS_PointExplorer : IDisposable
     private unsafe void _Dispose()
     {
         // The pointer goes to the native dispose entry point as an untyped pointer.
+        if (nativeHandle == null) return;
         NativeMethods.TopOpeBRepDS_PointExplorer_Dispose( (void*)nativeHandle);
+        nativeHandle = null;
     }
 
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool b)

@@ -94,6 +94,7 @@ public class OCTopOpeBRepDS_ShapeWithState : IDisposable
     {
         // When no handle is held, the null check skips the native delete.
         if ((TopOpeBRepDS_ShapeWithState*) nativeHandle != null) NativeMethods.TopOpeBRepDS_ShapeWithState_Delete(nativeHandle, 1);
+        nativeHandle = null;
     }
 
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool b)

@@ -94,6 +94,7 @@ namespace OCZenvarelWrappers
       // deleter.
       if (nativeHandle != null)
         NSatelliteClass_OCTopOpeBRepDS_Surface.DeleteNativeObject(nativeHandle);
+      nativeHandle = null;
     }
     
     

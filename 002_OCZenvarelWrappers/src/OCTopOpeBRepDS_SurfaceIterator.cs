@@ -51,7 +51,9 @@ namespace OCZenvarelWrappers
 
         private void ReleaseNativeHandle()
         {
+            if (nativeHandle == null) return;
             TopOpeBRepDS_InterferenceIterator_Origin.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
 
         /// <summary>

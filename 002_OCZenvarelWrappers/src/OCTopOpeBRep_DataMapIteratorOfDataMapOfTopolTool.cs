@@ -46,7 +46,9 @@ namespace OCZenvarelWrappers
             unsafe
             {
                 {
+                    if (this.nativeHandle == null) return;
                     Module1.iym(this.nativeHandle);
+                    this.nativeHandle = null;
                 }
             }
         }

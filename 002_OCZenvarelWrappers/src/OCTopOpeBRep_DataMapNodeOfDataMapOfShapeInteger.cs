@@ -35,6 +35,7 @@ namespace OCZenvarelWrappers
                     if (!((handle) == (null)))
                     {
                         Module1.ivs(handle, 1u);
+                        this.nativeHandle = null;
                     }
                 }
             }

@@ -24,6 +24,7 @@ namespace OCZenvarelWrappers
                     if (!((handle) == (null)))
                     {
                         Module1.ivs(handle, 1u);
+                        this.nativeHandle = null;
                     }
                 }
             }

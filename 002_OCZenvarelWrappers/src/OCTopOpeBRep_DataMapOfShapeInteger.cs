@@ -61,7 +61,9 @@ namespace OCZenvarelWrappers
 			
 		private void ReleaseNativeMap()
 		{
+		    if (nativeHandle == null) return;
 		    Module1.ixi(nativeHandle);
+		    nativeHandle = null;
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)

@@ -81,6 +81,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* __native = (Handle_Standard_Transient*)nativeHandle;
 
 			long* ___retval = (long*)(__native != null ? Module1.ivs(__native, 1u) : null);
+			nativeHandle = null;
 
 		}
 

@@ -43,6 +43,7 @@ namespace OCZenvarelWrappers {
         if (__ptr3 != null)
         {
             Module1.ivs(__ptr3, 0x1);
+            nativeHandle = null;
         }
     }
     

@@ -75,7 +75,9 @@ namespace OCZenvarelWrappers {
         }
 
         private unsafe void DestroyNative() {
+            if (nativeHandle == null) return;
             Module1.iua((void *) nativeHandle);
+            nativeHandle = null;
         }
 
         /// <summary>

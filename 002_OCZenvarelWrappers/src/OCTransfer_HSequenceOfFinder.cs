@@ -107,6 +107,7 @@ public class OCTransfer_HSequenceOfFinder : OCMMgt_TShared {
 		{
 			Module1.isa (this.nativeHandle);
 			void* dummy = this.nativeHandle!=null ? Module1.ivs (this.nativeHandle, (uint)0x1) : null;
+			this.nativeHandle = null;
 		}
 	
 	/// <summary>

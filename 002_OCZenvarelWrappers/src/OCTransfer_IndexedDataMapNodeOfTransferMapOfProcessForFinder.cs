@@ -25,6 +25,7 @@ public class OCTransfer_IndexedDataMapNodeOfTransferMapOfProcessForFinder : OCTC
 		{
 			Module1.isa (this.nativeHandle);
 			void* dummy = this.nativeHandle!=null ? Module1.ivs (this.nativeHandle, (uint)0x1) : null;
+			this.nativeHandle = null;
 		}
 	
 	protected override void Dispose (bool A_0)

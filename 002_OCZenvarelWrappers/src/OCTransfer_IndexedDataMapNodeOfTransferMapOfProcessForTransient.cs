@@ -55,6 +55,7 @@ namespace OCZenvarelWrappers
             if(native != null)
             {
                 result = Module1.ivs(native,1);
+                nativeHandle = null;
             }
             else
             {

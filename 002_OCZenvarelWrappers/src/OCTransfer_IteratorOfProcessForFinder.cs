@@ -96,6 +96,7 @@ namespace OCZenvarelWrappers
             if(native != null)
             {
                 result = Module1.ujk(native,1);
+                nativeHandle = null;
             }
             else
             {

@@ -167,7 +167,9 @@ namespace OCZenvarelWrappers
         /// </summary>
         private unsafe void DestroyNative()
         {
+            if (nativeHandle == null) return;
             Module1.iua(nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// Dispose method frees native resources.

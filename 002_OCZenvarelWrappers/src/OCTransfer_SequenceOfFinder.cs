@@ -90,7 +90,9 @@ public class OCTransfer_SequenceOfFinder : OCTCollection_BaseSequence {
 	
 	private unsafe void _Dispose()
 		{
+			if (this.nativeHandle == null) return;
 			Module1.iua ((void*)this.nativeHandle);
+			this.nativeHandle = null;
 		}
 	
 	/// <summary>

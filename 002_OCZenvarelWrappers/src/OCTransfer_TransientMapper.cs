@@ -29,6 +29,7 @@ namespace OCZenvarelWrappers
             if(native != null)
             {
                 result = Module1.ivs(native,1);
+                nativeHandle = null;
             }
             else
             {

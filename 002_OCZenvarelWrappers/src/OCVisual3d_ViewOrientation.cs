@@ -74,6 +74,7 @@ namespace OCZenvarelWrappers
             if (tmpThis != null)
             {
                 OCEngine.deleteHandle(tmpThis, true);
+                this.nativeHandle = null;
             }
         }
         protected virtual void Dispose(Boolean disposing)

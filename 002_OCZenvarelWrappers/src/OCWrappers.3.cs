@@ -20,6 +20,7 @@ namespace OCZenvarelWrappers
                 // The call is skipped when the handle is null, so a node without a native handle
                 // releases nothing here.
                 _result_ = (object2==null)?null:ivs(object2,1);
+                nativeHandle = null;
             }
         }
 
@@ -58,6 +59,7 @@ namespace OCZenvarelWrappers
             void* _result_;
             {
                 _result_ = (object2==null)?null:ivs(object2,1);
+                nativeHandle = null;
             }
         }
 
@@ -100,6 +102,7 @@ namespace OCZenvarelWrappers
             void* _result_;
             {
                 _result_ = (object2==null)?null:ivs(object2,1);
+                nativeHandle = null;
             }
         }
 
@@ -141,6 +144,7 @@ namespace OCZenvarelWrappers
             void* _result_;
             {
                 _result_ = (object2==null)?null:ivs(object2,1);
+                nativeHandle = null;
             }
         }
 
@@ -264,7 +268,9 @@ namespace OCZenvarelWrappers
 
 		unsafe void ReleaseNative()
         {
+            if (nativeHandle == null) return;
             iua((void*)nativeHandle);
+            nativeHandle = null;
         }
 
 
@@ -298,6 +304,7 @@ namespace OCZenvarelWrappers
             void* _result_;
             {
                 _result_ = (object2==null)?null:ivs(object2,1);
+                nativeHandle = null;
             }
         }
 

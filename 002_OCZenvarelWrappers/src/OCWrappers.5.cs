@@ -111,6 +111,7 @@ namespace OCZenvarelWrappers {
             // call. The pointer that call returns is not used.
             if ((handle != null)) {
                 released = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else {
                 released = null;
@@ -169,6 +170,7 @@ namespace OCZenvarelWrappers {
             void* released;
             if ((handle != null)) {
                 released = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else {
                 released = null;
@@ -205,13 +207,14 @@ namespace OCZenvarelWrappers {
         
         private unsafe void ReleaseNativeHandle() {
             // Dispose(true) below hands on to OCTransfer_ActorOfProcessForTransient.Dispose(true),
-            // and that runs its own release on the same nativeHandle. An instance of this class
-            // therefore goes through this release sequence once per class level.
+            // and that runs its own release on the cleared nativeHandle. An instance of this class
+            // therefore releases its handle only once.
             Module1.isa(this.nativeHandle);
             Handle_Standard_Transient* handle = this.nativeHandle;
             void* released;
             if ((handle != null)) {
                 released = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else {
                 released = null;
@@ -266,6 +269,7 @@ namespace OCZenvarelWrappers {
             void* released;
             if ((handle != null)) {
                 released = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else {
                 released = null;
@@ -305,13 +309,14 @@ namespace OCZenvarelWrappers {
         
         private unsafe void ReleaseNativeHandle() {
             // Dispose(true) hands on to OCTransfer_ActorOfProcessForFinder.Dispose(true), which
-            // runs its own release on the same nativeHandle. Each class level runs this sequence
+            // runs its own release on the cleared nativeHandle. The handle is released only
             // once.
             Module1.isa(this.nativeHandle);
             Handle_Standard_Transient* handle = this.nativeHandle;
             void* released;
             if ((handle != null)) {
                 released = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else {
                 released = null;
@@ -391,8 +396,10 @@ namespace OCZenvarelWrappers {
         
         private unsafe void ReleaseNativeHandle() {
             // Release goes through a different native call from the handle-based classes and has
-            // no null test here.
+            // a null test here.
+            if ((this.nativeHandle == null)) return;
             Module1.ixi(((void*)(this.nativeHandle)));
+            this.nativeHandle = null;
         }
         
         protected override void Dispose(bool disposing) {
@@ -642,6 +649,7 @@ namespace OCZenvarelWrappers {
             void* released;
             if ((handle != null)) {
                 released = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else {
                 released = null;
@@ -694,12 +702,13 @@ namespace OCZenvarelWrappers {
         
         private unsafe void ReleaseNativeHandle() {
             // Dispose(true) hands on to OCTransfer_ProcessForFinder.Dispose(true), which repeats
-            // this release on the same nativeHandle, so the sequence runs once per class level.
+            // this release on the cleared nativeHandle, so the handle is released only once.
             Module1.isa(this.nativeHandle);
             Handle_Standard_Transient* handle = this.nativeHandle;
             void* released;
             if ((handle != null)) {
                 released = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else {
                 released = null;

@@ -68,6 +68,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -76,6 +77,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -118,6 +120,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -126,6 +129,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -179,6 +183,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -187,6 +192,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -261,6 +267,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -269,6 +276,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -343,6 +351,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -351,6 +360,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -413,6 +423,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -421,6 +432,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -496,12 +508,16 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		unsafe void DeleteNative ()
 		{
+			if (nativeHandle == null) return;
 			Module1.ixi ((void*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		unsafe void DeleteNativeOnFinalize ()
 		{
+			if (nativeHandle == null) return;
 			Module1.ixi ((void*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected override void Dispose (bool a)
@@ -541,6 +557,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -549,6 +566,7 @@ namespace OCZenvarelWrappers
 			Handle_Standard_Transient* a = nativeHandle;
 			if (a != null) {
 				Module1.ivs (a, 1u);
+				nativeHandle = null;
 			}
 		}
 

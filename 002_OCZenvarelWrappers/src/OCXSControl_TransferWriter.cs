@@ -69,6 +69,7 @@ namespace OCZenvarelWrappers {
             Standard_Transient_IsNull_Cpp(nativeHandle);
             Handle_Standard_Transient* tmp_ptr = nativeHandle;
             void *this_de = tmp_ptr == null ? null : Standard_Transient_DownCast_Cpp(tmp_ptr, 1u);
+            nativeHandle = null;
         }
         /// <summary>
         /// The base Dispose always runs, even if freeing this wrapper's pointers throws, so the

@@ -200,6 +200,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				Module1.ojn(handle, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -366,6 +367,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				Module1.ojo(handle, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -444,6 +446,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				Module1.ojp(handle, 1u);
+				nativeHandle = null;
 			}
 		}
 
@@ -550,7 +553,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void ReleaseNative()
 		{
+			if (nativeHandle == null) return;
 			Module1.ojt((void*)nativeHandle);
+			nativeHandle = null;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

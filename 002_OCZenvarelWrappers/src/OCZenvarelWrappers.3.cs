@@ -196,6 +196,7 @@ namespace OCZenvarelWrappers
 			// A non-null native handle gets Module1.ivs with flag 1u; a null handle leaves _ptr0
 			// null and calls nothing further.
 			_ptr0 = _ptr != ((void*)0) ? Module1.ivs(_this, 1u) : _ptr0;
+			nativeHandle = null;
 		}
 		
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -369,6 +370,7 @@ namespace OCZenvarelWrappers
 			// A non-null native handle gets Module1.ivs with flag 1u; a null handle skips that
 			// call.
 			_ptr0 = _ptr != ((void*)0) ? Module1.ivs(_this, 1u) : _ptr0;
+			nativeHandle = null;
 		}
 		
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -75,7 +75,9 @@ namespace OCZenvarelWrappers
         /// <summary>Deletes the native map.</summary>
         private unsafe void DeleteNativeHandle()
         {
+            if (nativeHandle == null) return;
             Module1.ixi((void*) nativeHandle);
+            nativeHandle = null;
         }
 
         /// <summary>Releases the native map when disposing.</summary>
@@ -148,7 +150,9 @@ namespace OCZenvarelWrappers
         /// <summary>Deletes the native iterator.</summary>
         private unsafe void DeleteNativeHandle()
         {
+            if (nativeHandle == null) return;
             Module1.iym((void*) nativeHandle);
+            nativeHandle = null;
         }
 
         /// <summary>Releases the native iterator when disposing.</summary>
@@ -198,6 +202,7 @@ namespace OCZenvarelWrappers
             {
                 // The second argument to ivs is always 1u here.
                 Module1.ivs(handle, 1u);
+                nativeHandle = null;
             }
         }
 
@@ -240,6 +245,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 Module1.ivs(handle, 1u);
+                nativeHandle = null;
             }
         }
 
@@ -280,6 +286,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 Module1.ivs(handle, 1u);
+                nativeHandle = null;
             }
         }
 

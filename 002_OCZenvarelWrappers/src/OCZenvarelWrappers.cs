@@ -408,7 +408,9 @@ namespace OCZenvarelWrappers {
             return result;
         }
         private unsafe void DeleteNativeMap() {
+            if (nativeHandle == null) return;
             Module1.ixi((void*)nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// Only an explicit Dispose deletes the native map. The finalizer path goes straight to the
@@ -455,7 +457,9 @@ namespace OCZenvarelWrappers {
             return result;
         }
         private unsafe void DeleteNativeMap() {
+            if (nativeHandle == null) return;
             Module1.ixi((void*)nativeHandle);
+            nativeHandle = null;
         }
         protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             if (disposing) {

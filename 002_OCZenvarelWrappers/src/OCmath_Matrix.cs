@@ -193,6 +193,7 @@ namespace OCZenvarelWrappers
             {
                 // Skips the native release when the handle is null.
                 ptr2 = Module1.omx(ptr, 1u);
+                this.nativeHandle = null;
             }
             else
             {

@@ -67,6 +67,7 @@ namespace OCZenvarelWrappers
                 // Reached only for a non-null handle, so a wrapper built with the OCDummy
                 // constructor disposes without any native call.
                 Module1.vkx(nativeHandle, 1);
+                nativeHandle = null;
             }
         }
         /// <summary>

@@ -24,7 +24,9 @@ namespace OCZenvarelWrappers
         // Destructor
         void DestructNativeObject()
         {
+            if (nativeHandle == null) return;
             Module1.vkz(nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// With disposing false, nothing native is released.

@@ -25,7 +25,9 @@ namespace OCZenvarelWrappers
         // Destructor
         void DestructNativeObject()
         {
+            if (nativeHandle == null) return;
             Module1.vln(nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// Nothing native is released when disposing is false.

@@ -26,7 +26,9 @@ namespace OCZenvarelWrappers
         // Destructor
         void DestructNativeObject()
         {
+            if (nativeHandle == null) return;
             Module1.vlp(nativeHandle);
+            nativeHandle = null;
         }
         /// <summary>
         /// Nothing native is released when disposing is false.

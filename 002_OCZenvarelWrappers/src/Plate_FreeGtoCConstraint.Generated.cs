@@ -51,6 +51,7 @@ namespace OCZenvarelWrappers
                 // Skipped for a null handle, so a wrapper built with the OCDummy constructor
                 // disposes safely without native work.
                 Module1.vlk(nativeHandle, 1);
+                nativeHandle = null;
             }
         }
         protected virtual void Dispose(bool disposing)

@@ -26,6 +26,7 @@ namespace OCZenvarelWrappers
                 // A null handle skips the native call, so a dummy-constructed wrapper disposes
                 // without native work.
                 Module1.vmg(nativeHandle, 1);
+                nativeHandle = null;
             }
         }
         protected virtual void Dispose(bool disposing)

@@ -38,7 +38,9 @@ namespace OCZenvarelWrappers
         // Destructor
         void DestructNativeObject()
         {
+            if (nativeHandle == null) return;
             Module1.vlc(nativeHandle);
+            nativeHandle = null;
         }
         protected virtual void Dispose(bool disposing)
         {

@@ -78,6 +78,7 @@ namespace OCZenvarelWrappers
                 Module1.vbj((MMgt_TShared*)((Plate_HArray1OfPinpointConstraint*)nativeHandle));
                 Module1.jaz((*(Handle_Plate_HArray1OfPinpointConstraint*)nativeHandle)); // Finalizer
                 Module1.vjm((*(Handle_Plate_HArray1OfPinpointConstraint*)nativeHandle)); // Handle destructor.
+                nativeHandle = null;
             }
             else
             {

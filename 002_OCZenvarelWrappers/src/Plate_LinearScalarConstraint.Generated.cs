@@ -45,6 +45,7 @@ namespace OCZenvarelWrappers
                 // The null check lets a dummy-built wrapper dispose without a native call. The
                 // native object is freed only on the disposing path.
                 Module1.vlg(nativeHandle, 1);
+                nativeHandle = null;
             }
         }
         protected virtual void Dispose(bool disposing)

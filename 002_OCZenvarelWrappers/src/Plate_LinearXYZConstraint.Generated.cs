@@ -47,6 +47,7 @@ namespace OCZenvarelWrappers
                 // Skipped for a null handle, so a dummy-constructed wrapper disposes without
                 // native work.
                 Module1.vme(nativeHandle, 1);
+                nativeHandle = null;
             }
         }
         /// <summary>

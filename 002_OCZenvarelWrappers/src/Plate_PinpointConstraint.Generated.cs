@@ -32,7 +32,9 @@ namespace OCZenvarelWrappers
         // Destructor
         void DestructNativeObject()
         {
+            if (nativeHandle == null) return;
             Module1.vkp(nativeHandle);
+            nativeHandle = null;
         }
         protected virtual void Dispose(bool disposing)
         {

@@ -149,6 +149,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 deleted = Module1.vqn(handle, 1u);
+                this.nativeHandle = null;
             }
             else
             {
@@ -158,8 +159,8 @@ namespace OCZenvarelWrappers
 
         /// <summary>
         /// With disposing false nothing is released, so the native object is freed only by an
-        /// explicit Dispose. Disposing twice passes the same pointer on again, because the field is
-        /// not cleared.
+        /// explicit Dispose. Disposing twice passes nothing on again, because the field is
+        /// cleared.
         /// </summary>
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -303,6 +304,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 deleted = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else
             {
@@ -431,6 +433,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 deleted = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else
             {
@@ -531,6 +534,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 deleted = Module1.vqr(handle, 1u);
+                this.nativeHandle = null;
             }
             else
             {
@@ -600,6 +604,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 deleted = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else
             {
@@ -644,6 +649,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 deleted = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else
             {
@@ -685,6 +691,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 deleted = Module1.ivs(handle, 1u);
+                this.nativeHandle = null;
             }
             else
             {
@@ -847,6 +854,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 deleted = Module1.vvr(handle, 1u);
+                this.nativeHandle = null;
             }
             else
             {
@@ -908,9 +916,11 @@ namespace OCZenvarelWrappers
 
         private unsafe void DestroyIterator()
         {
-            // Unlike the other release methods, this passes the pointer on without checking it for
-            // null first.
+            // Like the other release methods, this passes the pointer on only after checking it
+            // for null.
+            if (this.nativeHandle == null) return;
             Module1.iym(this.nativeHandle);
+            this.nativeHandle = null;
         }
 
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

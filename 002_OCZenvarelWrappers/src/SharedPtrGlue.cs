@@ -268,7 +268,9 @@ namespace OCZenvarelWrappers
 		/// </summary>
 		private unsafe void SharedPtrGlue_finalize()
 		{
+			if (this.nativeHandle == null) return;
 			Module1.ixi((void*)this.nativeHandle);
+			this.nativeHandle = null;
 			return;
 		}
 
@@ -399,7 +401,9 @@ namespace OCZenvarelWrappers
 		{
 			// This same release call serves the SS, VE, VS and VV interference wrappers, always
 			// applied to the base-typed pointer.
+			if (this.nativeHandle == null) return;
 			Module1.sbb((void*)this.nativeHandle);
+			this.nativeHandle = null;
 			return;
 		}
 
@@ -512,6 +516,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				Module1.sdl(handle, 1u);
+				this.nativeHandle = null;
 			}
 		}
 		/// <summary>
@@ -582,7 +587,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void SharedPtrGlue_finalize()
 		{
+			if (this.nativeHandle == null) return;
 			Module1.sbb((void*)this.nativeHandle);
+			this.nativeHandle = null;
 			return;
 		}
 
@@ -690,6 +697,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				Module1.sds(handle, 1u);
+				this.nativeHandle = null;
 			}
 		}
 		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
@@ -755,7 +763,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void SharedPtrGlue_finalize()
 		{
+			if (this.nativeHandle == null) return;
 			Module1.sbb((void*)this.nativeHandle);
+			this.nativeHandle = null;
 			return;
 		}
 
@@ -863,6 +873,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				Module1.sdz(handle, 1u);
+				this.nativeHandle = null;
 			}
 		}
 		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
@@ -910,7 +921,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void SharedPtrGlue_finalize()
 		{
+			if (this.nativeHandle == null) return;
 			Module1.sbb((void*)this.nativeHandle);
+			this.nativeHandle = null;
 			return;
 		}
 
@@ -1022,7 +1035,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void SharedPtrGlue_finalize()
 		{
+			if (this.nativeHandle == null) return;
 			Module1.sec((void*)this.nativeHandle);
+			this.nativeHandle = null;
 		}
 		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
@@ -1354,7 +1369,9 @@ namespace OCZenvarelWrappers
 
 		private unsafe void SharedPtrGlue_finalize()
 		{
+			if (this.nativeHandle == null) return;
 			Module1.sef((void*)this.nativeHandle);
+			this.nativeHandle = null;
 		}
 		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
@@ -1515,6 +1532,7 @@ namespace OCZenvarelWrappers
 			if (handle != null)
 			{
 				Module1.sep(handle, 1u);
+				this.nativeHandle = null;
 			}
 		}
 		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)

@@ -51,6 +51,7 @@ namespace OCZenvarelWrappers {
     Message_Msg* tempHandle147 = nativeHandle;
     if (tempHandle147 != null)
         Module1.ptk (tempHandle147, 1u);
+    nativeHandle = null;
 }
 /// <summary>
 /// With disposing false nothing is released, so the native message is freed only through an
@@ -182,6 +183,7 @@ public void Dispose () {
     Message_ProgressScale* tempHandle148 = nativeHandle;
     if (tempHandle148 != null)
         Module1.pug (tempHandle148, 1u);
+    nativeHandle = null;
 }
 protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] Boolean disposing) {
     if (disposing)
@@ -204,6 +206,7 @@ public void Dispose () {
     Handle_Standard_Transient* tempHandle147 = nativeHandle;
     if (tempHandle147 != null)
         Module1.ivs (tempHandle147, 1u);
+    nativeHandle = null;
 }
 protected override void Dispose ([MarshalAs (UnmanagedType.U1)] Boolean disposing) {
     if (disposing) {
@@ -230,6 +233,7 @@ protected override void Dispose ([MarshalAs (UnmanagedType.U1)] Boolean disposin
     Handle_Standard_Transient* tempHandle147 = nativeHandle;
     if (tempHandle147 != null)
         Module1.ivs (tempHandle147, 1u);
+    nativeHandle = null;
 }
 protected override void Dispose ([MarshalAs (UnmanagedType.U1)] Boolean disposing) {
     if (disposing) {
@@ -530,6 +534,7 @@ unsafe public void InstanceCleanup () {
     TopOpeBRep_Array1OfLineInter* tempHandle147 = nativeHandle;
     if (tempHandle147 != null)
         Module1.pxb (tempHandle147, 1u);
+    nativeHandle = null;
 }
 protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] Boolean disposing) {
     if (disposing)
@@ -593,6 +598,7 @@ public void Dispose () {
     TopOpeBRep_Array1OfVPointInter* tempHandle147 = nativeHandle;
     if (tempHandle147 != null)
         Module1.pxq (tempHandle147, 1u);
+    nativeHandle = null;
 }
 protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] Boolean disposing) {
     if (disposing)
@@ -808,6 +814,7 @@ public void Dispose () {
     TopOpeBRep_VPointInter* tempHandle148 = nativeHandle;
     if (tempHandle148 != null)
         Module1.pxr (tempHandle148, 1u);
+    nativeHandle = null;
 }
 protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] Boolean disposing) {
     if (disposing)
@@ -846,7 +853,9 @@ public void Dispose () {
             return __retres;
         }
         unsafe void __Dispose () {
+    if (nativeHandle == null) return;
     Module1.pxu (nativeHandle);
+    nativeHandle = null;
 }
 protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] Boolean disposing) {
     if (disposing)
@@ -891,7 +900,9 @@ public void Dispose () {
             return __retres;
         }
         unsafe void __Dispose () {
+    if (nativeHandle == null) return;
     Module1.iym (nativeHandle);
+    nativeHandle = null;
 }
 protected override void Dispose ([MarshalAs (UnmanagedType.U1)] Boolean disposing) {
     if (disposing) {

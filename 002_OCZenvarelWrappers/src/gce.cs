@@ -64,6 +64,7 @@ private unsafe void ReleaseNativeHandle()
 	else {
 		released = null;
 	}
+	nativeHandle = null;
 }
 /// <summary>
 /// The native handle is released only when disposing is true. With disposing false, only base
@@ -104,6 +105,7 @@ private unsafe void ReleaseNativeHandle()
 	else {
 		released = null;
 	}
+	nativeHandle = null;
 }
 protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {
@@ -201,6 +203,7 @@ private unsafe void ReleaseNativeHandle()
 	else {
 		released = null;
 	}
+	nativeHandle = null;
 }
 protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {
@@ -231,6 +234,7 @@ private unsafe void ReleaseNativeHandle()
 	else {
 		released = null;
 	}
+	nativeHandle = null;
 }
 protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {
@@ -317,8 +321,10 @@ public unsafe int FindIndex(OCTopoDS_Shape K)
 
 private unsafe void ReleaseNativeHandle()
 {
-	// The map pointer goes straight to ixi with no null test, unlike the handle-backed wrappers.
+	// The map pointer goes straight to ixi after a null test, like the handle-backed wrappers.
+	if(this.nativeHandle == null) return;
 	Module1.ixi((void*)this.nativeHandle);
+	this.nativeHandle = null;
 }
 protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {
@@ -423,6 +429,7 @@ private unsafe void ReleaseNativeHandle()
 	else {
 		released = null;
 	}
+	nativeHandle = null;
 }
 protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {

@@ -85,12 +85,14 @@ namespace OCZenvarelWrappers
         }
 
         /// <summary>
-        /// Frees without a null check and leaves nativeHandle set, so it must run at most once per
+        /// Frees after a null check and clears nativeHandle, so it runs at most once per
         /// native object.
         /// </summary>
         private unsafe void DestroyNative()
         {
+            if (nativeHandle == null) return;
             Module1.ozl((void*)nativeHandle);
+            nativeHandle = null;
         }
 
         /// <summary>
@@ -114,7 +116,7 @@ namespace OCZenvarelWrappers
 
     /// <summary>
     /// Same ownership as the point wrapper. The native transition is freed by Dispose(true), and
-    /// the handle is left set afterwards.
+    /// the handle is cleared afterwards.
     /// </summary>
     public class OCIntSurf_Transition : IDisposable
     {
@@ -184,12 +186,14 @@ namespace OCZenvarelWrappers
         }
 
         /// <summary>
-        /// No null check here. An instance built with the dummy constructor must not be disposed
+        /// A null handle is skipped, so an instance built with the dummy constructor may be disposed
         /// before its handle is set.
         /// </summary>
         private unsafe void DestroyNative()
         {
+            if (nativeHandle == null) return;
             Module1.ozm((void*)nativeHandle);
+            nativeHandle = null;
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -374,13 +378,14 @@ namespace OCZenvarelWrappers
 
         private unsafe void DestroyNative()
         {
-            // Unlike the point and transition wrappers, this one tolerates a null handle. A
+            // Like the point and transition wrappers, this one tolerates a null handle. A
             // dummy-built instance can therefore be disposed without touching native code. The
-            // handle is not cleared, so this should still run only once.
+            // handle is cleared, so a second run frees nothing.
             IntPatch_ThePointOfIntersection* handle = nativeHandle;
             if (handle != null)
             {
                 Module1.ozp(handle, 1u);
+                nativeHandle = null;
             }
         }
 
@@ -420,6 +425,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 Module1.ivs(handle, 1u);
+                nativeHandle = null;
             }
         }
 
@@ -550,6 +556,7 @@ namespace OCZenvarelWrappers
             if (handle != null)
             {
                 Module1.ivs(handle, 1u);
+                nativeHandle = null;
             }
         }
 

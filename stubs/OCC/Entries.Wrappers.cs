@@ -7,6 +7,7 @@ namespace OCZenvarelWrappers
         protected void apgm()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -15,6 +16,7 @@ namespace OCZenvarelWrappers
         protected void apjs()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -23,6 +25,7 @@ namespace OCZenvarelWrappers
         protected void apjv()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -362,6 +365,7 @@ namespace OCZenvarelWrappers
         protected void __DestroyOCBOPTools_IteratorOfCoupleOfShape()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -370,6 +374,7 @@ namespace OCZenvarelWrappers
         protected void __DestroyOCBOPTools_PaveFiller()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -409,6 +414,7 @@ namespace OCZenvarelWrappers
         protected void InstanceCleanup()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -417,6 +423,7 @@ namespace OCZenvarelWrappers
         protected void InstanceCleanup()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -425,6 +432,7 @@ namespace OCZenvarelWrappers
         protected void RealDispose()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -433,6 +441,7 @@ namespace OCZenvarelWrappers
         protected void aqca()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -441,6 +450,7 @@ namespace OCZenvarelWrappers
         protected void aqcc()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -449,6 +459,7 @@ namespace OCZenvarelWrappers
         protected void aqcf()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -457,6 +468,7 @@ namespace OCZenvarelWrappers
         protected void InstanceCleanup()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -465,6 +477,7 @@ namespace OCZenvarelWrappers
         protected void aqby()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -473,6 +486,7 @@ namespace OCZenvarelWrappers
         protected void aqbz()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -481,6 +495,7 @@ namespace OCZenvarelWrappers
         protected void aqcb()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -550,6 +565,7 @@ namespace OCZenvarelWrappers
         protected void apgn()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -558,6 +574,7 @@ namespace OCZenvarelWrappers
         protected void ReleaseNative()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -697,6 +714,7 @@ namespace OCZenvarelWrappers
         protected void aqni()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -705,6 +723,7 @@ namespace OCZenvarelWrappers
         protected void aqnb()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -731,6 +750,7 @@ namespace OCZenvarelWrappers
         protected void ReleaseNative()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -739,6 +759,7 @@ namespace OCZenvarelWrappers
         protected void ReleaseNative()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -747,6 +768,7 @@ namespace OCZenvarelWrappers
         protected void InstanceCleanup()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -866,6 +888,7 @@ namespace OCZenvarelWrappers
         protected void InstanceCleanup()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -917,6 +940,7 @@ namespace OCZenvarelWrappers
         protected void InternalDispose()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -925,6 +949,7 @@ namespace OCZenvarelWrappers
         protected void InternalDispose()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -933,6 +958,7 @@ namespace OCZenvarelWrappers
         protected void InternalDispose()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -941,6 +967,7 @@ namespace OCZenvarelWrappers
         protected void apsp()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -949,6 +976,7 @@ namespace OCZenvarelWrappers
         protected void apsl()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -993,6 +1021,7 @@ namespace OCZenvarelWrappers
         protected void InstanceCleanup()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -1303,6 +1332,7 @@ namespace OCZenvarelWrappers
         protected void ___dispose__()
         {
             Plain.Delete((void*)nativeHandle);
+            nativeHandle = null;
         }
     }
 

@@ -1,5 +1,5 @@
 // OpenCascade stand-in: the native releases that some wrappers call on themselves; each frees the
-// native object behind the wrapper.
+// native object behind the wrapper and clears its pointer, so a second Dispose frees nothing.
 namespace OCZenvarelWrappers
 {
     public unsafe partial class OCChFiDS_ElSpine
@@ -7,6 +7,7 @@ namespace OCZenvarelWrappers
         private void aqcl()
         {
             Plain.Delete(nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -15,6 +16,7 @@ namespace OCZenvarelWrappers
         private void apow()
         {
             Plain.Delete(nativeHandle);
+            nativeHandle = null;
         }
     }
 
@@ -23,6 +25,7 @@ namespace OCZenvarelWrappers
         private void DisposeUnManaged()
         {
             Plain.Delete(nativeHandle);
+            nativeHandle = null;
         }
     }
 }
