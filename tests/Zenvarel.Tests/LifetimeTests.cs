@@ -64,6 +64,43 @@ namespace Zenvarel.Tests
             Assert.Equal(1, kept.GetRefCount());
         }
 
+        // A wrapper over a plain native object lets go of its pointer when it frees it, so a second
+        // Dispose, or a base class's cleanup of the same field, frees nothing again.
+        [Theory]
+        [InlineData("BOPTools_PaveSet")]
+        [InlineData("OSD_Printer")]
+        [InlineData("TColStd_Array2OfBoolean")]
+        [InlineData("Graphic3d_VertexC")]
+        public void DisposingAnObjectWrapperTwiceFreesItOnce(string kind)
+        {
+            IDisposable wrapper;
+            Func<bool> released;
+            switch (kind)
+            {
+                case "BOPTools_PaveSet":
+                    var set = new OCBOPTools_PaveSet(OCHost.New<BOPTools_PaveSet>());
+                    (wrapper, released) = (set, () => set.Handle == null);
+                    break;
+                case "OSD_Printer":
+                    var printer = new OCOSD_Printer(OCHost.New<OSD_Printer>());
+                    (wrapper, released) = (printer, () => printer.Handle == null);
+                    break;
+                case "TColStd_Array2OfBoolean":
+                    var flags = new OCTColStd_Array2OfBoolean(OCHost.New<TColStd_Array2OfBoolean>());
+                    (wrapper, released) = (flags, () => flags.Handle == null);
+                    break;
+                default:
+                    var vertex = new OCGraphic3d_VertexC(OCHost.New<Graphic3d_VertexC>());
+                    (wrapper, released) = (vertex, () => vertex.Handle == null);
+                    break;
+            }
+
+            wrapper.Dispose();
+            wrapper.Dispose();
+
+            Assert.True(released());
+        }
+
         [Theory]
         [InlineData("TCollection_HAsciiString", true, true)]
         [InlineData("MMgt_TShared", true, false)]
