@@ -43,7 +43,7 @@ namespace OCZenvarelWrappers
         }
         public static unsafe int NbSamples(OCIntCurve_PConic C)
         {
-            int res = Module1.aece(C.Handle);
+            int res = Module1.aecf(C.Handle);
             return res;
         }
         /// <summary>
@@ -63,7 +63,9 @@ namespace OCZenvarelWrappers
         }
         unsafe void Disposer0()
         {
+            if (this.nativeHandle == null) return;
             Module1.oox((void*)this.nativeHandle);
+            this.nativeHandle = null;
         }
         /// <summary>
         /// Only explicit disposal releases the native object, so call Dispose.
