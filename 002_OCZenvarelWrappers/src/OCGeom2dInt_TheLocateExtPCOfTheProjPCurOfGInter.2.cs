@@ -1,5 +1,0 @@
-using static std;
-using static OCAux;
-namespace OCZenvarelWrappers
-{
-}
