@@ -5,7 +5,7 @@ using Xunit;
 namespace Zenvarel.Tests
 {
     /// <summary>
-    /// J8..J15, the kernel's algorithms: booleans, fillets, sweeps and filling, meshing, global
+    /// The kernel's algorithms: booleans, fillets, sweeps and filling, meshing, global
     /// properties, classification and projection, shape checking, the 2D medial axis.
     /// </summary>
     public unsafe class AlgorithmTests

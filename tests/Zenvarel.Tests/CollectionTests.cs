@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Zenvarel.Tests
 {
-    /// <summary>J5: sequences, lists, arrays and maps of the kernel's packages, through the wrappers.</summary>
+    /// <summary>Sequences, lists, arrays and maps of the kernel's packages, through the wrappers.</summary>
     public unsafe class CollectionTests
     {
         /// <summary>The wrapper's constructor is protected: a host wraps a handle it made this way.</summary>

@@ -165,7 +165,7 @@ END-ISO-10303-21;
             Assert.Equal(OCTransfer_StatusExec.Transfer_StatusError, binder.StatusExec());
         }
 
-        // J16: writing through XSControl_TransferWriter, the model, graphs and MoniTool signatures.
+        // Writing through XSControl_TransferWriter, the model, graphs and MoniTool signatures.
         // The writer, model and controller wrappers have protected constructors only: a host wraps
         // the handles it made this way.
         private sealed class TransferWriter : OCXSControl_TransferWriter

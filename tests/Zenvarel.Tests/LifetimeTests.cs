@@ -136,7 +136,7 @@ namespace Zenvarel.Tests
             Assert.Equal(1, wrapper.Length());
         }
 
-        // J3: wrappers that release their handle through their own destructor entries before the
+        // Wrappers that release their handle through their own destructor entries before the
         // shared steps. Their constructors are protected: a host wraps the handle it made this way.
         private sealed class ListNode : OCTColStd_ListNodeOfListOfInteger
         {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Zenvarel.Tests
 {
     /// <summary>
-    /// J7: shapes, their TShapes and locations, exploring them with TopExp, joining edges into
+    /// Shapes, their TShapes and locations, exploring them with TopExp, joining edges into
     /// wires and counting what sewing finds. The host's part builds the starting shapes through
     /// OCHost.NewShape.
     /// </summary>

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Zenvarel.Tests
 {
-    /// <summary>J17: visualisation and selection, through the wrappers; the renderer, window system and devices are the host's.</summary>
+    /// <summary>Visualisation and selection, through the wrappers; the renderer, window system and devices are the host's.</summary>
     public unsafe class VisualisationTests
     {
         // The handle-held wrappers whose constructors are protected are made by subclassing, as the library's own callers do.
