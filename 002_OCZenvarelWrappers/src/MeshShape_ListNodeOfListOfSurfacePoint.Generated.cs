@@ -20,7 +20,7 @@ namespace OCZenvarelWrappers
 
             return Module1.isa(handle);
         }
-        static unsafe void IncrementSharedCount(MeshShape_ListNodeOfListOfSurfacePoint* handle)
+        static unsafe void ReleaseSharedHandle(MeshShape_ListNodeOfListOfSurfacePoint* handle)
         {
             if (handle == null)
                 return;
@@ -31,7 +31,7 @@ namespace OCZenvarelWrappers
         // Destructor
         void DestructNativeObject()
         {
-            // A null handle gives 0 here, and IncrementSharedCount then returns early, so
+            // A null handle gives 0 here, and ReleaseSharedHandle then returns early, so
             // disposing a null-handle wrapper makes no native call.
             int count = SharedCount((MeshShape_ListNodeOfListOfSurfacePoint*)nativeHandle);
             // The node is destroyed only when the count is exactly 1. Any other count keeps it
@@ -42,7 +42,7 @@ namespace OCZenvarelWrappers
             }
             else
             {
-                IncrementSharedCount((MeshShape_ListNodeOfListOfSurfacePoint*)nativeHandle);
+                ReleaseSharedHandle((MeshShape_ListNodeOfListOfSurfacePoint*)nativeHandle);
             }
             nativeHandle = null;
         }

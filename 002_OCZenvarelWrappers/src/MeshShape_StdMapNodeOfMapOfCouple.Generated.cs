@@ -17,7 +17,7 @@ namespace OCZenvarelWrappers
 
             return Module1.isa(handle);
         }
-        static unsafe void IncrementSharedCount(MeshShape_StdMapNodeOfMapOfCouple* handle)
+        static unsafe void ReleaseSharedHandle(MeshShape_StdMapNodeOfMapOfCouple* handle)
         {
             if (handle == null)
                 return;
@@ -37,7 +37,7 @@ namespace OCZenvarelWrappers
             }
             else
             {
-                IncrementSharedCount((MeshShape_StdMapNodeOfMapOfCouple*)nativeHandle);
+                ReleaseSharedHandle((MeshShape_StdMapNodeOfMapOfCouple*)nativeHandle);
             }
             nativeHandle = null;
         }

@@ -49,14 +49,14 @@ namespace OCZenvarelWrappers
         }
         static unsafe int SharedCount(Handle_Plate_HArray1OfPinpointConstraint* handle)
         {
-            // Returns 0 for null, and IncrementSharedCount returns early on null, so a null handle
+            // Returns 0 for null, and ReleaseSharedHandle returns early on null, so a null handle
             // disposes without any native call.
             if (handle == null)
                 return 0;
 
             return Module1.isa(handle);
         }
-        static unsafe void IncrementSharedCount(Handle_Plate_HArray1OfPinpointConstraint* handle)
+        static unsafe void ReleaseSharedHandle(Handle_Plate_HArray1OfPinpointConstraint* handle)
         {
             if (handle == null)
                 return;
@@ -82,7 +82,7 @@ namespace OCZenvarelWrappers
             }
             else
             {
-                IncrementSharedCount((Handle_Plate_HArray1OfPinpointConstraint*)nativeHandle);
+                ReleaseSharedHandle((Handle_Plate_HArray1OfPinpointConstraint*)nativeHandle);
             }
         }
         /// <summary>
