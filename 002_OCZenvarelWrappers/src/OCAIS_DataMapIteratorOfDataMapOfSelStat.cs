@@ -50,7 +50,7 @@ namespace OCZenvarelWrappers
       ((AIS_DataMapIteratorOfDataMapOfSelStat*)nativeHandle)->Initialize((AIS_DataMapOfSelStat*)aMap.Handle);
     }
 
-    private void IDispose()
+    private void DeleteNative()
     {
       InstanceCleanup();
     }
@@ -82,7 +82,7 @@ namespace OCZenvarelWrappers
       {
         try
         {
-          IDispose();
+          DeleteNative();
         }
         finally
         {

@@ -30,7 +30,7 @@ namespace OCZenvarelWrappers
       return *((Handle_AIS_DataMapNodeOfDataMapOfILC*)nativeHandle)->Access()->Key();
     }
 
-    private void IDispose()
+    private void DeleteNative()
     {
       InstanceCleanup();
     }
@@ -62,7 +62,7 @@ namespace OCZenvarelWrappers
       {
         try
         {
-          IDispose();
+          DeleteNative();
         }
         finally
         {

@@ -21,7 +21,7 @@ namespace OCZenvarelWrappers
     {
     }
 
-    private void IDispose()
+    private void DeleteNative()
     {
       InstanceCleanup();
     }
@@ -55,7 +55,7 @@ namespace OCZenvarelWrappers
       {
         try
         {
-          IDispose();
+          DeleteNative();
         }
         finally
         {

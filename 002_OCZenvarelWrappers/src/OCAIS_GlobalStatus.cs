@@ -134,7 +134,7 @@ namespace OCZenvarelWrappers
       return OCConverter.StandardBooleanToBoolean(GetObject().IsSModeIn(aMode));
     }
 
-    private void IDispose()
+    private void DeleteNative()
     {
       InstanceCleanup();
     }
@@ -168,7 +168,7 @@ namespace OCZenvarelWrappers
       {
         try
         {
-          IDispose();
+          DeleteNative();
         }
         finally
         {

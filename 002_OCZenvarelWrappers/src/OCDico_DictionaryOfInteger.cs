@@ -197,7 +197,7 @@ namespace OCZenvarelWrappers {
     /// <summary>
     /// Touches isa and ivs with the handle; ivs is called only when the handle is non-null.
     /// </summary>
-    unsafe void MethodToMakeVisibleForMonoTLink () { 
+    unsafe void ReleaseNativeHandle () { 
       OCC.Module1.isa(this.nativeHandle);
       Handle_Standard_Transient* lResult = this.nativeHandle;
       if (lResult != null) {
@@ -214,7 +214,7 @@ namespace OCZenvarelWrappers {
       if (disposing == true) {
         try {
           //First dispose of managed components
-          MethodToMakeVisibleForMonoTLink();
+          ReleaseNativeHandle();
          } finally {
           //Then dispose of unmanaged components
         base.Dispose(true);

@@ -88,7 +88,7 @@ namespace OCZenvarelWrappers
 		}
 		
 		// Clean up the allocated class instance
-		unsafe private void __MarshalFrom()
+		unsafe private void DeleteNativeInstance()
 		{
 			GeomPlate_Array1OfSequenceOfReal* _this = nativeHandle;
 			if (nativeHandle != null)
@@ -102,7 +102,7 @@ namespace OCZenvarelWrappers
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (disposing) {	__MarshalFrom(); }
+			if (disposing) {	DeleteNativeInstance(); }
 		}
 		
 		public void Dispose()

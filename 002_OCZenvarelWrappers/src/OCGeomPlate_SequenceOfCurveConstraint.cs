@@ -155,7 +155,7 @@ namespace OCZenvarelWrappers
 		}
 		
 		// Clean up the allocated class instance
-		unsafe private void __MarshalFrom()
+		unsafe private void DeleteNativeInstance()
 		{
 			// Frees through the native operator delete, unlike the typed deleting helpers used by
 			// the other wrappers.
@@ -171,7 +171,7 @@ namespace OCZenvarelWrappers
 		    // The finally block runs base.Dispose even if freeing the native sequence throws.
 		    if (disposing) 
 		    {
-		    	try { __MarshalFrom(); }
+		    	try { DeleteNativeInstance(); }
 				finally { base.Dispose(disposing); }
 		    }
 		    else { base.Dispose(disposing); }

@@ -25,7 +25,7 @@ namespace OCZenvarelWrappers
         {
         }
 
-        private unsafe void fime_dispose()
+        private unsafe void ReleaseNative()
         {
             Module1.isa(this.nativeHandle); 
             Handle_Standard_Transient* nativePointer = this.nativeHandle;
@@ -47,7 +47,7 @@ namespace OCZenvarelWrappers
             {
                 try
                 {
-                    fime_dispose();
+                    ReleaseNative();
                 }
                 finally
                 {

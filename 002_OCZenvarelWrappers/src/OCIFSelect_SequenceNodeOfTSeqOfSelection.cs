@@ -20,7 +20,7 @@ namespace OCZenvarelWrappers {
     /// Passes the handle to isa and ivs so those native entry points stay referenced; ivs runs only
     /// when the handle is non-null.
     /// </summary>
-    unsafe void MethodToMakeVisibleForMonoTLink () { 
+    unsafe void ReleaseNativeHandle () { 
       OCC.Module1.isa(this.nativeHandle);
       Handle_Standard_Transient* lResult = this.nativeHandle;
       if (lResult != null) {
@@ -37,7 +37,7 @@ namespace OCZenvarelWrappers {
       if (disposing == true) {
         try {
           //First dispose of managed components
-          MethodToMakeVisibleForMonoTLink();
+          ReleaseNativeHandle();
          } finally {
           //Then dispose of unmanaged components
         base.Dispose(true);

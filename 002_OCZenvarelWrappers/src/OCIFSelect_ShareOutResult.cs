@@ -115,7 +115,7 @@ namespace OCZenvarelWrappers
         }
 
 
-        private unsafe void fime_dispose()
+        private unsafe void ReleaseNative()
         {
             IFSelect_ShareOutResult* nativePointer = this.nativeHandle;
             if (nativePointer != null)
@@ -129,7 +129,7 @@ namespace OCZenvarelWrappers
         {
             if (disposing)
             {
-                fime_dispose();
+                ReleaseNative();
             }
         }
 

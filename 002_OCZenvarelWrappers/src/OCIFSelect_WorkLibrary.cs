@@ -73,7 +73,7 @@ namespace OCZenvarelWrappers
         }
 
 
-        private unsafe void fime_dispose()
+        private unsafe void ReleaseNative()
         {
             Module1.isa(this.nativeHandle); 
             Handle_Standard_Transient* nativePointer = this.nativeHandle;
@@ -87,7 +87,7 @@ namespace OCZenvarelWrappers
 
         /// <summary>
         /// The finally ensures the base cleanup runs even if the native release throws. The
-        /// finalizer path skips fime_dispose and only calls the base with false.
+        /// finalizer path skips ReleaseNative and only calls the base with false.
         /// </summary>
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
@@ -95,7 +95,7 @@ namespace OCZenvarelWrappers
             {
                 try
                 {
-                    fime_dispose();
+                    ReleaseNative();
                 }
                 finally
                 {

@@ -30,7 +30,7 @@ namespace OCZenvarelWrappers
 		}
 		
 		// Clean up the allocated class instance
-		unsafe private void __MarshalFrom()
+		unsafe private void DeleteNativeInstance()
 		{
 			Plate_PlaneConstraint* _this = nativeHandle;
 			if (nativeHandle != null)
@@ -45,7 +45,7 @@ namespace OCZenvarelWrappers
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			// With disposing false nothing is released.
-			if (disposing) {	__MarshalFrom(); }
+			if (disposing) {	DeleteNativeInstance(); }
 		}
 		
 		public void Dispose()

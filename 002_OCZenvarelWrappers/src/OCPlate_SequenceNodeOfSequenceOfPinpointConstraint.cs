@@ -14,7 +14,7 @@ namespace OCZenvarelWrappers
 		{}
 		
 		// Clean up the allocated class instance
-		unsafe private void __MarshalFrom()
+		unsafe private void DeleteNativeInstance()
 		{
 			NativeMethods.__check_standard_exception(nativeHandle);
 			Handle_Standard_Transient* _this = nativeHandle;
@@ -33,7 +33,7 @@ namespace OCZenvarelWrappers
 		    {
 		    	// Even if deleting the native node throws, the finally block still runs
 		    	// base.Dispose.
-		    	try { __MarshalFrom(); }
+		    	try { DeleteNativeInstance(); }
 				finally { base.Dispose(disposing); }
 		    }
 		    else { base.Dispose(disposing); }

@@ -99,7 +99,7 @@ namespace OCZenvarelWrappers
 			}
 		}
 
-		private unsafe void anzSelfDelete() {
+		private unsafe void SelfDelete() {
 		Module1.isa(nativeHandle);
   		Handle_Standard_Transient* ohFree = nativeHandle;
   		if (ohFree != null) {
@@ -116,7 +116,7 @@ namespace OCZenvarelWrappers
 		if (disposing)
 		{
 		 try {
-  anzSelfDelete();		} finally { base.Dispose(true);}}
+  SelfDelete();		} finally { base.Dispose(true);}}
 		else
 		{
 		 base.Dispose(false);}

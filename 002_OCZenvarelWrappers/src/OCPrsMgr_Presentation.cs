@@ -38,7 +38,7 @@ namespace OCZenvarelWrappers
 		/// <summary>
 		/// Only a non-null handle reaches the second native call.
 		/// </summary>
-		private unsafe void anzSelfDelete() {
+		private unsafe void SelfDelete() {
 		Module1.isa(nativeHandle);
   		Handle_Standard_Transient* ohFree = nativeHandle;
   		if (ohFree != null) {
@@ -53,7 +53,7 @@ namespace OCZenvarelWrappers
 		if (disposing)
 		{
 		 try {
-  anzSelfDelete();		} finally { base.Dispose(true);}}
+  SelfDelete();		} finally { base.Dispose(true);}}
 		else
 		{
 		 base.Dispose(false);}

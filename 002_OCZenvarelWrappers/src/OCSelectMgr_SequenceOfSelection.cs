@@ -170,7 +170,7 @@ namespace OCZenvarelWrappers
 		/// <summary>
 		/// Like the presentation wrappers, the handle is released after a null check.
 		/// </summary>
-		private unsafe void anzSelfDelete() {
+		private unsafe void SelfDelete() {
   		if (nativeHandle == null) return;
   		Module1.iua(nativeHandle);
   		nativeHandle = null;
@@ -181,7 +181,7 @@ namespace OCZenvarelWrappers
 		if (disposing)
 		{
 		 try {
-  anzSelfDelete();		} finally { base.Dispose(true);}}
+  SelfDelete();		} finally { base.Dispose(true);}}
 		else
 		{
 		 base.Dispose(false);}

@@ -122,7 +122,7 @@ namespace OCZenvarelWrappers
         /// Releases the native handle in two steps: first the handle's own release, then the memory
         /// it occupied, which is freed only when the pointer is not null.
         /// </summary>
-        unsafe void OCOD()
+        unsafe void ReleaseHandle()
         {
             Module1.DeleteHandle_Standard_Transient(nativeHandle);
             Handle_Standard_Transient* handleToDelete = nativeHandle;
@@ -144,7 +144,7 @@ namespace OCZenvarelWrappers
             {
                 try
                 {
-                    OCOD();
+                    ReleaseHandle();
                 }
                 finally
                 {

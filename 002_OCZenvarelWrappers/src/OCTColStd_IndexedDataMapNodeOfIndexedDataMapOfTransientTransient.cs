@@ -31,7 +31,7 @@ namespace OCZenvarelWrappers
             return returnValue;
         }
 
-        unsafe void OCOD()
+        unsafe void ReleaseHandle()
         {
             Module1.DeleteHandle_Standard_Transient(nativeHandle);
             Handle_Standard_Transient* handleToDelete = nativeHandle;
@@ -52,7 +52,7 @@ namespace OCZenvarelWrappers
             {
                 try
                 {
-                    OCOD();
+                    ReleaseHandle();
                 }
                 finally
                 {

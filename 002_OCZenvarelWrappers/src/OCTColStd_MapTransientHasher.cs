@@ -49,7 +49,7 @@ namespace OCZenvarelWrappers
       return OCConverter.StandardBooleanToBoolean(TColStd_MapTransientHasher.IsEqual(K1.Handle, K2.Handle));
     }
 
-    private void IDispose()
+    private void DeleteNative()
     {
       if (nativeHandle == null) return;
       ((TColStd_MapTransientHasher*)nativeHandle)->Delete();
@@ -62,7 +62,7 @@ namespace OCZenvarelWrappers
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool IDisposing)
     {
       if (IDisposing)
-      IDispose();
+      DeleteNative();
     }
 
     public void Dispose()

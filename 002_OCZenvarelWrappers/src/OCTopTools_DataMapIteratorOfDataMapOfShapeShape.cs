@@ -52,12 +52,12 @@ namespace OCZenvarelWrappers
 			Dispose( false );
 		}
 
-		private void ApplyTimeBombDisposing()
+		private void ReleaseOnDispose()
 		{
 			InstanceCleanup();
 		}
 
-		private void ApplyPoisonBombDisposing()
+		private void ReleaseOnFinalize()
 		{
 			InstanceCleanup();
 		}
@@ -84,7 +84,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyTimeBombDisposing();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -95,7 +95,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyPoisonBombDisposing();
+					this.ReleaseOnFinalize();
 				}
 				finally
 				{

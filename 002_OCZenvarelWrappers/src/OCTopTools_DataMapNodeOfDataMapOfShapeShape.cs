@@ -25,12 +25,12 @@ namespace OCZenvarelWrappers
 			Dispose( false );
 		}
 
-		private void ApplyTimeBombDisposing()
+		private void ReleaseOnDispose()
 		{
 			InstanceCleanup();
 		}
 
-		private void ApplyPoisonBombDisposing()
+		private void ReleaseOnFinalize()
 		{
 			InstanceCleanup();
 		}
@@ -56,7 +56,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyTimeBombDisposing();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -67,7 +67,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyPoisonBombDisposing();
+					this.ReleaseOnFinalize();
 				}
 				finally
 				{

@@ -75,12 +75,12 @@ namespace OCZenvarelWrappers
 			Dispose( false );
 		}
 
-		private void ApplyTimeBombDisposing()
+		private void ReleaseOnDispose()
 		{
 			InstanceCleanup();
 		}
 
-		private void ApplyPoisonBombDisposing()
+		private void ReleaseOnFinalize()
 		{
 			InstanceCleanup();
 		}
@@ -107,7 +107,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyTimeBombDisposing();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -118,7 +118,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyPoisonBombDisposing();
+					this.ReleaseOnFinalize();
 				}
 				finally
 				{

@@ -61,12 +61,12 @@ namespace OCZenvarelWrappers
 			Dispose( false );
 		}
 
-		private void ApplyTimeBombDisposing()
+		private void ReleaseOnDispose()
 		{
 			InstanceCleanup();
 		}
 
-		private void ApplyPoisonBombDisposing()
+		private void ReleaseOnFinalize()
 		{
 			InstanceCleanup();
 		}
@@ -92,7 +92,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyTimeBombDisposing();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -103,7 +103,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyPoisonBombDisposing();
+					this.ReleaseOnFinalize();
 				}
 				finally
 				{

@@ -58,12 +58,12 @@ namespace OCZenvarelWrappers
 			Dispose( false );
 		}
 
-		private void ApplyTimeBombDisposing()
+		private void ReleaseOnDispose()
 		{
 			InstanceCleanup();
 		}
 
-		private void ApplyPoisonBombDisposing()
+		private void ReleaseOnFinalize()
 		{
 			InstanceCleanup();
 		}
@@ -91,7 +91,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyTimeBombDisposing();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -102,7 +102,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.ApplyPoisonBombDisposing();
+					this.ReleaseOnFinalize();
 				}
 				finally
 				{

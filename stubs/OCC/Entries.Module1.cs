@@ -19171,7 +19171,7 @@ namespace OCZenvarelWrappers
 
         internal static void tzl(IFSelect_ShareOutResult* a0, int a1)
         {
-            Plain.Keep(a0, "fime_dispose", a1);
+            Plain.Keep(a0, "ReleaseNative", a1);
         }
 
         internal static void* ubz(Handle_IFSelect_Signature* a0)

@@ -6,12 +6,12 @@ namespace OCZenvarelWrappers
     {
         internal static void __check_standard_exception(Handle_Standard_Transient* a0)
         {
-            Plain.Keep(a0, "__MarshalFrom");
+            Plain.Keep(a0, "DeleteNativeInstance");
         }
 
         internal static void _GeomPlate_Array1OfHCurveOnSurface__DEFAULT_DELETING(GeomPlate_Array1OfHCurveOnSurface* a0, int a1)
         {
-            Plain.Keep(a0, "__MarshalFrom", a1);
+            Plain.Keep(a0, "DeleteNativeInstance", a1);
         }
 
         internal static void _GeomPlate_Array1OfHCurveOnSurface_Init_1(GeomPlate_Array1OfHCurveOnSurface* a0, Handle_Adaptor3d_HCurveOnSurface* a1)
@@ -46,7 +46,7 @@ namespace OCZenvarelWrappers
 
         internal static void _GeomPlate_Array1OfSequenceOfReal__DEFAULT_DELETING(GeomPlate_Array1OfSequenceOfReal* a0, int a1)
         {
-            Plain.Keep(a0, "__MarshalFrom", a1);
+            Plain.Keep(a0, "DeleteNativeInstance", a1);
         }
 
         internal static void _GeomPlate_Array1OfSequenceOfReal_Init_1(GeomPlate_Array1OfSequenceOfReal* a0, TColStd_SequenceOfReal* a1)
@@ -146,17 +146,17 @@ namespace OCZenvarelWrappers
 
         internal static void _Plate_LineConstraint__DEFAULT_DELETING(Plate_LineConstraint* a0, int a1)
         {
-            Plain.Keep(a0, "__MarshalFrom", a1);
+            Plain.Keep(a0, "DeleteNativeInstance", a1);
         }
 
         internal static void _Plate_PlaneConstraint__DEFAULT_DELETING(Plate_PlaneConstraint* a0, int a1)
         {
-            Plain.Keep(a0, "__MarshalFrom", a1);
+            Plain.Keep(a0, "DeleteNativeInstance", a1);
         }
 
         internal static void _Plate_SampledCurveConstraint__DEFAULT_DELETING(Plate_SampledCurveConstraint* a0, int a1)
         {
-            Plain.Keep(a0, "__MarshalFrom", a1);
+            Plain.Keep(a0, "DeleteNativeInstance", a1);
         }
 
         internal static void BRepAlgoAPI_BooleanOperation_Destroy(BRepAlgoAPI_BooleanOperation* a0)
