@@ -177,7 +177,7 @@ namespace OCZenvarelWrappers
             // Only the second release call is guarded against a null handle.
             if (intPtr != null)
             {
-                result = Module1.ivs(intPtr, (uint)1);
+                result = Module1.ivs(intPtr, 1u);
                 this.nativeHandle = null;
             }
             else

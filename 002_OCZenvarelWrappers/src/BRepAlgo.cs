@@ -193,7 +193,7 @@ public class OCBRepAlgo_DataMapNodeOfDataMapOfShapeBoolean : OCTCollection_MapNo
         if (previous != IntPtr.Zero && nativeHandle != null) {
             void* released;
             // The release result is not used; only the field reset below matters to later calls.
-            if ((Handle_Standard_Transient*) nativeHandle != null) { released = Module1.ivs(((Handle_Standard_Transient*) nativeHandle), 1u); } else { released = (void*)0; }
+            if ((Handle_Standard_Transient*) nativeHandle != null) { released = Module1.ivs(((Handle_Standard_Transient*) nativeHandle), 1u); } else { released = null; }
             this.nativeHandle = null;
             System.GC.SuppressFinalize(this);
         }
@@ -270,7 +270,7 @@ public class OCBRepAlgo_DataMapNodeOfDataMapOfShapeListOfInteger : OCTCollection
         IntPtr previous = System.Threading.Interlocked.Exchange(ref handleCopy, IntPtr.Zero);
         if (previous != IntPtr.Zero && nativeHandle != null) {
             void* released;
-            if ((Handle_Standard_Transient*) nativeHandle != null) { released = Module1.ivs(((Handle_Standard_Transient*) nativeHandle), 1u); } else { released = (void*)0; }
+            if ((Handle_Standard_Transient*) nativeHandle != null) { released = Module1.ivs(((Handle_Standard_Transient*) nativeHandle), 1u); } else { released = null; }
             this.nativeHandle = null;
             System.GC.SuppressFinalize(this);
         }
@@ -337,7 +337,7 @@ public class OCBRepAlgo_DataMapNodeOfDataMapOfShapeInterference : OCTCollection_
         IntPtr previous = System.Threading.Interlocked.Exchange(ref handleCopy, IntPtr.Zero);
         if (previous != IntPtr.Zero && nativeHandle != null) {
             void* released;
-            if ((Handle_Standard_Transient*) nativeHandle != null) { released = Module1.ivs(((Handle_Standard_Transient*) nativeHandle), 1u); } else { released = (void*)0; }
+            if ((Handle_Standard_Transient*) nativeHandle != null) { released = Module1.ivs(((Handle_Standard_Transient*) nativeHandle), 1u); } else { released = null; }
             this.nativeHandle = null;
             System.GC.SuppressFinalize(this);
         }
@@ -404,7 +404,7 @@ public class OCBRepAlgo_SequenceNodeOfSequenceOfSequenceOfInteger : OCTCollectio
         IntPtr previous = System.Threading.Interlocked.Exchange(ref handleCopy, IntPtr.Zero);
         if (previous != IntPtr.Zero && nativeHandle != null) {
             void* released;
-            if ((Handle_Standard_Transient*) nativeHandle != null) { released = Module1.ivs(((Handle_Standard_Transient*) nativeHandle), 1u); } else { released = (void*)0; }
+            if ((Handle_Standard_Transient*) nativeHandle != null) { released = Module1.ivs(((Handle_Standard_Transient*) nativeHandle), 1u); } else { released = null; }
             this.nativeHandle = null;
             System.GC.SuppressFinalize(this);
         }

@@ -195,7 +195,7 @@ namespace OCZenvarelWrappers
 			void* _ptr0 = null;
 			// A non-null native handle gets Module1.ivs with flag 1u; a null handle leaves _ptr0
 			// null and calls nothing further.
-			_ptr0 = _ptr != ((void*)0) ? Module1.ivs(_this, 1u) : _ptr0;
+			_ptr0 = _ptr != null ? Module1.ivs(_this, 1u) : _ptr0;
 			nativeHandle = null;
 		}
 		
@@ -369,7 +369,7 @@ namespace OCZenvarelWrappers
 			void* _ptr0 = null;
 			// A non-null native handle gets Module1.ivs with flag 1u; a null handle skips that
 			// call.
-			_ptr0 = _ptr != ((void*)0) ? Module1.ivs(_this, 1u) : _ptr0;
+			_ptr0 = _ptr != null ? Module1.ivs(_this, 1u) : _ptr0;
 			nativeHandle = null;
 		}
 		

@@ -315,7 +315,7 @@ unsafe public void InstanceCleanup () {
         tempHandle148 = nativeHandle;
         if (tempHandle148 != null)
             Module1.pvw (tempHandle148, 1u);
-        this.nativeHandle = (TopExp_StackOfIterator*)0;
+        this.nativeHandle = null;
         GC.SuppressFinalize (this);
     }
     
@@ -353,7 +353,7 @@ unsafe public void InstanceCleanup () {
         tempHandle148 = nativeHandle;
         if (tempHandle148 != null)
             Module1.ivs (tempHandle148, 1u);
-        this.nativeHandle = (Handle_Standard_Transient*)0;
+        this.nativeHandle = null;
         GC.SuppressFinalize (this);
     }
     
@@ -414,7 +414,7 @@ unsafe public void InstanceCleanup () {
         // The field is cleared right after the release, so a repeated cleanup never passes the
         // same pointer again.
         Module1.pvx (this.nativeHandle);
-        this.nativeHandle = (TopExp_StackIteratorOfStackOfIterator*)0;
+        this.nativeHandle = null;
         GC.SuppressFinalize (this);
     }
     

@@ -78,10 +78,10 @@ namespace OCZenvarelWrappers
             int num;
             int num2 = (int)this.nativeHandle;
             num = Interlocked.Exchange(ref num2, 0);
-            if (num != 0 && this.nativeHandle != (TCollection_BasicMap*)((void*)0))
+            if (num != 0 && this.nativeHandle != null)
             {
                 Module1.ixi((void*)this.nativeHandle);
-                this.nativeHandle = (TCollection_BasicMap*)((void*)0);
+                this.nativeHandle = null;
                 GC.SuppressFinalize(this);
             }
         }

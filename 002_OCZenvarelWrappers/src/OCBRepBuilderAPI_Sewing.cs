@@ -245,7 +245,7 @@ public class OCBRepBuilderAPI_Sewing : OCMMgt_TShared
 			}
 			else
 			{
-				ptr = (void*)0;
+				ptr = null;
 			}
 			// The field is cleared before finalization is suppressed, so a later Dispose or
 			// finalizer run skips the native release.

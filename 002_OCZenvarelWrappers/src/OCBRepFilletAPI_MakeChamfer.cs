@@ -141,7 +141,7 @@ namespace OCZenvarelWrappers
 			double* Angle__ = ((Double*)Angle);
 			uint DisOnFace1__ = (*DisOnFace1) ? 1u : 0u;
 			Module1.ahtt(__this__, IC__, Dis__, Angle__, &DisOnFace1__);
-			*DisOnFace1 = (Boolean)OCConverter.StandardBooleanToBoolean(DisOnFace1__);
+			*DisOnFace1 = OCConverter.StandardBooleanToBoolean(DisOnFace1__);
 			
 		}
 
@@ -154,7 +154,7 @@ namespace OCZenvarelWrappers
 			// The native result arrives as a uint and OCConverter turns it into a bool; the
 			// MarshalAs attribute makes interop callers see it as one byte.
 			uint ret = Module1.ahtu(__this__, IC__);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 
@@ -165,7 +165,7 @@ namespace OCZenvarelWrappers
 			BRepFilletAPI_MakeChamfer* __this__ = (BRepFilletAPI_MakeChamfer*)(nativeHandle);
 			int IC__ = ((Int32)IC);
 			uint ret = Module1.ahtv(__this__, IC__);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 
@@ -176,7 +176,7 @@ namespace OCZenvarelWrappers
 			BRepFilletAPI_MakeChamfer* __this__ = (BRepFilletAPI_MakeChamfer*)(nativeHandle);
 			int IC__ = ((Int32)IC);
 			uint ret = Module1.ahtw(__this__, IC__);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 

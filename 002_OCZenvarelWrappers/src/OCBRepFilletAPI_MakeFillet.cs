@@ -190,7 +190,7 @@ namespace OCZenvarelWrappers
 			int IC__ = ((Int32)IC);
 			TopoDS_Edge* E__nativeHandle = (TopoDS_Edge*)(E.Handle);
 			uint ret = Module1.ahuf(__this__, IC__, E__nativeHandle);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 
@@ -201,7 +201,7 @@ namespace OCZenvarelWrappers
 			BRepFilletAPI_MakeFillet* __this__ = (BRepFilletAPI_MakeFillet*)(nativeHandle);
 			int IC__ = ((Int32)IC);
 			uint ret = Module1.ahuf(__this__, IC__);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 
@@ -240,7 +240,7 @@ namespace OCZenvarelWrappers
 			double* F__ = ((Double*)F);
 			double* L__ = ((Double*)L);
 			uint ret = Module1.ahuh(__this__, IC__, E__nativeHandle, F__, L__);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 
@@ -330,7 +330,7 @@ namespace OCZenvarelWrappers
 		{
 			BRepFilletAPI_MakeFillet* __this__ = (BRepFilletAPI_MakeFillet*)(nativeHandle);
 			uint ret = Module1.ahuv(__this__);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 

@@ -89,7 +89,7 @@ namespace OCZenvarelWrappers
             // A null handle means nothing native was attached, so nothing is released.
             if (__ptr != null)
             {
-                Module1.wil((BRepMAT2d_Explorer*)__ptr, (uint)1);
+                Module1.wil((BRepMAT2d_Explorer*)__ptr, 1u);
                 nativeHandle = null;
             }
         }

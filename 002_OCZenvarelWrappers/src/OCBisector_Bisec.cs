@@ -47,7 +47,7 @@ namespace OCZenvarelWrappers
 		{
 			// Wrappers built through the OCDummy constructor keep a null handle, so no native call
 			// is made for them.
-			if (nativeHandle != ((void*)0))
+			if (nativeHandle != null)
 			{
 				Module1.vya(nativeHandle, 1);
 				nativeHandle = null;

@@ -136,7 +136,7 @@ namespace OCZenvarelWrappers
 			int IC__ = ((Int32)IC);
 			TopoDS_Edge* E__nativeHandle = (TopoDS_Edge*)(E.Handle);
 			uint ret = Module1.ahxt(__this__, IC__, E__nativeHandle);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 
@@ -147,7 +147,7 @@ namespace OCZenvarelWrappers
 			ChFi3d_FilBuilder* __this__ = (ChFi3d_FilBuilder*)(nativeHandle);
 			int IC__ = ((Int32)IC);
 			uint ret = Module1.ahxt(__this__, IC__);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 
@@ -215,7 +215,7 @@ namespace OCZenvarelWrappers
 			double* First__ = ((Double*)First);
 			double* Last__ = ((Double*)Last);
 			uint ret = Module1.ahxx(__this__, IC__, E__nativeHandle, First__, Last__);
-			Boolean __retval__ = (Boolean)OCConverter.StandardBooleanToBoolean(ret);
+			Boolean __retval__ = OCConverter.StandardBooleanToBoolean(ret);
 			return __retval__;
 		}
 

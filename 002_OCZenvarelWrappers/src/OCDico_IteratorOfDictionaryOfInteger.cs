@@ -43,7 +43,7 @@ public class OCDico_IteratorOfDictionaryOfInteger : System.IDisposable {
 			Dico_IteratorOfDictionaryOfInteger* __torelease_0 = this.nativeHandle;
 			// The release is skipped when no native iterator was attached, as after the OCDummy
 			// constructor.
-			void* dummy = this.nativeHandle!=null ? Module1.uiq(__torelease_0, (uint)0x1) : null;
+			void* dummy = this.nativeHandle!=null ? Module1.uiq(__torelease_0, 1u) : null;
 			this.nativeHandle = null;
 		}
 	

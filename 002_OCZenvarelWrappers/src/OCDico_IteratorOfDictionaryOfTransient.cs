@@ -36,7 +36,7 @@ public class OCDico_IteratorOfDictionaryOfTransient : System.IDisposable {
 			Dico_IteratorOfDictionaryOfTransient* __torelease_0 = this.nativeHandle;
 			// The release is skipped when no native iterator was attached, as after the OCDummy
 			// constructor.
-			void* dummy = this.nativeHandle!=null ? Module1.uiw(__torelease_0, (uint)0x1) : null;
+			void* dummy = this.nativeHandle!=null ? Module1.uiw(__torelease_0, 1u) : null;
 			this.nativeHandle = null;
 		}
 	

@@ -28,7 +28,7 @@ namespace OCZenvarelWrappers {
                 if ((temporaryHandlePtr0 != null)) {
                     __result0 = (void*)(Module1.ivs((Handle_Standard_Transient*)(temporaryHandlePtr0), 1u));
                 } else {
-                    __result0 = (void*)0;
+                    __result0 = null;
                 }
                 // The field is cleared whatever the native call returns, so later calls find no
                 // pointer and do nothing.

@@ -42,7 +42,7 @@ public class OCGeomPlate_HArray1OfSequenceOfReal : OCMMgt_TShared {
 
         OCZenvarelWrappers.Handle_Standard_Transient * native1000 = (OCZenvarelWrappers.Handle_Standard_Transient *) nativeHandle;
         // Zero nativeHandle skips the deleting call; its result is discarded.
-        void * nativeDeletingB1 = (native1000 == null) ? null : Module1.ivs(native1000, (uint)1);
+        void * nativeDeletingB1 = (native1000 == null) ? null : Module1.ivs(native1000, 1u);
         nativeHandle = null;
     }
 	/// <summary>

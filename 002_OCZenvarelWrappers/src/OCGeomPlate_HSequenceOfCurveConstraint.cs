@@ -82,7 +82,7 @@ public class OCGeomPlate_HSequenceOfCurveConstraint : OCMMgt_TShared {
 
         OCZenvarelWrappers.Handle_Standard_Transient * native1000 = (OCZenvarelWrappers.Handle_Standard_Transient *) nativeHandle;
         // Zero nativeHandle skips the deleting call; the result is never used.
-        void * nativeDeletingB1 = (native1000 == null) ? null : Module1.ivs(native1000, (uint)1);
+        void * nativeDeletingB1 = (native1000 == null) ? null : Module1.ivs(native1000, 1u);
         nativeHandle = null;
     }
 	protected override void Dispose ([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {

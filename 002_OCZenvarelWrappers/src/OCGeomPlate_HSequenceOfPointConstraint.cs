@@ -81,7 +81,7 @@ public class OCGeomPlate_HSequenceOfPointConstraint : OCMMgt_TShared {
 
         OCZenvarelWrappers.Handle_Standard_Transient * native1000 = (OCZenvarelWrappers.Handle_Standard_Transient *) nativeHandle;
         // A zero handle skips the deleting call, and its result is not used.
-        void * nativeDeletingB1 = (native1000 == null) ? null : Module1.ivs(native1000, (uint)1);
+        void * nativeDeletingB1 = (native1000 == null) ? null : Module1.ivs(native1000, 1u);
         nativeHandle = null;
     }
 	protected override void Dispose ([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {

@@ -29,7 +29,7 @@ public class OCGeomPlate_Surface : OCGeom_Surface {
 
         OCZenvarelWrappers.Handle_Standard_Transient * native1000 = (OCZenvarelWrappers.Handle_Standard_Transient *) nativeHandle;
         // Zero nativeHandle skips the deleting call; the value is ignored.
-        void * nativeDeletingB1 = (native1000 == null) ? null : Module1.ivs(native1000, (uint)1);
+        void * nativeDeletingB1 = (native1000 == null) ? null : Module1.ivs(native1000, 1u);
         nativeHandle = null;
     }
 	protected override void Dispose ([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {

@@ -169,7 +169,7 @@ namespace OCZenvarelWrappers
 			// Skipped for a null handle, such as one left by the dummy constructor.
 			if(del != null)
 			{
-					ptr=OCZenvarelWrappers.Module1.twy(del, (uint)1);
+					ptr=OCZenvarelWrappers.Module1.twy(del, 1u);
 					this.nativeHandle = null;
 
 			}

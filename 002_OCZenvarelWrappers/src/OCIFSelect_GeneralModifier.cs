@@ -73,7 +73,7 @@ namespace OCZenvarelWrappers
 			void* ptr = null;
 			if(del != null)
 			{
-					ptr=OCZenvarelWrappers.Module1.ivs(del, (uint)1);
+					ptr=OCZenvarelWrappers.Module1.ivs(del, 1u);
 					this.nativeHandle = null;
 
 			}

@@ -110,7 +110,7 @@ namespace OCZenvarelWrappers {
       OCC.Module1.isa(this.nativeHandle);
       Handle_Standard_Transient* lResult = this.nativeHandle;
       if (lResult != null) {
-        void* voidPtr = OCC.Module1.ivs(lResult, (uint)1);
+        void* voidPtr = OCC.Module1.ivs(lResult, 1u);
         this.nativeHandle = null;
       }
     }

@@ -75,7 +75,7 @@ namespace OCZenvarelWrappers
       // release.
       IntRes2d_Intersection* nativeHandleCopy = (IntRes2d_Intersection*) this.nativeHandle;
       if (nativeHandleCopy != null) {
-        Module1.nuf(nativeHandleCopy, ((int)1));
+        Module1.nuf(nativeHandleCopy, 1);
         this.nativeHandle = null;
       }
     }

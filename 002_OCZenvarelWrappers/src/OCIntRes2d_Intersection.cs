@@ -73,7 +73,7 @@ namespace OCZenvarelWrappers
       // A null field skips the native call, so disposing an empty wrapper does nothing.
       IntRes2d_Intersection* nativeHandleCopy = this.nativeHandle;
       if (nativeHandleCopy != null) {
-        Module1.nuf(nativeHandleCopy, ((int)1));
+        Module1.nuf(nativeHandleCopy, 1);
         this.nativeHandle = null;
       }
     }

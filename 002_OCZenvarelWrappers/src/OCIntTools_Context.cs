@@ -132,7 +132,7 @@ namespace OCZenvarelWrappers
                 var __native = nativeHandle;
                 if (__native != null)
                     OCToolkit.shi(__native, 1u);
-                nativeHandle = (IntTools_Context*)0;
+                nativeHandle = null;
                 GC.SuppressFinalize(this);
             }
         }

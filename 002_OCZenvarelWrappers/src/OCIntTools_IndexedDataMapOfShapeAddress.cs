@@ -92,7 +92,7 @@ namespace OCZenvarelWrappers
             if (oldHandle != IntPtr.Zero && nativeHandle != null)
             {
                 OCToolkit.ixi((void*)nativeHandle);
-                nativeHandle = (TCollection_BasicMap*)0;
+                nativeHandle = null;
                 GC.SuppressFinalize(this);
             }
         }

@@ -48,7 +48,7 @@ using System;
           // other node wrappers.
           raw_handle = (Handle_Standard_Transient*)nativeHandle;
           if (raw_handle != null)
-              unallocate_result = Module1.ivs(raw_handle, (uint)1);
+              unallocate_result = Module1.ivs(raw_handle, 1u);
           else
               unallocate_result = null;
           nativeHandle = null;

@@ -181,7 +181,7 @@ namespace OCZenvarelWrappers
 			// a native call.
 			if(del != null)
 			{
-					ptr=OCZenvarelWrappers.Module1.twu(del, (uint)1);
+					ptr=OCZenvarelWrappers.Module1.twu(del, 1u);
 					this.nativeHandle = null;
 
 			}

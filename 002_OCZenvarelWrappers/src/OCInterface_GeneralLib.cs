@@ -97,7 +97,7 @@ namespace OCZenvarelWrappers
 			void* ptr = null;
 			if(del != null)
 			{
-					ptr=OCZenvarelWrappers.Module1.txo(del, (uint)1);
+					ptr=OCZenvarelWrappers.Module1.txo(del, 1u);
 					this.nativeHandle = null;
 
 			}

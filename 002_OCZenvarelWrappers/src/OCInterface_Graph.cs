@@ -237,7 +237,7 @@ namespace OCZenvarelWrappers
 			// Skipped for a null handle, such as one left by the dummy constructor.
 			if(del != null)
 			{
-					ptr=OCZenvarelWrappers.Module1.tww(del, (uint)1);
+					ptr=OCZenvarelWrappers.Module1.tww(del, 1u);
 					this.nativeHandle = null;
 
 			}

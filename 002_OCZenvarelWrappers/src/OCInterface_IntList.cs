@@ -152,7 +152,7 @@ namespace OCZenvarelWrappers
 			// dummy constructor.
 			if(del != null)
 			{
-					ptr=OCZenvarelWrappers.Module1.twf(del, (uint)1);
+					ptr=OCZenvarelWrappers.Module1.twf(del, 1u);
 					this.nativeHandle = null;
 
 			}

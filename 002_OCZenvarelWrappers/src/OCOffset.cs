@@ -204,7 +204,7 @@ namespace OCZenvarelWrappers
 		{
 			// The null check covers wrappers made through the OCDummy constructor, which never set
 			// the handle.
-			if (nativeHandle != ((void*)0)) Module1.vvz(nativeHandle, 1);
+			if (nativeHandle != null) Module1.vvz(nativeHandle, 1);
 			nativeHandle = null;
 		}
 
@@ -531,7 +531,7 @@ namespace OCZenvarelWrappers
 		{
 			// Same guard as OCBRepOffset_Offset: wrappers built through OCDummy have no handle, so
 			// no native call is made.
-			if (nativeHandle != ((void*)0)) Module1.vxg(nativeHandle, 1);
+			if (nativeHandle != null) Module1.vxg(nativeHandle, 1);
 			nativeHandle = null;
 		}
 

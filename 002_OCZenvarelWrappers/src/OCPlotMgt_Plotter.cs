@@ -981,7 +981,7 @@ return __retres;
       {
         // The returned pointer is stored in a local and never read. The call is made for its
         // effect on the native object, not for its result.
-        result = Module1.ivs((Handle_Standard_Transient*)handle, (uint)1);
+        result = Module1.ivs((Handle_Standard_Transient*)handle, 1u);
         nativeHandle = null;
       }
       else

@@ -29,7 +29,7 @@ namespace OCZenvarelWrappers
 				this.nativeHandle = null;
 			}
 			else
-				OCWrapperResult_ = (void*)0u;
+				OCWrapperResult_ = null;
 		}
 		
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -23,7 +23,7 @@ namespace OCZenvarelWrappers
 				this.nativeHandle = null;
 			}
 			else
-				OCWrapperResult_ = (void*)0u;
+				OCWrapperResult_ = null;
 		}
 		
 		/// <summary>

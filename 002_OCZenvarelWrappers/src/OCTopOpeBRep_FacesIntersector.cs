@@ -143,7 +143,7 @@ namespace OCZenvarelWrappers
       // A null field skips the native call, so disposing an empty wrapper does nothing.
       if (nativeHandleCopy != null) {
         this.nativeHandle = null;
-        Module1.nue(nativeHandleCopy, ((int)1));
+        Module1.nue(nativeHandleCopy, 1);
       }
     }
 

@@ -286,7 +286,7 @@ namespace OCZenvarelWrappers
       // wrapper holding no native object can therefore be disposed with no effect.
       TopOpeBRep_LineInter* nativeHandleCopy = this.nativeHandle;
       if (nativeHandleCopy != null) {
-        Module1.nud(nativeHandleCopy, ((int)1));
+        Module1.nud(nativeHandleCopy, 1);
         this.nativeHandle = null;
       }
     }

@@ -44,7 +44,7 @@ namespace OCZenvarelWrappers
 				// Release goes through the Handle_Standard_Transient form of the handle.
 				// nativeHandle is cleared right after, so a second call finds null and skips.
 				Handle_Standard_Transient* hpObject = nativeHandle;
-				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : (void*)0 );
+				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : null );
 				this.nativeHandle = null;
 				GC.SuppressFinalize( this );
 			}

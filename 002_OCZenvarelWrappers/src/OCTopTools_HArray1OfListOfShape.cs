@@ -80,7 +80,7 @@ namespace OCZenvarelWrappers
 				// Released through the Handle_Standard_Transient form. Nulling nativeHandle makes
 				// the finalizer and any later Dispose skip this.
 				Handle_Standard_Transient* hpObject = nativeHandle;
-				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : (void*)0 );
+				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : null );
 				this.nativeHandle = null;
 				GC.SuppressFinalize( this );
 			}

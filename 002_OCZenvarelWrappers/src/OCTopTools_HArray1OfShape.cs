@@ -75,7 +75,7 @@ namespace OCZenvarelWrappers
 				this.nativeHandle != null )
 			{
 				Handle_Standard_Transient* hpObject = nativeHandle;
-				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : (void*)0 );
+				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : null );
 				this.nativeHandle = null;
 				GC.SuppressFinalize( this );
 			}

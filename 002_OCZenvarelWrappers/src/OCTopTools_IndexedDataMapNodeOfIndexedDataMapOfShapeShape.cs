@@ -61,7 +61,7 @@ namespace OCZenvarelWrappers
 				// The handle is released in its Handle_Standard_Transient form, and clearing
 				// nativeHandle stops a second release.
 				Handle_Standard_Transient* hpObject = nativeHandle;
-				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : (void*)0 );
+				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : null );
 				this.nativeHandle = null;
 				GC.SuppressFinalize( this );
 			}

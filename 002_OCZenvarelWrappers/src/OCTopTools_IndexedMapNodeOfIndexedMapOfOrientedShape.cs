@@ -61,7 +61,7 @@ namespace OCZenvarelWrappers
 				// Released as Handle_Standard_Transient. nativeHandle is cleared at once so repeat
 				// calls skip.
 				Handle_Standard_Transient* hpObject = nativeHandle;
-				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : (void*)0 );
+				void* onDispose = ( ( hpObject != null ) ? Module1.ivs( hpObject,1u ) : null );
 				this.nativeHandle = null;
 				GC.SuppressFinalize( this );
 			}

@@ -119,9 +119,9 @@ namespace OCZenvarelWrappers
             Handle_Standard_Transient* _pinst;
             void* _delVar;
             int _handle = (int) nativeHandle;
-            int _func = System.Threading.Interlocked.Exchange(ref _handle,(System.Int32) 0);
+            int _func = System.Threading.Interlocked.Exchange(ref _handle,0);
             // A zero handle means there is nothing to release, so the finalizer is left untouched.
-            if (_func !=  (System.Int32) 0 && nativeHandle != null)
+            if (_func !=  0 && nativeHandle != null)
             {
                 _pinst = ((Handle_Standard_Transient*) nativeHandle);
                 if (_pinst !=  null)

@@ -37,7 +37,7 @@ public unsafe  void  Remove (int  Index){Module1.aheg((Extrema_SeqPCOfPCFOfEPCOf
 /// actually freed. Both the explicit and the finalizer path end here, and base.Dispose runs in
 /// finally even if the native free throws.
 /// </summary>
-private void __ObjectDisposed(){InstanceCleanup();}private void __ClassDisposed(){InstanceCleanup();}public unsafe  void  InstanceCleanup (){TCollection_BaseSequence * temp1=nativeHandle;if(nativeHandle!=(void*)0) {Module1.iua((Extrema_SeqPCOfPCFOfEPCOfExtPC *)temp1);nativeHandle=(TCollection_BaseSequence *)0;GC.SuppressFinalize(this);}}protected
+private void __ObjectDisposed(){InstanceCleanup();}private void __ClassDisposed(){InstanceCleanup();}public unsafe  void  InstanceCleanup (){TCollection_BaseSequence * temp1=nativeHandle;if(nativeHandle!=null) {Module1.iua((Extrema_SeqPCOfPCFOfEPCOfExtPC *)temp1);nativeHandle=null;GC.SuppressFinalize(this);}}protected
  override void Dispose([MarshalAs(UnmanagedType.U1)] bool explicitCall){if(explicitCall) {try {__ObjectDisposed();}finally {base.Dispose(true);}}else {try {__ClassDisposed();}finally {base.Dispose(false);}}}}
 /// <summary>
 /// Point-to-curve distance function, held through a math_Function pointer and freed with
@@ -55,7 +55,7 @@ public unsafe  int  NbExt (){int returnVal = Module1.ahdv((Extrema_PCFOfEPCOfExt
 /// marshaled as a single byte.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]public unsafe  bool  IsMin (int  N){bool returnVal = OCConverter.StandardBooleanToBoolean (Module1.ahdw((Extrema_PCFOfEPCOfExtPC *)nativeHandle,N));return returnVal;}
-private void __ObjectDisposed(){InstanceCleanup();}private void __ClassDisposed(){InstanceCleanup();}public unsafe  void  InstanceCleanup (){math_Function * temp1=nativeHandle;if(nativeHandle!=(void*)0) {Module1.olj((Extrema_PCFOfEPCOfExtPC *)temp1);nativeHandle=(math_Function *)0;GC.SuppressFinalize(this);}}protected
+private void __ObjectDisposed(){InstanceCleanup();}private void __ClassDisposed(){InstanceCleanup();}public unsafe  void  InstanceCleanup (){math_Function * temp1=nativeHandle;if(nativeHandle!=null) {Module1.olj((Extrema_PCFOfEPCOfExtPC *)temp1);nativeHandle=null;GC.SuppressFinalize(this);}}protected
  override void Dispose([MarshalAs(UnmanagedType.U1)] bool explicitCall){if(explicitCall) {try {__ObjectDisposed();}finally {base.Dispose(true);}}else {try {__ClassDisposed();}finally {base.Dispose(false);}}}}
 /// <summary>
 /// Same shape as OCExtrema_SeqPCOfPCFOfEPCOfExtPC but bound to separate Module1 entry points, so
@@ -77,7 +77,7 @@ public unsafe  void  Remove (int  Index){Module1.ahfb((Extrema_SequenceOfPOnCurv
 /// Frees through the same Module1.iua as the other sequence wrappers, after casting to this
 /// concrete type.
 /// </summary>
-private void __ObjectDisposed(){InstanceCleanup();}private void __ClassDisposed(){InstanceCleanup();}public unsafe  void  InstanceCleanup (){TCollection_BaseSequence * temp1=nativeHandle;if(nativeHandle!=(void*)0) {Module1.iua((Extrema_SequenceOfPOnCurv *)temp1);nativeHandle=(TCollection_BaseSequence *)0;GC.SuppressFinalize(this);}}protected
+private void __ObjectDisposed(){InstanceCleanup();}private void __ClassDisposed(){InstanceCleanup();}public unsafe  void  InstanceCleanup (){TCollection_BaseSequence * temp1=nativeHandle;if(nativeHandle!=null) {Module1.iua((Extrema_SequenceOfPOnCurv *)temp1);nativeHandle=null;GC.SuppressFinalize(this);}}protected
  override void Dispose([MarshalAs(UnmanagedType.U1)] bool explicitCall){if(explicitCall) {try {__ObjectDisposed();}finally {base.Dispose(true);}}else {try {__ClassDisposed();}finally {base.Dispose(false);}}}}
 /// <summary>
 /// Surface variant: its items are OCExtrema_POnSurf, so curve points cannot be added to it.
@@ -94,6 +94,6 @@ public unsafe  void  Split (int  Index, OCExtrema_SequenceOfPOnSurf  Sub){Module
 public unsafe  void  SetValue (int  Index, OCExtrema_POnSurf  I){Module1.ahfg((Extrema_SequenceOfPOnSurf *)nativeHandle,Index,(Extrema_POnSurf *)I.Handle);}
 public unsafe  void  Remove (int  FromIndex, int  ToIndex){Module1.ahfi((Extrema_SequenceOfPOnSurf *)nativeHandle,FromIndex,ToIndex);}
 public unsafe  void  Remove (int  Index){Module1.ahfi((Extrema_SequenceOfPOnSurf *)nativeHandle,Index);}
-private void __ObjectDisposed(){InstanceCleanup();}private void __ClassDisposed(){InstanceCleanup();}public unsafe  void  InstanceCleanup (){TCollection_BaseSequence * temp1=nativeHandle;if(nativeHandle!=(void*)0) {Module1.iua((Extrema_SequenceOfPOnSurf *)temp1);nativeHandle=(TCollection_BaseSequence *)0;GC.SuppressFinalize(this);}}protected
+private void __ObjectDisposed(){InstanceCleanup();}private void __ClassDisposed(){InstanceCleanup();}public unsafe  void  InstanceCleanup (){TCollection_BaseSequence * temp1=nativeHandle;if(nativeHandle!=null) {Module1.iua((Extrema_SequenceOfPOnSurf *)temp1);nativeHandle=null;GC.SuppressFinalize(this);}}protected
  override void Dispose([MarshalAs(UnmanagedType.U1)] bool explicitCall){if(explicitCall) {try {__ObjectDisposed();}finally {base.Dispose(true);}}else {try {__ClassDisposed();}finally {base.Dispose(false);}}}}
 }

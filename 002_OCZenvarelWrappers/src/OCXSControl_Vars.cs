@@ -9,7 +9,7 @@ public class OCXSControl_Vars : OCMMgt_TShared {
 	private unsafe void _Dispose()
 		{
 			Module1.isa (this.nativeHandle);
-			void* dummy = this.nativeHandle!=null ? Module1.ivs (this.nativeHandle, (uint)0x1) : null;
+			void* dummy = this.nativeHandle!=null ? Module1.ivs (this.nativeHandle, 1u) : null;
 			this.nativeHandle = null;
 		}
 	
