@@ -119,13 +119,13 @@ namespace OCZenvarelWrappers
 			/// Both helpers end in InstanceCleanup, so the disposing and finalizer paths release
 			/// the sequence the same way.
 			/// </summary>
-			private void SharedPtrGlue_finalize()
+			private void ReleaseOnDispose()
 		{
 			this.InstanceCleanup();
 		}
 
 
-		private void SharedPtrGlue_finalize1()
+		private void ReleaseOnFinalize()
 		{
 			this.InstanceCleanup();
 		}
@@ -164,7 +164,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.SharedPtrGlue_finalize();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -177,7 +177,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.SharedPtrGlue_finalize1();
+					this.ReleaseOnFinalize();
 				}
 				finally
 				{
@@ -266,7 +266,7 @@ namespace OCZenvarelWrappers
 		/// <summary>
 		/// Releases the native map. It is reached only from Dispose(true).
 		/// </summary>
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			if (this.nativeHandle == null) return;
 			Module1.ixi((void*)this.nativeHandle);
@@ -280,7 +280,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.SharedPtrGlue_finalize();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -397,7 +397,7 @@ namespace OCZenvarelWrappers
     #endregion
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			// This same release call serves the SS, VE, VS and VV interference wrappers, always
 			// applied to the base-typed pointer.
@@ -413,7 +413,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.SharedPtrGlue_finalize();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -508,7 +508,7 @@ namespace OCZenvarelWrappers
         #endregion
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			BOPTools_CArray1OfVEInterference* handle = this.nativeHandle;
 			// A wrapper built with a null pointer, or through the protected constructor, releases
@@ -526,7 +526,7 @@ namespace OCZenvarelWrappers
 		{
 			if (disposing)
 			{
-				this.SharedPtrGlue_finalize();
+				this.ReleaseOnDispose();
 			}
 		}
 		public void Dispose()
@@ -585,7 +585,7 @@ namespace OCZenvarelWrappers
     #endregion
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			if (this.nativeHandle == null) return;
 			Module1.sbb((void*)this.nativeHandle);
@@ -599,7 +599,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.SharedPtrGlue_finalize();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -691,7 +691,7 @@ namespace OCZenvarelWrappers
         #endregion
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			BOPTools_CArray1OfVSInterference* handle = this.nativeHandle;
 			if (handle != null)
@@ -704,7 +704,7 @@ namespace OCZenvarelWrappers
 		{
 			if (disposing)
 			{
-				this.SharedPtrGlue_finalize();
+				this.ReleaseOnDispose();
 			}
 		}
 		public void Dispose()
@@ -761,7 +761,7 @@ namespace OCZenvarelWrappers
     #endregion
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			if (this.nativeHandle == null) return;
 			Module1.sbb((void*)this.nativeHandle);
@@ -775,7 +775,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.SharedPtrGlue_finalize();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -867,7 +867,7 @@ namespace OCZenvarelWrappers
         #endregion
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			BOPTools_CArray1OfVVInterference* handle = this.nativeHandle;
 			if (handle != null)
@@ -880,7 +880,7 @@ namespace OCZenvarelWrappers
 		{
 			if (disposing)
 			{
-				this.SharedPtrGlue_finalize();
+				this.ReleaseOnDispose();
 			}
 		}
 		public void Dispose()
@@ -919,7 +919,7 @@ namespace OCZenvarelWrappers
 	}
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			if (this.nativeHandle == null) return;
 			Module1.sbb((void*)this.nativeHandle);
@@ -933,7 +933,7 @@ namespace OCZenvarelWrappers
 			{
 				try
 				{
-					this.SharedPtrGlue_finalize();
+					this.ReleaseOnDispose();
 				}
 				finally
 				{
@@ -1033,7 +1033,7 @@ namespace OCZenvarelWrappers
     #endregion
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			if (this.nativeHandle == null) return;
 			Module1.sec((void*)this.nativeHandle);
@@ -1043,7 +1043,7 @@ namespace OCZenvarelWrappers
 		{
 			if (disposing)
 			{
-				this.SharedPtrGlue_finalize();
+				this.ReleaseOnDispose();
 			}
 		}
 		public void Dispose()
@@ -1111,13 +1111,13 @@ namespace OCZenvarelWrappers
         #endregion
 
 
-		private void SharedPtrGlue_finalize()
+		private void ReleaseOnDispose()
 		{
 			this.InstanceCleanup();
 		}
 
 
-		private void SharedPtrGlue_finalize1()
+		private void ReleaseOnFinalize()
 		{
 			this.InstanceCleanup();
 		}
@@ -1154,11 +1154,11 @@ namespace OCZenvarelWrappers
 		{
 			if (disposing)
 			{
-				this.SharedPtrGlue_finalize();
+				this.ReleaseOnDispose();
 			}
 			else
 			{
-				this.SharedPtrGlue_finalize1();
+				this.ReleaseOnFinalize();
 			}
 		}
 		public void Dispose()
@@ -1254,13 +1254,13 @@ namespace OCZenvarelWrappers
         #endregion
 
 
-		private void SharedPtrGlue_finalize()
+		private void ReleaseOnDispose()
 		{
 			this.InstanceCleanup();
 		}
 
 
-		private void SharedPtrGlue_finalize1()
+		private void ReleaseOnFinalize()
 		{
 			this.InstanceCleanup();
 		}
@@ -1293,11 +1293,11 @@ namespace OCZenvarelWrappers
 		{
 			if (disposing)
 			{
-				this.SharedPtrGlue_finalize();
+				this.ReleaseOnDispose();
 			}
 			else
 			{
-				this.SharedPtrGlue_finalize1();
+				this.ReleaseOnFinalize();
 			}
 		}
 		public void Dispose()
@@ -1367,7 +1367,7 @@ namespace OCZenvarelWrappers
         #endregion
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			if (this.nativeHandle == null) return;
 			Module1.sef((void*)this.nativeHandle);
@@ -1377,7 +1377,7 @@ namespace OCZenvarelWrappers
 		{
 			if (disposing)
 			{
-				this.SharedPtrGlue_finalize();
+				this.ReleaseOnDispose();
 			}
 		}
 		public void Dispose()
@@ -1524,7 +1524,7 @@ namespace OCZenvarelWrappers
         #endregion
 
 
-		private unsafe void SharedPtrGlue_finalize()
+		private unsafe void ReleaseOnDispose()
 		{
 			BOPTools_PaveBlock* handle = this.nativeHandle;
 			// A wrapper holding a null pointer releases nothing. Only a stored block reaches the
@@ -1539,7 +1539,7 @@ namespace OCZenvarelWrappers
 		{
 			if (disposing)
 			{
-				this.SharedPtrGlue_finalize();
+				this.ReleaseOnDispose();
 			}
 		}
 		public void Dispose()

@@ -17798,7 +17798,7 @@ namespace OCZenvarelWrappers
 
         internal static void sbb(void* a0)
         {
-            Plain.Keep(a0, "SharedPtrGlue_finalize");
+            Plain.Keep(a0, "ReleaseOnDispose");
         }
 
         internal static void* sbe(IntTools_CommonPrt* a0, int a1)
@@ -17861,27 +17861,27 @@ namespace OCZenvarelWrappers
 
         internal static void sdl(BOPTools_CArray1OfVEInterference* a0, uint a1)
         {
-            Plain.Keep(a0, "SharedPtrGlue_finalize", a1);
+            Plain.Keep(a0, "ReleaseOnDispose", a1);
         }
 
         internal static void sds(BOPTools_CArray1OfVSInterference* a0, uint a1)
         {
-            Plain.Keep(a0, "SharedPtrGlue_finalize", a1);
+            Plain.Keep(a0, "ReleaseOnDispose", a1);
         }
 
         internal static void sdz(BOPTools_CArray1OfVVInterference* a0, uint a1)
         {
-            Plain.Keep(a0, "SharedPtrGlue_finalize", a1);
+            Plain.Keep(a0, "ReleaseOnDispose", a1);
         }
 
         internal static void sec(void* a0)
         {
-            Plain.Keep(a0, "SharedPtrGlue_finalize");
+            Plain.Keep(a0, "ReleaseOnDispose");
         }
 
         internal static void sef(void* a0)
         {
-            Plain.Keep(a0, "SharedPtrGlue_finalize");
+            Plain.Keep(a0, "ReleaseOnDispose");
         }
 
         internal static void sek(IntTools_ShrunkRange* a0, uint a1)
@@ -17896,7 +17896,7 @@ namespace OCZenvarelWrappers
 
         internal static void sep(BOPTools_PaveBlock* a0, uint a1)
         {
-            Plain.Keep(a0, "SharedPtrGlue_finalize", a1);
+            Plain.Keep(a0, "ReleaseOnDispose", a1);
         }
 
         internal static void sew(IntTools_Curve* a0, IntTools_Curve* a1)
