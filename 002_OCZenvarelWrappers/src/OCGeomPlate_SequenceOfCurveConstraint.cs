@@ -157,10 +157,10 @@ namespace OCZenvarelWrappers
 		// Clean up the allocated class instance
 		unsafe private void DeleteNativeInstance()
 		{
-			// Frees through the native operator delete, unlike the typed deleting helpers used by
-			// the other wrappers.
+			// Frees through the typed deleting helper, as the other GeomPlate wrappers do, so the
+			// sequence's destructor releases its nodes and constraints first.
 			if (nativeHandle == null) return;
-			NativeMethods._operator_delete((void*) nativeHandle);
+			NativeMethods._GeomPlate_SequenceOfCurveConstraint__DEFAULT_DELETING((GeomPlate_SequenceOfCurveConstraint*) nativeHandle, 0x01);
 			nativeHandle = null;
 		}
 		

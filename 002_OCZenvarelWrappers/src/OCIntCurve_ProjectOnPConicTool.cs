@@ -36,7 +36,7 @@ namespace OCZenvarelWrappers
         /// </summary>
         public static unsafe double FindParameter(OCIntCurve_PConic C, OCgp_Pnt2d Pnt, double Tol)
         {
-            double res = Module1.aeci(C.Handle, Pnt.Handle, Tol);
+            double res = Module1.aecj(C.Handle, Pnt.Handle, Tol);
             return res;
         }
         /// <summary>

@@ -44,10 +44,10 @@ base.Dispose(false);
 private unsafe void Destructor ()
 {
 if (nativeHandle == null) return;
-PrsMgr_ModedPresentation.Delete (nativeHandle);
-PrsMgr_ModedPresentation* managedHandle;
+PrsMgr_Prs.Delete (nativeHandle);
+PrsMgr_Prs* managedHandle;
 if (nativeHandle != null) {
-managedHandle = ((PrsMgr_ModedPresentation*) ((PrsMgr_ModedPresentation*) nativeHandle)->GetManagedObjectHandle(1));
+managedHandle = ((PrsMgr_Prs*) ((PrsMgr_Prs*) nativeHandle)->GetManagedObjectHandle(1));
 }
 else {
 managedHandle = null;

@@ -3524,7 +3524,7 @@ namespace OCZenvarelWrappers
             return Plain.Value<double>(a0, "FindParameter", (nint)a1, a2, a3, a4);
         }
 
-        internal static double aeci(IntCurve_PConic* a0, gp_Pnt2d* a1, double a2)
+        internal static double aecj(IntCurve_PConic* a0, gp_Pnt2d* a1, double a2)
         {
             return Plain.Value<double>(a0, "FindParameter", (nint)a1, a2);
         }

@@ -79,6 +79,11 @@ namespace OCZenvarelWrappers
             return Plain.Value<int>(a0, "Upper");
         }
 
+        internal static void _GeomPlate_SequenceOfCurveConstraint__DEFAULT_DELETING(GeomPlate_SequenceOfCurveConstraint* a0, int a1)
+        {
+            Plain.Delete(a0);
+        }
+
         internal static void _GeomPlate_SequenceOfCurveConstraint_Append_1(GeomPlate_SequenceOfCurveConstraint* a0, GeomPlate_SequenceOfCurveConstraint* a1)
         {
             Plain.Keep(a0, "Append", (nint)a1);
@@ -137,11 +142,6 @@ namespace OCZenvarelWrappers
         internal static void _GeomPlate_SequenceOfCurveConstraint_Split(GeomPlate_SequenceOfCurveConstraint* a0, int a1, GeomPlate_SequenceOfCurveConstraint* a2)
         {
             Plain.Keep(a0, "Split", a1, (nint)a2);
-        }
-
-        internal static void _operator_delete(void* a0)
-        {
-            Plain.Delete(a0);
         }
 
         internal static void _Plate_LineConstraint__DEFAULT_DELETING(Plate_LineConstraint* a0, int a1)

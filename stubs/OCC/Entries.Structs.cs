@@ -42,7 +42,7 @@ namespace OCZenvarelWrappers
         }
     }
 
-    public unsafe partial struct PrsMgr_ModedPresentation
+    public unsafe partial struct PrsMgr_Prs
     {
         internal static void Delete(Handle_Standard_Transient* a0)
         {
@@ -1880,11 +1880,11 @@ namespace OCZenvarelWrappers
         }
     }
 
-    public unsafe partial struct PrsMgr_ModedPresentation
+    public unsafe partial struct PrsMgr_Prs
     {
         internal void* GetManagedObjectHandle(int a0)
         {
-            fixed (PrsMgr_ModedPresentation* self = &this)
+            fixed (PrsMgr_Prs* self = &this)
             {
                 return (void*)Plain.Answer(self, "GetManagedObjectHandle", null, 0, a0);
             }

@@ -1079,6 +1079,7 @@ namespace OCZenvarelWrappers
     public partial struct PrsMgr_PresentationManager { }
     public partial struct PrsMgr_PresentationManager2d { }
     public partial struct PrsMgr_Presentations { }
+    public partial struct PrsMgr_Prs { }
     public partial struct PrsMgr_SequenceNodeOfPresentations { }
     public enum PrsMgr_TypeOfPresentation3d { }
     public partial struct Quantity_Array1OfColor { }
